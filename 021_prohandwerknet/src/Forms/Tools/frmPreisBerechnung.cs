@@ -1,0 +1,94 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using pro.handwerk.net.Klassen.Helper;
+
+namespace pro.handwerk.net.Forms.Tools
+{
+    public partial class frmPreisBerechnung : Form
+    {
+        public decimal neuerPreis = 0;
+        public bool manuellBerechnet = false;
+
+        private belegpos_kalkulation kalk;
+
+        private BelegPosition _belegpos = null;
+
+        public frmPreisBerechnung()
+        {
+            InitializeComponent();
+        }
+
+        public frmPreisBerechnung(BelegPosition belegpos)
+        {
+            InitializeComponent();
+            this._belegpos = belegpos;
+        }
+
+        public frmPreisBerechnung(decimal preis, bool manuell)
+        {
+            InitializeComponent();
+        }
+
+        private void frmPreisBerechnung_Load(object sender, EventArgs e)
+        {
+            this.Text = Language.getString("POSITIONSPREIS_BERECHNUNG");
+            this.chxPreisFertig.Text = Language.getString(this.chxPreisFertig.Text);
+
+            this._Init();
+        }
+
+        private void _Init()
+        {
+            if (this._belegpos != null)
+            {
+                // Only the first matching row is used if the position has several calculation
+                // rows.
+                string sql = "SELECT * FROM `belegpos_kalkulation` WHERE beleg_pos_id =" + this._belegpos.Id;
+                DataTable result = programSettings.dbase.Instance.ExecuteQuery(sql);
+                if (result != null && result.Rows.Count > 0)
+                {
+                    this.kalk = new belegpos_kalkulation(result.Rows[0]);
+                }
+            }
+
+            // Reached when no position was passed or no stored row exists; a new record starts
+            // from the position's unit price.
+            if (this.kalk == null)
+            {
+                this.kalk = (belegpos_kalkulation)database.JalrolorDatabaseObjekt.construct<belegpos_kalkulation>(true);
+                this.kalk.Katalogpreis = this._belegpos.EinzelPreis;
+                this.kalk.Beleg_pos_id = this._belegpos.Id;
+            }
+
+            // The designer bindings write back on validation, so the new object must be bound
+            // before the user edits.
+            this.bindingSourceKalkulation.DataSource = this.kalk;
+
+            // Removing first keeps exactly one subscription if _Init runs again.
+            this.kalk.modifyStatusChanged -= this.kalk_modifyStatusChanged;
+            this.kalk.modifyStatusChanged += this.kalk_modifyStatusChanged;
+        }
+
+        void kalk_modifyStatusChanged(object sender, bool status)
+        {
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void btnUebernehmen_Click(object sender, EventArgs e)
+        {
+            database.JalrolorDatabaseObjekt.db_save(database.JalrolorDatabaseObjekt.db_saveObject<belegpos_kalkulation>(null, this.kalk, "", null, false, ""), true);
+            ObjectHelper.setNewState(this.kalk); // wichtig ansonsten geht beim speichern des Position irgendwas schief
+
+            // The caller reads these after closing; on cancel they keep 0 and false.
+            this.neuerPreis = this.kalk.Einheitspreis;
+            this.manuellBerechnet = this.kalk.Preis_berechnet;
+
+            this.Close();
+        }
+    }
+}

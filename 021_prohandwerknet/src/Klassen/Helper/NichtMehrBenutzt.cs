@@ -1,0 +1,7 @@
+namespace pro.handwerk.net.Klassen.Helper
+{
+    class NichtMehrBenutzt
+    {
+
+    }
+}

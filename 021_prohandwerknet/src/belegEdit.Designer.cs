@@ -1,0 +1,2043 @@
+namespace pro.handwerk.net 
+{
+    partial class belegEdit
+    {
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.pnlArtikel = new JalrolorPanel();
+            this.cmbZahlart = new JalrolorCombobox();
+            this.btnConfig = new JalrolorButton();
+            this.btnVorlageSpeichern = new JalrolorButton();
+            this.btnShowProjekt = new JalrolorButton();
+            this.btnShowKunde = new JalrolorButton();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.bottomPanel = new System.Windows.Forms.Panel();
+            this.label1 = new System.Windows.Forms.Label();
+            this.chxOhnePreise = new System.Windows.Forms.CheckBox();
+            this.mainBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.checkBox3 = new System.Windows.Forms.CheckBox();
+            this.jalrolorTextBox5 = new JalrolorTextBox();
+            this.jalrolorTextBox4 = new JalrolorTextBox();
+            this.checkBox2 = new System.Windows.Forms.CheckBox();
+            this.btnDrucken = new JalrolorButton();
+            this.btnDelete = new JalrolorPictureBox();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.transparentLabel10 = new transparentLabel();
+            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.btnAdd = new JalrolorPictureBox();
+            this.transparentLabel8 = new transparentLabel();
+            this.txtBruttoGesamt = new JalrolorTextBox();
+            this.transparentLabel4 = new transparentLabel();
+            this.btnSave = new JalrolorButton();
+            this.txtNettoGesamt = new JalrolorTextBox();
+            this.btnDiscard = new JalrolorButton();
+            this.transparentLabel14 = new transparentLabel();
+            this.middlePanel = new System.Windows.Forms.Panel();
+            this.btnExpand = new JalrolorPictureBox();
+            this.jalrolorTabAbschnitte = new JalrolorTabControl();
+            this.topPanel = new System.Windows.Forms.Panel();
+            this.jalrolorPanel2 = new JalrolorPanel();
+            this.jalrolorPanel1 = new JalrolorPanel();
+            this.jalrolorTabControl1 = new JalrolorTabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
+            this.tabBelegnummern = new JalrolorTabControl();
+            this.tpBelegnr = new System.Windows.Forms.TabPage();
+            this.txtBelegNummer = new JalrolorTextBox();
+            this.tpFreieBelegnr = new System.Windows.Forms.TabPage();
+            this.txtFreieNr = new JalrolorTextBox();
+            this.transparentLabel16 = new transparentLabel();
+            this.transparentLabel15 = new transparentLabel();
+            this.btnProjektAnzeigen = new JalrolorButton();
+            this.transparentLabel1 = new transparentLabel();
+            this.cmbBelegArt = new JalrolorCombobox();
+            this.btnAddProjekt = new JalrolorButton();
+            this.jalrolorTextBox3 = new JalrolorTextBox();
+            this.transparentLabel13 = new transparentLabel();
+            this.jalrolorTextBox2 = new JalrolorTextBox();
+            this.transparentLabel12 = new transparentLabel();
+            this.btnOpenKunde = new JalrolorButton();
+            this.btnKundeWaehlen = new JalrolorButton();
+            this.transparentLabel11 = new transparentLabel();
+            this.txtBelegjahr = new JalrolorTextBox();
+            this.transparentLabel9 = new transparentLabel();
+            this.jalrolorTextBox1 = new JalrolorTextBox();
+            this.tabControlBeleg = new JalrolorTabControl();
+            this.tbAktion = new System.Windows.Forms.TabPage();
+            this.btnChangeAbschnitt = new JalrolorButton();
+            this.btnGeliefert = new JalrolorButton();
+            this.btnZuschlag = new JalrolorButton();
+            this.btnFrachtkosten = new JalrolorButton();
+            this.btnCopyBeleg = new JalrolorButton();
+            this.btnPosEinfuegen = new JalrolorButton();
+            this.jalrolorButton10 = new JalrolorButton();
+            this.jalrolorButton6 = new JalrolorButton();
+            this.btnAbschnittKopieren = new JalrolorButton();
+            this.btnPosKopieren = new JalrolorButton();
+            this.btnVorlageLaden = new JalrolorButton();
+            this.tbKopf = new System.Windows.Forms.TabPage();
+            this.jalrolorPanel5 = new JalrolorPanel();
+            this.jalrolorPanel6 = new JalrolorPanel();
+            this.btnDoItalicKopf = new System.Windows.Forms.Button();
+            this.btnDoUnderlineKopf = new System.Windows.Forms.Button();
+            this.UpDownSchriftgroesseKopf = new System.Windows.Forms.NumericUpDown();
+            this.btnKopfColor = new System.Windows.Forms.Button();
+            this.btnDoBoldKopf = new System.Windows.Forms.Button();
+            this.jalrolorPanel7 = new JalrolorPanel();
+            this.rtbKopf = new pro.handwerk.net.Controls.JalrolorRichText();
+            this.jalrolorButton1 = new JalrolorButton();
+            this.tbFuss = new System.Windows.Forms.TabPage();
+            this.jalrolorPanel3 = new JalrolorPanel();
+            this.jalrolorPanel4 = new JalrolorPanel();
+            this.btnDoItalicFuss = new System.Windows.Forms.Button();
+            this.btnDoUnderlineFuss = new System.Windows.Forms.Button();
+            this.UpDownSchriftgroesseFuss = new System.Windows.Forms.NumericUpDown();
+            this.btnFussColor = new System.Windows.Forms.Button();
+            this.btnDoBoldFuss = new System.Windows.Forms.Button();
+            this.jalrolorPanel8 = new JalrolorPanel();
+            this.rtbFuss = new pro.handwerk.net.Controls.JalrolorRichText();
+            this.jalrolorButton2 = new JalrolorButton();
+            this.tbRechnEmpfaenger = new System.Windows.Forms.TabPage();
+            this.txtOrt = new ortplzbox.plzbox();
+            this.txtZusatz = new JalrolorTextBox();
+            this.txtPLZ = new ortplzbox.plzbox();
+            this.transparentLabel22 = new transparentLabel();
+            this.lblAnrede = new transparentLabel();
+            this.txtStrasse = new JalrolorTextBox();
+            this.lblLand = new transparentLabel();
+            this.txtNachname = new JalrolorTextBox();
+            this.lblPlzOrt = new transparentLabel();
+            this.txtVorname = new JalrolorTextBox();
+            this.lblStrasse = new transparentLabel();
+            this.txtLand = new JalrolorTextBox();
+            this.txtAnrede = new JalrolorTextBox();
+            this.lblName = new transparentLabel();
+            this.selectRechnungsempfaenger = new JalrolorPictureBox();
+            this.tbStandort = new System.Windows.Forms.TabPage();
+            this.txtAnschrift3 = new ortplzbox.plzbox();
+            this.transparentLabel21 = new transparentLabel();
+            this.jalrolorTextBox10 = new JalrolorTextBox();
+            this.transparentLabel5 = new transparentLabel();
+            this.txtAnschrift2 = new JalrolorTextBox();
+            this.transparentLabel7 = new transparentLabel();
+            this.txtAnschrift1 = new JalrolorTextBox();
+            this.transparentLabel6 = new transparentLabel();
+            this.selectStandort = new JalrolorPictureBox();
+            this.tbLieferanschrift = new System.Windows.Forms.TabPage();
+            this.txtLieferanschriftZeile3 = new ortplzbox.plzbox();
+            this.transparentLabel20 = new transparentLabel();
+            this.jalrolorTextBox9 = new JalrolorTextBox();
+            this.transparentLabel17 = new transparentLabel();
+            this.jalrolorTextBox6 = new JalrolorTextBox();
+            this.transparentLabel18 = new transparentLabel();
+            this.jalrolorTextBox7 = new JalrolorTextBox();
+            this.transparentLabel19 = new transparentLabel();
+            this.jalrolorPictureBox1 = new JalrolorPictureBox();
+            this.tbIMPEXP = new System.Windows.Forms.TabPage();
+            this.btnBestellen = new JalrolorButton();
+            this.btnSendMail = new JalrolorButton();
+            this.btnGAEB = new JalrolorButton();
+            this.btnExport = new JalrolorButton();
+            this.btnImport = new JalrolorButton();
+            this.languageTooltip1 = new languageTooltip();
+            this.colors = new System.Windows.Forms.ColorDialog();
+            this.belegGruppeBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.belegPositionBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.pnlArtikel.SuspendLayout();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.bottomPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mainBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnDelete)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnAdd)).BeginInit();
+            this.middlePanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.btnExpand)).BeginInit();
+            this.topPanel.SuspendLayout();
+            this.jalrolorPanel2.SuspendLayout();
+            this.jalrolorPanel1.SuspendLayout();
+            this.jalrolorTabControl1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.tabBelegnummern.SuspendLayout();
+            this.tpBelegnr.SuspendLayout();
+            this.tpFreieBelegnr.SuspendLayout();
+            this.tabControlBeleg.SuspendLayout();
+            this.tbAktion.SuspendLayout();
+            this.tbKopf.SuspendLayout();
+            this.jalrolorPanel5.SuspendLayout();
+            this.jalrolorPanel6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UpDownSchriftgroesseKopf)).BeginInit();
+            this.jalrolorPanel7.SuspendLayout();
+            this.tbFuss.SuspendLayout();
+            this.jalrolorPanel3.SuspendLayout();
+            this.jalrolorPanel4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UpDownSchriftgroesseFuss)).BeginInit();
+            this.jalrolorPanel8.SuspendLayout();
+            this.tbRechnEmpfaenger.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.selectRechnungsempfaenger)).BeginInit();
+            this.tbStandort.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.selectStandort)).BeginInit();
+            this.tbLieferanschrift.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.jalrolorPictureBox1)).BeginInit();
+            this.tbIMPEXP.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.belegGruppeBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.belegPositionBindingSource)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlArtikel
+            // 
+            this.pnlArtikel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.pnlArtikel.Controls.Add(this.cmbZahlart);
+            this.pnlArtikel.Controls.Add(this.btnConfig);
+            this.pnlArtikel.Controls.Add(this.btnVorlageSpeichern);
+            this.pnlArtikel.Controls.Add(this.btnShowProjekt);
+            this.pnlArtikel.Controls.Add(this.btnShowKunde);
+            this.pnlArtikel.Location = new System.Drawing.Point(731, 3);
+            this.pnlArtikel.Name = "pnlArtikel";
+            this.pnlArtikel.Size = new System.Drawing.Size(493, 564);
+            this.pnlArtikel.TabIndex = 1;
+            this.pnlArtikel.UACAffected = true;
+            // 
+            // cmbZahlart
+            // 
+            this.cmbZahlart.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.cmbZahlart.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cmbZahlart.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.cmbZahlart.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(60)))), ((int)(((byte)(60)))));
+            this.cmbZahlart.FormattingEnabled = true;
+            this.cmbZahlart.ItemHeight = 13;
+            this.cmbZahlart.Location = new System.Drawing.Point(18, 97);
+            this.cmbZahlart.Name = "cmbZahlart";
+            this.cmbZahlart.Size = new System.Drawing.Size(133, 21);
+            this.cmbZahlart.TabIndex = 47;
+            this.cmbZahlart.UACAffected = true;
+            this.cmbZahlart.Visible = false;
+            this.cmbZahlart.SelectedValueChanged += new System.EventHandler(this.cmbZahlart_SelectedValueChanged);
+            // 
+            // btnConfig
+            // 
+            this.btnConfig.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnConfig.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnConfig.Image = Grafik.p_work;
+            this.btnConfig.Location = new System.Drawing.Point(270, 313);
+            this.btnConfig.Name = "btnConfig";
+            this.btnConfig.Size = new System.Drawing.Size(75, 52);
+            this.btnConfig.TabIndex = 51;
+            this.btnConfig.UACAffected = true;
+            this.btnConfig.UseVisualStyleBackColor = true;
+            this.btnConfig.Visible = false;
+            // 
+            // btnVorlageSpeichern
+            // 
+            this.btnVorlageSpeichern.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnVorlageSpeichern.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnVorlageSpeichern.Location = new System.Drawing.Point(46, 185);
+            this.btnVorlageSpeichern.Name = "btnVorlageSpeichern";
+            this.btnVorlageSpeichern.Size = new System.Drawing.Size(182, 22);
+            this.btnVorlageSpeichern.TabIndex = 79;
+            this.btnVorlageSpeichern.Text = "ALS_TEMPLATE";
+            this.btnVorlageSpeichern.UACAffected = true;
+            this.btnVorlageSpeichern.UseVisualStyleBackColor = true;
+            this.btnVorlageSpeichern.Visible = false;
+            this.btnVorlageSpeichern.Click += new System.EventHandler(this.btnVorlageSpeichern_Click);
+            // 
+            // btnShowProjekt
+            // 
+            this.btnShowProjekt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnShowProjekt.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnShowProjekt.Location = new System.Drawing.Point(87, 346);
+            this.btnShowProjekt.Name = "btnShowProjekt";
+            this.btnShowProjekt.Size = new System.Drawing.Size(154, 27);
+            this.btnShowProjekt.TabIndex = 28;
+            this.btnShowProjekt.Text = "PROJEKT_ANZEIGEN";
+            this.btnShowProjekt.UACAffected = true;
+            this.btnShowProjekt.UseVisualStyleBackColor = true;
+            this.btnShowProjekt.Visible = false;
+            this.btnShowProjekt.Click += new System.EventHandler(this.btnShowProjekt_Click);
+            // 
+            // btnShowKunde
+            // 
+            this.btnShowKunde.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnShowKunde.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnShowKunde.Location = new System.Drawing.Point(87, 313);
+            this.btnShowKunde.Name = "btnShowKunde";
+            this.btnShowKunde.Size = new System.Drawing.Size(154, 27);
+            this.btnShowKunde.TabIndex = 27;
+            this.btnShowKunde.Text = "KUNDE_ANZEIGEN";
+            this.btnShowKunde.UACAffected = true;
+            this.btnShowKunde.UseVisualStyleBackColor = true;
+            this.btnShowKunde.Visible = false;
+            this.btnShowKunde.Click += new System.EventHandler(this.btnShowKunde_Click);
+            // 
+            // tableLayoutPanel1
+            // 
+            this.tableLayoutPanel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.tableLayoutPanel1.ColumnCount = 1;
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel1.Controls.Add(this.bottomPanel, 0, 2);
+            this.tableLayoutPanel1.Controls.Add(this.middlePanel, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.topPanel, 0, 0);
+            this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 3);
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.tableLayoutPanel1.RowCount = 3;
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 200F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(734, 563);
+            this.tableLayoutPanel1.TabIndex = 0;
+            // 
+            // bottomPanel
+            // 
+            this.bottomPanel.Controls.Add(this.label1);
+            this.bottomPanel.Controls.Add(this.chxOhnePreise);
+            this.bottomPanel.Controls.Add(this.checkBox3);
+            this.bottomPanel.Controls.Add(this.jalrolorTextBox5);
+            this.bottomPanel.Controls.Add(this.jalrolorTextBox4);
+            this.bottomPanel.Controls.Add(this.checkBox2);
+            this.bottomPanel.Controls.Add(this.btnDrucken);
+            this.bottomPanel.Controls.Add(this.btnDelete);
+            this.bottomPanel.Controls.Add(this.pictureBox1);
+            this.bottomPanel.Controls.Add(this.transparentLabel10);
+            this.bottomPanel.Controls.Add(this.checkBox1);
+            this.bottomPanel.Controls.Add(this.btnAdd);
+            this.bottomPanel.Controls.Add(this.transparentLabel8);
+            this.bottomPanel.Controls.Add(this.txtBruttoGesamt);
+            this.bottomPanel.Controls.Add(this.transparentLabel4);
+            this.bottomPanel.Controls.Add(this.btnSave);
+            this.bottomPanel.Controls.Add(this.txtNettoGesamt);
+            this.bottomPanel.Controls.Add(this.btnDiscard);
+            this.bottomPanel.Controls.Add(this.transparentLabel14);
+            this.bottomPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.bottomPanel.Location = new System.Drawing.Point(3, 486);
+            this.bottomPanel.Name = "bottomPanel";
+            this.bottomPanel.Size = new System.Drawing.Size(728, 74);
+            this.bottomPanel.TabIndex = 2;
+            // 
+            // label1
+            // 
+            this.label1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label1.ForeColor = System.Drawing.Color.White;
+            this.label1.Location = new System.Drawing.Point(391, 5);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(332, 40);
+            this.label1.TabIndex = 78;
+            this.label1.Text = "label1";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label1.Visible = false;
+            // 
+            // chxOhnePreise
+            // 
+            this.chxOhnePreise.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.mainBindingSource, "OhnePreise", true));
+            this.chxOhnePreise.Location = new System.Drawing.Point(437, 25);
+            this.chxOhnePreise.Name = "chxOhnePreise";
+            this.chxOhnePreise.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.chxOhnePreise.Size = new System.Drawing.Size(139, 17);
+            this.chxOhnePreise.TabIndex = 83;
+            this.chxOhnePreise.Text = "BELEG_OHNEPREISE";
+            this.chxOhnePreise.UseVisualStyleBackColor = true;
+            // 
+            // mainBindingSource
+            // 
+            this.mainBindingSource.DataSource = typeof(Beleg);
+            // 
+            // checkBox3
+            // 
+            this.checkBox3.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.mainBindingSource, "RabatteVerstecken", true));
+            this.checkBox3.Location = new System.Drawing.Point(437, 4);
+            this.checkBox3.Name = "checkBox3";
+            this.checkBox3.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.checkBox3.Size = new System.Drawing.Size(139, 17);
+            this.checkBox3.TabIndex = 82;
+            this.checkBox3.Text = "BELEG_OHNERABATTANZEIGE";
+            this.checkBox3.UseVisualStyleBackColor = true;
+            // 
+            // jalrolorTextBox5
+            // 
+            this.jalrolorTextBox5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.jalrolorTextBox5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.jalrolorTextBox5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Errechnet_NettoEnd", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.jalrolorTextBox5.Location = new System.Drawing.Point(279, 28);
+            this.jalrolorTextBox5.Name = "jalrolorTextBox5";
+            this.jalrolorTextBox5.ReadOnly = true;
+            this.jalrolorTextBox5.Size = new System.Drawing.Size(76, 20);
+            this.jalrolorTextBox5.TabIndex = 81;
+            this.jalrolorTextBox5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.jalrolorTextBox5.UACAffected = true;
+            // 
+            // jalrolorTextBox4
+            // 
+            this.jalrolorTextBox4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.jalrolorTextBox4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.jalrolorTextBox4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Errechnet_BelegRabatt", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.jalrolorTextBox4.Location = new System.Drawing.Point(194, 28);
+            this.jalrolorTextBox4.Name = "jalrolorTextBox4";
+            this.jalrolorTextBox4.ReadOnly = true;
+            this.jalrolorTextBox4.Size = new System.Drawing.Size(76, 20);
+            this.jalrolorTextBox4.TabIndex = 79;
+            this.jalrolorTextBox4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.jalrolorTextBox4.UACAffected = true;
+            // 
+            // checkBox2
+            // 
+            this.checkBox2.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.mainBindingSource, "MitText", true));
+            this.checkBox2.Location = new System.Drawing.Point(582, 4);
+            this.checkBox2.Name = "checkBox2";
+            this.checkBox2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.checkBox2.Size = new System.Drawing.Size(139, 17);
+            this.checkBox2.TabIndex = 31;
+            this.checkBox2.Text = "MIT_AUSSCHREIBUNGSTXT";
+            this.checkBox2.UseVisualStyleBackColor = true;
+            // 
+            // btnDrucken
+            // 
+            this.btnDrucken.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnDrucken.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnDrucken.Location = new System.Drawing.Point(391, 49);
+            this.btnDrucken.Name = "btnDrucken";
+            this.btnDrucken.Size = new System.Drawing.Size(106, 23);
+            this.btnDrucken.TabIndex = 77;
+            this.btnDrucken.Text = "DRUCKEN";
+            this.btnDrucken.UACAffected = true;
+            this.btnDrucken.UseVisualStyleBackColor = true;
+            this.btnDrucken.Click += new System.EventHandler(this.btnDrucken_Click);
+            // 
+            // btnDelete
+            // 
+            this.btnDelete.BackgroundImage = Grafik.delete;
+            this.btnDelete.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnDelete.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnDelete.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btnDelete.Location = new System.Drawing.Point(52, 24);
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Size = new System.Drawing.Size(40, 40);
+            this.btnDelete.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Normal;
+            this.btnDelete.TabIndex = 76;
+            this.btnDelete.TabStop = false;
+            this.languageTooltip1.SetToolTip(this.btnDelete, "ABSCHNITT_LOESCHEN");
+            this.btnDelete.UACAffected = true;
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.pictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pictureBox1.Image = Grafik.indicator_neutral;
+            this.pictureBox1.Location = new System.Drawing.Point(364, 0);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(40, 28);
+            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.pictureBox1.TabIndex = 51;
+            this.pictureBox1.TabStop = false;
+            // 
+            // transparentLabel10
+            // 
+            this.transparentLabel10.AutoSize = true;
+            this.transparentLabel10.ClickThrough = false;
+            this.transparentLabel10.Location = new System.Drawing.Point(20, 8);
+            this.transparentLabel10.Name = "transparentLabel10";
+            this.transparentLabel10.NoTranslate = false;
+            this.transparentLabel10.OverWriteEnabled = false;
+            this.transparentLabel10.Size = new System.Drawing.Size(68, 13);
+            this.transparentLabel10.TabIndex = 73;
+            this.transparentLabel10.Text = "ABSCHNITT";
+            this.transparentLabel10.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // checkBox1
+            // 
+            this.checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.mainBindingSource, "Festpreis", true));
+            this.checkBox1.Location = new System.Drawing.Point(582, 24);
+            this.checkBox1.Name = "checkBox1";
+            this.checkBox1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.checkBox1.Size = new System.Drawing.Size(140, 17);
+            this.checkBox1.TabIndex = 25;
+            this.checkBox1.Text = "BELEG_FESTPREIS";
+            this.checkBox1.UseVisualStyleBackColor = true;
+            // 
+            // btnAdd
+            // 
+            this.btnAdd.BackgroundImage = Grafik.add;
+            this.btnAdd.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnAdd.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnAdd.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btnAdd.Location = new System.Drawing.Point(6, 24);
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Size = new System.Drawing.Size(40, 40);
+            this.btnAdd.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Normal;
+            this.btnAdd.TabIndex = 75;
+            this.btnAdd.TabStop = false;
+            this.languageTooltip1.SetToolTip(this.btnAdd, "ABSCHNITT_ADD");
+            this.btnAdd.UACAffected = true;
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            // 
+            // transparentLabel8
+            // 
+            this.transparentLabel8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.transparentLabel8.AutoSize = true;
+            this.transparentLabel8.ClickThrough = false;
+            this.transparentLabel8.Location = new System.Drawing.Point(96, 54);
+            this.transparentLabel8.Name = "transparentLabel8";
+            this.transparentLabel8.NoTranslate = false;
+            this.transparentLabel8.OverWriteEnabled = false;
+            this.transparentLabel8.Size = new System.Drawing.Size(92, 13);
+            this.transparentLabel8.TabIndex = 53;
+            this.transparentLabel8.Text = "SUMMEBRUTTO";
+            this.transparentLabel8.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            this.transparentLabel8.DoubleClick += new System.EventHandler(this.transparentLabel8_DoubleClick);
+            // 
+            // txtBruttoGesamt
+            // 
+            this.txtBruttoGesamt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtBruttoGesamt.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.txtBruttoGesamt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Errechnet_Gesamtpreis_brutto", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.txtBruttoGesamt.Location = new System.Drawing.Point(194, 51);
+            this.txtBruttoGesamt.Name = "txtBruttoGesamt";
+            this.txtBruttoGesamt.ReadOnly = true;
+            this.txtBruttoGesamt.Size = new System.Drawing.Size(161, 20);
+            this.txtBruttoGesamt.TabIndex = 52;
+            this.txtBruttoGesamt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBruttoGesamt.UACAffected = true;
+            // 
+            // transparentLabel4
+            // 
+            this.transparentLabel4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.transparentLabel4.AutoSize = true;
+            this.transparentLabel4.ClickThrough = false;
+            this.transparentLabel4.Location = new System.Drawing.Point(96, 8);
+            this.transparentLabel4.Name = "transparentLabel4";
+            this.transparentLabel4.NoTranslate = false;
+            this.transparentLabel4.OverWriteEnabled = false;
+            this.transparentLabel4.Size = new System.Drawing.Size(84, 13);
+            this.transparentLabel4.TabIndex = 24;
+            this.transparentLabel4.Text = "SUMMENETTO";
+            this.transparentLabel4.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // btnSave
+            // 
+            this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSave.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnSave.Location = new System.Drawing.Point(613, 49);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(110, 23);
+            this.btnSave.TabIndex = 50;
+            this.btnSave.Text = "SPEICHERN";
+            this.btnSave.UACAffected = true;
+            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.Click += new System.EventHandler(this.jalrolorButton1_Click);
+            // 
+            // txtNettoGesamt
+            // 
+            this.txtNettoGesamt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtNettoGesamt.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.txtNettoGesamt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Errechnet_Gesamtpreis_netto", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.txtNettoGesamt.Location = new System.Drawing.Point(194, 5);
+            this.txtNettoGesamt.Name = "txtNettoGesamt";
+            this.txtNettoGesamt.ReadOnly = true;
+            this.txtNettoGesamt.Size = new System.Drawing.Size(161, 20);
+            this.txtNettoGesamt.TabIndex = 23;
+            this.txtNettoGesamt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNettoGesamt.UACAffected = true;
+            // 
+            // btnDiscard
+            // 
+            this.btnDiscard.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnDiscard.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnDiscard.Location = new System.Drawing.Point(500, 49);
+            this.btnDiscard.Name = "btnDiscard";
+            this.btnDiscard.Size = new System.Drawing.Size(110, 23);
+            this.btnDiscard.TabIndex = 49;
+            this.btnDiscard.Text = "VERWERFEN";
+            this.btnDiscard.UACAffected = true;
+            this.btnDiscard.UseVisualStyleBackColor = true;
+            this.btnDiscard.Click += new System.EventHandler(this.jalrolorButton2_Click);
+            // 
+            // transparentLabel14
+            // 
+            this.transparentLabel14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.transparentLabel14.AutoSize = true;
+            this.transparentLabel14.ClickThrough = false;
+            this.transparentLabel14.Location = new System.Drawing.Point(96, 31);
+            this.transparentLabel14.Name = "transparentLabel14";
+            this.transparentLabel14.NoTranslate = false;
+            this.transparentLabel14.OverWriteEnabled = false;
+            this.transparentLabel14.Size = new System.Drawing.Size(85, 13);
+            this.transparentLabel14.TabIndex = 80;
+            this.transparentLabel14.Text = "BELEGRABATT";
+            this.transparentLabel14.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // middlePanel
+            // 
+            this.middlePanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.middlePanel.Controls.Add(this.btnExpand);
+            this.middlePanel.Controls.Add(this.jalrolorTabAbschnitte);
+            this.middlePanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.middlePanel.Location = new System.Drawing.Point(3, 203);
+            this.middlePanel.Name = "middlePanel";
+            this.middlePanel.Size = new System.Drawing.Size(728, 277);
+            this.middlePanel.TabIndex = 1;
+            // 
+            // btnExpand
+            // 
+            this.btnExpand.BackgroundImage = Grafik.resize1;
+            this.btnExpand.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnExpand.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnExpand.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btnExpand.Location = new System.Drawing.Point(700, 3);
+            this.btnExpand.Name = "btnExpand";
+            this.btnExpand.Size = new System.Drawing.Size(20, 20);
+            this.btnExpand.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Normal;
+            this.btnExpand.TabIndex = 84;
+            this.btnExpand.TabStop = false;
+            this.languageTooltip1.SetToolTip(this.btnExpand, "TT_KOPF_AUSBLENDEN");
+            this.btnExpand.UACAffected = true;
+            this.btnExpand.Click += new System.EventHandler(this.btnExpand_Click);
+            // 
+            // jalrolorTabAbschnitte
+            // 
+            this.jalrolorTabAbschnitte.AllowDrop = true;
+            this.jalrolorTabAbschnitte.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.jalrolorTabAbschnitte.closeAble = false;
+            this.jalrolorTabAbschnitte.Location = new System.Drawing.Point(7, 22);
+            this.jalrolorTabAbschnitte.Name = "jalrolorTabAbschnitte";
+            this.jalrolorTabAbschnitte.SelectedIndex = 0;
+            this.jalrolorTabAbschnitte.Size = new System.Drawing.Size(718, 252);
+            this.jalrolorTabAbschnitte.TabIndex = 0;
+            this.jalrolorTabAbschnitte.translate = false;
+            this.jalrolorTabAbschnitte.DragDrop += new System.Windows.Forms.DragEventHandler(this.jalrolorTabAbschnitte_DragDrop);
+            // 
+            // topPanel
+            // 
+            this.topPanel.Controls.Add(this.jalrolorPanel2);
+            this.topPanel.Controls.Add(this.tabControlBeleg);
+            this.topPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.topPanel.Location = new System.Drawing.Point(3, 3);
+            this.topPanel.Name = "topPanel";
+            this.topPanel.Size = new System.Drawing.Size(728, 194);
+            this.topPanel.TabIndex = 0;
+            // 
+            // jalrolorPanel2
+            // 
+            this.jalrolorPanel2.BackColor = System.Drawing.Color.Silver;
+            this.jalrolorPanel2.Controls.Add(this.jalrolorPanel1);
+            this.jalrolorPanel2.Location = new System.Drawing.Point(5, 0);
+            this.jalrolorPanel2.Name = "jalrolorPanel2";
+            this.jalrolorPanel2.Padding = new System.Windows.Forms.Padding(1, 1, 1, 1);
+            this.jalrolorPanel2.Size = new System.Drawing.Size(311, 191);
+            this.jalrolorPanel2.TabIndex = 0;
+            this.jalrolorPanel2.UACAffected = true;
+            // 
+            // jalrolorPanel1
+            // 
+            this.jalrolorPanel1.BackColor = System.Drawing.Color.White;
+            this.jalrolorPanel1.Controls.Add(this.jalrolorTabControl1);
+            this.jalrolorPanel1.Controls.Add(this.tabBelegnummern);
+            this.jalrolorPanel1.Controls.Add(this.transparentLabel16);
+            this.jalrolorPanel1.Controls.Add(this.transparentLabel15);
+            this.jalrolorPanel1.Controls.Add(this.btnProjektAnzeigen);
+            this.jalrolorPanel1.Controls.Add(this.transparentLabel1);
+            this.jalrolorPanel1.Controls.Add(this.cmbBelegArt);
+            this.jalrolorPanel1.Controls.Add(this.btnAddProjekt);
+            this.jalrolorPanel1.Controls.Add(this.jalrolorTextBox3);
+            this.jalrolorPanel1.Controls.Add(this.transparentLabel13);
+            this.jalrolorPanel1.Controls.Add(this.jalrolorTextBox2);
+            this.jalrolorPanel1.Controls.Add(this.transparentLabel12);
+            this.jalrolorPanel1.Controls.Add(this.btnOpenKunde);
+            this.jalrolorPanel1.Controls.Add(this.btnKundeWaehlen);
+            this.jalrolorPanel1.Controls.Add(this.transparentLabel11);
+            this.jalrolorPanel1.Controls.Add(this.txtBelegjahr);
+            this.jalrolorPanel1.Controls.Add(this.transparentLabel9);
+            this.jalrolorPanel1.Controls.Add(this.jalrolorTextBox1);
+            this.jalrolorPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.jalrolorPanel1.Location = new System.Drawing.Point(1, 1);
+            this.jalrolorPanel1.Name = "jalrolorPanel1";
+            this.jalrolorPanel1.Size = new System.Drawing.Size(309, 189);
+            this.jalrolorPanel1.TabIndex = 1;
+            this.jalrolorPanel1.UACAffected = true;
+            // 
+            // jalrolorTabControl1
+            // 
+            this.jalrolorTabControl1.closeAble = false;
+            this.jalrolorTabControl1.Controls.Add(this.tabPage1);
+            this.jalrolorTabControl1.Location = new System.Drawing.Point(161, 2);
+            this.jalrolorTabControl1.Name = "jalrolorTabControl1";
+            this.jalrolorTabControl1.SelectedIndex = 0;
+            this.jalrolorTabControl1.Size = new System.Drawing.Size(147, 55);
+            this.jalrolorTabControl1.TabIndex = 91;
+            this.jalrolorTabControl1.translate = true;
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.Controls.Add(this.dateTimePicker1);
+            this.tabPage1.Location = new System.Drawing.Point(4, 22);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage1.Size = new System.Drawing.Size(139, 29);
+            this.tabPage1.TabIndex = 2;
+            this.tabPage1.Text = "DATUM";
+            this.tabPage1.UseVisualStyleBackColor = true;
+            // 
+            // dateTimePicker1
+            // 
+            this.dateTimePicker1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.mainBindingSource, "BelegDatum", true));
+            this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePicker1.Location = new System.Drawing.Point(6, 4);
+            this.dateTimePicker1.Name = "dateTimePicker1";
+            this.dateTimePicker1.Size = new System.Drawing.Size(130, 20);
+            this.dateTimePicker1.TabIndex = 20;
+            // 
+            // tabBelegnummern
+            // 
+            this.tabBelegnummern.closeAble = false;
+            this.tabBelegnummern.Controls.Add(this.tpBelegnr);
+            this.tabBelegnummern.Controls.Add(this.tpFreieBelegnr);
+            this.tabBelegnummern.Location = new System.Drawing.Point(7, 2);
+            this.tabBelegnummern.Name = "tabBelegnummern";
+            this.tabBelegnummern.SelectedIndex = 0;
+            this.tabBelegnummern.Size = new System.Drawing.Size(147, 55);
+            this.tabBelegnummern.TabIndex = 90;
+            this.tabBelegnummern.translate = true;
+            // 
+            // tpBelegnr
+            // 
+            this.tpBelegnr.Controls.Add(this.txtBelegNummer);
+            this.tpBelegnr.Location = new System.Drawing.Point(4, 22);
+            this.tpBelegnr.Name = "tpBelegnr";
+            this.tpBelegnr.Padding = new System.Windows.Forms.Padding(3);
+            this.tpBelegnr.Size = new System.Drawing.Size(139, 29);
+            this.tpBelegnr.TabIndex = 2;
+            this.tpBelegnr.Text = "BELEG_NR";
+            this.tpBelegnr.UseVisualStyleBackColor = true;
+            // 
+            // txtBelegNummer
+            // 
+            this.txtBelegNummer.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.txtBelegNummer.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "BelegNr", true));
+            this.txtBelegNummer.Location = new System.Drawing.Point(5, 5);
+            this.txtBelegNummer.Name = "txtBelegNummer";
+            this.txtBelegNummer.ReadOnly = true;
+            this.txtBelegNummer.Size = new System.Drawing.Size(129, 20);
+            this.txtBelegNummer.TabIndex = 81;
+            this.txtBelegNummer.UACAffected = true;
+            // 
+            // tpFreieBelegnr
+            // 
+            this.tpFreieBelegnr.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(243)))), ((int)(((byte)(143)))), ((int)(((byte)(25)))));
+            this.tpFreieBelegnr.Controls.Add(this.txtFreieNr);
+            this.tpFreieBelegnr.Location = new System.Drawing.Point(4, 22);
+            this.tpFreieBelegnr.Name = "tpFreieBelegnr";
+            this.tpFreieBelegnr.Padding = new System.Windows.Forms.Padding(3);
+            this.tpFreieBelegnr.Size = new System.Drawing.Size(139, 29);
+            this.tpFreieBelegnr.TabIndex = 1;
+            this.tpFreieBelegnr.Text = "FREIE_NR";
+            // 
+            // txtFreieNr
+            // 
+            this.txtFreieNr.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.txtFreieNr.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "freieBelegNr", true));
+            this.txtFreieNr.Location = new System.Drawing.Point(5, 5);
+            this.txtFreieNr.Name = "txtFreieNr";
+            this.txtFreieNr.Size = new System.Drawing.Size(129, 20);
+            this.txtFreieNr.TabIndex = 93;
+            this.txtFreieNr.UACAffected = true;
+            // 
+            // transparentLabel16
+            // 
+            this.transparentLabel16.AutoSize = true;
+            this.transparentLabel16.ClickThrough = false;
+            this.transparentLabel16.Location = new System.Drawing.Point(158, 149);
+            this.transparentLabel16.Name = "transparentLabel16";
+            this.transparentLabel16.NoTranslate = false;
+            this.transparentLabel16.OverWriteEnabled = false;
+            this.transparentLabel16.Size = new System.Drawing.Size(97, 13);
+            this.transparentLabel16.TabIndex = 89;
+            this.transparentLabel16.Text = "BELEG_PROJEKT";
+            this.transparentLabel16.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // transparentLabel15
+            // 
+            this.transparentLabel15.AutoSize = true;
+            this.transparentLabel15.ClickThrough = false;
+            this.transparentLabel15.Location = new System.Drawing.Point(8, 149);
+            this.transparentLabel15.Name = "transparentLabel15";
+            this.transparentLabel15.NoTranslate = false;
+            this.transparentLabel15.OverWriteEnabled = false;
+            this.transparentLabel15.Size = new System.Drawing.Size(86, 13);
+            this.transparentLabel15.TabIndex = 88;
+            this.transparentLabel15.Text = "BELEG_KUNDE";
+            this.transparentLabel15.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // btnProjektAnzeigen
+            // 
+            this.btnProjektAnzeigen.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnProjektAnzeigen.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnProjektAnzeigen.Image = Grafik.projekt_small;
+            this.btnProjektAnzeigen.Location = new System.Drawing.Point(234, 163);
+            this.btnProjektAnzeigen.Name = "btnProjektAnzeigen";
+            this.btnProjektAnzeigen.Size = new System.Drawing.Size(65, 22);
+            this.btnProjektAnzeigen.TabIndex = 87;
+            this.btnProjektAnzeigen.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.languageTooltip1.SetToolTip(this.btnProjektAnzeigen, "BELEG_PRJ_EDIT");
+            this.btnProjektAnzeigen.UACAffected = true;
+            this.btnProjektAnzeigen.UseVisualStyleBackColor = true;
+            this.btnProjektAnzeigen.Click += new System.EventHandler(this.btnProjektAnzeigen_Click);
+            // 
+            // transparentLabel1
+            // 
+            this.transparentLabel1.AutoSize = true;
+            this.transparentLabel1.ClickThrough = false;
+            this.transparentLabel1.Location = new System.Drawing.Point(158, 101);
+            this.transparentLabel1.Name = "transparentLabel1";
+            this.transparentLabel1.NoTranslate = false;
+            this.transparentLabel1.OverWriteEnabled = false;
+            this.transparentLabel1.Size = new System.Drawing.Size(70, 13);
+            this.transparentLabel1.TabIndex = 20;
+            this.transparentLabel1.Text = "BELEG_ART";
+            this.transparentLabel1.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // cmbBelegArt
+            // 
+            this.cmbBelegArt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbBelegArt.FormattingEnabled = true;
+            this.cmbBelegArt.Location = new System.Drawing.Point(160, 117);
+            this.cmbBelegArt.Name = "cmbBelegArt";
+            this.cmbBelegArt.Size = new System.Drawing.Size(139, 21);
+            this.cmbBelegArt.TabIndex = 19;
+            this.cmbBelegArt.UACAffected = true;
+            this.cmbBelegArt.SelectionChangeCommitted += new System.EventHandler(this.cmbBelegArt_SelectionChangeCommitted);
+            // 
+            // btnAddProjekt
+            // 
+            this.btnAddProjekt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnAddProjekt.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnAddProjekt.Image = Grafik.projekt_small_add;
+            this.btnAddProjekt.Location = new System.Drawing.Point(159, 163);
+            this.btnAddProjekt.Name = "btnAddProjekt";
+            this.btnAddProjekt.Size = new System.Drawing.Size(65, 22);
+            this.btnAddProjekt.TabIndex = 86;
+            this.btnAddProjekt.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.languageTooltip1.SetToolTip(this.btnAddProjekt, "BELEG_PRJ_ADD");
+            this.btnAddProjekt.UACAffected = true;
+            this.btnAddProjekt.UseVisualStyleBackColor = true;
+            this.btnAddProjekt.Click += new System.EventHandler(this.jalrolorButton4_Click);
+            // 
+            // jalrolorTextBox3
+            // 
+            this.jalrolorTextBox3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.jalrolorTextBox3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Rabatt", true));
+            this.jalrolorTextBox3.Location = new System.Drawing.Point(83, 118);
+            this.jalrolorTextBox3.Name = "jalrolorTextBox3";
+            this.jalrolorTextBox3.Size = new System.Drawing.Size(65, 20);
+            this.jalrolorTextBox3.TabIndex = 33;
+            this.jalrolorTextBox3.UACAffected = true;
+            this.jalrolorTextBox3.Validating += new System.ComponentModel.CancelEventHandler(this.jalrolorTextBox3_Validating);
+            // 
+            // transparentLabel13
+            // 
+            this.transparentLabel13.AutoSize = true;
+            this.transparentLabel13.ClickThrough = false;
+            this.transparentLabel13.Location = new System.Drawing.Point(8, 101);
+            this.transparentLabel13.Name = "transparentLabel13";
+            this.transparentLabel13.NoTranslate = false;
+            this.transparentLabel13.OverWriteEnabled = false;
+            this.transparentLabel13.Size = new System.Drawing.Size(109, 13);
+            this.transparentLabel13.TabIndex = 30;
+            this.transparentLabel13.Text = "BELEG_LIEFERZEIT";
+            this.transparentLabel13.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // jalrolorTextBox2
+            // 
+            this.jalrolorTextBox2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.jalrolorTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Lieferzeit", true));
+            this.jalrolorTextBox2.Location = new System.Drawing.Point(9, 118);
+            this.jalrolorTextBox2.Name = "jalrolorTextBox2";
+            this.jalrolorTextBox2.Size = new System.Drawing.Size(65, 20);
+            this.jalrolorTextBox2.TabIndex = 29;
+            this.jalrolorTextBox2.UACAffected = true;
+            // 
+            // transparentLabel12
+            // 
+            this.transparentLabel12.AutoSize = true;
+            this.transparentLabel12.ClickThrough = false;
+            this.transparentLabel12.Location = new System.Drawing.Point(80, 101);
+            this.transparentLabel12.Name = "transparentLabel12";
+            this.transparentLabel12.NoTranslate = false;
+            this.transparentLabel12.OverWriteEnabled = false;
+            this.transparentLabel12.Size = new System.Drawing.Size(91, 13);
+            this.transparentLabel12.TabIndex = 32;
+            this.transparentLabel12.Text = "BELEG_RABATT";
+            this.transparentLabel12.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // btnOpenKunde
+            // 
+            this.btnOpenKunde.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnOpenKunde.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnOpenKunde.Image = Grafik.btn_small_kunden;
+            this.btnOpenKunde.Location = new System.Drawing.Point(83, 163);
+            this.btnOpenKunde.Name = "btnOpenKunde";
+            this.btnOpenKunde.Size = new System.Drawing.Size(65, 22);
+            this.btnOpenKunde.TabIndex = 85;
+            this.btnOpenKunde.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.languageTooltip1.SetToolTip(this.btnOpenKunde, "TT_PRJ_EDIT_ADR");
+            this.btnOpenKunde.UACAffected = true;
+            this.btnOpenKunde.UseVisualStyleBackColor = true;
+            this.btnOpenKunde.Click += new System.EventHandler(this.btnOpenKunde_Click);
+            // 
+            // btnKundeWaehlen
+            // 
+            this.btnKundeWaehlen.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnKundeWaehlen.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnKundeWaehlen.Image = Grafik.btnKundeWahl;
+            this.btnKundeWaehlen.Location = new System.Drawing.Point(9, 163);
+            this.btnKundeWaehlen.Name = "btnKundeWaehlen";
+            this.btnKundeWaehlen.Size = new System.Drawing.Size(65, 22);
+            this.btnKundeWaehlen.TabIndex = 82;
+            this.btnKundeWaehlen.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.languageTooltip1.SetToolTip(this.btnKundeWaehlen, "TT_PRJ_SELECT_ADR");
+            this.btnKundeWaehlen.UACAffected = true;
+            this.btnKundeWaehlen.UseVisualStyleBackColor = true;
+            this.btnKundeWaehlen.Click += new System.EventHandler(this.btnKundeWaehlen_Click);
+            // 
+            // transparentLabel11
+            // 
+            this.transparentLabel11.AutoSize = true;
+            this.transparentLabel11.ClickThrough = false;
+            this.transparentLabel11.Location = new System.Drawing.Point(6, 61);
+            this.transparentLabel11.Name = "transparentLabel11";
+            this.transparentLabel11.NoTranslate = false;
+            this.transparentLabel11.OverWriteEnabled = false;
+            this.transparentLabel11.Size = new System.Drawing.Size(111, 13);
+            this.transparentLabel11.TabIndex = 26;
+            this.transparentLabel11.Text = "BELEG_BELEGJAHR";
+            this.transparentLabel11.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // txtBelegjahr
+            // 
+            this.txtBelegjahr.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.txtBelegjahr.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "BelegJahr", true));
+            this.txtBelegjahr.Location = new System.Drawing.Point(9, 75);
+            this.txtBelegjahr.Name = "txtBelegjahr";
+            this.txtBelegjahr.ReadOnly = true;
+            this.txtBelegjahr.Size = new System.Drawing.Size(139, 20);
+            this.txtBelegjahr.TabIndex = 21;
+            this.txtBelegjahr.UACAffected = true;
+            // 
+            // transparentLabel9
+            // 
+            this.transparentLabel9.AutoSize = true;
+            this.transparentLabel9.ClickThrough = false;
+            this.transparentLabel9.Location = new System.Drawing.Point(158, 61);
+            this.transparentLabel9.Name = "transparentLabel9";
+            this.transparentLabel9.NoTranslate = false;
+            this.transparentLabel9.OverWriteEnabled = false;
+            this.transparentLabel9.Size = new System.Drawing.Size(116, 13);
+            this.transparentLabel9.TabIndex = 24;
+            this.transparentLabel9.Text = "BELEG_BEARBEITER";
+            this.transparentLabel9.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // jalrolorTextBox1
+            // 
+            this.jalrolorTextBox1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.jalrolorTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Bearbeiter", true));
+            this.jalrolorTextBox1.Location = new System.Drawing.Point(160, 75);
+            this.jalrolorTextBox1.Name = "jalrolorTextBox1";
+            this.jalrolorTextBox1.Size = new System.Drawing.Size(139, 20);
+            this.jalrolorTextBox1.TabIndex = 28;
+            this.jalrolorTextBox1.UACAffected = true;
+            this.jalrolorTextBox1.Leave += new System.EventHandler(this.jalrolorTextBox1_Leave);
+            // 
+            // tabControlBeleg
+            // 
+            this.tabControlBeleg.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.tabControlBeleg.closeAble = false;
+            this.tabControlBeleg.Controls.Add(this.tbAktion);
+            this.tabControlBeleg.Controls.Add(this.tbKopf);
+            this.tabControlBeleg.Controls.Add(this.tbFuss);
+            this.tabControlBeleg.Controls.Add(this.tbRechnEmpfaenger);
+            this.tabControlBeleg.Controls.Add(this.tbStandort);
+            this.tabControlBeleg.Controls.Add(this.tbLieferanschrift);
+            this.tabControlBeleg.Controls.Add(this.tbIMPEXP);
+            this.tabControlBeleg.Location = new System.Drawing.Point(323, 0);
+            this.tabControlBeleg.Name = "tabControlBeleg";
+            this.tabControlBeleg.SelectedIndex = 0;
+            this.tabControlBeleg.Size = new System.Drawing.Size(402, 191);
+            this.tabControlBeleg.TabIndex = 0;
+            this.tabControlBeleg.translate = true;
+            // 
+            // tbAktion
+            // 
+            this.tbAktion.Controls.Add(this.btnChangeAbschnitt);
+            this.tbAktion.Controls.Add(this.btnGeliefert);
+            this.tbAktion.Controls.Add(this.btnZuschlag);
+            this.tbAktion.Controls.Add(this.btnFrachtkosten);
+            this.tbAktion.Controls.Add(this.btnCopyBeleg);
+            this.tbAktion.Controls.Add(this.btnPosEinfuegen);
+            this.tbAktion.Controls.Add(this.jalrolorButton10);
+            this.tbAktion.Controls.Add(this.jalrolorButton6);
+            this.tbAktion.Controls.Add(this.btnAbschnittKopieren);
+            this.tbAktion.Controls.Add(this.btnPosKopieren);
+            this.tbAktion.Controls.Add(this.btnVorlageLaden);
+            this.tbAktion.Location = new System.Drawing.Point(4, 22);
+            this.tbAktion.Name = "tbAktion";
+            this.tbAktion.Size = new System.Drawing.Size(394, 165);
+            this.tbAktion.TabIndex = 2;
+            this.tbAktion.Text = "AKTIONEN";
+            this.tbAktion.UseVisualStyleBackColor = true;
+            // 
+            // btnChangeAbschnitt
+            // 
+            this.btnChangeAbschnitt.BackColor = System.Drawing.Color.Transparent;
+            this.btnChangeAbschnitt.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnChangeAbschnitt.Location = new System.Drawing.Point(11, 140);
+            this.btnChangeAbschnitt.Name = "btnChangeAbschnitt";
+            this.btnChangeAbschnitt.Size = new System.Drawing.Size(182, 22);
+            this.btnChangeAbschnitt.TabIndex = 95;
+            this.btnChangeAbschnitt.Text = "ABSCHNITT_UMWANDELN_BTN";
+            this.btnChangeAbschnitt.UACAffected = true;
+            this.btnChangeAbschnitt.UseVisualStyleBackColor = false;
+            this.btnChangeAbschnitt.Visible = false;
+            this.btnChangeAbschnitt.Click += new System.EventHandler(this.btnChangeAbschnitt_Click);
+            // 
+            // btnGeliefert
+            // 
+            this.btnGeliefert.BackColor = System.Drawing.Color.Transparent;
+            this.btnGeliefert.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnGeliefert.Enabled = false;
+            this.btnGeliefert.Location = new System.Drawing.Point(11, 113);
+            this.btnGeliefert.Name = "btnGeliefert";
+            this.btnGeliefert.Size = new System.Drawing.Size(182, 22);
+            this.btnGeliefert.TabIndex = 94;
+            this.btnGeliefert.Text = "ALS_GELIEFERT";
+            this.btnGeliefert.UACAffected = true;
+            this.btnGeliefert.UseVisualStyleBackColor = false;
+            this.btnGeliefert.Click += new System.EventHandler(this.btnGeliefert_Click);
+            // 
+            // btnZuschlag
+            // 
+            this.btnZuschlag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
+            this.btnZuschlag.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnZuschlag.Location = new System.Drawing.Point(202, 113);
+            this.btnZuschlag.Name = "btnZuschlag";
+            this.btnZuschlag.Size = new System.Drawing.Size(182, 22);
+            this.btnZuschlag.TabIndex = 93;
+            this.btnZuschlag.Text = "ZUSCHLAG_BELEG";
+            this.btnZuschlag.UACAffected = true;
+            this.btnZuschlag.UseVisualStyleBackColor = true;
+            this.btnZuschlag.Click += new System.EventHandler(this.btnFarbzuschlag_Click);
+            // 
+            // btnFrachtkosten
+            // 
+            this.btnFrachtkosten.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnFrachtkosten.Location = new System.Drawing.Point(11, 86);
+            this.btnFrachtkosten.Name = "btnFrachtkosten";
+            this.btnFrachtkosten.Size = new System.Drawing.Size(182, 22);
+            this.btnFrachtkosten.TabIndex = 91;
+            this.btnFrachtkosten.Text = "FRACHTKOSTEN";
+            this.btnFrachtkosten.UACAffected = true;
+            this.btnFrachtkosten.UseVisualStyleBackColor = true;
+            this.btnFrachtkosten.Click += new System.EventHandler(this.btnFrachtkosten_Click);
+            // 
+            // btnCopyBeleg
+            // 
+            this.btnCopyBeleg.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnCopyBeleg.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnCopyBeleg.Location = new System.Drawing.Point(202, 59);
+            this.btnCopyBeleg.Name = "btnCopyBeleg";
+            this.btnCopyBeleg.Size = new System.Drawing.Size(182, 22);
+            this.btnCopyBeleg.TabIndex = 90;
+            this.btnCopyBeleg.Text = "BELEG_KOPIEREN";
+            this.btnCopyBeleg.UACAffected = true;
+            this.btnCopyBeleg.UseVisualStyleBackColor = true;
+            this.btnCopyBeleg.Click += new System.EventHandler(this.jalrolorButton3_Click);
+            // 
+            // btnPosEinfuegen
+            // 
+            this.btnPosEinfuegen.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnPosEinfuegen.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnPosEinfuegen.Location = new System.Drawing.Point(202, 86);
+            this.btnPosEinfuegen.Name = "btnPosEinfuegen";
+            this.btnPosEinfuegen.Size = new System.Drawing.Size(182, 22);
+            this.btnPosEinfuegen.TabIndex = 89;
+            this.btnPosEinfuegen.Text = "EINFUEGEN";
+            this.btnPosEinfuegen.UACAffected = true;
+            this.btnPosEinfuegen.UseVisualStyleBackColor = true;
+            this.btnPosEinfuegen.Click += new System.EventHandler(this.btnPosEinfuegen_Click);
+            // 
+            // jalrolorButton10
+            // 
+            this.jalrolorButton10.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.jalrolorButton10.Location = new System.Drawing.Point(11, 32);
+            this.jalrolorButton10.Name = "jalrolorButton10";
+            this.jalrolorButton10.Size = new System.Drawing.Size(182, 22);
+            this.jalrolorButton10.TabIndex = 88;
+            this.jalrolorButton10.Text = "RABATTE";
+            this.jalrolorButton10.UACAffected = true;
+            this.jalrolorButton10.UseVisualStyleBackColor = true;
+            this.jalrolorButton10.Click += new System.EventHandler(this.jalrolorButton10_Click);
+            // 
+            // jalrolorButton6
+            // 
+            this.jalrolorButton6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.jalrolorButton6.Location = new System.Drawing.Point(11, 59);
+            this.jalrolorButton6.Name = "jalrolorButton6";
+            this.jalrolorButton6.Size = new System.Drawing.Size(182, 22);
+            this.jalrolorButton6.TabIndex = 85;
+            this.jalrolorButton6.Text = "MWST";
+            this.jalrolorButton6.UACAffected = true;
+            this.jalrolorButton6.UseVisualStyleBackColor = true;
+            this.jalrolorButton6.Click += new System.EventHandler(this.jalrolorButton6_Click);
+            // 
+            // btnAbschnittKopieren
+            // 
+            this.btnAbschnittKopieren.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnAbschnittKopieren.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnAbschnittKopieren.Location = new System.Drawing.Point(202, 32);
+            this.btnAbschnittKopieren.Name = "btnAbschnittKopieren";
+            this.btnAbschnittKopieren.Size = new System.Drawing.Size(182, 22);
+            this.btnAbschnittKopieren.TabIndex = 83;
+            this.btnAbschnittKopieren.Text = "ABSCHNITT_KOPIEREN";
+            this.btnAbschnittKopieren.UACAffected = true;
+            this.btnAbschnittKopieren.UseVisualStyleBackColor = true;
+            this.btnAbschnittKopieren.Click += new System.EventHandler(this.btnAbschnittKopieren_Click);
+            // 
+            // btnPosKopieren
+            // 
+            this.btnPosKopieren.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnPosKopieren.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnPosKopieren.Location = new System.Drawing.Point(202, 5);
+            this.btnPosKopieren.Name = "btnPosKopieren";
+            this.btnPosKopieren.Size = new System.Drawing.Size(182, 22);
+            this.btnPosKopieren.TabIndex = 81;
+            this.btnPosKopieren.Text = "POSITIONEN_KOPIEREN";
+            this.btnPosKopieren.UACAffected = true;
+            this.btnPosKopieren.UseVisualStyleBackColor = true;
+            this.btnPosKopieren.Click += new System.EventHandler(this.btnPosKopieren_Click);
+            // 
+            // btnVorlageLaden
+            // 
+            this.btnVorlageLaden.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnVorlageLaden.Location = new System.Drawing.Point(11, 5);
+            this.btnVorlageLaden.Name = "btnVorlageLaden";
+            this.btnVorlageLaden.Size = new System.Drawing.Size(182, 22);
+            this.btnVorlageLaden.TabIndex = 80;
+            this.btnVorlageLaden.Text = "TEMPLATE_LADEN";
+            this.btnVorlageLaden.UACAffected = true;
+            this.btnVorlageLaden.UseVisualStyleBackColor = true;
+            this.btnVorlageLaden.Click += new System.EventHandler(this.btnVorlageLaden_Click);
+            // 
+            // tbKopf
+            // 
+            this.tbKopf.Controls.Add(this.jalrolorPanel5);
+            this.tbKopf.Location = new System.Drawing.Point(4, 22);
+            this.tbKopf.Name = "tbKopf";
+            this.tbKopf.Size = new System.Drawing.Size(394, 165);
+            this.tbKopf.TabIndex = 3;
+            this.tbKopf.Text = "KOPF";
+            this.tbKopf.UseVisualStyleBackColor = true;
+            // 
+            // jalrolorPanel5
+            // 
+            this.jalrolorPanel5.BackColor = System.Drawing.Color.Gray;
+            this.jalrolorPanel5.Controls.Add(this.jalrolorPanel6);
+            this.jalrolorPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.jalrolorPanel5.Location = new System.Drawing.Point(0, 0);
+            this.jalrolorPanel5.Name = "jalrolorPanel5";
+            this.jalrolorPanel5.Size = new System.Drawing.Size(394, 165);
+            this.jalrolorPanel5.TabIndex = 1;
+            this.jalrolorPanel5.UACAffected = true;
+            // 
+            // jalrolorPanel6
+            // 
+            this.jalrolorPanel6.BackColor = System.Drawing.Color.White;
+            this.jalrolorPanel6.Controls.Add(this.btnDoItalicKopf);
+            this.jalrolorPanel6.Controls.Add(this.btnDoUnderlineKopf);
+            this.jalrolorPanel6.Controls.Add(this.UpDownSchriftgroesseKopf);
+            this.jalrolorPanel6.Controls.Add(this.btnKopfColor);
+            this.jalrolorPanel6.Controls.Add(this.btnDoBoldKopf);
+            this.jalrolorPanel6.Controls.Add(this.jalrolorPanel7);
+            this.jalrolorPanel6.Controls.Add(this.jalrolorButton1);
+            this.jalrolorPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.jalrolorPanel6.Location = new System.Drawing.Point(0, 0);
+            this.jalrolorPanel6.Name = "jalrolorPanel6";
+            this.jalrolorPanel6.Padding = new System.Windows.Forms.Padding(10);
+            this.jalrolorPanel6.Size = new System.Drawing.Size(394, 165);
+            this.jalrolorPanel6.TabIndex = 0;
+            this.jalrolorPanel6.UACAffected = true;
+            this.jalrolorPanel6.Paint += new System.Windows.Forms.PaintEventHandler(this.jalrolorPanel6_Paint);
+            // 
+            // btnDoItalicKopf
+            // 
+            this.btnDoItalicKopf.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnDoItalicKopf.Location = new System.Drawing.Point(32, 6);
+            this.btnDoItalicKopf.Name = "btnDoItalicKopf";
+            this.btnDoItalicKopf.Size = new System.Drawing.Size(23, 23);
+            this.btnDoItalicKopf.TabIndex = 32;
+            this.btnDoItalicKopf.Text = "K";
+            this.btnDoItalicKopf.UseVisualStyleBackColor = true;
+            this.btnDoItalicKopf.Click += new System.EventHandler(this.btnDoItalicKopf_Click);
+            // 
+            // btnDoUnderlineKopf
+            // 
+            this.btnDoUnderlineKopf.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnDoUnderlineKopf.Location = new System.Drawing.Point(58, 6);
+            this.btnDoUnderlineKopf.Name = "btnDoUnderlineKopf";
+            this.btnDoUnderlineKopf.Size = new System.Drawing.Size(23, 23);
+            this.btnDoUnderlineKopf.TabIndex = 31;
+            this.btnDoUnderlineKopf.Text = "U";
+            this.btnDoUnderlineKopf.UseVisualStyleBackColor = true;
+            this.btnDoUnderlineKopf.Click += new System.EventHandler(this.btnDoUnderlineKopf_Click);
+            // 
+            // UpDownSchriftgroesseKopf
+            // 
+            this.UpDownSchriftgroesseKopf.Location = new System.Drawing.Point(129, 8);
+            this.UpDownSchriftgroesseKopf.Minimum = new decimal(new int[] {
+            8,
+            0,
+            0,
+            0});
+            this.UpDownSchriftgroesseKopf.Name = "UpDownSchriftgroesseKopf";
+            this.UpDownSchriftgroesseKopf.Size = new System.Drawing.Size(37, 20);
+            this.UpDownSchriftgroesseKopf.TabIndex = 30;
+            this.UpDownSchriftgroesseKopf.Value = new decimal(new int[] {
+            8,
+            0,
+            0,
+            0});
+            this.UpDownSchriftgroesseKopf.ValueChanged += new System.EventHandler(this.UpDownSchriftgroesseKopf_ValueChanged);
+            // 
+            // btnKopfColor
+            // 
+            this.btnKopfColor.BackColor = System.Drawing.Color.Black;
+            this.btnKopfColor.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnKopfColor.Location = new System.Drawing.Point(99, 6);
+            this.btnKopfColor.Name = "btnKopfColor";
+            this.btnKopfColor.Size = new System.Drawing.Size(23, 23);
+            this.btnKopfColor.TabIndex = 29;
+            this.btnKopfColor.UseVisualStyleBackColor = false;
+            this.btnKopfColor.Click += new System.EventHandler(this.button2_Click);
+            // 
+            // btnDoBoldKopf
+            // 
+            this.btnDoBoldKopf.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnDoBoldKopf.Location = new System.Drawing.Point(6, 6);
+            this.btnDoBoldKopf.Name = "btnDoBoldKopf";
+            this.btnDoBoldKopf.Size = new System.Drawing.Size(23, 23);
+            this.btnDoBoldKopf.TabIndex = 28;
+            this.btnDoBoldKopf.Text = "F";
+            this.btnDoBoldKopf.UseVisualStyleBackColor = true;
+            this.btnDoBoldKopf.Click += new System.EventHandler(this.button1_Click);
+            // 
+            // jalrolorPanel7
+            // 
+            this.jalrolorPanel7.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.jalrolorPanel7.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.jalrolorPanel7.Controls.Add(this.rtbKopf);
+            this.jalrolorPanel7.Location = new System.Drawing.Point(3, 33);
+            this.jalrolorPanel7.Name = "jalrolorPanel7";
+            this.jalrolorPanel7.Size = new System.Drawing.Size(382, 129);
+            this.jalrolorPanel7.TabIndex = 27;
+            this.jalrolorPanel7.UACAffected = true;
+            // 
+            // rtbKopf
+            // 
+            this.rtbKopf.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.rtbKopf.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.rtbKopf.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.rtbKopf.DataBindings.Add(new System.Windows.Forms.Binding("Rtf", this.mainBindingSource, "Vortext", true));
+            this.rtbKopf.Location = new System.Drawing.Point(9, 6);
+            this.rtbKopf.Name = "rtbKopf";
+            this.rtbKopf.Size = new System.Drawing.Size(363, 117);
+            this.rtbKopf.TabIndex = 1;
+            this.rtbKopf.Text = "";
+            // 
+            // jalrolorButton1
+            // 
+            this.jalrolorButton1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.jalrolorButton1.Location = new System.Drawing.Point(218, 8);
+            this.jalrolorButton1.Name = "jalrolorButton1";
+            this.jalrolorButton1.Size = new System.Drawing.Size(167, 23);
+            this.jalrolorButton1.TabIndex = 2;
+            this.jalrolorButton1.Text = "TEXTBAUSTEIN";
+            this.jalrolorButton1.UACAffected = true;
+            this.jalrolorButton1.UseVisualStyleBackColor = true;
+            this.jalrolorButton1.Click += new System.EventHandler(this.jalrolorButton1_Click_1);
+            // 
+            // tbFuss
+            // 
+            this.tbFuss.Controls.Add(this.jalrolorPanel3);
+            this.tbFuss.Location = new System.Drawing.Point(4, 22);
+            this.tbFuss.Name = "tbFuss";
+            this.tbFuss.Size = new System.Drawing.Size(394, 165);
+            this.tbFuss.TabIndex = 4;
+            this.tbFuss.Text = "FUSS";
+            this.tbFuss.UseVisualStyleBackColor = true;
+            // 
+            // jalrolorPanel3
+            // 
+            this.jalrolorPanel3.BackColor = System.Drawing.Color.Gray;
+            this.jalrolorPanel3.Controls.Add(this.jalrolorPanel4);
+            this.jalrolorPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.jalrolorPanel3.Location = new System.Drawing.Point(0, 0);
+            this.jalrolorPanel3.Name = "jalrolorPanel3";
+            this.jalrolorPanel3.Size = new System.Drawing.Size(394, 165);
+            this.jalrolorPanel3.TabIndex = 0;
+            this.jalrolorPanel3.UACAffected = true;
+            // 
+            // jalrolorPanel4
+            // 
+            this.jalrolorPanel4.BackColor = System.Drawing.Color.White;
+            this.jalrolorPanel4.Controls.Add(this.btnDoItalicFuss);
+            this.jalrolorPanel4.Controls.Add(this.btnDoUnderlineFuss);
+            this.jalrolorPanel4.Controls.Add(this.UpDownSchriftgroesseFuss);
+            this.jalrolorPanel4.Controls.Add(this.btnFussColor);
+            this.jalrolorPanel4.Controls.Add(this.btnDoBoldFuss);
+            this.jalrolorPanel4.Controls.Add(this.jalrolorPanel8);
+            this.jalrolorPanel4.Controls.Add(this.jalrolorButton2);
+            this.jalrolorPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.jalrolorPanel4.Location = new System.Drawing.Point(0, 0);
+            this.jalrolorPanel4.Name = "jalrolorPanel4";
+            this.jalrolorPanel4.Padding = new System.Windows.Forms.Padding(10);
+            this.jalrolorPanel4.Size = new System.Drawing.Size(394, 165);
+            this.jalrolorPanel4.TabIndex = 0;
+            this.jalrolorPanel4.UACAffected = true;
+            // 
+            // btnDoItalicFuss
+            // 
+            this.btnDoItalicFuss.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnDoItalicFuss.Location = new System.Drawing.Point(32, 6);
+            this.btnDoItalicFuss.Name = "btnDoItalicFuss";
+            this.btnDoItalicFuss.Size = new System.Drawing.Size(23, 23);
+            this.btnDoItalicFuss.TabIndex = 34;
+            this.btnDoItalicFuss.Text = "K";
+            this.btnDoItalicFuss.UseVisualStyleBackColor = true;
+            this.btnDoItalicFuss.Click += new System.EventHandler(this.btnDoItalicFuss_Click);
+            // 
+            // btnDoUnderlineFuss
+            // 
+            this.btnDoUnderlineFuss.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnDoUnderlineFuss.Location = new System.Drawing.Point(58, 6);
+            this.btnDoUnderlineFuss.Name = "btnDoUnderlineFuss";
+            this.btnDoUnderlineFuss.Size = new System.Drawing.Size(23, 23);
+            this.btnDoUnderlineFuss.TabIndex = 33;
+            this.btnDoUnderlineFuss.Text = "U";
+            this.btnDoUnderlineFuss.UseVisualStyleBackColor = true;
+            this.btnDoUnderlineFuss.Click += new System.EventHandler(this.btnDoUnderlineFuss_Click);
+            // 
+            // UpDownSchriftgroesseFuss
+            // 
+            this.UpDownSchriftgroesseFuss.Location = new System.Drawing.Point(129, 8);
+            this.UpDownSchriftgroesseFuss.Minimum = new decimal(new int[] {
+            8,
+            0,
+            0,
+            0});
+            this.UpDownSchriftgroesseFuss.Name = "UpDownSchriftgroesseFuss";
+            this.UpDownSchriftgroesseFuss.Size = new System.Drawing.Size(37, 20);
+            this.UpDownSchriftgroesseFuss.TabIndex = 32;
+            this.UpDownSchriftgroesseFuss.Value = new decimal(new int[] {
+            8,
+            0,
+            0,
+            0});
+            this.UpDownSchriftgroesseFuss.ValueChanged += new System.EventHandler(this.UpDownSchriftgroesseFuss_ValueChanged);
+            // 
+            // btnFussColor
+            // 
+            this.btnFussColor.BackColor = System.Drawing.Color.Black;
+            this.btnFussColor.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnFussColor.Location = new System.Drawing.Point(99, 6);
+            this.btnFussColor.Name = "btnFussColor";
+            this.btnFussColor.Size = new System.Drawing.Size(23, 23);
+            this.btnFussColor.TabIndex = 31;
+            this.btnFussColor.UseVisualStyleBackColor = false;
+            this.btnFussColor.Click += new System.EventHandler(this.button3_Click);
+            // 
+            // btnDoBoldFuss
+            // 
+            this.btnDoBoldFuss.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnDoBoldFuss.Location = new System.Drawing.Point(6, 6);
+            this.btnDoBoldFuss.Name = "btnDoBoldFuss";
+            this.btnDoBoldFuss.Size = new System.Drawing.Size(23, 23);
+            this.btnDoBoldFuss.TabIndex = 30;
+            this.btnDoBoldFuss.Text = "F";
+            this.btnDoBoldFuss.UseVisualStyleBackColor = true;
+            this.btnDoBoldFuss.Click += new System.EventHandler(this.button4_Click);
+            // 
+            // jalrolorPanel8
+            // 
+            this.jalrolorPanel8.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.jalrolorPanel8.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.jalrolorPanel8.Controls.Add(this.rtbFuss);
+            this.jalrolorPanel8.Location = new System.Drawing.Point(3, 33);
+            this.jalrolorPanel8.Name = "jalrolorPanel8";
+            this.jalrolorPanel8.Size = new System.Drawing.Size(382, 129);
+            this.jalrolorPanel8.TabIndex = 28;
+            this.jalrolorPanel8.UACAffected = true;
+            // 
+            // rtbFuss
+            // 
+            this.rtbFuss.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.rtbFuss.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.rtbFuss.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.rtbFuss.DataBindings.Add(new System.Windows.Forms.Binding("Rtf", this.mainBindingSource, "Fusstext", true));
+            this.rtbFuss.Location = new System.Drawing.Point(9, 6);
+            this.rtbFuss.Name = "rtbFuss";
+            this.rtbFuss.Size = new System.Drawing.Size(363, 118);
+            this.rtbFuss.TabIndex = 1;
+            this.rtbFuss.Text = "";
+            // 
+            // jalrolorButton2
+            // 
+            this.jalrolorButton2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.jalrolorButton2.Location = new System.Drawing.Point(218, 8);
+            this.jalrolorButton2.Name = "jalrolorButton2";
+            this.jalrolorButton2.Size = new System.Drawing.Size(167, 23);
+            this.jalrolorButton2.TabIndex = 3;
+            this.jalrolorButton2.Text = "TEXTBAUSTEIN";
+            this.jalrolorButton2.UACAffected = true;
+            this.jalrolorButton2.UseVisualStyleBackColor = true;
+            this.jalrolorButton2.Click += new System.EventHandler(this.jalrolorButton2_Click_1);
+            // 
+            // tbRechnEmpfaenger
+            // 
+            this.tbRechnEmpfaenger.Controls.Add(this.txtOrt);
+            this.tbRechnEmpfaenger.Controls.Add(this.txtZusatz);
+            this.tbRechnEmpfaenger.Controls.Add(this.txtPLZ);
+            this.tbRechnEmpfaenger.Controls.Add(this.transparentLabel22);
+            this.tbRechnEmpfaenger.Controls.Add(this.lblAnrede);
+            this.tbRechnEmpfaenger.Controls.Add(this.txtStrasse);
+            this.tbRechnEmpfaenger.Controls.Add(this.lblLand);
+            this.tbRechnEmpfaenger.Controls.Add(this.txtNachname);
+            this.tbRechnEmpfaenger.Controls.Add(this.lblPlzOrt);
+            this.tbRechnEmpfaenger.Controls.Add(this.txtVorname);
+            this.tbRechnEmpfaenger.Controls.Add(this.lblStrasse);
+            this.tbRechnEmpfaenger.Controls.Add(this.txtLand);
+            this.tbRechnEmpfaenger.Controls.Add(this.txtAnrede);
+            this.tbRechnEmpfaenger.Controls.Add(this.lblName);
+            this.tbRechnEmpfaenger.Controls.Add(this.selectRechnungsempfaenger);
+            this.tbRechnEmpfaenger.Location = new System.Drawing.Point(4, 22);
+            this.tbRechnEmpfaenger.Name = "tbRechnEmpfaenger";
+            this.tbRechnEmpfaenger.Padding = new System.Windows.Forms.Padding(3);
+            this.tbRechnEmpfaenger.Size = new System.Drawing.Size(394, 165);
+            this.tbRechnEmpfaenger.TabIndex = 1;
+            this.tbRechnEmpfaenger.Text = "BELEGEMPFAENGER";
+            this.tbRechnEmpfaenger.UseVisualStyleBackColor = true;
+            // 
+            // txtOrt
+            // 
+            this.txtOrt.AutoCompleteSize = new System.Drawing.Size(0, 0);
+            this.txtOrt.Location = new System.Drawing.Point(196, 116);
+            this.txtOrt.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            this.txtOrt.Name = "txtOrt";
+            this.txtOrt.Size = new System.Drawing.Size(186, 20);
+            this.txtOrt.TabIndex = 20;
+            this.txtOrt.text = "";
+            // 
+            // txtZusatz
+            // 
+            this.txtZusatz.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtZusatz.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.txtZusatz.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Empfaenger_Zusatz", true));
+            this.txtZusatz.Location = new System.Drawing.Point(113, 66);
+            this.txtZusatz.Name = "txtZusatz";
+            this.txtZusatz.Size = new System.Drawing.Size(269, 20);
+            this.txtZusatz.TabIndex = 17;
+            this.txtZusatz.UACAffected = true;
+            // 
+            // txtPLZ
+            // 
+            this.txtPLZ.AutoCompleteSize = new System.Drawing.Size(0, 0);
+            this.txtPLZ.Location = new System.Drawing.Point(113, 116);
+            this.txtPLZ.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            this.txtPLZ.Name = "txtPLZ";
+            this.txtPLZ.Size = new System.Drawing.Size(77, 20);
+            this.txtPLZ.TabIndex = 19;
+            this.txtPLZ.text = "";
+            this.txtPLZ.WahlGetroffen += new ortplzbox.plzbox.wahlGetroffenEventHandler(this.txtPLZ_WahlGetroffen);
+            // 
+            // transparentLabel22
+            // 
+            this.transparentLabel22.AutoSize = true;
+            this.transparentLabel22.ClickThrough = false;
+            this.transparentLabel22.Location = new System.Drawing.Point(12, 68);
+            this.transparentLabel22.Name = "transparentLabel22";
+            this.transparentLabel22.NoTranslate = false;
+            this.transparentLabel22.OverWriteEnabled = false;
+            this.transparentLabel22.Size = new System.Drawing.Size(79, 13);
+            this.transparentLabel22.TabIndex = 52;
+            this.transparentLabel22.Text = "ADR_ZUSATZ";
+            this.transparentLabel22.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // lblAnrede
+            // 
+            this.lblAnrede.AutoSize = true;
+            this.lblAnrede.ClickThrough = false;
+            this.lblAnrede.Location = new System.Drawing.Point(12, 19);
+            this.lblAnrede.Name = "lblAnrede";
+            this.lblAnrede.NoTranslate = false;
+            this.lblAnrede.OverWriteEnabled = false;
+            this.lblAnrede.Size = new System.Drawing.Size(81, 13);
+            this.lblAnrede.TabIndex = 21;
+            this.lblAnrede.Text = "ADR_ANREDE";
+            this.lblAnrede.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // txtStrasse
+            // 
+            this.txtStrasse.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtStrasse.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.txtStrasse.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Empfaenger_Strasse", true));
+            this.txtStrasse.Location = new System.Drawing.Point(113, 91);
+            this.txtStrasse.Name = "txtStrasse";
+            this.txtStrasse.Size = new System.Drawing.Size(269, 20);
+            this.txtStrasse.TabIndex = 18;
+            this.txtStrasse.UACAffected = true;
+            // 
+            // lblLand
+            // 
+            this.lblLand.AutoSize = true;
+            this.lblLand.ClickThrough = false;
+            this.lblLand.Location = new System.Drawing.Point(12, 146);
+            this.lblLand.Name = "lblLand";
+            this.lblLand.NoTranslate = false;
+            this.lblLand.OverWriteEnabled = false;
+            this.lblLand.Size = new System.Drawing.Size(65, 13);
+            this.lblLand.TabIndex = 26;
+            this.lblLand.Text = "ADR_LAND";
+            this.lblLand.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // txtNachname
+            // 
+            this.txtNachname.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtNachname.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.txtNachname.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Empfaenger_Nachname", true));
+            this.txtNachname.Location = new System.Drawing.Point(261, 41);
+            this.txtNachname.Name = "txtNachname";
+            this.txtNachname.Size = new System.Drawing.Size(121, 20);
+            this.txtNachname.TabIndex = 16;
+            this.txtNachname.UACAffected = true;
+            // 
+            // lblPlzOrt
+            // 
+            this.lblPlzOrt.AutoSize = true;
+            this.lblPlzOrt.ClickThrough = false;
+            this.lblPlzOrt.Location = new System.Drawing.Point(12, 120);
+            this.lblPlzOrt.Name = "lblPlzOrt";
+            this.lblPlzOrt.NoTranslate = false;
+            this.lblPlzOrt.OverWriteEnabled = false;
+            this.lblPlzOrt.Size = new System.Drawing.Size(56, 13);
+            this.lblPlzOrt.TabIndex = 25;
+            this.lblPlzOrt.Text = "PLZ_ORT";
+            this.lblPlzOrt.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // txtVorname
+            // 
+            this.txtVorname.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtVorname.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.txtVorname.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Empfaenger_Vorname", true));
+            this.txtVorname.Location = new System.Drawing.Point(113, 41);
+            this.txtVorname.Name = "txtVorname";
+            this.txtVorname.Size = new System.Drawing.Size(137, 20);
+            this.txtVorname.TabIndex = 15;
+            this.txtVorname.UACAffected = true;
+            // 
+            // lblStrasse
+            // 
+            this.lblStrasse.AutoSize = true;
+            this.lblStrasse.ClickThrough = false;
+            this.lblStrasse.Location = new System.Drawing.Point(12, 94);
+            this.lblStrasse.Name = "lblStrasse";
+            this.lblStrasse.NoTranslate = false;
+            this.lblStrasse.OverWriteEnabled = false;
+            this.lblStrasse.Size = new System.Drawing.Size(86, 13);
+            this.lblStrasse.TabIndex = 24;
+            this.lblStrasse.Text = "ADR_STRASSE";
+            this.lblStrasse.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // txtLand
+            // 
+            this.txtLand.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtLand.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.txtLand.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Empfaenger_Land", true));
+            this.txtLand.Location = new System.Drawing.Point(113, 142);
+            this.txtLand.Name = "txtLand";
+            this.txtLand.Size = new System.Drawing.Size(269, 20);
+            this.txtLand.TabIndex = 21;
+            this.txtLand.UACAffected = true;
+            // 
+            // txtAnrede
+            // 
+            this.txtAnrede.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtAnrede.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.txtAnrede.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Empfaenger_Anrede", true));
+            this.txtAnrede.Location = new System.Drawing.Point(113, 16);
+            this.txtAnrede.Name = "txtAnrede";
+            this.txtAnrede.Size = new System.Drawing.Size(137, 20);
+            this.txtAnrede.TabIndex = 14;
+            this.txtAnrede.UACAffected = true;
+            // 
+            // lblName
+            // 
+            this.lblName.AutoSize = true;
+            this.lblName.ClickThrough = false;
+            this.lblName.Location = new System.Drawing.Point(12, 43);
+            this.lblName.Name = "lblName";
+            this.lblName.NoTranslate = false;
+            this.lblName.OverWriteEnabled = false;
+            this.lblName.Size = new System.Drawing.Size(67, 13);
+            this.lblName.TabIndex = 22;
+            this.lblName.Text = "ADR_NAME";
+            this.lblName.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // selectRechnungsempfaenger
+            // 
+            this.selectRechnungsempfaenger.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.selectRechnungsempfaenger.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.selectRechnungsempfaenger.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.selectRechnungsempfaenger.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.selectRechnungsempfaenger.Image = Grafik.import_person;
+            this.selectRechnungsempfaenger.Location = new System.Drawing.Point(340, 6);
+            this.selectRechnungsempfaenger.Name = "selectRechnungsempfaenger";
+            this.selectRechnungsempfaenger.Size = new System.Drawing.Size(42, 30);
+            this.selectRechnungsempfaenger.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.selectRechnungsempfaenger.TabIndex = 50;
+            this.selectRechnungsempfaenger.TabStop = false;
+            this.selectRechnungsempfaenger.UACAffected = true;
+            this.selectRechnungsempfaenger.Click += new System.EventHandler(this.selectRechnungsempfaenger_Click);
+            // 
+            // tbStandort
+            // 
+            this.tbStandort.Controls.Add(this.txtAnschrift3);
+            this.tbStandort.Controls.Add(this.transparentLabel21);
+            this.tbStandort.Controls.Add(this.jalrolorTextBox10);
+            this.tbStandort.Controls.Add(this.transparentLabel5);
+            this.tbStandort.Controls.Add(this.txtAnschrift2);
+            this.tbStandort.Controls.Add(this.transparentLabel7);
+            this.tbStandort.Controls.Add(this.txtAnschrift1);
+            this.tbStandort.Controls.Add(this.transparentLabel6);
+            this.tbStandort.Controls.Add(this.selectStandort);
+            this.tbStandort.Location = new System.Drawing.Point(4, 22);
+            this.tbStandort.Name = "tbStandort";
+            this.tbStandort.Padding = new System.Windows.Forms.Padding(3);
+            this.tbStandort.Size = new System.Drawing.Size(394, 165);
+            this.tbStandort.TabIndex = 0;
+            this.tbStandort.Text = "STANDORT";
+            this.tbStandort.UseVisualStyleBackColor = true;
+            // 
+            // txtAnschrift3
+            // 
+            this.txtAnschrift3.AutoCompleteSize = new System.Drawing.Size(0, 0);
+            this.txtAnschrift3.Location = new System.Drawing.Point(113, 69);
+            this.txtAnschrift3.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            this.txtAnschrift3.Name = "txtAnschrift3";
+            this.txtAnschrift3.Size = new System.Drawing.Size(269, 20);
+            this.txtAnschrift3.TabIndex = 13;
+            this.txtAnschrift3.text = "";
+            this.txtAnschrift3.WahlGetroffen += new ortplzbox.plzbox.wahlGetroffenEventHandler(this.txtAnschrift3_WahlGetroffen);
+            // 
+            // transparentLabel21
+            // 
+            this.transparentLabel21.AutoSize = true;
+            this.transparentLabel21.ClickThrough = false;
+            this.transparentLabel21.Location = new System.Drawing.Point(12, 97);
+            this.transparentLabel21.Name = "transparentLabel21";
+            this.transparentLabel21.NoTranslate = false;
+            this.transparentLabel21.OverWriteEnabled = false;
+            this.transparentLabel21.Size = new System.Drawing.Size(36, 13);
+            this.transparentLabel21.TabIndex = 59;
+            this.transparentLabel21.Text = "LAND";
+            this.transparentLabel21.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // jalrolorTextBox10
+            // 
+            this.jalrolorTextBox10.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.jalrolorTextBox10.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.jalrolorTextBox10.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Standort_Zeile4", true));
+            this.jalrolorTextBox10.Location = new System.Drawing.Point(113, 95);
+            this.jalrolorTextBox10.Name = "jalrolorTextBox10";
+            this.jalrolorTextBox10.Size = new System.Drawing.Size(269, 20);
+            this.jalrolorTextBox10.TabIndex = 14;
+            this.jalrolorTextBox10.UACAffected = true;
+            // 
+            // transparentLabel5
+            // 
+            this.transparentLabel5.AutoSize = true;
+            this.transparentLabel5.ClickThrough = false;
+            this.transparentLabel5.Location = new System.Drawing.Point(12, 19);
+            this.transparentLabel5.Name = "transparentLabel5";
+            this.transparentLabel5.NoTranslate = false;
+            this.transparentLabel5.OverWriteEnabled = false;
+            this.transparentLabel5.Size = new System.Drawing.Size(67, 13);
+            this.transparentLabel5.TabIndex = 23;
+            this.transparentLabel5.Text = "ADR_NAME";
+            this.transparentLabel5.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // txtAnschrift2
+            // 
+            this.txtAnschrift2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtAnschrift2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.txtAnschrift2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Standort_Zeile2", true));
+            this.txtAnschrift2.Location = new System.Drawing.Point(113, 42);
+            this.txtAnschrift2.Name = "txtAnschrift2";
+            this.txtAnschrift2.Size = new System.Drawing.Size(269, 20);
+            this.txtAnschrift2.TabIndex = 12;
+            this.txtAnschrift2.UACAffected = true;
+            // 
+            // transparentLabel7
+            // 
+            this.transparentLabel7.AutoSize = true;
+            this.transparentLabel7.ClickThrough = false;
+            this.transparentLabel7.Location = new System.Drawing.Point(12, 71);
+            this.transparentLabel7.Name = "transparentLabel7";
+            this.transparentLabel7.NoTranslate = false;
+            this.transparentLabel7.OverWriteEnabled = false;
+            this.transparentLabel7.Size = new System.Drawing.Size(56, 13);
+            this.transparentLabel7.TabIndex = 26;
+            this.transparentLabel7.Text = "PLZ_ORT";
+            this.transparentLabel7.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // txtAnschrift1
+            // 
+            this.txtAnschrift1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtAnschrift1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.txtAnschrift1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Standort_Zeile1", true));
+            this.txtAnschrift1.Location = new System.Drawing.Point(113, 16);
+            this.txtAnschrift1.Name = "txtAnschrift1";
+            this.txtAnschrift1.Size = new System.Drawing.Size(209, 20);
+            this.txtAnschrift1.TabIndex = 11;
+            this.txtAnschrift1.UACAffected = true;
+            // 
+            // transparentLabel6
+            // 
+            this.transparentLabel6.AutoSize = true;
+            this.transparentLabel6.ClickThrough = false;
+            this.transparentLabel6.Location = new System.Drawing.Point(12, 45);
+            this.transparentLabel6.Name = "transparentLabel6";
+            this.transparentLabel6.NoTranslate = false;
+            this.transparentLabel6.OverWriteEnabled = false;
+            this.transparentLabel6.Size = new System.Drawing.Size(86, 13);
+            this.transparentLabel6.TabIndex = 25;
+            this.transparentLabel6.Text = "ADR_STRASSE";
+            this.transparentLabel6.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // selectStandort
+            // 
+            this.selectStandort.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.selectStandort.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.selectStandort.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.selectStandort.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.selectStandort.Image = Grafik.import_person;
+            this.selectStandort.Location = new System.Drawing.Point(340, 6);
+            this.selectStandort.Name = "selectStandort";
+            this.selectStandort.Size = new System.Drawing.Size(42, 30);
+            this.selectStandort.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.selectStandort.TabIndex = 48;
+            this.selectStandort.TabStop = false;
+            this.selectStandort.UACAffected = true;
+            this.selectStandort.Click += new System.EventHandler(this.selectStandort_Click);
+            // 
+            // tbLieferanschrift
+            // 
+            this.tbLieferanschrift.Controls.Add(this.txtLieferanschriftZeile3);
+            this.tbLieferanschrift.Controls.Add(this.transparentLabel20);
+            this.tbLieferanschrift.Controls.Add(this.jalrolorTextBox9);
+            this.tbLieferanschrift.Controls.Add(this.transparentLabel17);
+            this.tbLieferanschrift.Controls.Add(this.jalrolorTextBox6);
+            this.tbLieferanschrift.Controls.Add(this.transparentLabel18);
+            this.tbLieferanschrift.Controls.Add(this.jalrolorTextBox7);
+            this.tbLieferanschrift.Controls.Add(this.transparentLabel19);
+            this.tbLieferanschrift.Controls.Add(this.jalrolorPictureBox1);
+            this.tbLieferanschrift.Location = new System.Drawing.Point(4, 22);
+            this.tbLieferanschrift.Name = "tbLieferanschrift";
+            this.tbLieferanschrift.Size = new System.Drawing.Size(394, 165);
+            this.tbLieferanschrift.TabIndex = 5;
+            this.tbLieferanschrift.Text = "LIEFERANSCHRIFT";
+            this.tbLieferanschrift.UseVisualStyleBackColor = true;
+            // 
+            // txtLieferanschriftZeile3
+            // 
+            this.txtLieferanschriftZeile3.AutoCompleteSize = new System.Drawing.Size(0, 0);
+            this.txtLieferanschriftZeile3.Location = new System.Drawing.Point(113, 69);
+            this.txtLieferanschriftZeile3.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            this.txtLieferanschriftZeile3.Name = "txtLieferanschriftZeile3";
+            this.txtLieferanschriftZeile3.Size = new System.Drawing.Size(269, 20);
+            this.txtLieferanschriftZeile3.TabIndex = 51;
+            this.txtLieferanschriftZeile3.text = "";
+            this.txtLieferanschriftZeile3.WahlGetroffen += new ortplzbox.plzbox.wahlGetroffenEventHandler(this.txtLieferanschriftZeile3_WahlGetroffen);
+            // 
+            // transparentLabel20
+            // 
+            this.transparentLabel20.AutoSize = true;
+            this.transparentLabel20.ClickThrough = false;
+            this.transparentLabel20.Location = new System.Drawing.Point(12, 97);
+            this.transparentLabel20.Name = "transparentLabel20";
+            this.transparentLabel20.NoTranslate = false;
+            this.transparentLabel20.OverWriteEnabled = false;
+            this.transparentLabel20.Size = new System.Drawing.Size(36, 13);
+            this.transparentLabel20.TabIndex = 57;
+            this.transparentLabel20.Text = "LAND";
+            this.transparentLabel20.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // jalrolorTextBox9
+            // 
+            this.jalrolorTextBox9.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.jalrolorTextBox9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.jalrolorTextBox9.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Lieferanschrift4", true));
+            this.jalrolorTextBox9.Location = new System.Drawing.Point(113, 95);
+            this.jalrolorTextBox9.Name = "jalrolorTextBox9";
+            this.jalrolorTextBox9.Size = new System.Drawing.Size(269, 20);
+            this.jalrolorTextBox9.TabIndex = 52;
+            this.jalrolorTextBox9.UACAffected = true;
+            // 
+            // transparentLabel17
+            // 
+            this.transparentLabel17.AutoSize = true;
+            this.transparentLabel17.ClickThrough = false;
+            this.transparentLabel17.Location = new System.Drawing.Point(12, 19);
+            this.transparentLabel17.Name = "transparentLabel17";
+            this.transparentLabel17.NoTranslate = false;
+            this.transparentLabel17.OverWriteEnabled = false;
+            this.transparentLabel17.Size = new System.Drawing.Size(67, 13);
+            this.transparentLabel17.TabIndex = 52;
+            this.transparentLabel17.Text = "ADR_NAME";
+            this.transparentLabel17.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // jalrolorTextBox6
+            // 
+            this.jalrolorTextBox6.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.jalrolorTextBox6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.jalrolorTextBox6.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Lieferanschrift2", true));
+            this.jalrolorTextBox6.Location = new System.Drawing.Point(113, 42);
+            this.jalrolorTextBox6.Name = "jalrolorTextBox6";
+            this.jalrolorTextBox6.Size = new System.Drawing.Size(269, 20);
+            this.jalrolorTextBox6.TabIndex = 50;
+            this.jalrolorTextBox6.UACAffected = true;
+            // 
+            // transparentLabel18
+            // 
+            this.transparentLabel18.AutoSize = true;
+            this.transparentLabel18.ClickThrough = false;
+            this.transparentLabel18.Location = new System.Drawing.Point(12, 71);
+            this.transparentLabel18.Name = "transparentLabel18";
+            this.transparentLabel18.NoTranslate = false;
+            this.transparentLabel18.OverWriteEnabled = false;
+            this.transparentLabel18.Size = new System.Drawing.Size(56, 13);
+            this.transparentLabel18.TabIndex = 54;
+            this.transparentLabel18.Text = "PLZ_ORT";
+            this.transparentLabel18.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // jalrolorTextBox7
+            // 
+            this.jalrolorTextBox7.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.jalrolorTextBox7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.jalrolorTextBox7.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Lieferanschrift1", true));
+            this.jalrolorTextBox7.Location = new System.Drawing.Point(113, 16);
+            this.jalrolorTextBox7.Name = "jalrolorTextBox7";
+            this.jalrolorTextBox7.Size = new System.Drawing.Size(209, 20);
+            this.jalrolorTextBox7.TabIndex = 49;
+            this.jalrolorTextBox7.UACAffected = true;
+            // 
+            // transparentLabel19
+            // 
+            this.transparentLabel19.AutoSize = true;
+            this.transparentLabel19.ClickThrough = false;
+            this.transparentLabel19.Location = new System.Drawing.Point(12, 45);
+            this.transparentLabel19.Name = "transparentLabel19";
+            this.transparentLabel19.NoTranslate = false;
+            this.transparentLabel19.OverWriteEnabled = false;
+            this.transparentLabel19.Size = new System.Drawing.Size(86, 13);
+            this.transparentLabel19.TabIndex = 53;
+            this.transparentLabel19.Text = "ADR_STRASSE";
+            this.transparentLabel19.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
+            // 
+            // jalrolorPictureBox1
+            // 
+            this.jalrolorPictureBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.jalrolorPictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.jalrolorPictureBox1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.jalrolorPictureBox1.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.jalrolorPictureBox1.Image = Grafik.import_person;
+            this.jalrolorPictureBox1.Location = new System.Drawing.Point(340, 6);
+            this.jalrolorPictureBox1.Name = "jalrolorPictureBox1";
+            this.jalrolorPictureBox1.Size = new System.Drawing.Size(42, 30);
+            this.jalrolorPictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.jalrolorPictureBox1.TabIndex = 55;
+            this.jalrolorPictureBox1.TabStop = false;
+            this.jalrolorPictureBox1.UACAffected = true;
+            this.jalrolorPictureBox1.Click += new System.EventHandler(this.jalrolorPictureBox1_Click);
+            // 
+            // tbIMPEXP
+            // 
+            this.tbIMPEXP.Controls.Add(this.btnBestellen);
+            this.tbIMPEXP.Controls.Add(this.btnSendMail);
+            this.tbIMPEXP.Controls.Add(this.btnGAEB);
+            this.tbIMPEXP.Controls.Add(this.btnExport);
+            this.tbIMPEXP.Controls.Add(this.btnImport);
+            this.tbIMPEXP.Location = new System.Drawing.Point(4, 22);
+            this.tbIMPEXP.Name = "tbIMPEXP";
+            this.tbIMPEXP.Padding = new System.Windows.Forms.Padding(3);
+            this.tbIMPEXP.Size = new System.Drawing.Size(394, 165);
+            this.tbIMPEXP.TabIndex = 6;
+            this.tbIMPEXP.Text = "IMPORT_EXPORT";
+            this.tbIMPEXP.UseVisualStyleBackColor = true;
+            // 
+            // btnBestellen
+            // 
+            this.btnBestellen.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnBestellen.Location = new System.Drawing.Point(11, 59);
+            this.btnBestellen.Name = "btnBestellen";
+            this.btnBestellen.Size = new System.Drawing.Size(182, 22);
+            this.btnBestellen.TabIndex = 99;
+            this.btnBestellen.Text = "ONLINE_BESTELLUNG";
+            this.btnBestellen.UACAffected = true;
+            this.btnBestellen.UseVisualStyleBackColor = true;
+            this.btnBestellen.Click += new System.EventHandler(this.btnBestellen_Click);
+            // 
+            // btnSendMail
+            // 
+            this.btnSendMail.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSendMail.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnSendMail.Location = new System.Drawing.Point(206, 5);
+            this.btnSendMail.Name = "btnSendMail";
+            this.btnSendMail.Size = new System.Drawing.Size(182, 22);
+            this.btnSendMail.TabIndex = 98;
+            this.btnSendMail.Text = "SEND_MAIL";
+            this.btnSendMail.UACAffected = true;
+            this.btnSendMail.UseVisualStyleBackColor = true;
+            this.btnSendMail.Click += new System.EventHandler(this.btnSendMail_Click);
+            // 
+            // btnGAEB
+            // 
+            this.btnGAEB.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnGAEB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnGAEB.Location = new System.Drawing.Point(206, 32);
+            this.btnGAEB.Name = "btnGAEB";
+            this.btnGAEB.Size = new System.Drawing.Size(182, 22);
+            this.btnGAEB.TabIndex = 97;
+            this.btnGAEB.Text = "EXPORT_GAEB";
+            this.btnGAEB.UACAffected = true;
+            this.btnGAEB.UseVisualStyleBackColor = true;
+            this.btnGAEB.Click += new System.EventHandler(this.btnGAEB_Click);
+            // 
+            // btnExport
+            // 
+            this.btnExport.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnExport.Location = new System.Drawing.Point(11, 32);
+            this.btnExport.Name = "btnExport";
+            this.btnExport.Size = new System.Drawing.Size(182, 22);
+            this.btnExport.TabIndex = 96;
+            this.btnExport.Text = "EXPORT_PROHW";
+            this.btnExport.UACAffected = true;
+            this.btnExport.UseVisualStyleBackColor = true;
+            this.btnExport.Click += new System.EventHandler(this.btnExport_Click);
+            // 
+            // btnImport
+            // 
+            this.btnImport.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnImport.Location = new System.Drawing.Point(11, 5);
+            this.btnImport.Name = "btnImport";
+            this.btnImport.Size = new System.Drawing.Size(182, 22);
+            this.btnImport.TabIndex = 95;
+            this.btnImport.Text = "IMPORT_PROHW";
+            this.btnImport.UACAffected = true;
+            this.btnImport.UseVisualStyleBackColor = true;
+            this.btnImport.Click += new System.EventHandler(this.btnImport_Click);
+            // 
+            // belegGruppeBindingSource
+            // 
+            this.belegGruppeBindingSource.DataSource = typeof(BelegGruppe);
+            // 
+            // belegPositionBindingSource
+            // 
+            this.belegPositionBindingSource.DataSource = typeof(BelegPosition);
+            // 
+            // belegEdit
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.pnlArtikel);
+            this.Controls.Add(this.tableLayoutPanel1);
+            this.DoubleBuffered = true;
+            this.MinimumSize = new System.Drawing.Size(1000, 520);
+            this.Name = "belegEdit";
+            this.Size = new System.Drawing.Size(1227, 569);
+            this.Load += new System.EventHandler(this.belegEdit_Load);
+            this.pnlArtikel.ResumeLayout(false);
+            this.tableLayoutPanel1.ResumeLayout(false);
+            this.bottomPanel.ResumeLayout(false);
+            this.bottomPanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mainBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnDelete)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnAdd)).EndInit();
+            this.middlePanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.btnExpand)).EndInit();
+            this.topPanel.ResumeLayout(false);
+            this.jalrolorPanel2.ResumeLayout(false);
+            this.jalrolorPanel1.ResumeLayout(false);
+            this.jalrolorPanel1.PerformLayout();
+            this.jalrolorTabControl1.ResumeLayout(false);
+            this.tabPage1.ResumeLayout(false);
+            this.tabBelegnummern.ResumeLayout(false);
+            this.tpBelegnr.ResumeLayout(false);
+            this.tpFreieBelegnr.ResumeLayout(false);
+            this.tabControlBeleg.ResumeLayout(false);
+            this.tbAktion.ResumeLayout(false);
+            this.tbKopf.ResumeLayout(false);
+            this.jalrolorPanel5.ResumeLayout(false);
+            this.jalrolorPanel6.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.UpDownSchriftgroesseKopf)).EndInit();
+            this.jalrolorPanel7.ResumeLayout(false);
+            this.tbFuss.ResumeLayout(false);
+            this.jalrolorPanel3.ResumeLayout(false);
+            this.jalrolorPanel4.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.UpDownSchriftgroesseFuss)).EndInit();
+            this.jalrolorPanel8.ResumeLayout(false);
+            this.tbRechnEmpfaenger.ResumeLayout(false);
+            this.tbRechnEmpfaenger.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.selectRechnungsempfaenger)).EndInit();
+            this.tbStandort.ResumeLayout(false);
+            this.tbStandort.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.selectStandort)).EndInit();
+            this.tbLieferanschrift.ResumeLayout(false);
+            this.tbLieferanschrift.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.jalrolorPictureBox1)).EndInit();
+            this.tbIMPEXP.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.belegGruppeBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.belegPositionBindingSource)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}
