@@ -125,6 +125,8 @@ namespace Garsalia.License
         /// <returns></returns>
         public EltavanLicensekey ToLicenseObject<T>() 
         {
+            if (!this.Verify())
+                throw new Exception("ERR_LICENSEKEY_INVALID");
             return EltavanLicensekey.Deserialize<T>(this._document.InnerXml);
         }
         

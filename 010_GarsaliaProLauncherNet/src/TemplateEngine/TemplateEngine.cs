@@ -33,7 +33,7 @@ namespace Garsalia.ProLauncherNet.TemplateEngine
 		{
 			_urlVersionsTxt = urlVersionInfo;
             _progamName = programName;
-            GetUpdateInfo();
+            ParseIniToDictionary(GetUpdateInfo());
 		}
 
 		public TemplateEngine(string programName, Uri urlVersionInfo, AsyncCompletedEventHandler callback)
