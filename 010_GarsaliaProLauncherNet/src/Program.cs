@@ -27,6 +27,7 @@ namespace Garsalia.ProLauncherNet
 						DialogResult result = DialogResult.Cancel;
 						do
 						{
+							result = DialogResult.Cancel;
 							frmLoading.ShowDialog();
                             if (launcher.ConnectionError)
 							{

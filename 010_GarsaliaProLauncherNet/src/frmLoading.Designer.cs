@@ -49,7 +49,7 @@ namespace Garsalia.ProLauncherNet
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(360, 80);
+			this.ClientSize = new System.Drawing.Size(360, 100);
 			this.ControlBox = false;
 			this.Controls.Add(this.progressBar);
 			this.Controls.Add(this.lblStatus);

@@ -34,6 +34,7 @@ namespace Garsalia.ProLauncherNet
 		private static string HtmlToText(string html)
 		{
 			string text = Regex.Replace(html, @"<(head|style|script)\b.*?</\1>", "", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+			text = Regex.Replace(text, @"\s*</h\d>\s*", "\n\n", RegexOptions.IgnoreCase);
 			text = Regex.Replace(text, @"\s*<(br|/p|/h\d|/li|/div|/pre|/tr)\b[^>]*>\s*", "\n", RegexOptions.IgnoreCase);
 			text = Regex.Replace(text, @"<li\b[^>]*>", "- ", RegexOptions.IgnoreCase);
 			text = WebUtility.HtmlDecode(Regex.Replace(text, "<[^>]+>", ""));
