@@ -111,11 +111,11 @@ namespace XFerdRechnung
         /// </summary>
         private DataTable getData(string path, string file, string sql)
         {
-            drameRix.db.Instance.setDatabaseName(file);
-            drameRix.db.Instance.setDatabasePath(path);
-            drameRix.db.Instance.setDatabasePass("");
+            DatabaseAccess.Instance.setDatabaseName(file);
+            DatabaseAccess.Instance.setDatabasePath(path);
+            DatabaseAccess.Instance.setDatabasePass("");
 
-            return drameRix.db.Instance.ExecuteQuery(sql);
+            return DatabaseAccess.Instance.ExecuteQuery(sql);
         }
     }
 
