@@ -1,0 +1,17 @@
+#!/bin/bash
+# Starts the program on this machine (./start.sh), or the update launcher (./start.sh launcher):
+# MariaDB, the host names of the vendor's services, the stand-in server, then the program under Mono
+# (inside Xvfb when no display is set). Build first: dotnet build Enterprise.sln
+set -e
+cd "$(dirname "$0")"
+source scripts/services.sh
+start_mariadb
+add_hosts
+start_vendorserver
+export MONO_IOMAP=all
+run=(mono)
+[ -n "$DISPLAY" ] || run=(xvfb-run -a mono)
+if [ "$1" = launcher ]; then
+    exec "${run[@]}" 010_GarsaliaProLauncherNet/bin/Debug/net48/Garsalia.ProLauncherNet.exe
+fi
+exec "${run[@]}" 021_prohandwerknet/bin/Debug/net48/pro.handwerk.net.exe
