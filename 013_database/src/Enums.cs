@@ -12,6 +12,16 @@ namespace database
     public enum ordering { desc = 1, asc = 2 };
 
     public enum relationDescription { MonitoringList=1, RelatedMonitoringList=2, saveFirstProperty=3};
+
+    /// <summary>
+    /// Depth for db_load: normal loads the object alone, complete also every list and saveFirst
+    /// object below it.
+    /// </summary>
+    public static class DatabaseLoadLevel
+    {
+        public const int normal = 1;
+        public const int complete = 99;
+    }
       
 
 }

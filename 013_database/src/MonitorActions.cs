@@ -38,9 +38,9 @@ namespace database
 
                 foreach (var invocationMethod in invocationList)
                 {
-                    if (invocationMethod.Target is JalrolorDatabaseObjekt)
+                    if (invocationMethod.Target is SchoDatabaseObjekt)
                     {
-                        JalrolorDatabaseObjekt item = invocationMethod.Target as JalrolorDatabaseObjekt;
+                        SchoDatabaseObjekt item = invocationMethod.Target as SchoDatabaseObjekt;
                         Console.WriteLine("Objekt: " + item.databaseName +" "+ item.getPrimaryKey.ToString() + " hoert auf Änderungen");
                     }
                     else
@@ -55,7 +55,7 @@ namespace database
                             var weakRef = targetReference as WeakReference;
                             object target = weakRef.Target;
 
-                            var itemdana = target as JalrolorDatabaseObjekt;
+                            var itemdana = target as SchoDatabaseObjekt;
                             if (itemdana != null)
                             {
                                 Console.WriteLine("Objekt: " + itemdana.databaseName + " " + itemdana.getPrimaryKey.ToString() + " hoert auf Änderungen");
@@ -287,9 +287,9 @@ namespace database
             queryGenerator qgupdates = new queryGenerator(typeof(dblog),0,"Id","",1,null);
             // Single quotes in the user name are doubled to keep it inside the SQL literal. A null
             // user compares against an empty name.
-            qgupdates.WhereString = " WHERE Id>" + JalrolorDatabaseObjekt._lastReadUpdatesId + " AND mitarbeiter<>'"+(JalrolorDatabaseObjekt.benutzer ?? "").Replace("'", "''")+"'";
+            qgupdates.WhereString = " WHERE Id>" + SchoDatabaseObjekt._lastReadUpdatesId + " AND mitarbeiter<>'"+(SchoDatabaseObjekt.benutzer ?? "").Replace("'", "''")+"'";
             updatesqi.addQueryType(typeof(dblog), qgupdates);
-            MonitoringList<dblog> updatesList = JalrolorDatabaseObjekt.db_load_list<dblog>(updatesqi, null, 1, 0, sdb.theDatabase.Instance2);
+            MonitoringList<dblog> updatesList = SchoDatabaseObjekt.db_load_list<dblog>(updatesqi, null, 1, 0, sdb.theDatabase.Instance2);
 
             // The marker becomes the id of the last entry returned, whatever its type. Entries
             // that give no event are still skipped next time, but the load must return ascending
@@ -389,7 +389,7 @@ namespace database
             // previous value.
             if (lastId > 0)
             {
-                JalrolorDatabaseObjekt._lastReadUpdatesId = lastId;
+                SchoDatabaseObjekt._lastReadUpdatesId = lastId;
             }
             
             #endregion

@@ -64,11 +64,11 @@ namespace database
             )
         {
             // Runs whenever the attribute is read through reflection: ownerType needs a public
-            // parameterless constructor and must derive from JalrolorDatabaseObjekt to supply
+            // parameterless constructor and must derive from SchoDatabaseObjekt to supply
             // databaseName.
             var insan = Activator.CreateInstance(ownerType,null);
 
-            JalrolorDatabaseObjekt a = insan as JalrolorDatabaseObjekt;
+            SchoDatabaseObjekt a = insan as SchoDatabaseObjekt;
 
             this.relatedTo = a.databaseName;
             this.dontDelete = dontDeleteOnSave;
@@ -98,6 +98,11 @@ namespace database
             typeof(dbAttribute)))
             .ToArray();
             
+        }
+
+        public static bool IsNullableType(this Type type)
+        {
+            return type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Nullable<>);
         }
 
         public static PropertyInfo[] GetRelationProperties(this Type type, BindingFlags flags)

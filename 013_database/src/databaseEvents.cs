@@ -45,6 +45,14 @@ namespace database
     }
 
     /// <summary>
+    /// A general change of a table, passed on by MonitorActions.propagateChanges.
+    /// </summary>
+    public class ChangesEventArgs : EventArgs
+    {
+        public string Datenbank { get; set; }
+    }
+
+    /// <summary>
     /// fromNetwork is true for the silent add and remove paths of MonitoringList. item is null when
     /// resetList announces that the whole list is being cleared.
     /// </summary>
@@ -74,7 +82,7 @@ namespace database
         List<databaseParameter> felder;
 
         long primaryKey;
-        JalrolorDatabaseObjekt ob;
+        SchoDatabaseObjekt ob;
 
         long toLoadId;
         Type toLoadType;
@@ -97,7 +105,7 @@ namespace database
         string datum_server;
 
         //Konstruktor
-        public localChangeEventArgs(String _databaseName, List<databaseParameter> _felder, long _primaryKey, String _updateType, Type _t, JalrolorDatabaseObjekt _obj)
+        public localChangeEventArgs(String _databaseName, List<databaseParameter> _felder, long _primaryKey, String _updateType, Type _t, SchoDatabaseObjekt _obj)
         {
             typ = _t;
             felder = _felder;
@@ -189,7 +197,7 @@ namespace database
             this.typ = whereToLoadType;
             this.propertyName = _propertyName;
         }
-        public JalrolorDatabaseObjekt Ob
+        public SchoDatabaseObjekt Ob
         {
             get { return ob; }
             set { ob = value; }

@@ -26,7 +26,7 @@ namespace database
 
     /// <summary>
     /// Keeps the live items in liste and the removed items in listeRemoved, so saving can delete
-    /// the removed ones and save the rest. Items must be JalrolorDatabaseObjekt at runtime, because
+    /// the removed ones and save the rest. Items must be SchoDatabaseObjekt at runtime, because
     /// the add methods cast them.
     /// </summary>
     public class MonitoringList<T> : IMonitoringList, IDisposable
@@ -92,7 +92,7 @@ namespace database
             return listeRemoved;
         }
 
-        public System.Collections.IList getListeGeneric()
+        public BindingList<T> getListeGeneric()
         {
             return this.liste;
         }
@@ -109,12 +109,12 @@ namespace database
         /// liste_ListChanged then miss it, but itemAddedToList still fires. Duplicates are not
         /// checked here.
         /// </summary>
-        public void addItem(T item, bool newAdded, bool silent = false)
+        public void addItem(T item, bool newAdded = true, bool silent = false)
         {
             lock (liste)
             {
-                ((JalrolorDatabaseObjekt)(object)item).parent = this.parent;
-                ((JalrolorDatabaseObjekt)(object)item).isNewAdded = newAdded;
+                ((SchoDatabaseObjekt)(object)item).parent = this.parent;
+                ((SchoDatabaseObjekt)(object)item).isNewAdded = newAdded;
 
                 if (silent == true)
                 {
@@ -139,8 +139,8 @@ namespace database
             lock (liste)
             {
 
-                ((JalrolorDatabaseObjekt)item).parent = this.parent;
-                ((JalrolorDatabaseObjekt)item).isNewAdded = false;
+                ((SchoDatabaseObjekt)item).parent = this.parent;
+                ((SchoDatabaseObjekt)item).isNewAdded = false;
                 if (!liste.Contains((T)item))
                 {
                     liste.Add((T)item);
@@ -233,18 +233,18 @@ namespace database
          * speichern der liste: entfernte Objekte werden gelöscht, alle übrigen gespeichert.
          * relatedTo ist der Grund warum ein Objekt in eine Liste gekommen ist
          * */
-        public virtual List<queryClass> saveMonitorList(queryInfo info, string relatedTo, object parent, string propertyName)
+        public virtual List<queryClass> saveMonitorList(queryInfo info = null, string relatedTo = "", object parent = null, string propertyName = "")
         {
             List<queryClass> queries = new List<queryClass>();
             // In the returned list, deletes come before saves.
             foreach (T item in listeRemoved)
             {
-                queries.AddRange(JalrolorDatabaseObjekt.db_delete<T>(info, item, relatedTo, parent, false, propertyName));
+                queries.AddRange(SchoDatabaseObjekt.db_delete<T>(info, item, relatedTo, parent, false, propertyName));
             }
 
             foreach (T item in liste)
             {
-                queries.AddRange(JalrolorDatabaseObjekt.db_saveObject(info, item, relatedTo, parent, false, propertyName));
+                queries.AddRange(SchoDatabaseObjekt.db_saveObject(info, item, relatedTo, parent, false, propertyName));
 
             }
             return queries;
@@ -312,7 +312,7 @@ namespace database
         /// <summary>
         /// Marks the list, and its parent if set, as modified only while registerUpdates is on. If
         /// no item can be resolved, for example when an empty list is cleared and nothing was
-        /// removed before, nothing is marked. A parent that is not a JalrolorDatabaseObjekt throws
+        /// removed before, nothing is marked. A parent that is not a SchoDatabaseObjekt throws
         /// here.
         /// </summary>
         void liste_ListChanged(object sender, ListChangedEventArgs e)
@@ -327,12 +327,12 @@ namespace database
             }
             if (test != null)
             {
-                if (JalrolorDatabaseObjekt.registerUpdates)
+                if (SchoDatabaseObjekt.registerUpdates)
                 {
                     this.isModified = true;
                     if (this.parent != null)
                     {
-                        ((JalrolorDatabaseObjekt)this.parent).isModified = true;
+                        ((SchoDatabaseObjekt)this.parent).isModified = true;
                     }
                 }
             }

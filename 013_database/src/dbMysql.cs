@@ -172,9 +172,9 @@ namespace database
 
                         //abhängiges Objekt soll gespeichert werden. Erst die Relation Speichern
                         bool hasbeenExecuted = false;
-                        // Every queryClass must carry a JalrolorDatabaseObjekt, because the relation
+                        // Every queryClass must carry a SchoDatabaseObjekt, because the relation
                         // branch and the GetType call below dereference it without a null check.
-                        JalrolorDatabaseObjekt currentDatabaseObject = (sqlQUery.zugehoerigesObjekt as JalrolorDatabaseObjekt);
+                        SchoDatabaseObjekt currentDatabaseObject = (sqlQUery.zugehoerigesObjekt as SchoDatabaseObjekt);
                         // The relation table is named "<this databaseName>_TO_<parent
                         // databaseName>", and each id column is a databaseName followed by its
                         // primaryKey. The table and both indexes are created before the relation
@@ -186,9 +186,9 @@ namespace database
                             string secondidfieldname = "";
                             long firstid = 0;
                             long secondid = 0;
-                            // The parent must itself be a JalrolorDatabaseObjekt, or the next lines
+                            // The parent must itself be a SchoDatabaseObjekt, or the next lines
                             // throw a NullReferenceException.
-                            JalrolorDatabaseObjekt secondObject = (currentDatabaseObject.parent as JalrolorDatabaseObjekt);
+                            SchoDatabaseObjekt secondObject = (currentDatabaseObject.parent as SchoDatabaseObjekt);
                             firstid = currentDatabaseObject.getPrimaryKey;
                             secondid = secondObject.getPrimaryKey;
                             firstidfieldname = currentDatabaseObject.databaseName + currentDatabaseObject.primaryKey;
@@ -260,10 +260,10 @@ namespace database
                             { //test auf bestehen
 
                                 //Dne Primärschlüssel von dem abegfragten Objekt holen
-                                idPropertie.SetValue(currentDatabaseObject, ((JalrolorDatabaseObjekt)dazugehoerigesObject).getPrimaryKey, null);
+                                idPropertie.SetValue(currentDatabaseObject, ((SchoDatabaseObjekt)dazugehoerigesObject).getPrimaryKey, null);
                                 if(cmd.Parameters.Contains(queryBuilder.parameterEscapeCharacter + idfieldname))
                                 {                                    
-                                       cmd.Parameters[queryBuilder.parameterEscapeCharacter + idfieldname].Value = ((JalrolorDatabaseObjekt)dazugehoerigesObject).getPrimaryKey;
+                                       cmd.Parameters[queryBuilder.parameterEscapeCharacter + idfieldname].Value = ((SchoDatabaseObjekt)dazugehoerigesObject).getPrimaryKey;
                                 }
                             }
                         }
@@ -374,7 +374,6 @@ namespace database
             //returns sql-String, damit Inhalt der Datenbank geprüft werden kann
             string sql = "";
             sql = sql + "call create_index_if_not_exists('" + relDatabaseName.ToUpper() + "','" + relDatabaseName.ToUpper() + "_" + idFeld.ToUpper() + "','" + settings.strAdressDatabaseMysql + "', '" + idFeld.ToUpper() + "');";
-            sdb.theDatabase.Instance.ExecuteNonQuery(sql);
             return sql;
         }
         public DataTable ExecuteQuery(string SQL)

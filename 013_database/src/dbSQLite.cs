@@ -139,7 +139,7 @@ namespace database
 
                         // wenn relation dann relationstabelle schreiben
 
-                        JalrolorDatabaseObjekt datb = q.zugehoerigesObjekt as JalrolorDatabaseObjekt;
+                        SchoDatabaseObjekt datb = q.zugehoerigesObjekt as SchoDatabaseObjekt;
                         // Writes a row into the link table between the object and its parent,
                         // creating the table and both indexes first if needed.
                         if (q.CommandType=="INSERTRELATION")
@@ -152,8 +152,8 @@ namespace database
                             long value2 = 0;
 
                             // Needs both zugehoerigesObjekt and its parent to be
-                            // JalrolorDatabaseObjekt, otherwise a NullReferenceException is thrown.
-                            JalrolorDatabaseObjekt parenObject = datb.parent as JalrolorDatabaseObjekt;
+                            // SchoDatabaseObjekt, otherwise a NullReferenceException is thrown.
+                            SchoDatabaseObjekt parenObject = datb.parent as SchoDatabaseObjekt;
                             value1 = datb.getPrimaryKey;
                             value2 = parenObject.getPrimaryKey;
 
@@ -242,10 +242,10 @@ namespace database
 
                             if (pvalue != null)
                             {
-                                fieldInfo2.SetValue(datb, ((JalrolorDatabaseObjekt)pvalue).getPrimaryKey, null);
+                                fieldInfo2.SetValue(datb, ((SchoDatabaseObjekt)pvalue).getPrimaryKey, null);
                                 if (cmd.Parameters.Contains("@" + idFeldname))
                                 {
-                                    cmd.Parameters["@" + idFeldname].Value = ((JalrolorDatabaseObjekt)pvalue).getPrimaryKey;
+                                    cmd.Parameters["@" + idFeldname].Value = ((SchoDatabaseObjekt)pvalue).getPrimaryKey;
                                 }
                             }
 

@@ -28,7 +28,7 @@ namespace database
     /// the felder column.
     /// </summary>
     [DataContract()]
-    public class dblog: JalrolorDatabaseObjekt
+    public class dblog: SchoDatabaseObjekt
     {
         public byte[] fromDb;
         public List<dbFeld> ListFelder = new List<dbFeld>();
@@ -69,7 +69,7 @@ namespace database
             padid = "";
             datum_server = "";
             datenbank = qc.Databasename;
-            mitarbeiter = database.JalrolorDatabaseObjekt.benutzer;
+            mitarbeiter = database.SchoDatabaseObjekt.benutzer;
             updateType = qc.CommandType;
             primaryKeyName = qc.PrimaryKeyName;
             propertyName = qc.PropertyName;
@@ -77,7 +77,7 @@ namespace database
             // insert, so the object's current key is logged instead.
             if (qc.PrimaryKeyValue < 1)
             {
-                primaryKeyValue = ((JalrolorDatabaseObjekt)qc.zugehoerigesObjekt).getPrimaryKey.ToString();
+                primaryKeyValue = ((SchoDatabaseObjekt)qc.zugehoerigesObjekt).getPrimaryKey.ToString();
             }
             else
             {
@@ -90,15 +90,15 @@ namespace database
             objekt = qc.ObjectName;
             objektShort = qc.zugehoerigesObjekt.GetType().Name;
             primaryKeyValueBefore = qc.PrimaryKeyValueBeforeSave.ToString();
-            // The parent fields are set only for a JalrolorDatabaseObjekt parent. Otherwise they
+            // The parent fields are set only for a SchoDatabaseObjekt parent. Otherwise they
             // stay null rather than "".
             if (qc.parentObject != null)
             {
-                if (qc.parentObject is database.JalrolorDatabaseObjekt)
+                if (qc.parentObject is database.SchoDatabaseObjekt)
                 {
                     parentObjekt = qc.parentObject.GetType().AssemblyQualifiedName;
-                    parentObjectPrimaryKeyValue = ((JalrolorDatabaseObjekt)qc.parentObject).getPrimaryKey.ToString();
-                    parentObjectPrimaryKeyName = ((JalrolorDatabaseObjekt)qc.parentObject).primaryKey;
+                    parentObjectPrimaryKeyValue = ((SchoDatabaseObjekt)qc.parentObject).getPrimaryKey.ToString();
+                    parentObjectPrimaryKeyName = ((SchoDatabaseObjekt)qc.parentObject).primaryKey;
                     parentObjektShort = qc.parentObject.GetType().Name;
                     parentObjektPrimaryKeyBefore = qc.ParentPrimaryKeyValueBeforeSave.ToString();
                 }

@@ -5,7 +5,6 @@ using System.Reflection;
 using debugHelper;
 using System.Data.SQLite;
 using MySql.Data;
-using FirebirdSql.Data.FirebirdClient;
 using System.Linq;
 namespace database
 {
@@ -77,7 +76,7 @@ namespace database
 
 		/// <summary>
 		/// Creates a throwaway instance of T to read table name, primary key and relation field, so
-		/// T needs a public parameterless constructor and must derive from JalrolorDatabaseObjekt or
+		/// T needs a public parameterless constructor and must derive from SchoDatabaseObjekt or
 		/// the cast throws.
 		/// </summary>
 		public static Dictionary<string, string> getData<T>()
@@ -88,9 +87,9 @@ namespace database
 			Type t = typeof(T);
 			object TempObjekt = (T)Activator.CreateInstance(t);
 
-			string dbname = ((JalrolorDatabaseObjekt)TempObjekt).databaseName;
-			string dbPrimaryKey = ((JalrolorDatabaseObjekt)TempObjekt).primaryKey;
-			string relation = ((JalrolorDatabaseObjekt)TempObjekt).getRelationFieldName;
+			string dbname = ((SchoDatabaseObjekt)TempObjekt).databaseName;
+			string dbPrimaryKey = ((SchoDatabaseObjekt)TempObjekt).primaryKey;
+			string relation = ((SchoDatabaseObjekt)TempObjekt).getRelationFieldName;
 			response.Add("databaseName", dbname);
 			response.Add("primaryKey", dbPrimaryKey);
 			response.Add("relation", relation);
@@ -108,9 +107,9 @@ namespace database
 			// CHECK DB-FIELDS!
 			object TempObjekt = Activator.CreateInstance(t);
 
-			string dbname = ((JalrolorDatabaseObjekt)TempObjekt).databaseName;
-			string dbPrimaryKey = ((JalrolorDatabaseObjekt)TempObjekt).primaryKey;
-			string relation = ((JalrolorDatabaseObjekt)TempObjekt).getRelationFieldName;
+			string dbname = ((SchoDatabaseObjekt)TempObjekt).databaseName;
+			string dbPrimaryKey = ((SchoDatabaseObjekt)TempObjekt).primaryKey;
+			string relation = ((SchoDatabaseObjekt)TempObjekt).getRelationFieldName;
 			response.Add("databaseName", dbname);
 			response.Add("primaryKey", dbPrimaryKey);
 			response.Add("relation", relation);
@@ -179,12 +178,12 @@ namespace database
 				else
 				{
 					// For any system other than SQLite or MySQL the column type stays TEXT.
-					if (debugHelper.sdb.theDatabase.dbsystem == databaseSystem.SQLITE)
+					if (sdb.theDatabase.dbsystem == databaseSystem.SQLITE)
 					{
 						tempStringVal = queryBuilder.castDbTypeToSqlite(valType.ToString());
 					}
 
-					if (debugHelper.sdb.theDatabase.dbsystem == databaseSystem.MYSQL)
+					if (sdb.theDatabase.dbsystem == databaseSystem.MYSQL)
 					{
 						tempStringVal = queryBuilder.castDbTypeToMysql(valType.ToString());
 					}
@@ -254,12 +253,12 @@ namespace database
 				string tempCmd = "";
 
 				// For other systems no CREATE TABLE prefix is written.
-				if (debugHelper.sdb.theDatabase.dbsystem == databaseSystem.SQLITE)
+				if (sdb.theDatabase.dbsystem == databaseSystem.SQLITE)
 				{
                     tempCmd += "CREATE TABLE IF NOT EXISTS [" + dbname + "] (\r\n";
                 }
 
-				if (debugHelper.sdb.theDatabase.dbsystem == databaseSystem.MYSQL)
+				if (sdb.theDatabase.dbsystem == databaseSystem.MYSQL)
 				{
 					tempCmd += "CREATE TABLE IF NOT EXISTS `" + dbname + "` (";
 				}
@@ -269,10 +268,10 @@ namespace database
 				if (dbPrimaryKey!=null && dbPrimaryKey!="")
 				{
 					
-					if (debugHelper.sdb.theDatabase.dbsystem == databaseSystem.MYSQL)
+					if (sdb.theDatabase.dbsystem == databaseSystem.MYSQL)
 					{
 						tempCmd += "`" + dbPrimaryKey + "` BIGINT PRIMARY KEY AUTO_INCREMENT NOT NULL,";
-					}else if (debugHelper.sdb.theDatabase.dbsystem == databaseSystem.SQLITE)
+					}else if (sdb.theDatabase.dbsystem == databaseSystem.SQLITE)
 					{
 						tempCmd += "["+dbPrimaryKey+ "] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, ";
 					}
@@ -287,7 +286,7 @@ namespace database
 					// Throws when the primary key name is null, because ToLower is called on it.
 					if (dbf.ToLower() != dbPrimaryKey.ToLower())
 					{
-						if (debugHelper.sdb.theDatabase.dbsystem == databaseSystem.MYSQL)
+						if (sdb.theDatabase.dbsystem == databaseSystem.MYSQL)
 						{
 							tempString.Add("`" + dbf + "` " + fieldsAndTypes[dbf]);
 						}
@@ -303,7 +302,7 @@ namespace database
 				
 
 				// The table is created before any index, since the index statements refer to it.
-				debugHelper.sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
+				sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
 
 				//CREATING INDEXS
 				if (indexsFromObject.Count > 0)
@@ -316,7 +315,7 @@ namespace database
 							// Name is the dictionary key plus field, upper-cased, so the field
 							// appears twice, e.g. "ORDERSNAME_NAME".
 							tempCmd += "CREATE INDEX IF NOT EXISTS [" + pair.Key.ToUpper() + "_" + pair.Value.dbfield.ToUpper() + "] ON [" + pair.Value.dbname.ToUpper() + "] (" + pair.Value.dbfield.ToUpper() + ")";
-							debugHelper.sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
+							sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
 						}
 						else
 						{
@@ -324,8 +323,8 @@ namespace database
 							// On MySQL the index is left to a stored procedure
 							// create_index_if_not_exists in the database, given table, index name,
 							// schema and field.
-							tempCmd += "call create_index_if_not_exists('" + pair.Value.dbname.ToUpper() + "','" + pair.Value.dbname.ToUpper() + "_" + pair.Value.dbfield.ToUpper() + "','"+queryBuilder.dbschema+"','" + pair.Value.dbfield.ToUpper() + "');";
-							debugHelper.sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
+							tempCmd += "call create_index_if_not_exists('" + pair.Value.dbname.ToUpper() + "','" + pair.Value.dbname.ToUpper() + "_" + pair.Value.dbfield.ToUpper() + "',DATABASE(),'" + pair.Value.dbfield.ToUpper() + "');";
+							sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
 						}
 					}
 
@@ -770,7 +769,7 @@ namespace database
                 tempCmd += ");';";
                 tempCmd += buildIfExistsEnd();
 
-                debugHelper.sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
+                sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
 
                 if (indexsFromObject.Count > 0)
                 {
@@ -795,7 +794,7 @@ namespace database
                         tempCmd += " 'CREATE INDEX " + indexname + " ON " + pair.Value.dbname.ToUpper() + "(" + pair.Value.dbfield.ToUpper() + ")';";
                         tempCmd += buildIfExistsEnd();
 
-                        debugHelper.sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
+                        sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
                     }
 
                     indexsFromObject.Clear();
@@ -811,7 +810,7 @@ namespace database
                     tempCmd += "'CREATE GENERATOR Gen_" + dbname + @"_ID';";
                     tempCmd += buildIfExistsEnd();
 
-                    debugHelper.sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
+                    sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
 
                     tempCmd = "";
                     // Uses the same existence check, so once the generator exists this reset is
@@ -819,7 +818,7 @@ namespace database
                     tempCmd += buildIfExistsBegin(dbname, "RDB$GENERATORS", "RDB$GENERATOR_NAME", "creategenerator");
                     tempCmd += "'SET GENERATOR Gen_" + dbname + @"_ID TO 0';";
                     tempCmd += buildIfExistsEnd();
-                    debugHelper.sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
+                    sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
 
                     tempCmd = "";
                     tempCmd += buildIfExistsBegin(dbname, "RDB$TRIGGERS", "RDB$TRIGGER_NAME", "createtrigger");
@@ -827,7 +826,7 @@ namespace database
                     tempCmd += "'CREATE TRIGGER BIT_" + dbname + " FOR " + dbname + " ACTIVE BEFORE INSERT POSITION 0 AS BEGIN if (NEW.ID is NULL) then NEW.ID = GEN_ID(GEN_" + dbname + @"_ID, 1); END';";
                     tempCmd += buildIfExistsEnd();
 
-                    debugHelper.sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
+                    sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
 
                     
                 }
@@ -887,8 +886,8 @@ namespace database
         public static queryBuilder buildquery<T>(T neuesObjekt)
 		{
 			//clone NeuesObjekt
-			JalrolorDatabaseObjekt neuesObjektSchodObjekt = (object)neuesObjekt as JalrolorDatabaseObjekt;
-			// Throws if T is not a JalrolorDatabaseObjekt, since the as-cast gives null.
+			SchoDatabaseObjekt neuesObjektSchodObjekt = (object)neuesObjekt as SchoDatabaseObjekt;
+			// Throws if T is not a SchoDatabaseObjekt, since the as-cast gives null.
 			if (neuesObjektSchodObjekt.getPrimaryKey > 0)
 			{
 				return buildquery<T>(neuesObjekt, (T)Convert.ChangeType(neuesObjektSchodObjekt.objectCopyWithoutListsNotRecursive, typeof(T)));
