@@ -305,10 +305,11 @@ namespace database
                     || databaseUpdateType == databaseUpdateTypes.INSERTRELATION
                     || databaseUpdateType == databaseUpdateTypes.DELETERELATION)
                 {
-                    // A parent key before that is neither null nor "0" marks a change to a parent
-                    // relation. It becomes a local change that carries both the item and the
-                    // parent. For example, "0" gives a plain InsertOrDeleteEventArgs instead.
-                    if (entry.parentObjektPrimaryKeyBefore != "0" && entry.parentObjektPrimaryKeyBefore != null)
+                    // A parent key before that is neither empty (no parent: NULL is loaded as "")
+                    // nor "0" marks a change to a parent relation. It becomes a local change that
+                    // carries both the item and the parent. For example, "0" gives a plain
+                    // InsertOrDeleteEventArgs instead.
+                    if (entry.parentObjektPrimaryKeyBefore != "0" && !string.IsNullOrEmpty(entry.parentObjektPrimaryKeyBefore))
                     {
                         // Relation entries whose own key is 0 or negative give no event.
                         if (Convert.ToInt64(entry.primaryKeyValue) > 0)
