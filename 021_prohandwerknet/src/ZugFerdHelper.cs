@@ -82,7 +82,7 @@ public static class ZugFerdHelper
     {
         Int64 foundid = 0;
 
-        string strSQL = "SELECT Id FROM `" + global::database.JalrolorDatabaseObjekt.construct<Projekt>().databaseName + "`";
+        string strSQL = "SELECT Id FROM `" + global::database.SchoDatabaseObjekt.construct<Projekt>().databaseName + "`";
         strSQL += " WHERE REPLACE(Anschrift2, ' ', '')=@Anschrift2";
         strSQL += " AND REPLACE(Anschrift3, ' ', '')=@Anschrift3";
         strSQL += " AND REPLACE(ProjektName, ' ', '')=@ProjektName";
@@ -90,7 +90,7 @@ public static class ZugFerdHelper
         dbParams.Add(new global::database.databaseParameter("@Anschrift2", standort.postalTradeAddress.LineOne.Replace(" ", "")));
         dbParams.Add(new global::database.databaseParameter("@Anschrift3", standort.postalTradeAddress.PostcodeCode.Replace(" ", "")+standort.postalTradeAddress.CityName.Replace(" ","")));
         dbParams.Add(new global::database.databaseParameter("@ProjektName", standort.postalTradeAddress.LineOne.Replace(" ", "")+ standort.postalTradeAddress.PostcodeCode.Replace(" ", "") + standort.postalTradeAddress.CityName.Replace(" ", "")));
-        var dt = global::database.JalrolorDatabaseObjekt.loadQuery(strSQL, dbParams);
+        var dt = global::database.SchoDatabaseObjekt.loadQuery(strSQL, dbParams);
         if (dt.Rows.Count > 0)
         {
             if (dt.Rows.Count == 1)

@@ -130,7 +130,7 @@ public static class ZugFerdHelper_Invoice
         Int64 foundid = 0;
         // The table name comes from the Projekt type and is joined into the text, while the
         // address values go in as parameters.
-        string strSQL = "SELECT Id FROM `" + global::database.JalrolorDatabaseObjekt.construct<Projekt>().databaseName + "`";
+        string strSQL = "SELECT Id FROM `" + global::database.SchoDatabaseObjekt.construct<Projekt>().databaseName + "`";
         strSQL += " WHERE REPLACE(Anschrift2, ' ', '')=@Anschrift2";
         strSQL += " AND REPLACE(Anschrift3, ' ', '')=@Anschrift3";
         strSQL += " AND REPLACE(ProjektName, ' ', '')=@ProjektName";
@@ -140,7 +140,7 @@ public static class ZugFerdHelper_Invoice
         // ProjektName is expected to be street, postcode and city run together, e.g. "Hauptstr.1"
         // + "12345" + "Musterstadt".
         dbParams.Add(new global::database.databaseParameter("@ProjektName", standort.postalTradeAddress.LineOne.Replace(" ", "") + standort.postalTradeAddress.PostcodeCode.Replace(" ", "") + standort.postalTradeAddress.CityName.Replace(" ", "")));
-        var dt = global::database.JalrolorDatabaseObjekt.loadQuery(strSQL, dbParams);
+        var dt = global::database.SchoDatabaseObjekt.loadQuery(strSQL, dbParams);
         if (dt.Rows.Count > 0)
         {
             if (dt.Rows.Count == 1)

@@ -184,7 +184,7 @@ namespace pro.handwerk.net
                 pbl.PersonObjekt = person;
                 firma.PersonLieferant.addItem(pbl, true);
 
-                JalrolorDatabaseObjekt.db_save(JalrolorDatabaseObjekt.db_saveObject(firma));
+                SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject(firma));
                 updateStatus(100, Language.getString("LIEFERANT_GESPEICHERT"));
             }
 
@@ -223,7 +223,7 @@ namespace pro.handwerk.net
                 }
                 katalog.Webid = 0;
                 katalog.LieferantId = firma.Id;
-                JalrolorDatabaseObjekt.db_save(JalrolorDatabaseObjekt.db_saveObject(katalog));
+                SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject(katalog));
                 updateStatus(100, Language.getString("SPEICHERE_KATALOG"));
 
                 // Category and article import runs only once the catalog has a positive id.
@@ -597,11 +597,11 @@ namespace pro.handwerk.net
                         qGen = new queryGenerator(typeof(Kategorie), 0, "", "", 1, null);
                         // The table name is prefixed with the catalog id and separator, addressing
                         // the per-catalog tables made by createDatabases.
-                        qGen.databaseName = katalog.Id + programSettings.DatenbankTrenner + JalrolorDatabaseObjekt.construct<Kategorie>(true).databaseName;
+                        qGen.databaseName = katalog.Id + programSettings.DatenbankTrenner + SchoDatabaseObjekt.construct<Kategorie>(true).databaseName;
                         qInfo = new queryInfo();
                         qInfo.addQueryType(typeof(Kategorie), qGen);
-                        qClasses = JalrolorDatabaseObjekt.db_saveObjectList<Kategorie>(qInfo, liste);
-                        JalrolorDatabaseObjekt.db_save(qClasses);
+                        qClasses = SchoDatabaseObjekt.db_saveObjectList<Kategorie>(qInfo, liste);
+                        SchoDatabaseObjekt.db_save(qClasses);
                         //nach qCount in db speichern und dann neues query
                         List<Kategorie> rlist = new List<Kategorie>();
                         // Saves in batches of 50, with the remainder written after the loop. For
@@ -612,8 +612,8 @@ namespace pro.handwerk.net
                             rlist.Add(k);
                             if (rlist.Count == qCount)
                             {
-                                qClasses = JalrolorDatabaseObjekt.db_saveObjectList<Kategorie>(qInfo, rlist);
-                                JalrolorDatabaseObjekt.db_save(qClasses);
+                                qClasses = SchoDatabaseObjekt.db_saveObjectList<Kategorie>(qInfo, rlist);
+                                SchoDatabaseObjekt.db_save(qClasses);
                                 rlist.Clear();
                                 qClasses.Clear();
                                 GC.Collect();
@@ -621,8 +621,8 @@ namespace pro.handwerk.net
                         }
                         if (rlist.Count > 0)
                         {
-                            qClasses = JalrolorDatabaseObjekt.db_saveObjectList<Kategorie>(qInfo, rlist);
-                            JalrolorDatabaseObjekt.db_save(qClasses);
+                            qClasses = SchoDatabaseObjekt.db_saveObjectList<Kategorie>(qInfo, rlist);
+                            SchoDatabaseObjekt.db_save(qClasses);
                             rlist.Clear();
                             qClasses.Clear();
                         }
@@ -644,7 +644,7 @@ namespace pro.handwerk.net
 
                         #region ************************************ save KategorieToKategorie ***********************
                         qGen = new queryGenerator(typeof(KategorieToKategorie), 0, "", "", 1, null);
-                        qGen.databaseName = katalog.Id + programSettings.DatenbankTrenner + JalrolorDatabaseObjekt.construct<KategorieToKategorie>(true).databaseName;
+                        qGen.databaseName = katalog.Id + programSettings.DatenbankTrenner + SchoDatabaseObjekt.construct<KategorieToKategorie>(true).databaseName;
                         qInfo = new queryInfo();
                         qInfo.addQueryType(typeof(KategorieToKategorie), qGen);
                         List<KategorieToKategorie> mlists = new List<KategorieToKategorie>();
@@ -653,8 +653,8 @@ namespace pro.handwerk.net
                             mlists.Add(k);
                             if (mlists.Count == 50)
                             {
-                                qClasses = JalrolorDatabaseObjekt.db_saveObjectList<KategorieToKategorie>(qInfo, mlists);
-                                JalrolorDatabaseObjekt.db_save(qClasses);
+                                qClasses = SchoDatabaseObjekt.db_saveObjectList<KategorieToKategorie>(qInfo, mlists);
+                                SchoDatabaseObjekt.db_save(qClasses);
                                 mlists.Clear();
                                 qClasses.Clear();
                                 GC.Collect();
@@ -663,8 +663,8 @@ namespace pro.handwerk.net
 
                         if (mlists.Count > 0)
                         {
-                            qClasses = JalrolorDatabaseObjekt.db_saveObjectList<KategorieToKategorie>(qInfo, mlists);
-                            JalrolorDatabaseObjekt.db_save(qClasses);
+                            qClasses = SchoDatabaseObjekt.db_saveObjectList<KategorieToKategorie>(qInfo, mlists);
+                            SchoDatabaseObjekt.db_save(qClasses);
                             mlists.Clear();
                             qClasses.Clear();
                         }
@@ -687,7 +687,7 @@ namespace pro.handwerk.net
                         
                         updateStatus(50, Language.getString("SPEICHERE_ARTIKEL") + " - 50 %");
                         qGen = new queryGenerator(typeof(Artikel), 0, "", "", 1, null);
-                        qGen.databaseName = katalog.Id + programSettings.DatenbankTrenner + JalrolorDatabaseObjekt.construct<Artikel>(true).databaseName;
+                        qGen.databaseName = katalog.Id + programSettings.DatenbankTrenner + SchoDatabaseObjekt.construct<Artikel>(true).databaseName;
                         qInfo = new queryInfo();
                         qInfo.addQueryType(typeof(Artikel), qGen);
                         //alles in einer query zu grosss, wird aufgeteilt
@@ -699,8 +699,8 @@ namespace pro.handwerk.net
                             artlist.Add(k);
                             if (artlist.Count == qCount)
                             {
-                                qClasses = JalrolorDatabaseObjekt.db_saveObjectList<Artikel>(qInfo, artlist);
-                                JalrolorDatabaseObjekt.db_save(qClasses);
+                                qClasses = SchoDatabaseObjekt.db_saveObjectList<Artikel>(qInfo, artlist);
+                                SchoDatabaseObjekt.db_save(qClasses);
                                 artlist.Clear();
                                 qClasses.Clear();
                                 GC.Collect();
@@ -708,8 +708,8 @@ namespace pro.handwerk.net
                         }
                         if (artlist.Count > 0)
                         {
-                            qClasses = JalrolorDatabaseObjekt.db_saveObjectList<Artikel>(qInfo, artlist);
-                            JalrolorDatabaseObjekt.db_save(qClasses);
+                            qClasses = SchoDatabaseObjekt.db_saveObjectList<Artikel>(qInfo, artlist);
+                            SchoDatabaseObjekt.db_save(qClasses);
                             artlist.Clear();
                             qClasses.Clear();
                         }
@@ -730,7 +730,7 @@ namespace pro.handwerk.net
                         #region ************************************ save ArtikelKategorien ***********************
                         updateStatus(50, Language.getString("SPEICHERE_ARTIKELKATEGORIEN") + " - 50 %");
                         qGen = new queryGenerator(typeof(ArtikelKategorien), 0, "", "", 1, null);
-                        qGen.databaseName = katalog.Id + programSettings.DatenbankTrenner + JalrolorDatabaseObjekt.construct<ArtikelKategorien>(true).databaseName;
+                        qGen.databaseName = katalog.Id + programSettings.DatenbankTrenner + SchoDatabaseObjekt.construct<ArtikelKategorien>(true).databaseName;
                         qInfo = new queryInfo();
                         qInfo.addQueryType(typeof(ArtikelKategorien), qGen);
                         List<ArtikelKategorien> artListe = new List<ArtikelKategorien>();
@@ -740,8 +740,8 @@ namespace pro.handwerk.net
                             artListe.Add(k);
                             if (artListe.Count == qCount)
                             {
-                                qClasses = JalrolorDatabaseObjekt.db_saveObjectList<ArtikelKategorien>(qInfo, artListe);
-                                JalrolorDatabaseObjekt.db_save(qClasses);
+                                qClasses = SchoDatabaseObjekt.db_saveObjectList<ArtikelKategorien>(qInfo, artListe);
+                                SchoDatabaseObjekt.db_save(qClasses);
                                 artListe.Clear();
                                 qClasses.Clear();
                                 GC.Collect();
@@ -749,8 +749,8 @@ namespace pro.handwerk.net
                         }
                         if (artListe.Count > 0)
                         {                            
-                            qClasses = JalrolorDatabaseObjekt.db_saveObjectList<ArtikelKategorien>(qInfo, artListe);
-                            JalrolorDatabaseObjekt.db_save(qClasses);
+                            qClasses = SchoDatabaseObjekt.db_saveObjectList<ArtikelKategorien>(qInfo, artListe);
+                            SchoDatabaseObjekt.db_save(qClasses);
                             artListe.Clear();
                             qClasses.Clear();
                         }
@@ -811,7 +811,7 @@ namespace pro.handwerk.net
         {
             bool bOut = false;
             
-            DataTable dt = JalrolorDatabaseObjekt.loadQuery("SELECT Id FROM " + JalrolorDatabaseObjekt.construct<pro.handwerk.net.database.Kataloge>(true).databaseName + " WHERE KatalogName ='" + sqlEscape(katalogName) + "' AND Version='" + sqlEscape(version) + "'");
+            DataTable dt = SchoDatabaseObjekt.loadQuery("SELECT Id FROM " + SchoDatabaseObjekt.construct<pro.handwerk.net.database.Kataloge>(true).databaseName + " WHERE KatalogName ='" + sqlEscape(katalogName) + "' AND Version='" + sqlEscape(version) + "'");
             if (dt.Rows.Count > 0)
             {
                 if (MessageBox.Show(Language.getString("KATALOG_EXISITERT"), "", MessageBoxButtons.YesNo,MessageBoxIcon.Question) == DialogResult.Yes)
@@ -822,7 +822,7 @@ namespace pro.handwerk.net
                         //db löschen:
                         KatalogHelper.deleteTablesKatalogId((long)row["Id"]);
                         //Katalog löschen:
-                        programSettings.dbase.Instance.ExecuteNonQuery("DELETE FROM `"+JalrolorDatabaseObjekt.construct<pro.handwerk.net.database.Kataloge>(true).databaseName+"`WHERE Id = "+(long)row["Id"]);
+                        programSettings.dbase.Instance.ExecuteNonQuery("DELETE FROM `"+SchoDatabaseObjekt.construct<pro.handwerk.net.database.Kataloge>(true).databaseName+"`WHERE Id = "+(long)row["Id"]);
                         bOut = true;
                     }
                     
@@ -845,10 +845,10 @@ namespace pro.handwerk.net
         private Lieferant checkLieferant(string name)
         {
             Lieferant outL = null;
-            DataTable dt = JalrolorDatabaseObjekt.loadQuery("SELECT Id FROM " + JalrolorDatabaseObjekt.construct<Lieferant>(true).databaseName + " WHERE Name ='" + sqlEscape(name) + "'");
+            DataTable dt = SchoDatabaseObjekt.loadQuery("SELECT Id FROM " + SchoDatabaseObjekt.construct<Lieferant>(true).databaseName + " WHERE Name ='" + sqlEscape(name) + "'");
             if(dt.Rows.Count>0)
             {
-                outL = JalrolorDatabaseObjekt.db_load<Lieferant>(Convert.ToInt64(dt.Rows[0]["Id"]));
+                outL = SchoDatabaseObjekt.db_load<Lieferant>(Convert.ToInt64(dt.Rows[0]["Id"]));
             }
             return outL;
         }

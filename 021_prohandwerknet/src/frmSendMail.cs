@@ -55,7 +55,7 @@ namespace pro.handwerk.net
             _prj = prj;
             _k = k;
             // prog supplies Name and Zusatz for the firm-name placeholder.
-            prog = global::database.JalrolorDatabaseObjekt.db_load<pro.handwerk.net.database.programData>(1, 99, null);
+            prog = global::database.SchoDatabaseObjekt.db_load<pro.handwerk.net.database.programData>(1, 99, null);
         }
 
         public frmSendMail(DataSet ds, Mahnung mahnung, Beleg beleg, Kunden k = null)
@@ -68,7 +68,7 @@ namespace pro.handwerk.net
             // Marks the dialog as a reminder, so the PDF export builds the reminder document
             // instead of the plain one.
             isMahnung = true;
-            prog = global::database.JalrolorDatabaseObjekt.db_load<pro.handwerk.net.database.programData>(1, 99, null);
+            prog = global::database.SchoDatabaseObjekt.db_load<pro.handwerk.net.database.programData>(1, 99, null);
         }
         public frmSendMail(DataSet ds, Beleg beleg, AbsProjekt prj = null, Kunden k = null, bool ekaexport = false)
         {
@@ -79,7 +79,7 @@ namespace pro.handwerk.net
             _k = k;
             // Enables the export preset applied in frmSendMail_Load.
             isPelnelixExport = ekaexport;
-            prog = global::database.JalrolorDatabaseObjekt.db_load<pro.handwerk.net.database.programData>(1, 99, null);
+            prog = global::database.SchoDatabaseObjekt.db_load<pro.handwerk.net.database.programData>(1, 99, null);
         }
 
         private void btnExport_Click(object sender, EventArgs e)

@@ -210,29 +210,29 @@ namespace pro.handwerk.net {
       try {
         //Objekt aus Datenbank laden, wenn Objekt an Fenster gebunden ist
         if (mitarbeiterid > 0) {
-          _mitarbeiter = JalrolorDatabaseObjekt.db_load<Mitarbeiter>(mitarbeiterid);
+          _mitarbeiter = SchoDatabaseObjekt.db_load<Mitarbeiter>(mitarbeiterid);
           // There must always be at least one Person. The clipboard methods and
           // txtPlz_WahlGetroffen cast PersonenBindingSource.Current to Person.
           if (_mitarbeiter.Personen.getCount() == 0) {
-            Person p = JalrolorDatabaseObjekt.construct<Person>(true);
+            Person p = SchoDatabaseObjekt.construct<Person>(true);
             _mitarbeiter.Personen.addItem(p, true, true);
           }
         }
         else {
-          _mitarbeiter = JalrolorDatabaseObjekt.construct<Mitarbeiter>(true);
-          Person pNew = JalrolorDatabaseObjekt.construct<Person>(true);
+          _mitarbeiter = SchoDatabaseObjekt.construct<Mitarbeiter>(true);
+          Person pNew = SchoDatabaseObjekt.construct<Person>(true);
           _mitarbeiter.Personen.addItem(pNew, true, true);
         }
 
         //Objekt an Oberfläche binden
         if (_mitarbeiter != null) {
           if (_mitarbeiter.Personen != null && _mitarbeiter.Personen.getCount() == 0) {
-            Person pNew = JalrolorDatabaseObjekt.construct<Person>(true);
+            Person pNew = SchoDatabaseObjekt.construct<Person>(true);
             _mitarbeiter.Personen.addItem(pNew, true, true);
           }
         }
         else {
-          _mitarbeiter = JalrolorDatabaseObjekt.construct<Mitarbeiter>(true);
+          _mitarbeiter = SchoDatabaseObjekt.construct<Mitarbeiter>(true);
         }
           // Setting the type first means assigning the object counts as a change even if the same
           // instance is bound again. BindingSource ignores an equal value, so without this step
@@ -255,7 +255,7 @@ namespace pro.handwerk.net {
         // Row 1 of programData holds the installation's WebId. If the employee carries a different
         // pad_id, it is overwritten and saved at once, so opening the screen can itself write to
         // the database.
-        data = JalrolorDatabaseObjekt.db_load<programData>(1);
+        data = SchoDatabaseObjekt.db_load<programData>(1);
         if (data != null && _mitarbeiter.pad_id != data.WebId) {
           _mitarbeiter.pad_id = data.WebId;
           saveMitarbeiter();
@@ -322,7 +322,7 @@ namespace pro.handwerk.net {
     /// Speichert den Mitarbeiter
     /// </summary>
     private void saveMitarbeiter() {
-      JalrolorDatabaseObjekt.db_save(JalrolorDatabaseObjekt.db_saveObject<Mitarbeiter>(null, _mitarbeiter));
+      SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<Mitarbeiter>(null, _mitarbeiter));
 
       // After the first save of a new employee this holds the new Id. datenZuControl and
       // primaryKeyOpen then reopen the saved record instead of creating another one.
@@ -453,7 +453,7 @@ namespace pro.handwerk.net {
       if (dieP != null && pFromClip != null) {
         // The clipboard values are copied into the current Person. Validate then updates the bound
         // controls.
-        JalrolorDatabaseObjekt.copyFilteredProperties<Person>(ref dieP, pFromClip);
+        SchoDatabaseObjekt.copyFilteredProperties<Person>(ref dieP, pFromClip);
         this.Validate();
       }
     }

@@ -143,7 +143,7 @@ namespace pro.handwerk.net
             // changed names.
             if (e.UpdateType == databaseUpdateTypes.update || e.UpdateType == databaseUpdateTypes.updateWithoutholdInBuffer)
             {
-                if (e.DatabaseName == JalrolorDatabaseObjekt.construct<Person>(true).databaseName)
+                if (e.DatabaseName == SchoDatabaseObjekt.construct<Person>(true).databaseName)
                 {
                     foreach (Mitarbeiter m in mitarbeiter.liste)
                     {
@@ -156,7 +156,7 @@ namespace pro.handwerk.net
         void instance_InsertOrDeleteHappen(object sender, InsertOrDeleteEventArgs e)
         {
             // Only inserts and deletes on the Mitarbeiter table trigger a reload.
-            if (e.Datenbank == JalrolorDatabaseObjekt.construct<Mitarbeiter>(true).databaseName)
+            if (e.Datenbank == SchoDatabaseObjekt.construct<Mitarbeiter>(true).databaseName)
             {
                 fillListe();
             }
@@ -191,7 +191,7 @@ namespace pro.handwerk.net
             debugHelp.debug("-----------------FILLLISTE AUSGEFÜHRT--------------");
             // info carries mitarbeiterNav, so the current page, page size and any search query and
             // parameters apply to this load.
-            this.mitarbeiter = JalrolorDatabaseObjekt.db_load_list<Mitarbeiter>(this.info);
+            this.mitarbeiter = SchoDatabaseObjekt.db_load_list<Mitarbeiter>(this.info);
             this.pagingGridView1.DataSource = typeof(Mitarbeiter);
             this.pagingGridView1.DataSource = this.mitarbeiter.getListe();
             this.updateLabel();
@@ -266,7 +266,7 @@ namespace pro.handwerk.net
 
                 if (m != null && confirmDelete(m) == DialogResult.OK)
                 {
-                    JalrolorDatabaseObjekt.db_save(JalrolorDatabaseObjekt.db_delete<Mitarbeiter>(null, m), true);
+                    SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_delete<Mitarbeiter>(null, m), true);
                     ObjectHelper.setNewState(m);
                     fillListe();
                 }
@@ -518,7 +518,7 @@ namespace pro.handwerk.net
                 qg.Parameters.Clear();
                 qg.Parameters.Add(new databaseParameter("@loggedin", Convert.ChangeType(1, typeof(Int64))));
 
-                MonitoringList<Mitarbeiter> ml = JalrolorDatabaseObjekt.db_load_list<Mitarbeiter>(new queryInfo { qinfo = { {typeof(Mitarbeiter), qg} } }, null, 1);
+                MonitoringList<Mitarbeiter> ml = SchoDatabaseObjekt.db_load_list<Mitarbeiter>(new queryInfo { qinfo = { {typeof(Mitarbeiter), qg} } }, null, 1);
 
                 for (int i = 0, len = ml.getCount(); i < len; i++)
                 {

@@ -38,7 +38,7 @@ namespace pro.handwerk.net
                     string query = "SELECT Id FROM `lieferanten` WHERE Name=@Name";
                     List<databaseParameter> parameters = new List<databaseParameter>();
                     parameters.Add(new databaseParameter("@Name", selectedCALBELOR.Name_Komplett));
-                    DataTable dt = JalrolorDatabaseObjekt.loadQuery(query, parameters);
+                    DataTable dt = SchoDatabaseObjekt.loadQuery(query, parameters);
                     if (dt.Rows.Count > 0)
                     {
                         if (dt.Rows.Count == 1)
@@ -101,7 +101,7 @@ namespace pro.handwerk.net
             pbl.PersonObjekt = p;
             lieferant.PersonLieferant.addItem(pbl, true, false);
             
-            JalrolorDatabaseObjekt.db_save(JalrolorDatabaseObjekt.db_saveObject<Lieferant>(null, lieferant), true);
+            SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<Lieferant>(null, lieferant), true);
 
             // The project is linked only when the save produced a positive Id.
             if (lieferant.Id > 0)
@@ -175,7 +175,7 @@ namespace pro.handwerk.net
 
             try
             {
-                Bild picture = JalrolorDatabaseObjekt.construct<Bild>();
+                Bild picture = SchoDatabaseObjekt.construct<Bild>();
                 //Pflichtfelder füllen
                 picture.Projekt_id = this.projekt.Id;
                 picture.isNewAdded = true;
@@ -351,7 +351,7 @@ namespace pro.handwerk.net
             {
                 string fn;
                 
-                Dokument dokument = JalrolorDatabaseObjekt.construct<Dokument>();
+                Dokument dokument = SchoDatabaseObjekt.construct<Dokument>();
                 
                 
                 dokument.Projekt_id = this.projekt.Id;

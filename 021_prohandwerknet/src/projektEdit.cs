@@ -284,7 +284,7 @@ namespace pro.handwerk.net
                     // forms, Leistungen) together with the project, shaped by the query info built
                     // above. If nothing is found, an empty project is constructed so the screen
                     // still binds.
-                    projekt = JalrolorDatabaseObjekt.db_load<AbsProjekt>(projektId, 99, qi);
+                    projekt = SchoDatabaseObjekt.db_load<AbsProjekt>(projektId, 99, qi);
 
                     if (projekt != null)
                     {
@@ -297,12 +297,12 @@ namespace pro.handwerk.net
                     }
                     else
                     {
-                        projekt = JalrolorDatabaseObjekt.construct<AbsProjekt>();
+                        projekt = SchoDatabaseObjekt.construct<AbsProjekt>();
                     }
                 }
                 else
                 {
-                    projekt = JalrolorDatabaseObjekt.construct<AbsProjekt>();
+                    projekt = SchoDatabaseObjekt.construct<AbsProjekt>();
                     projekt.Bearbeiter = programSettings.Instance.MitarbeiterName;
 
                     if (loadToKunde > 0)
@@ -313,7 +313,7 @@ namespace pro.handwerk.net
                         projekt.KundenId = loadToKunde;
                         if (projekt.KundenId > 0)
                         {
-                            Kunden k = JalrolorDatabaseObjekt.db_load<Kunden>(projekt.KundenId, 99);
+                            Kunden k = SchoDatabaseObjekt.db_load<Kunden>(projekt.KundenId, 99);
 
                             kunde = k;
 
@@ -350,10 +350,10 @@ namespace pro.handwerk.net
 
                 // Handlers are removed before being added so that calling initAll more than once
                 // never leaves duplicate subscriptions that would fire twice per change.
-                projekt.modifyStatusChanged -= new JalrolorDatabaseObjekt.OnModifyStatusChanged(p_modifyStatusChanged);
+                projekt.modifyStatusChanged -= new SchoDatabaseObjekt.OnModifyStatusChanged(p_modifyStatusChanged);
                 projekt.PropertyChanged -= new PropertyChangedEventHandler(p_PropertyChanged);
 
-                projekt.modifyStatusChanged += new JalrolorDatabaseObjekt.OnModifyStatusChanged(p_modifyStatusChanged);
+                projekt.modifyStatusChanged += new SchoDatabaseObjekt.OnModifyStatusChanged(p_modifyStatusChanged);
                 projekt.PropertyChanged += new PropertyChangedEventHandler(p_PropertyChanged);
 
                 notizenBindingSource.DataSource = projekt.Notizen.getListe();
@@ -528,7 +528,7 @@ namespace pro.handwerk.net
                 projekt.Termine.itemChangesInList -= new MonitoringList<pro.handwerk.net.database.TerminAbs>.onItemChangesInList(AnyItemChangesInList);
                 projekt.Formulare.itemChangesInList -= new MonitoringList<Formular>.onItemChangesInList(AnyItemChangesInList);
                 listBelege.itemChangesInList -= new MonitoringList<Beleg>.onItemChangesInList(AnyItemChangesInList);
-                projekt.modifyStatusChanged -= new JalrolorDatabaseObjekt.OnModifyStatusChanged(p_modifyStatusChanged);
+                projekt.modifyStatusChanged -= new SchoDatabaseObjekt.OnModifyStatusChanged(p_modifyStatusChanged);
                 projekt.PropertyChanged -= new PropertyChangedEventHandler(p_PropertyChanged);
 
                 projektId = projekt.Id;
@@ -555,7 +555,7 @@ namespace pro.handwerk.net
         {
             // Only inserts or deletes in the Beleg table trigger a reload; events for other tables
             // are ignored.
-            if (e.Datenbank==JalrolorDatabaseObjekt.construct<Beleg>().databaseName)
+            if (e.Datenbank==SchoDatabaseObjekt.construct<Beleg>().databaseName)
             {
                 updateBelege();
             }
@@ -577,7 +577,7 @@ namespace pro.handwerk.net
 
                 queryInfo qi = new queryInfo();
                 // The project id is passed as a parameter rather than concatenated into the SQL.
-                string sql = "SELECT * FROM " + JalrolorDatabaseObjekt.construct<Beleg>().databaseName + " WHERE ProjekteId = @ProjekteId";
+                string sql = "SELECT * FROM " + SchoDatabaseObjekt.construct<Beleg>().databaseName + " WHERE ProjekteId = @ProjekteId";
 
                 queryGenerator qg = new queryGenerator(typeof(Beleg), 0, "", "", 1, sql);
                 // BelegDatum is stored as dd.MM.yyyy text, so it is turned into a sortable form
@@ -596,7 +596,7 @@ namespace pro.handwerk.net
                 qi.qinfo[typeof(Beleg)].Parameters.Clear();
                 qi.qinfo[typeof(Beleg)].Parameters.Add(new databaseParameter("@ProjekteId", projektId, null));
 
-                l = JalrolorDatabaseObjekt.db_load_list<Beleg>(qi);
+                l = SchoDatabaseObjekt.db_load_list<Beleg>(qi);
             }
 
             return l;
@@ -626,7 +626,7 @@ namespace pro.handwerk.net
         /// </summary>
         void instance_RaiseLocalChangesHandler(object sender, localChangeEventArgs e)
         {
-            if (e.DatabaseName == JalrolorDatabaseObjekt.construct<TerminAbs>().databaseName)
+            if (e.DatabaseName == SchoDatabaseObjekt.construct<TerminAbs>().databaseName)
             {
                 if (e.Felder != null)
                 {
@@ -636,7 +636,7 @@ namespace pro.handwerk.net
                         {
                             if (r.Value.ToString() == projekt.Id.ToString())
                             {
-                                TerminAbs t = JalrolorDatabaseObjekt.db_load<TerminAbs>(getIdFromFelder(e.Felder));
+                                TerminAbs t = SchoDatabaseObjekt.db_load<TerminAbs>(getIdFromFelder(e.Felder));
                                 projekt.Termine.addItemSilent(t);
                                 // Setting the source to the type first forces the grid to drop its
                                 // current list before it rebinds to the updated one.
@@ -699,7 +699,7 @@ namespace pro.handwerk.net
             {
                 if (e.PropertyName == "KundenId")
                 {
-                    kunde = JalrolorDatabaseObjekt.db_load<Kunden>(projekt.KundenId);
+                    kunde = SchoDatabaseObjekt.db_load<Kunden>(projekt.KundenId);
                     kundenBindingSource.DataSource = kunde;
                 }
             }
@@ -816,7 +816,7 @@ namespace pro.handwerk.net
                     }
                 }
 
-                JalrolorDatabaseObjekt.db_save(JalrolorDatabaseObjekt.db_saveObject<AbsProjekt>(null, projekt), true);
+                SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<AbsProjekt>(null, projekt), true);
                 // After the first save projektId takes the new database id, which FuelleBelege and
                 // datenZuControl depend on.
                 projektId = projekt.Id;

@@ -69,7 +69,7 @@ namespace pro.handwerk.net.Forms.Projekt
     void instance_InsertOrDeleteHappen(object sender, InsertOrDeleteEventArgs e)
     {
       // Reload only for inserts and deletes on the projects table.
-      if (e.Datenbank == JalrolorDatabaseObjekt.construct<AbsProjekt>().databaseName )
+      if (e.Datenbank == SchoDatabaseObjekt.construct<AbsProjekt>().databaseName )
       {
         fillListe();        
       }
@@ -141,7 +141,7 @@ namespace pro.handwerk.net.Forms.Projekt
         pagingGridView1.Columns["projektNameDataGridViewTextBoxColumn"].HeaderText = Language.getString("KEHRBUCHNUMMER");
       }
 
-      datenliste = JalrolorDatabaseObjekt.db_load_list<AbsProjekt>(info, null);      
+      datenliste = SchoDatabaseObjekt.db_load_list<AbsProjekt>(info, null);      
 
       // Indexes follow the designer's column order: 0 is the project name, 2 the date, 4 the
       // status image. Reordering the columns changes which ones get these fixed widths.
@@ -242,7 +242,7 @@ namespace pro.handwerk.net.Forms.Projekt
         if (confirmDelete(p) == DialogResult.OK)
         {
 
-          JalrolorDatabaseObjekt.db_save(JalrolorDatabaseObjekt.db_delete(null, p), true);
+          SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_delete(null, p), true);
           ObjectHelper.setNewState(p);
           fillListe();
         }
@@ -696,7 +696,7 @@ namespace pro.handwerk.net.Forms.Projekt
         parameterList.Add(new databaseParameter("@freieBelegNr", freieBelegNr));
       }
 
-      DataTable dt = JalrolorDatabaseObjekt.loadQuery(query, parameterList);
+      DataTable dt = SchoDatabaseObjekt.loadQuery(query, parameterList);
       if (dt.Rows.Count > 0)
       {
         MessageBox.Show("Hinweis: Rechnungsnummer bereits vorhanden!");
@@ -730,7 +730,7 @@ namespace pro.handwerk.net.Forms.Projekt
       }
 
 
-      DataTable dt = JalrolorDatabaseObjekt.loadQuery(query, parameterList);
+      DataTable dt = SchoDatabaseObjekt.loadQuery(query, parameterList);
       // If the first lookup finds nothing, street and place are tried again with the house number
       // zero-padded to 3 characters plus one per letter: "5" becomes "005", "12a" becomes "012a".
       // This fallback also runs when a kehrbuchnummer was given but not found.
@@ -747,7 +747,7 @@ namespace pro.handwerk.net.Forms.Projekt
         parameterList.Clear();
         parameterList.Add(new databaseParameter("@Anschrift2", sh.strasse + " " + sh.hausnummer.PadLeft(nullen, '0')));
         parameterList.Add(new databaseParameter("@Anschrift3", ort));
-        dt = JalrolorDatabaseObjekt.loadQuery(query, parameterList);
+        dt = SchoDatabaseObjekt.loadQuery(query, parameterList);
         if (dt.Rows.Count == 1)
         {
           if (long.TryParse(dt.Rows[0]["Id"].ToString(), out projektid))

@@ -39,7 +39,7 @@ namespace pro.handwerk.net.Forms.Settings
             
             this.InitializeComponent();
             // A new object is created, and the extra text stays disabled.
-            werkstoff = global::database.JalrolorDatabaseObjekt.construct<Werkstoff>(true);
+            werkstoff = global::database.SchoDatabaseObjekt.construct<Werkstoff>(true);
         }
 
         public lzEdit(Werkstoff _werkstoff)
@@ -75,7 +75,7 @@ namespace pro.handwerk.net.Forms.Settings
             {
                 //Materialien bearbeiten
                 this.WerkstoffbindingSource.DataSource = werkstoff;
-                werkstoff.modifyStatusChanged += new global::database.JalrolorDatabaseObjekt.OnModifyStatusChanged(w_modifyStatusChanged);
+                werkstoff.modifyStatusChanged += new global::database.SchoDatabaseObjekt.OnModifyStatusChanged(w_modifyStatusChanged);
             }
             catch (Exception)
             { }
@@ -101,7 +101,7 @@ namespace pro.handwerk.net.Forms.Settings
 
         private void btnSpeichern_Click(object sender, EventArgs e)
         {
-            global::database.JalrolorDatabaseObjekt.db_save(global::database.JalrolorDatabaseObjekt.db_saveObject<Werkstoff>(null, werkstoff, "", null, false, ""), true);
+            global::database.SchoDatabaseObjekt.db_save(global::database.SchoDatabaseObjekt.db_saveObject<Werkstoff>(null, werkstoff, "", null, false, ""), true);
             // The extra text box is enabled only for the one grade handled in the constructor, so
             // only then is the configuration written.
             if (txtZusatzText.Enabled)

@@ -42,7 +42,7 @@ namespace pro.handwerk.net.Forms.Termine
                 {
 				// The connection is held open just for this one load and released right after.
 				programSettings.dbase.Instance.SetKeepConnectedStatus(true);
-				this.projekt = global::database.JalrolorDatabaseObjekt.db_load<AbsProjekt>(t.ProjektId, 1, null);
+				this.projekt = global::database.SchoDatabaseObjekt.db_load<AbsProjekt>(t.ProjektId, 1, null);
 				programSettings.dbase.Instance.SetKeepConnectedStatus(false);
 				t.parent = projekt;
              }
@@ -80,7 +80,7 @@ namespace pro.handwerk.net.Forms.Termine
 				this.updateProjektLabel();
 			}
 
-			global::database.MonitoringList<Mitarbeiter> l = global::database.JalrolorDatabaseObjekt.db_load_list<Mitarbeiter>( new global::database.queryInfo() );
+			global::database.MonitoringList<Mitarbeiter> l = global::database.SchoDatabaseObjekt.db_load_list<Mitarbeiter>( new global::database.queryInfo() );
 
 
 			this.TerminBindingSource.DataSource = this.termin;
@@ -145,7 +145,7 @@ namespace pro.handwerk.net.Forms.Termine
 								long prKey = Convert.ToInt64(fi.Value);
 								if (prKey > 0)
 								{
-                                    projekt = global::database.JalrolorDatabaseObjekt.db_load<AbsProjekt>(prKey, 99, null);
+                                    projekt = global::database.SchoDatabaseObjekt.db_load<AbsProjekt>(prKey, 99, null);
 									// Setting the type first clears the current item, so the name
 									// and status labels rebind to the newly loaded object.
 									this.projektBindingSource.DataSource = typeof(AbsProjekt);
@@ -275,7 +275,7 @@ namespace pro.handwerk.net.Forms.Termine
 			List<projektAdresse> l = new List<projektAdresse>();
             if (projekt != null)
             {
-				Kunden k = global::database.JalrolorDatabaseObjekt.db_load<Kunden>(projekt.KundenId, 99);
+				Kunden k = global::database.SchoDatabaseObjekt.db_load<Kunden>(projekt.KundenId, 99);
                 // The menu appears only if the customer has at least one person. The project
                 // address is added only in that case, and only if one of its three lines is
                 // non-empty.
@@ -340,12 +340,12 @@ namespace pro.handwerk.net.Forms.Termine
         {
 			if (projekt != null)
 			{
-				global::database.JalrolorDatabaseObjekt.db_save( global::database.JalrolorDatabaseObjekt.db_saveObject<TerminAbs>(null, termin, "termine", projekt, false, "Termine"), true);
+				global::database.SchoDatabaseObjekt.db_save( global::database.SchoDatabaseObjekt.db_saveObject<TerminAbs>(null, termin, "termine", projekt, false, "Termine"), true);
 				ObjectHelper.setNewState(termin);
 			}
 			else
 			{
-				global::database.JalrolorDatabaseObjekt.db_save( global::database.JalrolorDatabaseObjekt.db_saveObject<TerminAbs>(null, termin, "termine", projekt, false, "Termine"), true);
+				global::database.SchoDatabaseObjekt.db_save( global::database.SchoDatabaseObjekt.db_saveObject<TerminAbs>(null, termin, "termine", projekt, false, "Termine"), true);
 				ObjectHelper.setNewState(termin);
 
 			}
@@ -529,7 +529,7 @@ namespace pro.handwerk.net.Forms.Termine
 				Mitarbeiter olm = b as Mitarbeiter;
 				// The employee is reloaded by Id, and that loaded instance is added rather than
 				// the grid row object.
-				Mitarbeiter realMitarbeiter = global::database.JalrolorDatabaseObjekt.db_load<Mitarbeiter>(olm.Id, 99);
+				Mitarbeiter realMitarbeiter = global::database.SchoDatabaseObjekt.db_load<Mitarbeiter>(olm.Id, 99);
 				if(!termin.Mitarbeiter.liste.Contains(olm))
                 {
 					termin.Mitarbeiter.addItem(realMitarbeiter);

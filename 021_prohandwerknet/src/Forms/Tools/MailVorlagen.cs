@@ -33,14 +33,14 @@ namespace pro.handwerk.net.Forms.Tools
 			this.chxStandard.Text = Language.getString(this.chxStandard.Text);
 
 			global::database.queryGenerator qgen = new global::database.queryGenerator(typeof(Mailvorlage), 0, "", "");
-			qgen.databaseName = JalrolorDatabaseObjekt.construct<Mailvorlage>(true).databaseName;
+			qgen.databaseName = SchoDatabaseObjekt.construct<Mailvorlage>(true).databaseName;
 			global::database.queryInfo qinfo = new global::database.queryInfo();
 			// Loads every row, unfiltered.
 			string sql = "SELECT * FROM " + qgen.databaseName;
 			qgen.Query = sql;
 			qinfo.qinfo.Add(typeof(Mailvorlage), qgen);
 
-			this.vorlagen = JalrolorDatabaseObjekt.db_load_list<Mailvorlage>(qinfo);
+			this.vorlagen = SchoDatabaseObjekt.db_load_list<Mailvorlage>(qinfo);
 			this.vorlagen.getListe().ListChanged += new ListChangedEventHandler(this.vorlagen_ListChanged);
 
 			this.initVorlagen();
@@ -67,7 +67,7 @@ namespace pro.handwerk.net.Forms.Tools
 				this.vorlagen.getListe().RaiseListChangedEvents = false;
 
 				Mailvorlage vorlage = this.CreateStandardVorlage();
-				vorlage.modifyStatusChanged += new JalrolorDatabaseObjekt.OnModifyStatusChanged(this.data_modifyStatusChanged);
+				vorlage.modifyStatusChanged += new SchoDatabaseObjekt.OnModifyStatusChanged(this.data_modifyStatusChanged);
 				this.vorlagen.addItem(vorlage, true, false);
 
 				this.vorlagen.getListe().RaiseListChangedEvents = true;
@@ -85,7 +85,7 @@ namespace pro.handwerk.net.Forms.Tools
 
 		private Mailvorlage CreateStandardVorlage()
 		{
-			Mailvorlage vorlage = JalrolorDatabaseObjekt.construct<Mailvorlage>(true);
+			Mailvorlage vorlage = SchoDatabaseObjekt.construct<Mailvorlage>(true);
 			vorlage.Standard = true;
 			vorlage.Name = Language.getString("STD_MAIL_NAME");
 			vorlage.Betreff = "";
@@ -115,7 +115,7 @@ namespace pro.handwerk.net.Forms.Tools
 
 			foreach (Mailvorlage vorlage in this.vorlagen.getListe())
 			{
-				vorlage.modifyStatusChanged += new JalrolorDatabaseObjekt.OnModifyStatusChanged(this.data_modifyStatusChanged);
+				vorlage.modifyStatusChanged += new SchoDatabaseObjekt.OnModifyStatusChanged(this.data_modifyStatusChanged);
 			}
 		}
 
@@ -123,7 +123,7 @@ namespace pro.handwerk.net.Forms.Tools
 		{
 			foreach (Mailvorlage vorlage in this.vorlagen.getListe())
 			{
-				vorlage.modifyStatusChanged -= new JalrolorDatabaseObjekt.OnModifyStatusChanged(this.data_modifyStatusChanged);
+				vorlage.modifyStatusChanged -= new SchoDatabaseObjekt.OnModifyStatusChanged(this.data_modifyStatusChanged);
 			}
 		}
 
@@ -171,7 +171,7 @@ namespace pro.handwerk.net.Forms.Tools
 		private void save()
 		{
 			// Saves all tracked changes to the list, not just the current template.
-			JalrolorDatabaseObjekt.db_save(vorlagen.saveMonitorList());
+			SchoDatabaseObjekt.db_save(vorlagen.saveMonitorList());
 			this.listeModified = false;
 			this.data_modifyStatusChanged(null, false);
 		}
@@ -219,8 +219,8 @@ namespace pro.handwerk.net.Forms.Tools
 
 		private void btnVorlageAdd_Click(object sender, EventArgs e)
 		{
-			Mailvorlage vorlage = JalrolorDatabaseObjekt.construct<Mailvorlage>(true);
-			vorlage.modifyStatusChanged += new JalrolorDatabaseObjekt.OnModifyStatusChanged(this.data_modifyStatusChanged);
+			Mailvorlage vorlage = SchoDatabaseObjekt.construct<Mailvorlage>(true);
+			vorlage.modifyStatusChanged += new SchoDatabaseObjekt.OnModifyStatusChanged(this.data_modifyStatusChanged);
 
 			// Adding a blank template is not counted as a list change.
 			this.vorlagen.getListe().RaiseListChangedEvents = false;

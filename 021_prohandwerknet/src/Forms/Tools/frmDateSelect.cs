@@ -197,7 +197,7 @@ namespace pro.handwerk.net.Forms.Tools
                 strQuery += ") GROUP BY a.Id";
                 strQuery += " ORDER BY a.Aussendienst";
                                 
-                dt = database.JalrolorDatabaseObjekt.loadQuery(strQuery, null);
+                dt = database.SchoDatabaseObjekt.loadQuery(strQuery, null);
             }
             else
             {
@@ -309,7 +309,7 @@ namespace pro.handwerk.net.Forms.Tools
                 // WHERE.
                 strQuery += ") GROUP BY Id";
 
-                dt = database.JalrolorDatabaseObjekt.loadQuery(strQuery, null);
+                dt = database.SchoDatabaseObjekt.loadQuery(strQuery, null);
             }
             else
             {
@@ -356,7 +356,7 @@ namespace pro.handwerk.net.Forms.Tools
                                        BETWEEN STR_TO_DATE('" + _strFrom + @"', '%d.%m.%Y') AND STR_TO_DATE('" + _strTo + @"', '%d.%m.%Y'))GROUP BY BelegGruppeId,Steuersatz";
                 }                
 
-                dt = database.JalrolorDatabaseObjekt.loadQuery(strQuery, null);
+                dt = database.SchoDatabaseObjekt.loadQuery(strQuery, null);
             }
             else
             {
