@@ -353,7 +353,7 @@ namespace TelvaLio.Classes
                 {
                     result.Append(Strings.GeneralStatusNotSent);
                 }
-                else if (_gesendetInfo.Equals(Strings.EltavanWebUploadErrorJob))
+                else if (_gesendetInfo.Equals(Strings.DexWebUploadErrorJob))
                 {
                     result.Append(_gesendetInfo + Strings.GeneralLinebreak + "Rechtsklick um weitere Informationen zu erhalten");
                 }
@@ -619,8 +619,8 @@ namespace TelvaLio.Classes
         /// </summary>
         public Auftrag(NeuerAuftrag neuerAuftrag)
         {
-            _eltavanKundenname = neuerAuftrag.EltavanKundenname;
-            _eltavanKundenID = neuerAuftrag.EltavanKundenID;
+            _eltavanKundenname = neuerAuftrag.DexKundenname;
+            _eltavanKundenID = neuerAuftrag.DexKundenID;
             _anrede = neuerAuftrag.Anrede;
             _name = neuerAuftrag.Name;
             _zusatz = neuerAuftrag.Zusatz;
@@ -1342,7 +1342,7 @@ namespace TelvaLio.Classes
         {
             // GesendetInfo is overwritten from the current UploadOK. ToolTipText, Status and the
             // sort order depend on this text.
-            auftrag.GesendetInfo = auftrag.UploadOK ? Strings.EltavanWebUploadOK : Strings.EltavanWebUploadErrorJob;
+            auftrag.GesendetInfo = auftrag.UploadOK ? Strings.DexWebUploadOK : Strings.DexWebUploadErrorJob;
             Gesendet versandAuftrag = new Gesendet(auftrag);
             // A job built with the parameterless constructor has no history list yet, so one is
             // created here.

@@ -14,6 +14,8 @@ namespace TelvaLio.Classes
     {
         //Haupttabelle Kunde 
         public const string TABLENAME = "Dokumente";
+        public const string CREATE_TABLE = @"CREATE TABLE IF NOT EXISTS `Dokumente` (
+                                                    `ID` INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT, `Auftrag_ID` INTEGER NOT NULL, `Dokumentname` TEXT, `Dateiname` TEXT, `Dokumentformat` TEXT, `KdNr` TEXT, `KdNrUnformatiert` TEXT, `Seiten` INTEGER NOT NULL, `Position` INTEGER DEFAULT 0)";
         /// <summary>
         /// Insert in Tabelle Dokumente
         /// </summary>
@@ -454,7 +456,7 @@ namespace TelvaLio.Classes
             this.IsDeleteable = true;
             this._dokumentname = f.pdfname;
             this._timestamp = f.stamp;
-            this._dateiname = System.IO.Path.Combine(Settings.EltavanPostFlyerPath, f.LocalFilenamePDF);
+            this._dateiname = System.IO.Path.Combine(Settings.DexPostFlyerPath, f.LocalFilenamePDF);
             this._dokumentformat = FORMULAR_Flyer;
             // Reads the PDF from disk once, when the object is built.
             this._seiten = f.Seiten;

@@ -18,6 +18,8 @@ namespace TelvaLio.Classes
         #region Konstante
         // Tables were auf jeden fall immer genutzt werden
         private const string TABLENAME = "FehlerAuftraege";
+        public const string CREATE_TABLE = @"CREATE TABLE IF NOT EXISTS `FehlerAuftraege` (
+                                                    `ID` INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT, `DexKundenname` TEXT, `DexKundenID` TEXT, `KdNr` TEXT, `KdNrUnformatiert` TEXT, `Anrede` TEXT, `Name` TEXT, `Zusatz` TEXT, `Strasse` TEXT, `Plz` TEXT, `Ort` TEXT, `Land` TEXT, `ErstellenDatum` TEXT, `Dokumentname` TEXT, `Dateiname` TEXT, `Dokumentformat` TEXT, `Seiten` INTEGER, `Fehlertext` TEXT)";
 
         // Primärer SQL Code für Multi Request
         const string mainSqlInsert = "INSERT INTO " + TABLENAME + " (DexKundenname, DexKundenID, KdNr, KdNrUnformatiert, Anrede, Name, Zusatz, Strasse, Plz, Ort, Land, ErstellenDatum, Dokumentname, Dateiname, Dokumentformat, Seiten, Fehlertext) VALUES (@DexKundenname, @DexKundenID, @KdNr, @KdNrUnformatiert, @Anrede, @Name, @Zusatz, @Strasse, @Plz, @Ort, @Land, @ErstellenDatum, @Dokumentname, @Dateiname, @Dokumentformat, @Seiten, @Fehlertext)";
@@ -148,8 +150,8 @@ namespace TelvaLio.Classes
             // Auftrag_ID is held in memory only. Neither the insert nor the update statement
             // writes it.
             Auftrag_ID = auftrag.ID;
-            DexKundenname = auftrag.DexKundenname;
-            DexKundenID = auftrag.DexKundenID;
+            DexKundenname = auftrag.EltavanKundenname;
+            DexKundenID = auftrag.EltavanKundenID;
             Anrede = auftrag.Anrede;
             Name = auftrag.Name;
             Zusatz = auftrag.Zusatz;

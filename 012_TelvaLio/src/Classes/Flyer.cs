@@ -50,7 +50,7 @@ namespace TelvaLio.Classes
                 int erg = 0;
                 if(String.IsNullOrEmpty(this.LocalFilenamePDF) == false)
                 {
-                    string file = System.IO.Path.Combine(Settings.EltavanPostFlyerPath, this.LocalFilenamePDF);
+                    string file = System.IO.Path.Combine(Settings.DexPostFlyerPath, this.LocalFilenamePDF);
                     // Returns 0 when the file is missing or unreadable, because getSeitenFromPDF
                     // catches every exception.
                     return this.getSeitenFromPDF(file);

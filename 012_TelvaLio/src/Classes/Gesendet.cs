@@ -1,6 +1,5 @@
 using TelvaLio.Classes.Database;
 using TelvaLio.Classes.Helper;
-using TelvaLio.Classes.Helper.PostEnums;
 using System;
 using System.Collections.Generic;
 using System.Data;

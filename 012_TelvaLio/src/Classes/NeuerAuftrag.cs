@@ -22,6 +22,8 @@ namespace TelvaLio.Classes
         /// so a rename must touch all three.
         /// </summary>
         private const string TABLENAME = "NeueAuftraege";
+        public const string CREATE_TABLE = @"CREATE TABLE IF NOT EXISTS `NeueAuftraege` (
+                                                    `ID` INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT, `DexKundenname` TEXT, `DexKundenID` TEXT, `KdNr` TEXT, `KdNrUnformatiert` TEXT, `Anrede` TEXT, `Name` TEXT, `Zusatz` TEXT, `Strasse` TEXT, `Plz` TEXT, `Ort` TEXT, `Land` TEXT, `ErstellenDatum` TEXT, `Dokumentname` TEXT, `Dateiname` TEXT, `Dokumentformat` TEXT, `Seiten` INTEGER, `Version` TEXT, `Tag` TEXT)";
         /// <summary>
         /// ID is not in the column list, and Save never reads the new ID back. The instance keeps
         /// ID 0, so every further Save takes this INSERT branch again.

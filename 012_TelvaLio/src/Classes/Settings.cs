@@ -48,7 +48,7 @@ namespace TelvaLio.Classes
 
         public static bool ShowPDFPreview = false;
 
-        public static DexKunde PostserviceKunde;
+        public static EltavanKunde PostserviceKunde;
 
         public static string LastSelectedKuvert = null;
 

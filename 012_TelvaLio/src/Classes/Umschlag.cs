@@ -56,7 +56,7 @@ namespace TelvaLio.Classes
             get
             {
                 string file = string.Format("{0}_{1}", this.stamp, this.pngname);
-                return System.IO.Path.Combine(Settings.EltavanPostKuvertPath, file);
+                return System.IO.Path.Combine(Settings.DexPostKuvertPath, file);
             }
         }
 

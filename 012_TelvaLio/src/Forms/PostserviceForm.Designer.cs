@@ -412,7 +412,7 @@ namespace TelvaLio.Forms
 			// pictureBoxLogo
 			// 
 			this.pictureBoxLogo.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.pictureBoxLogo.Image = global::JalnoVik.PostserviceResource.logopostservice;
+			this.pictureBoxLogo.Image = global::TelvaLio.PostserviceResource.logopostservice;
 			this.pictureBoxLogo.Location = new System.Drawing.Point(3, 3);
 			this.pictureBoxLogo.Name = "pictureBoxLogo";
 			this.pictureBoxLogo.Size = new System.Drawing.Size(198, 84);
@@ -496,7 +496,7 @@ namespace TelvaLio.Forms
 			this.errorJobsButton.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
 			this.errorJobsButton.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.errorJobsButton.Image = global::JalnoVik.PostserviceResource.errorjobs;
+			this.errorJobsButton.Image = global::TelvaLio.PostserviceResource.errorjobs;
 			this.errorJobsButton.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.errorJobsButton.Location = new System.Drawing.Point(6, 63);
 			this.errorJobsButton.Name = "errorJobsButton";
@@ -528,7 +528,7 @@ namespace TelvaLio.Forms
 			// InternetConnectionPictureBox
 			// 
 			this.InternetConnectionPictureBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.InternetConnectionPictureBox.Image = global::JalnoVik.PostserviceResource.send_fail_org;
+			this.InternetConnectionPictureBox.Image = global::TelvaLio.PostserviceResource.send_fail_org;
 			this.InternetConnectionPictureBox.Location = new System.Drawing.Point(511, 63);
 			this.InternetConnectionPictureBox.Name = "InternetConnectionPictureBox";
 			this.InternetConnectionPictureBox.Size = new System.Drawing.Size(28, 25);
@@ -879,7 +879,7 @@ namespace TelvaLio.Forms
 			dataGridViewCellStyle41.NullValue = "null";
 			this.UpImageColumn.DefaultCellStyle = dataGridViewCellStyle41;
 			this.UpImageColumn.HeaderText = "";
-			this.UpImageColumn.Image = global::JalnoVik.PostserviceResource.button_up;
+			this.UpImageColumn.Image = global::TelvaLio.PostserviceResource.button_up;
 			this.UpImageColumn.ImageLayout = System.Windows.Forms.DataGridViewImageCellLayout.Zoom;
 			this.UpImageColumn.MinimumWidth = 18;
 			this.UpImageColumn.Name = "UpImageColumn";
@@ -891,7 +891,7 @@ namespace TelvaLio.Forms
 			this.DownImageColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
 			this.DownImageColumn.DataPropertyName = "DownImage";
 			this.DownImageColumn.HeaderText = "";
-			this.DownImageColumn.Image = global::JalnoVik.PostserviceResource.button_down;
+			this.DownImageColumn.Image = global::TelvaLio.PostserviceResource.button_down;
 			this.DownImageColumn.ImageLayout = System.Windows.Forms.DataGridViewImageCellLayout.Zoom;
 			this.DownImageColumn.MinimumWidth = 18;
 			this.DownImageColumn.Name = "DownImageColumn";

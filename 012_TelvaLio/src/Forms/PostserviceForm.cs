@@ -22,6 +22,7 @@ using TelvaLio.Classes.UserControls;
 using TelvaLio.UserControls;
 using TelvaLio.Forms;
 using TelvaLio.Forms.Reporting;
+using TelvaLio.Forms.Send;
 
 namespace TelvaLio.Forms
 {
@@ -867,10 +868,10 @@ namespace TelvaLio.Forms
                     // Chooses the label inserted into the new-version message from a
                     // case-insensitive substring of the database path. The first assignment is the
                     // fallback when nothing matches.
-                    if (!string.IsNullOrEmpty(Settings.EltavanPostDBPath))
+                    if (!string.IsNullOrEmpty(Settings.DexPostDBPath))
                     {
-                        if (Settings.EltavanPostDBPath.ToLower().Contains("homer")) { dbPath = "HomeR"; }
-                        else if (Settings.EltavanPostDBPath.ToLower().Contains("genesis")) { dbPath = "Genesis"; }
+                        if (Settings.DexPostDBPath.ToLower().Contains("homer")) { dbPath = "HomeR"; }
+                        else if (Settings.DexPostDBPath.ToLower().Contains("genesis")) { dbPath = "Genesis"; }
                     }
 
                     // Zeige Info an!
@@ -908,8 +909,8 @@ namespace TelvaLio.Forms
                 // preview flag are read from the ini file.
                 _loading = true;
 
-				string show_preview = IniFile.IniReadValue(Settings.EltavanPostSettingsFile, "Einstellungen", "Vorschau");
-                int anzeige = Tools.GetIntFromObject(IniFile.IniReadValue(Settings.EltavanPostSettingsFile, "Einstellungen", "Anzeige"));
+				string show_preview = IniFile.IniReadValue(Settings.DexPostSettingsFile, "Einstellungen", "Vorschau");
+                int anzeige = Tools.GetIntFromObject(IniFile.IniReadValue(Settings.DexPostSettingsFile, "Einstellungen", "Anzeige"));
 
                 AnzeigeComboBox.SelectedIndex = anzeige;
 
@@ -932,7 +933,7 @@ namespace TelvaLio.Forms
             {
                 _loading = false;
 
-                Tools.ShowError(string.Format(Strings.IniFileErrorReadingFile, Settings.EltavanPostSettingsFile), ex);
+                Tools.ShowError(string.Format(Strings.IniFileErrorReadingFile, Settings.DexPostSettingsFile), ex);
                 Log.LogMessage("PostserviceForm._loadSettings(): Error: " + Tools.GetLogExceptionText(ex));
             }
         }
@@ -944,8 +945,8 @@ namespace TelvaLio.Forms
 			{
 				_loading = true;
 
-				string show_preview = IniFile.IniReadValue(Settings.EltavanPostSettingsFile, "Einstellungen", "Vorschau");
-				int anzeige = Tools.GetIntFromObject(IniFile.IniReadValue(Settings.EltavanPostSettingsFile, "Einstellungen", "Anzeige"));
+				string show_preview = IniFile.IniReadValue(Settings.DexPostSettingsFile, "Einstellungen", "Vorschau");
+				int anzeige = Tools.GetIntFromObject(IniFile.IniReadValue(Settings.DexPostSettingsFile, "Einstellungen", "Anzeige"));
 
 				AnzeigeComboBox.SelectedIndex = anzeige;
 
@@ -968,7 +969,7 @@ namespace TelvaLio.Forms
 			{
 				_loading = false;
 
-				Tools.ShowError(string.Format(Strings.IniFileErrorReadingFile, Settings.EltavanPostSettingsFile), ex);
+				Tools.ShowError(string.Format(Strings.IniFileErrorReadingFile, Settings.DexPostSettingsFile), ex);
 				Log.LogMessage("PostserviceForm._loadSettings(): Error: " + Tools.GetLogExceptionText(ex));
 			}
 		}
@@ -983,12 +984,12 @@ namespace TelvaLio.Forms
                 // controls are filled. That is why EnableGroupBox is called explicitly.
                 _loading = true;
 
-                string use_envelope = IniFile.IniReadValue(Settings.EltavanPostSettingsFile, "Einstellungen", "Kuvert");
-                string use_flyer = IniFile.IniReadValue(Settings.EltavanPostSettingsFile, "Einstellungen", "Flyer");
-                string show_preview = IniFile.IniReadValue(Settings.EltavanPostSettingsFile, "Einstellungen", "Vorschau");
+                string use_envelope = IniFile.IniReadValue(Settings.DexPostSettingsFile, "Einstellungen", "Kuvert");
+                string use_flyer = IniFile.IniReadValue(Settings.DexPostSettingsFile, "Einstellungen", "Flyer");
+                string show_preview = IniFile.IniReadValue(Settings.DexPostSettingsFile, "Einstellungen", "Vorschau");
                 
-                string anzeige = IniFile.IniReadValue(Settings.EltavanPostSettingsFile, "Einstellungen", "Anzeige");
-                string lastkuvert = IniFile.IniReadValue(Settings.EltavanPostSettingsFile, "Einstellungen", "LastKuvert");
+                string anzeige = IniFile.IniReadValue(Settings.DexPostSettingsFile, "Einstellungen", "Anzeige");
+                string lastkuvert = IniFile.IniReadValue(Settings.DexPostSettingsFile, "Einstellungen", "LastKuvert");
 
                 int anzeigeindex = Tools.GetIntFromObject(anzeige);
                 // A stored index outside 0..3 throws ArgumentOutOfRangeException. The catch then
@@ -1017,7 +1018,7 @@ namespace TelvaLio.Forms
             {
                 _loading = false;
 
-                Tools.ShowError(string.Format(Strings.IniFileErrorReadingFile, Settings.EltavanPostSettingsFile), ex);
+                Tools.ShowError(string.Format(Strings.IniFileErrorReadingFile, Settings.DexPostSettingsFile), ex);
                 Log.LogMessage("PostserviceForm._loadSettings(): Error: " + Tools.GetLogExceptionText(ex));
             }
         }
@@ -1029,15 +1030,15 @@ namespace TelvaLio.Forms
             // Tools.GetBoolFromObject.
             try
             {
-                IniFile.IniWriteValue(Settings.EltavanPostSettingsFile, "Einstellungen", "Anzeige", AnzeigeComboBox.SelectedIndex.ToString());
-                IniFile.IniWriteValue(Settings.EltavanPostSettingsFile, "Einstellungen", "Flyer", UseFlyerCheckBox.Checked.ToString());
-                IniFile.IniWriteValue(Settings.EltavanPostSettingsFile, "Einstellungen", "Kuvert", UseEnvelopeCheckBox.Checked.ToString());
-                IniFile.IniWriteValue(Settings.EltavanPostSettingsFile, "Einstellungen", "Vorschau", ShowPDFPreviewCheckBox.Checked.ToString());
-                IniFile.IniWriteValue(Settings.EltavanPostSettingsFile, "Einstellungen", "LastKuvert", Settings.LastSelectedKuvert);
+                IniFile.IniWriteValue(Settings.DexPostSettingsFile, "Einstellungen", "Anzeige", AnzeigeComboBox.SelectedIndex.ToString());
+                IniFile.IniWriteValue(Settings.DexPostSettingsFile, "Einstellungen", "Flyer", UseFlyerCheckBox.Checked.ToString());
+                IniFile.IniWriteValue(Settings.DexPostSettingsFile, "Einstellungen", "Kuvert", UseEnvelopeCheckBox.Checked.ToString());
+                IniFile.IniWriteValue(Settings.DexPostSettingsFile, "Einstellungen", "Vorschau", ShowPDFPreviewCheckBox.Checked.ToString());
+                IniFile.IniWriteValue(Settings.DexPostSettingsFile, "Einstellungen", "LastKuvert", Settings.LastSelectedKuvert);
             }
             catch (Exception ex)
             {
-                Tools.ShowError(string.Format(Strings.IniFileErrorWritingFile, Settings.EltavanPostSettingsFile), ex);
+                Tools.ShowError(string.Format(Strings.IniFileErrorWritingFile, Settings.DexPostSettingsFile), ex);
                 Log.LogMessage("PostserviceForm._saveSettings(): Error: " + Tools.GetLogExceptionText(ex));
             }
         }
@@ -1079,7 +1080,7 @@ namespace TelvaLio.Forms
             FillContextMenue();
 
             // Überbleibsel löschen TEMP
-            string tempPath = Path.Combine(Settings.EltavanPostDBPath, "TEMP");
+            string tempPath = Path.Combine(Settings.DexPostDBPath, "TEMP");
             // Leftovers in the TEMP folder under the database path are removed at start. Failures
             // are only logged.
             CleanUpPath(tempPath, true);
@@ -1173,7 +1174,7 @@ namespace TelvaLio.Forms
                 else if (AnzeigeComboBox.Text.Equals(Strings.GeneralStatusSentOk))
                 {
                     filterList.Add("(GesendetInfo = @GesendetInfo)");
-                    q.Parameters.Add(new SQLiteParameter("@GesendetInfo", Strings.EltavanWebUploadOK));
+                    q.Parameters.Add(new SQLiteParameter("@GesendetInfo", Strings.DexWebUploadOK));
                 }
             }
         	#endregion
@@ -1811,7 +1812,7 @@ namespace TelvaLio.Forms
                     }
                     else
                     {
-                        CleanUpPath(Settings.EltavanPostKuvertPath);
+                        CleanUpPath(Settings.DexPostKuvertPath);
                         Settings.AuswahlBriefkuvert = webService.GetStandardUmschlag();
                     }
 
@@ -1826,7 +1827,7 @@ namespace TelvaLio.Forms
                     }
                     else
                     {
-                        CleanUpPath(Settings.EltavanPostFlyerPath);
+                        CleanUpPath(Settings.DexPostFlyerPath);
                     }
 
                     if (!Tools.IsConnectedToInternet()) { return; }

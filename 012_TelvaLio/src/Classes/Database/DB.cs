@@ -57,7 +57,7 @@ namespace TelvaLio.Classes.Database
                 {
                     // build the connection string
                     connection = new SQLiteConnection();
-                    string fullpath = Path.Combine(Settings.EltavanPostDBPath, dbFilename);
+                    string fullpath = Path.Combine(Settings.DexPostDBPath, dbFilename);
                     connection.ConnectionString = String.Format(CultureInfo.InvariantCulture, connectionString, fullpath);
                     connection.Open();
                     connected = true;

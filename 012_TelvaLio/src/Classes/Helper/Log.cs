@@ -7,7 +7,7 @@ namespace TelvaLio.Classes.Helper
 	public static class Log
 	{
 		/* Der Dateiname enthaelt das Datum der Ausfuehrung, falls JalnoVik ueber Nacht liegen bleiben sollte. */
-		static readonly string logfileName = Path.Combine( Settings.EltavanPostDBPath, $"JalnoVik-{DateTime.Now.ToString( "yyyy-MM-dd" )}.log" );
+		static readonly string logfileName = Path.Combine( Settings.DexPostDBPath, $"JalnoVik-{DateTime.Now.ToString( "yyyy-MM-dd" )}.log" );
 		static readonly object _syncObject = new object();		    
 
 		public static void LogMessage( String logMessage )

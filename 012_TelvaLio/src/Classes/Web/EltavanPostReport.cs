@@ -94,7 +94,7 @@ namespace TelvaLio.Classes.Web
             {
                 string xml = Serialize();
 
-                string path = Path.Combine(Settings.EltavanPostDBPath, EltavanPostPath);
+                string path = Path.Combine(Settings.DexPostDBPath, EltavanPostPath);
                 if (!Directory.Exists(path))
                 {
                     Directory.CreateDirectory(path);
@@ -108,7 +108,7 @@ namespace TelvaLio.Classes.Web
             catch (Exception e)
             {
                 Log.LogMessage("EltavanPostReport.SaveReport: " + Tools.GetLogExceptionText(e) + " " + this.ToString());
-                Tools.ShowError(Strings.EltavanPostReportErrorSaveReport, e);
+                Tools.ShowError(Strings.DexPostReportErrorSaveReport, e);
             }
         }
 
@@ -188,7 +188,7 @@ namespace TelvaLio.Classes.Web
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(EltavanPostReport));
 
-                string path = Path.Combine(Settings.EltavanPostDBPath, EltavanPostPath);
+                string path = Path.Combine(Settings.DexPostDBPath, EltavanPostPath);
                 if (!Directory.Exists(path))
                 {
                     return;
@@ -217,7 +217,7 @@ namespace TelvaLio.Classes.Web
                             }
                             catch (Exception exc)
                             {
-                                Tools.ShowError(Strings.EltavanPostReportErrorDeletingUploadedReport);
+                                Tools.ShowError(Strings.DexPostReportErrorDeletingUploadedReport);
                                 Log.LogMessage("EltavanPostReport.TryUploadOldReports(...): Error deleting report " + file + ":" + Tools.GetLogExceptionText(exc));
                             }
                         }
@@ -230,7 +230,7 @@ namespace TelvaLio.Classes.Web
                                 // errors reading the file time are ignored.
                                 if ((DateTime.Now - f.LastWriteTime).Days > 7)
                                 {
-                                    Tools.ShowError(Strings.EltavanPostReportVeryOldReportsFound);
+                                    Tools.ShowError(Strings.DexPostReportVeryOldReportsFound);
                                 }
                             }
                             catch

@@ -17,7 +17,7 @@ namespace TelvaLio.Classes.Web
 
         public delegate void FinishEventHandler(string status);
 
-        protected EltavanWebCredentials ApiCredentials { get; set; }
+        protected DexWebCredentials ApiCredentials { get; set; }
 
         /// <summary>
         /// Part of every request path; changing it switches all calls to another API version.
@@ -51,7 +51,7 @@ namespace TelvaLio.Classes.Web
         
         public EltavanWebRest(string benutzername, string passwort, string type)
         {
-            this.ApiCredentials = new EltavanWebCredentials(benutzername, passwort, type);
+            this.ApiCredentials = new DexWebCredentials(benutzername, passwort, type);
         }
 
         public string Get(string resource)

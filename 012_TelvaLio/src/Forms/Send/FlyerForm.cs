@@ -104,7 +104,7 @@ namespace TelvaLio.Forms.Send
 
         private void BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            DexWebService dexWebService = new DexWebService();
+            EltavanWebService dexWebService = new EltavanWebService();
             e.Result = dexWebService.GetFlyer();
         }
 

@@ -45,7 +45,7 @@ namespace TelvaLio.Classes.Dienstleister.DP
         /// </summary>
         private string CreateTempFolder(string timestamp)
         {
-             string tmpFolder = Path.Combine(Settings.EltavanPostDBPath, 
+             string tmpFolder = Path.Combine(Settings.DexPostDBPath, 
                                  string.Format("DP-{0}_{1}", Settings.PostserviceKunde.EltavanKundenID, timestamp));
             if (!Directory.Exists(tmpFolder))
             {
@@ -76,13 +76,13 @@ namespace TelvaLio.Classes.Dienstleister.DP
                 // "SBFS_DP-123_20240101.zip". The archive sits next to the temp folder, not inside
                 // it.
                 string simplexZipName = string.Format("{0}S_{1}", mixedFilenameFormat, _tempFolderPath.Name);
-                string simplexFile = Path.Combine(Settings.EltavanPostDBPath, string.Format("{0}.zip", simplexZipName));
+                string simplexFile = Path.Combine(Settings.DexPostDBPath, string.Format("{0}.zip", simplexZipName));
                 Containers.Add("simplex", new FileInfo(simplexFile));
             }
             if (useDuplex)
             {
                 string duplexZipName = string.Format("{0}D_{1}", mixedFilenameFormat, _tempFolderPath.Name);
-                string duplexFile = Path.Combine(Settings.EltavanPostDBPath, string.Format("{0}.zip", duplexZipName));
+                string duplexFile = Path.Combine(Settings.DexPostDBPath, string.Format("{0}.zip", duplexZipName));
                 Containers.Add("duplex", new FileInfo(duplexFile));
             }
         }

@@ -189,14 +189,14 @@ namespace TelvaLio.Classes.Dienstleister.Ricoh
             {
                 var simplex = this.Containers["simplex"];
 
-                result = DexZip.ZipFiles(simplex.FullName, this.ZIP_Containers[simplex], 5);
+                result = EltavanZip.ZipFiles(simplex.FullName, this.ZIP_Containers[simplex], 5);
             }
 
             if (this.Containers.ContainsKey("duplex"))
             {
                 var duplex = this.Containers["duplex"];
 
-                result = DexZip.ZipFiles(duplex.FullName, this.ZIP_Containers[duplex], 5);
+                result = EltavanZip.ZipFiles(duplex.FullName, this.ZIP_Containers[duplex], 5);
             }
 
             return result;
@@ -206,7 +206,7 @@ namespace TelvaLio.Classes.Dienstleister.Ricoh
         {
             // Folder name is customer ID plus timestamp, so separate runs get separate folders
             // while a repeated timestamp reuses the existing one.
-            string tempFolder = Path.Combine(_tempRootFolder, string.Format("{0}_{1}", Settings.PostserviceKunde.DexKundenID, timestamp));
+            string tempFolder = Path.Combine(_tempRootFolder, string.Format("{0}_{1}", Settings.PostserviceKunde.EltavanKundenID, timestamp));
 
             if (!Directory.Exists(tempFolder))
             {

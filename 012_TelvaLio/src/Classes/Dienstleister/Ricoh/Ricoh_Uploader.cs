@@ -13,10 +13,11 @@ namespace TelvaLio.Classes.Dienstleister.Ricoh
     class Ricoh_Uploader
     {
         private const string WORKINGDIRECTORY = "/in_ri/briefpost";
-        private const string HOSTNAME = "sftp.upload.example";
+        // Host and port can be set by DexPostservice.Initialize ([Server] in jalnovik.ini).
+        internal static string HOSTNAME = "sftp.upload.example";
         private const string USERNAME = "mailupload";
         private const string PASSWORD = "<PASSWORD>";
-        private const int PORT = 22;
+        internal static int PORT = 22;
 
         //PROGRESSBAR
         private BackgroundWorker _backgroundWorker = null;
