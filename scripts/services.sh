@@ -28,7 +28,25 @@ start_vendorserver() {
     local exe=stubs/VendorServer/bin/Debug/net48/VendorServer.exe
     [ -f "$exe" ] || dotnet build stubs/VendorServer >/dev/null
     (exec 3<>/dev/tcp/127.0.0.1/80) 2>/dev/null && return 0
-    mkdir -p vendordata && cp -n stubs/VendorServer/Versions.txt vendordata/
+    mkdir -p vendordata && cp -n stubs/VendorServer/Versions.txt vendordata/ && cp -rn stubs/VendorServer/postservice vendordata/
     (nohup mono "$exe" 80 vendordata 2525 >vendordata/server.log 2>&1 &)
     sleep 2
+}
+
+# The SFTP target of the Postservice (012): OpenSSH on 127.0.0.1:2222 with the account mailupload and the
+# password the code sends, chrooted to $SFTP_ROOT (uploads land in $SFTP_ROOT/in_ri/briefpost).
+# jalnovik.ini's [Server] SftpHost/SftpPort point the program (and the tests) here.
+SFTP_ROOT=/srv/sftp-upload
+
+start_sftp() {
+    [ -x /usr/sbin/sshd ] || return 0
+    (exec 3<>/dev/tcp/127.0.0.1/2222) 2>/dev/null && return 0
+    id mailupload >/dev/null 2>&1 || useradd -M -d / -s /usr/sbin/nologin mailupload
+    echo 'mailupload:<PASSWORD>' | chpasswd
+    mkdir -p "$SFTP_ROOT/in_ri/briefpost" /run/sshd
+    chown mailupload "$SFTP_ROOT/in_ri/briefpost"
+    [ -f "$SFTP_ROOT.key" ] || ssh-keygen -q -t ed25519 -N '' -f "$SFTP_ROOT.key"
+    /usr/sbin/sshd -f /dev/null -o Port=2222 -o ListenAddress=127.0.0.1 -o HostKey="$SFTP_ROOT.key" \
+        -o PasswordAuthentication=yes -o UsePAM=no -o AllowUsers=mailupload -o ChrootDirectory="$SFTP_ROOT" \
+        -o ForceCommand=internal-sftp -o PidFile=/run/sshd-sftp.pid
 }

@@ -26,6 +26,8 @@ namespace VendorServer
             return new IService[]
             {
                 new UpdateService(),
+                new PostserviceApi(),
+                new PostserviceFlyer(),
             };
         }
 
