@@ -14,26 +14,24 @@ namespace SEPALastschrift
         #region DB
         /// <summary>
         /// Every register method calls this before querying, because the three-argument overload
-        /// below points the shared drameRix.db instance at the bookkeeping database instead. Calling
+        /// below points the shared DatabaseAccess instance at the bookkeeping database instead. Calling
         /// it switches the instance back to the register file and resets the password.
         /// </summary>
         public void setPathAndFile()
         {
-            drameRix.db.Instance.setDatabasePass("");
-            drameRix.db.Instance.setDatabaseName(settings.strFilename);
-            if (string.IsNullOrEmpty(settings.strAppPath))
-                drameRix.db.Instance.setDatabasePath(Application.StartupPath);
-            else
-                drameRix.db.Instance.setDatabasePath(settings.strAppPath);
+            DatabaseAccess.Instance.setDatabasePass("");
+            DatabaseAccess.Instance.setDatabaseName(settings.strFilename);
+            string sPfad = string.IsNullOrEmpty(settings.strAppPath) ? Application.StartupPath : settings.strAppPath;
+            DatabaseAccess.Instance.setDatabasePath(sPfad);
 
             // If the register file is missing, it is created from the template embedded in the
             // resources. A write failure is swallowed, so the problem only shows up when the next
             // query fails.
-            if (!File.Exists(Path.Combine(settings.strAppPath, settings.strFilename)))
+            if (!File.Exists(Path.Combine(sPfad, settings.strFilename)))
             {
                 try
                 {
-                    File.WriteAllBytes(Path.Combine(settings.strAppPath, settings.strFilename), Properties.Resources.Lastschrift);
+                    File.WriteAllBytes(Path.Combine(sPfad, settings.strFilename), Properties.Resources.Lastschrift);
                 }
                 catch (Exception)
                 {
@@ -96,7 +94,7 @@ namespace SEPALastschrift
             }
 
             setPathAndFile();
-            DataTable dt = drameRix.db.Instance.ExecuteQuery(sSql,sqlParameter);
+            DataTable dt = DatabaseAccess.Instance.ExecuteQuery(sSql,sqlParameter);
 
             return dt.Rows.Count.ToString();
         }
@@ -123,7 +121,7 @@ namespace SEPALastschrift
             sqlParameter.Add(new SqlParameter("@MandatId", sMandatId ?? string.Empty));
 
             setPathAndFile();
-            if (drameRix.db.Instance.ExecuteQuery("SELECT * FROM Lastschrift WHERE MandatID=@MandatId", sqlParameter).Rows.Count > 0)
+            if (DatabaseAccess.Instance.ExecuteQuery("SELECT * FROM Lastschrift WHERE MandatID=@MandatId", sqlParameter).Rows.Count > 0)
                 sSequence = "RCUR";
             else
                 sSequence = "FRST";
@@ -138,14 +136,14 @@ namespace SEPALastschrift
         {
             //neue Spalte wird eingefügt!
             setPathAndFile();
-            DataTable dt=drameRix.db.Instance.ExecuteQuery("SELECT TOP 1 * FROM AuftragHeader");
+            DataTable dt=DatabaseAccess.Instance.ExecuteQuery("SELECT TOP 1 * FROM AuftragHeader");
             // The invariant culture keeps the column-name lookup independent of the user's locale.
             dt.Locale = CultureInfo.InvariantCulture;
             if (!dt.Columns.Contains("AusgebuchtAm"))
             {
                 //Spalte sowie Index sind noch nicht vorhanden
-                drameRix.db.Instance.ExecuteQuery("ALTER TABLE [AuftragHeader] ADD COLUMN AusgebuchtAm DATE");
-                drameRix.db.Instance.ExecuteQuery("CREATE INDEX AusgebuchtAm ON AuftragHeader(AusgebuchtAm ASC)");
+                DatabaseAccess.Instance.ExecuteQuery("ALTER TABLE [AuftragHeader] ADD COLUMN AusgebuchtAm DATE");
+                DatabaseAccess.Instance.ExecuteQuery("CREATE INDEX AusgebuchtAm ON AuftragHeader(AusgebuchtAm ASC)");
             }
         }
         
@@ -160,7 +158,7 @@ namespace SEPALastschrift
             sqlParameter.Add(new SqlParameter("@KundenId", sKdId ?? string.Empty));
 
             setPathAndFile();
-            DataTable dt = drameRix.db.Instance.ExecuteQuery("SELECT COUNT(LastschriftID) AS Zaehler FROM Lastschrift WHERE MandatID=@MandatId AND Kundenidentifikation=@KundenId", sqlParameter);
+            DataTable dt = DatabaseAccess.Instance.ExecuteQuery("SELECT COUNT(LastschriftID) AS Zaehler FROM Lastschrift WHERE MandatID=@MandatId AND Kundenidentifikation=@KundenId", sqlParameter);
             int nZaehler=-1;
             if (dt.Rows.Count > 0)
                 nZaehler = Convert.ToInt32(dt.Rows[0]["Zaehler"]);
@@ -176,18 +174,15 @@ namespace SEPALastschrift
             sqlParameter.Add(new SqlParameter("@KundenId", sKdId ?? string.Empty));
 
             setPathAndFile();
-            drameRix.db.Instance.ExecuteNonQuery("DELETE * FROM Lastschrift WHERE MandatID=@MandatId AND Kundenidentifikation=@KundenId", sqlParameter);
+            DatabaseAccess.Instance.ExecuteNonQuery("DELETE * FROM Lastschrift WHERE MandatID=@MandatId AND Kundenidentifikation=@KundenId", sqlParameter);
         }
 
         internal int deleteLastschrift(int lastid)
         {
             setPathAndFile();
-            return drameRix.db.Instance.ExecuteNonQuery("DELETE * FROM Lastschrift WHERE LastschriftId=" + lastid.ToString());
+            return DatabaseAccess.Instance.ExecuteNonQuery("DELETE * FROM Lastschrift WHERE LastschriftId=" + lastid.ToString());
         }
 
-        /// <summary>
-        /// LastschriftDatum is not taken from lst. It is always filled with today's short date.
-        /// </summary>
         internal int saveLastschrift(Lastschrift lst)
         {
             string sSql = @"INSERT INTO [Lastschrift] 
@@ -207,7 +202,7 @@ namespace SEPALastschrift
             sqlParameter.Add(new SqlParameter("@Kundenname",  lst.Kundenname));
             sqlParameter.Add(new SqlParameter("@Kundennameoptional", lst.Kundennameoptional));
             sqlParameter.Add(new SqlParameter("@Verwendungszweck",  lst.Verwendungszweck));
-            sqlParameter.Add(new SqlParameter("@sLastschriftDatum",  System.DateTime.Now.ToShortDateString()));
+            sqlParameter.Add(new SqlParameter("@LastschriftDatum",  lst.Lastschriftdatum));
             sqlParameter.Add(new SqlParameter("@FaelligDatum",  lst.Faelligkeitsdatum));
             sqlParameter.Add(new SqlParameter("@Sequenztyp",  lst.Sequenztyp));
             sqlParameter.Add(new SqlParameter("@Erledigt",  lst.Erledigt));
@@ -216,7 +211,7 @@ namespace SEPALastschrift
             sqlParameter.Add(new SqlParameter("@Betrag",  lst.Betrag.ToString("0.00")));
 
             setPathAndFile();
-            return drameRix.db.Instance.ExecuteNonQuery(sSql,sqlParameter,true);
+            return DatabaseAccess.Instance.ExecuteNonQuery(sSql,sqlParameter,true);
         }
 
         /// <summary>
@@ -257,11 +252,11 @@ namespace SEPALastschrift
             setPathAndFile();
             // The done check runs right before the update so that a debit already marked Erledigt
             // is left unchanged.
-            DataTable dt = drameRix.db.Instance.ExecuteQuery(sSelectSql);
+            DataTable dt = DatabaseAccess.Instance.ExecuteQuery(sSelectSql);
             if (dt.Rows.Count > 0)
             {
                 if (!Convert.ToBoolean(dt.Rows[0]["Erledigt"]))
-                    nAnzahl = drameRix.db.Instance.ExecuteNonQuery(sSql,sqlParameter);
+                    nAnzahl = DatabaseAccess.Instance.ExecuteNonQuery(sSql,sqlParameter);
             }
             return nAnzahl;
         }
@@ -285,11 +280,11 @@ namespace SEPALastschrift
             sqlParameter.Add(new SqlParameter("@FaelligDatum", lst.Faelligkeitsdatum.ToShortDateString()));
             sqlParameter.Add(new SqlParameter("@Betrag", lst.Betrag.ToString("0.00")));
             setPathAndFile();
-            DataTable dt = drameRix.db.Instance.ExecuteQuery(sSelectSql);
+            DataTable dt = DatabaseAccess.Instance.ExecuteQuery(sSelectSql);
             if (dt.Rows.Count > 0)
             {
                 if (!Convert.ToBoolean(dt.Rows[0]["Erledigt"]))
-                    nAnzahl = drameRix.db.Instance.ExecuteNonQuery(sSql, sqlParameter);
+                    nAnzahl = DatabaseAccess.Instance.ExecuteNonQuery(sSql, sqlParameter);
             }
             return nAnzahl;
         }
@@ -338,7 +333,7 @@ namespace SEPALastschrift
                 sqlParameter.Add(new SqlParameter("@HEUTE",  sNow));
             }
             setPathAndFile();
-            DataTable dt = drameRix.db.Instance.ExecuteQuery(sSql, sqlParameter);
+            DataTable dt = DatabaseAccess.Instance.ExecuteQuery(sSql, sqlParameter);
             if (dt.Rows.Count > 0)
             {
                 foreach (DataRow dr in dt.Rows)
@@ -360,7 +355,7 @@ namespace SEPALastschrift
             bool bVorhanden = false;
             setPathAndFile();
 
-            DataTable dt = drameRix.db.Instance.ExecuteQuery("SELECT COUNT(LastschriftID) AS Zaehler FROM Lastschrift WHERE LastschriftID=" + lastid.ToString());
+            DataTable dt = DatabaseAccess.Instance.ExecuteQuery("SELECT COUNT(LastschriftID) AS Zaehler FROM Lastschrift WHERE LastschriftID=" + lastid.ToString());
             if (dt.Rows.Count > 0 && Convert.ToInt32(dt.Rows[0]["Zaehler"]) > 0)
                 bVorhanden = true;
             return bVorhanden;
@@ -373,7 +368,7 @@ namespace SEPALastschrift
         {
             bool bErledigt = false;
             setPathAndFile();
-            DataTable dt = drameRix.db.Instance.ExecuteQuery("SELECT Erledigt FROM Lastschrift WHERE LastschriftID=" + lastid.ToString());
+            DataTable dt = DatabaseAccess.Instance.ExecuteQuery("SELECT Erledigt FROM Lastschrift WHERE LastschriftID=" + lastid.ToString());
             if (dt.Rows.Count > 0)
             {
                 if (Convert.ToBoolean(dt.Rows[0]["Erledigt"]))
@@ -398,7 +393,7 @@ namespace SEPALastschrift
             sqlParameter.Add(new SqlParameter("@AusgebuchtAm", sDatum));
             
             // The batch file is rebuilt only when the order row was actually found and changed.
-            int nAnzahl = drameRix.db.Instance.ExecuteNonQuery(sSql, sqlParameter);
+            int nAnzahl = DatabaseAccess.Instance.ExecuteNonQuery(sSql, sqlParameter);
             if (nAnzahl > 0)
             {
                 updateAuftragSQL(nAuftragID,sDatum,bSEPAFormat3);
@@ -415,7 +410,7 @@ namespace SEPALastschrift
             List<SqlParameter> sqlParameter = new List<SqlParameter>();
             sqlParameter.Add(new SqlParameter("@AusfuehrungsDatum", sDatum));
             
-            int nAnzahl = drameRix.db.Instance.ExecuteNonQuery(sSql, sqlParameter);
+            int nAnzahl = DatabaseAccess.Instance.ExecuteNonQuery(sSql, sqlParameter);
             if (nAnzahl > 0)
             {
                 updateAuftragSQL(nAuftragID, sDatum, bSEPAFormat3);
@@ -432,14 +427,14 @@ namespace SEPALastschrift
             bool bWasChanged = false;
             string sExecutionTimeStamp = string.Empty;
             setPathAndFile();
-            DataTable dt = drameRix.db.Instance.ExecuteQuery("SELECT * FROM AuftragHeader WHERE AuftragID=" + nAuftragID.ToString());
+            DataTable dt = DatabaseAccess.Instance.ExecuteQuery("SELECT * FROM AuftragHeader WHERE AuftragID=" + nAuftragID.ToString());
 
             if (dt.Rows.Count > 0)
             {
                 // The header's timestamp is taken once per rebuild and handed to SEPA_XML.
                 sExecutionTimeStamp = System.DateTime.Now.ToString("yyyyMMddhhmmss");
                 SEPA_XML sepa_xml = new SEPA_XML(dt.Rows[0]["Auftraggeber"].ToString(), "Lastschrift", dt.Rows[0]["SequenzTyp"].ToString(), dt.Rows[0]["AusfuehrungsDatum"].ToString(), dt.Rows[0]["Auftraggeber"].ToString(), dt.Rows[0]["AuftraggeberIBAN"].ToString(), dt.Rows[0]["AuftraggeberBIC"].ToString(), dt.Rows[0]["GlaeubigerID"].ToString(), bSEPAFormat3, sExecutionTimeStamp);
-                DataTable dtKd = drameRix.db.Instance.ExecuteQuery("SELECT * FROM AuftragBody WHERE AuftragID=" + nAuftragID.ToString());
+                DataTable dtKd = DatabaseAccess.Instance.ExecuteQuery("SELECT * FROM AuftragBody WHERE AuftragID=" + nAuftragID.ToString());
                 foreach (DataRow dr in dtKd.Rows)
                 {
                     // A row that fails to convert or add is reported and skipped, so the file can
@@ -464,7 +459,7 @@ namespace SEPALastschrift
                     List<SqlParameter> sqlParameter = new List<SqlParameter>();
                     sqlParameter.Add(new SqlParameter("@Inhalt", sepa_xml.getXMLString()));
 
-                    int nAnzahl = drameRix.db.Instance.ExecuteNonQuery(sSql, sqlParameter);
+                    int nAnzahl = DatabaseAccess.Instance.ExecuteNonQuery(sSql, sqlParameter);
 
                     // The folder is created on first use.
                     string sFullPath = Path.Combine(settings.strAppPath, "Lastschriften");
@@ -490,13 +485,13 @@ namespace SEPALastschrift
             sqlParameter.Add(new SqlParameter("@LastschriftId", sLastschriftID ?? string.Empty));
 
             setPathAndFile();
-            DataTable dt = drameRix.db.Instance.ExecuteQuery("SELECT AuftragId FROM AuftragBody WHERE LastschriftID=@LastschriftId ORDER BY AuftragID DESC", sqlParameter);
+            DataTable dt = DatabaseAccess.Instance.ExecuteQuery("SELECT AuftragId FROM AuftragBody WHERE LastschriftID=@LastschriftId ORDER BY AuftragID DESC", sqlParameter);
             if (dt.Rows.Count > 0)
             {
                 sAuftragId = dt.Rows[0]["AuftragId"].ToString();
                 if (Convert.ToInt32(sAuftragId) != 0)
                 {
-                    DataTable dtLast = drameRix.db.Instance.ExecuteQuery("SELECT LastschriftId FROM AuftragBody WHERE AuftragID=" + sAuftragId +" ORDER BY LastschriftId");
+                    DataTable dtLast = DatabaseAccess.Instance.ExecuteQuery("SELECT LastschriftId FROM AuftragBody WHERE AuftragID=" + sAuftragId +" ORDER BY LastschriftId");
                     if (dtLast.Rows.Count > 0)
                     {
                         foreach (DataRow dr in dtLast.Rows)
@@ -527,11 +522,92 @@ namespace SEPALastschrift
             sqlParameter.Add(new SqlParameter("@AuftragId", sAuftragId ?? string.Empty));
 
             setPathAndFile();
-            DataTable dt = drameRix.db.Instance.ExecuteQuery("SELECT SUM(Betrag) AS Summe FROM AuftragBody WHERE AuftragID=@AuftragId", sqlParameter);
+            DataTable dt = DatabaseAccess.Instance.ExecuteQuery("SELECT SUM(Betrag) AS Summe FROM AuftragBody WHERE AuftragID=@AuftragId", sqlParameter);
             if (dt.Rows.Count > 0)
                 return (decimal)dt.Rows[0]["Summe"];
             else
                 return (decimal)0;
+        }
+        #endregion
+
+        #region Formulare
+        /// <summary>
+        /// All open debits, earliest due date first (FormLastschrift).
+        /// </summary>
+        internal DataTable getLastschriften()
+        {
+            setPathAndFile();
+            return DatabaseAccess.Instance.ExecuteQuery("SELECT * FROM Lastschrift WHERE Erledigt=false ORDER BY FaelligkeitsDatum");
+        }
+
+        /// <summary>
+        /// The orders, newest first; with bNurOffene only those not yet booked out.
+        /// </summary>
+        internal DataTable getAuftraege(bool bNurOffene)
+        {
+            setPathAndFile();
+            return DatabaseAccess.Instance.ExecuteQuery("SELECT * FROM AuftragHeader" + (bNurOffene ? " WHERE AusgebuchtAm IS NULL" : "") + " ORDER BY AuftragId DESC");
+        }
+
+        internal DataTable getAuftragBody(int nAuftragID)
+        {
+            setPathAndFile();
+            return DatabaseAccess.Instance.ExecuteQuery("SELECT * FROM AuftragBody WHERE AuftragID=" + nAuftragID.ToString() + " ORDER BY Position");
+        }
+
+        /// <summary>
+        /// Stores an order with its positions and marks their debits as done. Returns the new AuftragId.
+        /// </summary>
+        internal int saveAuftrag(AuftragHeader header, List<AuftragBody> positionen)
+        {
+            string sSql = @"INSERT INTO [AuftragHeader]
+                                     ([Auftraggeber],[Bezahlungsinformation],[Sequenztyp],[Erstelldatum],[Ausfuehrungsdatum],[Glaeubigername],
+                                      [AuftraggeberIBAN],[AuftraggeberBIC],[GlaeubigerID],[MessageID],[XMLName],[XMLInhalt],[Kopiert])
+                              VALUES (@Auftraggeber,@Bezahlungsinformation,@Sequenztyp,@Erstelldatum,@Ausfuehrungsdatum,@Glaeubigername,
+                                      @Iban,@Bic,@GlaeubigerId,@MessageId,@XMLName,@XMLInhalt,@Kopiert)";
+
+            List<SqlParameter> sqlParameter = new List<SqlParameter>();
+            sqlParameter.Add(new SqlParameter("@Auftraggeber", header.Auftraggeber));
+            sqlParameter.Add(new SqlParameter("@Bezahlungsinformation", header.Bezahlungsinformation));
+            sqlParameter.Add(new SqlParameter("@Sequenztyp", header.Sequenztyp));
+            sqlParameter.Add(new SqlParameter("@Erstelldatum", header.Erstelldatum));
+            sqlParameter.Add(new SqlParameter("@Ausfuehrungsdatum", header.Ausfuehrungsdatum));
+            sqlParameter.Add(new SqlParameter("@Glaeubigername", header.Glaeubigername));
+            sqlParameter.Add(new SqlParameter("@Iban", header.Auftraggeberiban));
+            sqlParameter.Add(new SqlParameter("@Bic", header.Auftraggeberbic));
+            sqlParameter.Add(new SqlParameter("@GlaeubigerId", header.Glaeubigerid));
+            sqlParameter.Add(new SqlParameter("@MessageId", header.Messageid));
+            sqlParameter.Add(new SqlParameter("@XMLName", header.Xmlname));
+            sqlParameter.Add(new SqlParameter("@XMLInhalt", header.Xmlinhalt));
+            sqlParameter.Add(new SqlParameter("@Kopiert", header.Kopiert));
+
+            setPathAndFile();
+            int nAuftragID = DatabaseAccess.Instance.ExecuteNonQuery(sSql, sqlParameter, true);
+
+            foreach (AuftragBody b in positionen)
+            {
+                sSql = @"INSERT INTO [AuftragBody]
+                                ([AuftragId],[LastschriftId],[Position],[Kundenidentifikation],[Betrag],[MandatId],[MandatDatum],
+                                 [KundenIBAN],[KundenBIC],[KundenName],[KundenNameOptional],[Verwendungszweck])
+                         VALUES (@AuftragId,@LastschriftId,@Position,@KundenId,@Betrag,@MandatId,@MandatDatum,
+                                 @Kundeniban,@Kundenbic,@Kundenname,@Kundennameoptional,@Verwendungszweck)";
+                sqlParameter = new List<SqlParameter>();
+                sqlParameter.Add(new SqlParameter("@AuftragId", nAuftragID));
+                sqlParameter.Add(new SqlParameter("@LastschriftId", b.Lastschriftid));
+                sqlParameter.Add(new SqlParameter("@Position", b.Position));
+                sqlParameter.Add(new SqlParameter("@KundenId", b.Kundeninformation));
+                sqlParameter.Add(new SqlParameter("@Betrag", b.Betrag.ToString("0.00")));
+                sqlParameter.Add(new SqlParameter("@MandatId", b.Mandatid));
+                sqlParameter.Add(new SqlParameter("@MandatDatum", b.Mandatdatum));
+                sqlParameter.Add(new SqlParameter("@Kundeniban", b.Kundeniban));
+                sqlParameter.Add(new SqlParameter("@Kundenbic", b.Kundenbic));
+                sqlParameter.Add(new SqlParameter("@Kundenname", b.Kundenname));
+                sqlParameter.Add(new SqlParameter("@Kundennameoptional", b.Kundennameoptional));
+                sqlParameter.Add(new SqlParameter("@Verwendungszweck", b.Verwendungszweck));
+                DatabaseAccess.Instance.ExecuteNonQuery(sSql, sqlParameter);
+                DatabaseAccess.Instance.ExecuteNonQuery("UPDATE [Lastschrift] SET Erledigt=true WHERE LastschriftID=" + b.Lastschriftid.ToString());
+            }
+            return nAuftragID;
         }
         #endregion
 
@@ -550,9 +626,9 @@ namespace SEPALastschrift
             // still points at the previously selected database.
             if (!File.Exists(System.IO.Path.Combine(sDBBuchPath, sDBBuchFile))) return false;
 
-            drameRix.db.Instance.setDatabasePath(sDBBuchPath);
-            drameRix.db.Instance.setDatabaseName(sDBBuchFile);
-            drameRix.db.Instance.setDatabasePass(sDBBuchPass);
+            DatabaseAccess.Instance.setDatabasePath(sDBBuchPath);
+            DatabaseAccess.Instance.setDatabaseName(sDBBuchFile);
+            DatabaseAccess.Instance.setDatabasePass(sDBBuchPass);
             return true;
         }
 
@@ -573,7 +649,7 @@ namespace SEPALastschrift
             sqlParameter.Add(new SqlParameter("@Betrag", nBetrag.ToString("0.00")));
             sqlParameter.Add(new SqlParameter("@LastschriftId", sLastschriftID ?? string.Empty));
 
-            nAnzahl = drameRix.db.Instance.ExecuteNonQuery(sSql, sqlParameter);
+            nAnzahl = DatabaseAccess.Instance.ExecuteNonQuery(sSql, sqlParameter);
 
             return nAnzahl;
         }
