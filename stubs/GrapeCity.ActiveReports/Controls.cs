@@ -143,7 +143,7 @@ namespace GrapeCity.ActiveReports.SectionReportModel
         {
             float box = Math.Min(0.13f, Height);
             float y = Top + (Height - box) / 2;
-            items.Add(PageItem.Box(Left, y, box, box, Color.Empty, Color.Black, 1f, 0f, false));
+            items.Add(PageItem.Box(Left, y, box, box, Color.Empty, Color.Black, 1f, 0f));
             if (Checked)
             {
                 items.Add(PageItem.Line(Left, y, Left + box, y + box, Color.Black, 1f, LineStyle.Solid, false));
@@ -167,7 +167,7 @@ namespace GrapeCity.ActiveReports.SectionReportModel
         internal override float Render(Engine e, List<PageItem> items, bool runSubReports)
         {
             float radius = Style == ShapeType.RoundRect ? RoundingRadius.Radius / 72f : 0f;
-            items.Add(PageItem.Box(Left, Top, Width, Height, BackColor, LineColor, LineWeight, radius, Style == ShapeType.Ellipse));
+            items.Add(PageItem.Box(Left, Top, Width, Height, BackColor, LineColor, LineWeight, radius));
             return Height;
         }
     }
@@ -193,7 +193,7 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 
         internal override float Render(Engine e, List<PageItem> items, bool runSubReports)
         {
-            if (BackColor.A != 0) items.Add(PageItem.Box(Left, Top, Width, Height, BackColor, Color.Empty, 0f, 0f, false));
+            if (BackColor.A != 0) items.Add(PageItem.Box(Left, Top, Width, Height, BackColor, Color.Empty, 0f, 0f));
             if (Image != null)
             {
                 // Clip draws the picture at its own size; Stretch fills the box; Zoom fits it keeping its proportions.
@@ -203,7 +203,7 @@ namespace GrapeCity.ActiveReports.SectionReportModel
                 else { w = Math.Min(w, Width); h = Math.Min(h, Height); }
                 items.Add(PageItem.Picture(Image, Left, Top, w, h));
             }
-            if (LineWeight > 0) items.Add(PageItem.Box(Left, Top, Width, Height, Color.Empty, LineColor, LineWeight, 0f, false));
+            if (LineWeight > 0) items.Add(PageItem.Box(Left, Top, Width, Height, Color.Empty, LineColor, LineWeight, 0f));
             return Height;
         }
     }
@@ -307,7 +307,7 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 
         internal override float Render(Engine e, List<PageItem> items, bool runSubReports)
         {
-            items.Add(PageItem.Box(Left, Top, Width, Height, Color.Empty, Color.Black, 1f, 0f, false));
+            items.Add(PageItem.Box(Left, Top, Width, Height, Color.Empty, Color.Black, 1f, 0f));
             e.RenderText(items, this, Text, "text-align: center; vertical-align: middle", Font, null, null, null, false, false, true, true);
             return Height;
         }
@@ -390,7 +390,7 @@ namespace GrapeCity.ActiveReports.SectionReportModel
     public enum SummaryFunc { Sum, Count, Var, VarP }
     public enum SizeModes { Clip, Stretch, Zoom }
     public enum RepeatStyle { None, OnPage, OnColumn, OnPageIncludeNoDetail }
-    public enum ShapeType { Rectangle, Ellipse, RoundRect }
+    public enum ShapeType { Rectangle, RoundRect }
     public enum NewPage { None, Before, After }
     public enum NewColumn { None, After }
     public enum GroupKeepTogether { None, FirstDetail, All }

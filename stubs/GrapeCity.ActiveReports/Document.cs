@@ -118,7 +118,7 @@ namespace GrapeCity.ActiveReports.Document.Section
         }
     }
 
-    public enum PageOrientation { Default, Portrait, Landscape }
+    public enum PageOrientation { Portrait, Landscape }
     public enum VerticalTextAlignment { Top, Middle, Bottom }
     public enum TextAlignment { Left, Right, Center }
 }
@@ -178,7 +178,6 @@ namespace GrapeCity.ActiveReports
         internal float Weight = 1f;
         internal LineStyle Dash;
         internal bool Anchor;
-        internal bool Ellipse;
         internal float Radius;
         internal TextAlignment Align;
         internal VerticalTextAlignment VAlign;
@@ -198,9 +197,9 @@ namespace GrapeCity.ActiveReports
             return new PageItem { Kind = ItemKind.Line, X = x1, Y = y1, W = x2 - x1, H = y2 - y1, Color = color, Weight = weight, Dash = style, Anchor = anchor };
         }
 
-        internal static PageItem Box(float x, float y, float w, float h, Color fill, Color line, float weight, float radius, bool ellipse)
+        internal static PageItem Box(float x, float y, float w, float h, Color fill, Color line, float weight, float radius)
         {
-            return new PageItem { Kind = ItemKind.Box, X = x, Y = y, W = w, H = h, Fill = fill, Color = line, Weight = weight, Radius = radius, Ellipse = ellipse };
+            return new PageItem { Kind = ItemKind.Box, X = x, Y = y, W = w, H = h, Fill = fill, Color = line, Weight = weight, Radius = radius };
         }
 
         internal static PageItem Picture(Image image, float x, float y, float w, float h)
@@ -224,7 +223,7 @@ namespace GrapeCity.ActiveReports
                     p.Line(Color, Weight, Dash, X, Y, X + W, Y + H);
                     break;
                 case ItemKind.Box:
-                    p.Box(Fill, Color, Weight, X, Y, W, H, Radius, Ellipse);
+                    p.Box(Fill, Color, Weight, X, Y, W, H, Radius);
                     break;
                 case ItemKind.Picture:
                     p.Picture(Image, X, Y, W, H);
@@ -261,7 +260,7 @@ namespace GrapeCity.ActiveReports
     internal abstract class Painter
     {
         internal abstract void Line(Color color, float weight, LineStyle style, float x1, float y1, float x2, float y2);
-        internal abstract void Box(Color fill, Color line, float weight, float x, float y, float w, float h, float radius, bool ellipse);
+        internal abstract void Box(Color fill, Color line, float weight, float x, float y, float w, float h, float radius);
         internal abstract void Picture(Image image, float x, float y, float w, float h);
         internal abstract void Text(string text, Font font, Color color, float x, float y);
         internal abstract float TextWidth(string text, Font font);
@@ -299,13 +298,12 @@ namespace GrapeCity.ActiveReports
             using (Pen pen = MakePen(color, weight, style)) g.DrawLine(pen, x1 * kx, y1 * ky, x2 * kx, y2 * ky);
         }
 
-        internal override void Box(Color fill, Color line, float weight, float x, float y, float w, float h, float radius, bool ellipse)
+        internal override void Box(Color fill, Color line, float weight, float x, float y, float w, float h, float radius)
         {
             x *= kx; y *= ky; w *= kx; h *= ky; radius *= kx;
             using (var path = new GraphicsPath())
             {
-                if (ellipse) path.AddEllipse(x, y, w, h);
-                else if (radius > 0)
+                if (radius > 0)
                 {
                     float d = Math.Min(2 * radius, Math.Min(w, h));
                     path.AddArc(x, y, d, d, 180, 90);

@@ -646,7 +646,7 @@ namespace GrapeCity.ActiveReports
             var box = c.Control as CrossSectionBox;
             PageItem item = line != null
                 ? PageItem.Line(x + line.Left, c.Start, x + line.Left, end, Color.Black, line.LineWeight, LineStyle.Solid, false)
-                : PageItem.Box(x + box.Left, c.Start, box.Right - box.Left, end - c.Start, Color.Empty, Color.Black, box.LineWeight, box.Radius.Radius / 72f, false);
+                : PageItem.Box(x + box.Left, c.Start, box.Right - box.Left, end - c.Start, Color.Empty, Color.Black, box.LineWeight, box.Radius.Radius / 72f);
             if (parent != null) band.Add(item); else if (page != null) page.Items.Add(item);
         }
 
@@ -677,7 +677,7 @@ namespace GrapeCity.ActiveReports
             if (canGrow && need > h) h = need;
             if (canShrink && need < h) h = need;
             Color back = Css.Color(css, "background-color", Color.Empty);
-            if (back.A != 0) items.Add(PageItem.Box(c.Left, c.Top, c.Width, h, back, Color.Empty, 0f, 0f, false));
+            if (back.A != 0) items.Add(PageItem.Box(c.Left, c.Top, c.Width, h, back, Color.Empty, 0f, 0f));
             int fit = Math.Max(1, (int)Math.Floor(h / LineHeight(f) + 0.01f));
             if (lines.Count > fit) lines = lines.GetRange(0, fit);
             if (lines.Count > 0)

@@ -60,7 +60,7 @@ namespace GrapeCity.ActiveReports.Export.Pdf.Section
         }
     }
 
-    public enum ImageQuality { Lowest, Medium, Highest }
+    public enum ImageQuality { Highest }
 
     /// <summary>Finds the machine's TrueType fonts for PDFsharp (fontconfig's fc-match; DejaVu Sans when that fails).</summary>
     internal sealed class Fonts : IFontResolver
@@ -142,14 +142,13 @@ namespace GrapeCity.ActiveReports.Export.Pdf.Section
             g.DrawLine(MakePen(color, weight, style), Pt(x1), Pt(y1), Pt(x2), Pt(y2));
         }
 
-        internal override void Box(Color fill, Color line, float weight, float x, float y, float w, float h, float radius, bool ellipse)
+        internal override void Box(Color fill, Color line, float weight, float x, float y, float w, float h, float radius)
         {
             XPen pen = line.A != 0 && weight > 0 ? MakePen(line, weight, LineStyle.Solid) : null;
             XBrush brush = fill.A != 0 ? new XSolidBrush(ToX(fill)) : null;
             if (pen == null && brush == null) return;
             var rect = new XRect(Pt(x), Pt(y), Pt(w), Pt(h));
-            if (ellipse) g.DrawEllipse(pen, brush, rect);
-            else if (radius > 0) g.DrawRoundedRectangle(pen, brush, rect, new XSize(Pt(radius) * 2, Pt(radius) * 2));
+            if (radius > 0) g.DrawRoundedRectangle(pen, brush, rect, new XSize(Pt(radius) * 2, Pt(radius) * 2));
             else g.DrawRectangle(pen, brush, rect);
         }
 
