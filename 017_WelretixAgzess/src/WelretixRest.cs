@@ -126,6 +126,8 @@ namespace WelretixAgzess
                 {
                    
                     Console.WriteLine(ex.Message);
+                    // Without an answer (no connection) the empty string goes back.
+                    if (ex.Response != null)
                     using (StreamReader sr = new StreamReader(ex.Response.GetResponseStream()))
                     {
                         answer = sr.ReadToEnd();
@@ -169,6 +171,8 @@ namespace WelretixAgzess
                 {
 
                     Console.WriteLine(ex.Message);
+                    // Without an answer (no connection) the empty string goes back.
+                    if (ex.Response != null)
                     using (StreamReader sr = new StreamReader(ex.Response.GetResponseStream()))
                     {
                         answer = sr.ReadToEnd();
@@ -276,6 +280,12 @@ namespace WelretixAgzess
             }
             catch (Exception e)
             {
+                // An answer that is no envelope at all counts as an error answer.
+                if (answer == null)
+                {
+                    answer = new JsonAnswer();
+                    answer.error = true;
+                }
                 answer.meldung = "Fehler " + e.Message;
             }
             return answer;

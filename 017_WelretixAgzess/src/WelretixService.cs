@@ -305,11 +305,11 @@ namespace WelretixAgzess
 
             //status Rechnung updaten
             string resource = "auftraege";
-            // The amount goes out with three decimals and a dot, so 12.5 is written as 12.500
-            // under a comma culture. The rueckgaengig flag is sent as the string "True" or
+            // The amount goes out with three decimals, a dot and no group separator, so 1234.5
+            // is written as 1234.500. The rueckgaengig flag is sent as the string "True" or
             // "False".
             string meta = "{\"auftrag\":\"zahlung\",\"rechnungsnummer\":\"" + rechnungsnummer + "\",\"Eingangsdatum\":\"" +
-                              eingangsdatum + "\",\"Eingangsbetrag\":" + betrag.ToString("N3").Replace(",", ".") + ",\"rueckgaengig\":\"" + rueckgaengig.ToString() + "\"}";
+                              eingangsdatum + "\",\"Eingangsbetrag\":" + betrag.ToString("0.000", System.Globalization.CultureInfo.InvariantCulture) + ",\"rueckgaengig\":\"" + rueckgaengig.ToString() + "\"}";
             string ans = SendToRest(resource, meta, "patch");
 
             return ans;
@@ -326,7 +326,7 @@ namespace WelretixAgzess
                 WelretixRest rest = new WelretixRest();
                 string ans = "";
                 string resource = "sepaauftrag";
-                string erg = SendToRest(resource, jsonString, "post");
+                ans = SendToRest(resource, jsonString, "post");
                 return ans;
             }
             else

@@ -728,7 +728,7 @@ namespace WelretixAgzess {
             string addkz = "";
 
             bool isLastschrift = false;
-            if (kennzeichen.Contains("L")) {
+            if (buch.Kennzeichen.Contains("L")) {
                 addkz = "L";
                 isLastschrift = true;
             }
@@ -936,7 +936,7 @@ namespace WelretixAgzess {
         private SepaAuftrag GetSepaAuftragById(long sepaid) {
             SepaAuftrag erg = null;
             MainSettings.dbsettings.strAdressDatabase = "LASTSCHRIFT.MDB";
-            var sql = "SELECT AuftragId,ErstellDatum,AusfuehrungsDatum,XMLInhalt FROM AuftragHeader WHERE AuftragId=?";
+            var sql = "SELECT AuftragId,ErstellDatum,AusfuehrungsDatum,XMLInhalt,SepaLastschriftId FROM AuftragHeader WHERE AuftragId=?";
             List<databaseParameter> myParameter = new List<databaseParameter>();
 
             databaseParameter myParameteriD = new databaseParameter("AuftragId", sepaid);

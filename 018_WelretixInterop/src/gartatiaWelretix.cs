@@ -102,8 +102,8 @@ namespace WelretixInterop
         }
 
         /// <summary>
-        /// Each finished load replaces aTimer with a new one. A timer created earlier is not
-        /// stopped here and keeps firing.
+        /// Each finished load replaces aTimer with a new one; the one before is stopped first, so
+        /// only one poller runs.
         /// </summary>
         private void Service_Finished(string antwort, string datenPfad)
         {
@@ -111,6 +111,11 @@ namespace WelretixInterop
             if (WelretixSettings.WelretixAktiv)
             {
                 {
+                    if (aTimer != null)
+                    {
+                        aTimer.Stop();
+                        aTimer.Dispose();
+                    }
                     aTimer = new System.Timers.Timer();
                     aTimer.Elapsed -= (sender, e) => ATimer_Elapsed(sender, e, datenPfad);
                     aTimer.Elapsed += (sender, e) => ATimer_Elapsed(sender, e, datenPfad);
