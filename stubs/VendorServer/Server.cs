@@ -25,6 +25,7 @@ namespace VendorServer
         {
             return new IService[]
             {
+                new WelretixServer(),
             };
         }
 

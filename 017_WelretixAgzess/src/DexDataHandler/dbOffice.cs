@@ -34,6 +34,10 @@ namespace DexDataHandler
                 connection = new SQLiteConnection("Data Source=" + datei);
             else
             {
+                // Jet/ACE exist only on Windows; Mono's OleDbConnection throws and then brings the
+                // process down from its finalizer, so it is not even created there.
+                if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+                    throw new PlatformNotSupportedException("Access-Datenbanken (OLE DB) gibt es nur unter Windows: " + datei);
                 string provider = datei.ToLowerInvariant().EndsWith(".accdb") ? "Microsoft.ACE.OLEDB.12.0" : "Microsoft.Jet.OLEDB.4.0";
                 connection = new OleDbConnection("Provider=" + provider + ";Data Source=" + datei);
             }
