@@ -40,7 +40,8 @@ namespace WelretixAgzess
                 // The dots are stripped from both dates before they go into the query.
                 string ans = rest.get("status?datum=" + datum.Replace(".", "") + "&datumende=" + datum2.Replace(".", ""));
                 JavaScriptSerializer js = new JavaScriptSerializer();
-                statusliste = js.Deserialize<BindingList<AgzessStatus>>(ans);
+                // Read as a List first: Mono's JavaScriptSerializer fills no BindingList.
+                statusliste = new BindingList<AgzessStatus>(js.Deserialize<List<AgzessStatus>>(ans));
             }
             catch (Exception)
             {

@@ -53,7 +53,7 @@ namespace WelretixHost
                 if (ablauf.Count == 0)
                 {
                     // Let the poller run a few rounds, then leave.
-                    if (++nachlauf > 5) Application.Exit();
+                    if (++nachlauf > 8) Application.Exit();
                     return;
                 }
                 KeyValuePair<string, Func<string>> aufruf = ablauf.Dequeue();
@@ -67,7 +67,9 @@ namespace WelretixHost
                 }
             };
             takt.Start();
-            Application.Run();
+            // The office program's main window, which its dialogs belong to.
+            Form buero = new Form { Text = "Büroprogramm (Beispiel)", Width = 320, Height = 80, StartPosition = FormStartPosition.Manual, Left = 0, Top = 0 };
+            Application.Run(buero);
         }
     }
 }

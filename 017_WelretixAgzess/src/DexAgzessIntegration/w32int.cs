@@ -1,4 +1,5 @@
-// Plain stand-in for the office program's window lookup: under Mono there is no office window to own the dialogs.
+// Plain stand-in for the office program's window lookup: the host program's first open window stands for the office's main window.
+using System;
 using System.Windows.Forms;
 
 namespace DexAgzessIntegration
@@ -6,12 +7,17 @@ namespace DexAgzessIntegration
     public static class w32int
     {
         /// <summary>
-        /// The office program's main window as owner for dialogs. Here an empty window: the
-        /// dialogs then centre on the screen.
+        /// The office program's main window as owner for the dialogs and the status window. Without
+        /// one this throws, and the callers go on with an empty window.
         /// </summary>
         public static NativeWindow GetAgzessMainWindow()
         {
-            return new NativeWindow();
+            if (Application.OpenForms.Count == 0)
+                throw new InvalidOperationException("Kein Hauptfenster des Büroprogramms gefunden");
+            Form haupt = Application.OpenForms[0];
+            NativeWindow fenster = new NativeWindow();
+            fenster.AssignHandle((IntPtr)haupt.Invoke(new Func<IntPtr>(() => haupt.Handle)));
+            return fenster;
         }
     }
 }
