@@ -1,0 +1,194 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using DexDataHandler;
+using DexDataModel;
+using IxroTec;
+using WelretixAgzess;
+using Xunit;
+
+namespace Tests.Welretix
+{
+    /// <summary>
+    /// The jobs of the Welretix link against the stand-in server, with the office's Access rows
+    /// served by Buero. Shared statics (WelretixRest, MainSettings, db.OfficeHandler): one collection.
+    /// </summary>
+    [Collection("Welretix")]
+    public class WelretixTests : IDisposable
+    {
+        readonly string pfad = Path.Combine(Path.GetTempPath(), "welretix-" + Guid.NewGuid().ToString("N"));
+        readonly VendorServer.Server server;
+        readonly CultureInfo kultur = Thread.CurrentThread.CurrentCulture;
+        readonly WelretixService svc;
+        readonly string heute = DateTime.Today.ToString("dd.MM.yyyy");
+
+        public WelretixTests()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            Directory.CreateDirectory(pfad);
+            File.WriteAllBytes(Path.Combine(pfad, WelretixService.LogDb), WelretixAgzess.Properties.Resources.welretix_online);
+            TcpListener frei = new TcpListener(IPAddress.Loopback, 0);
+            frei.Start();
+            int port = ((IPEndPoint)frei.LocalEndpoint).Port;
+            frei.Stop();
+            server = new VendorServer.Server(port, Path.Combine(pfad, "server"));
+            WelretixRest.uri = new Uri(server.BaseUrl + "welretix/api/v1/");
+            WelretixRest.user = "buero";
+            WelretixRest.pw = "geheim";
+            db.OfficeHandler = s => new Buero(s);
+            Buero.Tabellen.Clear();
+            Buero.Befehle.Clear();
+            Buero.Tabelle("OPBuch", Op("RE-1"));
+            svc = new WelretixService(pfad);
+        }
+
+        public void Dispose()
+        {
+            db.OfficeHandler = s => new dbOffice(s);
+            server.Dispose();
+            Thread.CurrentThread.CurrentCulture = kultur;
+        }
+
+        static object[] Op(string rgnr, params object[] anders)
+        {
+            Dictionary<string, object> z = new Dictionary<string, object> {
+                { "OpBuchId", 7 }, { "RgNr", rgnr }, { "RgDatum", "01.11.2026" }, { "Zahlungsfrist", "01.12.2026" }, { "BearbJahr", 2026 },
+                { "KdNr", "K1" }, { "InterneNr", "I-" + rgnr }, { "DebitorenNr", 10001 }, { "Anrede", "Frau" }, { "Name", "Erika Muster" },
+                { "Zusatz", "" }, { "Strasse", "Musterweg 5" }, { "Ort", "12345 Musterstadt" }, { "Brutto", 1190.00m }, { "Kosten1", 0m },
+                { "Kosten2", 0m }, { "Kosten3", 0m }, { "Bankkosten", 0m }, { "EingangsBetrag", 0m }, { "TeilBetrag1", 0m }, { "TeilBetrag2", 0m },
+                { "TeilBetrag3", 0m }, { "TeilBetrag4", 0m }, { "Kennzeichen", "" }, { "Storniert", false } };
+            for (int i = 0; i < anders.Length; i += 2) z[(string)anders[i]] = anders[i + 1];
+            return z.SelectMany(kv => new[] { (object)kv.Key, kv.Value }).ToArray();
+        }
+
+        /// <summary>What the service's user does on its web side (book a payment, a reminder, ...).</summary>
+        void Web(string resource, string json)
+        {
+            using (WebClient wc = new WebClient())
+            {
+                wc.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("buero:geheim"));
+                Assert.Contains("\"error\":false", wc.UploadString(WelretixRest.uri + resource, json));
+            }
+        }
+
+        [Fact]
+        public void Zugangsdaten_prueft_der_Server()
+        {
+            Assert.Equal("ok", svc.checkPasswordAnswer("buero", "geheim"));
+            Assert.Equal("", svc.checkPasswordAnswer("buero", "falsch"));
+        }
+
+        [Fact]
+        public void Offene_Rechnungen_werden_geladen_korrigiert_und_hochgeladen()
+        {
+            Buero.Tabelle("CALBELOR", new object[] { "Name", "Büro Beispiel", "Strasse", "Amtsweg 1", "Ort", "54321 Amtsstadt" });
+            Buero.Tabelle("OPBuch", Op("RE-1"), Op("RE-2", "OpBuchId", 8, "Name", "Hans Beispiel", "Zusatz", "12345 Musterstadt", "Ort", ""));
+            Buero.Tabelle("RKopf", new object[] { "Nr", "RE-1", "MwstSatz", 19m }, new object[] { "Nr", "RE-2", "MwstSatz", 19m });
+            Buero.Tabelle("RPos", new object[] { "Nr", "RE-1", "Textkz", "", "LLang", "Wartung", "LKurz", "W", "Betrag", 1000m, "Anzahl", 1m, "LstNr", 5 },
+                new object[] { "Nr", "RE-2", "Textkz", "", "LLang", "Wartung", "LKurz", "W", "Betrag", 1000m, "Anzahl", 1m, "LstNr", 5 });
+            Buero.Tabelle("LEISTUNG", new object[] { "RNR", 5, "ErloesKonto", 8400 });
+
+            Dictionary<string, Dokument> liste = new Dictionary<string, Dokument>();
+            BindingList<WelretixError> fehler = new BindingList<WelretixError>();
+            Assert.Equal(2, new agzess().loadData(pfad, ref liste, ref fehler));
+            WelretixError f = Assert.Single(fehler);
+            Assert.Equal("RE-2", f.Buchung.RgNr);
+            Assert.True(f.IstVerbessert);
+            Assert.Equal("12345", f.KorrigierterEmpfaenger.Adresse.Postleitzahl);
+            Assert.Equal(1190.00, liste["RE-1"].Abschnitte[0].Positionen[0].GesamtBruttoBetrag);
+
+            svc.SendRechnungNow(new BindingList<Dokument>(liste.Values.ToList()));
+            Assert.Contains(Buero.Befehle, b => b.StartsWith("BUCHHALTUNG.MDB: UPDATE OPBuch SET OpBuchStatus = 1 WHERE RgNr IN ('RE-1','RE-2')"));
+            BindingList<AgzessStatus> status = svc.loadWelretixStatus(heute, heute);
+            Assert.Equal(new[] { "RE-1", "RE-2" }, status.Where(s => s.vorgang == "rechnung").Select(s => s.info1));
+        }
+
+        [Fact]
+        public void Auftraege_des_Servers_werden_gebucht_und_quittiert()
+        {
+            Web("rechnung", "{\"Rechnungsnummer\":\"RE-1\",\"OpBetrag\":1190.00}");
+            Web("vorgang", "{\"auftrag\":\"zuweisung\",\"rgnr\":\"RE-1\",\"betrag\":190.00}");
+            Web("vorgang", "{\"auftrag\":\"mahnung\",\"rgnr\":\"RE-1\",\"betrag\":5.00}");
+            Web("vorgang", "{\"auftrag\":\"bankkosten\",\"rgnr\":\"RE-1\",\"betrag\":3.50}");
+            Web("vorgang", "{\"auftrag\":\"storno\",\"rgnr\":\"RE-1\"}");
+
+            // One poll round as the COM class's timer runs it.
+            int runden = 0;
+            while (svc.CheckOffeneAuftraege() == "ok" && svc.CheckOffeneAuftraegeZuSenden() == "ok" && svc.CheckAuftraege(pfad) != "Keine Daten")
+                Assert.True(++runden <= 4);
+            Assert.Equal(4, runden);
+            Assert.Contains(Buero.Befehle, b => b.Contains("Kennzeichen=?, TeilBetrag1=?, TeilDat1=?") && b.Contains("| T; 190,00; " + heute));
+            Assert.Contains(Buero.Befehle, b => b.Contains("SET MahnDat1 = ?,Kosten1 = ? WHERE RgNr = ? | " + heute + "; 5,00; RE-1"));
+            Assert.Contains(Buero.Befehle, b => b.Contains("Bankkosten = Bankkosten + ?") && b.Contains("| 3,50;"));
+            Assert.Contains(Buero.Befehle, b => b.Contains("Storniert=?") && b.Contains("| True; RE-1"));
+            DataTableAssert(4, "SELECT * FROM OnlineProtokoll WHERE Status = 1");
+        }
+
+        void DataTableAssert(int zeilen, string sql)
+        {
+            dbOffice log = new dbOffice(new dbsettings { strDatabasePath = pfad, strAdressDatabase = WelretixService.LogDb });
+            Assert.Equal(zeilen, log.ExecuteQuery(sql).Rows.Count);
+        }
+
+        [Fact]
+        public void Zahlungen_ergeben_den_Barbestand()
+        {
+            Assert.Equal("ok", svc.setZahlung("RE-1", heute, "1234.50", false));
+            Assert.Equal("ok", svc.setZahlung("RE-1", heute, "34.50", true));
+            bar tag = Assert.Single(JsonTools.DeserializeList<bar>(new WelretixRest().get("bar")));
+            Assert.Equal(1200.00m, tag.bestand);
+        }
+
+        [Fact]
+        public void Statusliste_zeigt_Vorgaenge_und_Verbindungsfehler()
+        {
+            svc.setZahlung("RE-1", heute, "50.00", false);
+            AgzessStatus zahlung = Assert.Single(svc.loadWelretixStatus(heute, heute));
+            Assert.Equal("zahlung", zahlung.vorgang);
+            Assert.Equal(System.Drawing.Color.FromArgb(255, 242, 255, 230), zahlung.Color);
+
+            server.Dispose();
+            Assert.StartsWith("Fehler bei der Verbindung", Assert.Single(svc.loadWelretixStatus(heute, heute)).info1);
+        }
+
+        [Fact]
+        public void Ohne_Verbindung_wird_gemerkt_und_spaeter_gesendet()
+        {
+            Uri echt = WelretixRest.uri;
+            WelretixRest.uri = new Uri("http://127.0.0.1:1/welretix/api/v1/");
+            Assert.Equal("fehler", svc.setZahlung("RE-1", heute, "50.00", false));
+            DataTableAssert(1, "SELECT * FROM Senden WHERE Status = 0");
+
+            WelretixRest.uri = echt;
+            svc.setStorno("RE-1", false);
+            DataTableAssert(0, "SELECT * FROM Senden WHERE Status = 0");
+            Assert.Equal(new[] { "zahlung", "storno" }, svc.loadWelretixStatus(heute, heute).Select(s => s.vorgang));
+        }
+
+        [Fact]
+        public void Sepa_Lastschrift_wird_gesendet_und_als_Eingang_gebucht()
+        {
+            Buero.Tabelle("AuftragHeader", new object[] { "AuftragId", 3, "ErstellDatum", DateTime.Today, "AusfuehrungsDatum", DateTime.Today, "XMLInhalt", "", "SepaLastschriftId", "SEPA-3" });
+            Buero.Tabelle("AuftragBody", new object[] { "AuftragId", 3, "Kundenidentifikation", "RE-1", "MandatID", "M-1", "KundenName", "Erika Muster", "Verwendungszweck", "RE-1", "Betrag", 1190.00m });
+            Assert.Equal("ok", svc.loadSepaAuftrag(3, 2026));
+
+            Assert.NotEqual("Keine Daten", svc.CheckAuftraege(pfad));
+            Assert.Contains(Buero.Befehle, b => b.Contains("Kennzeichen=?, EingangsBetrag=?, EingangsDatum=?") && b.Contains("| GL; 1190,00;"));
+            Assert.Contains(Buero.Befehle, b => b.StartsWith("LASTSCHRIFT.MDB: UPDATE `AuftragHeader` SET `AusgebuchtAm`=? WHERE `AuftragId`=? | " + heute + "; 3"));
+        }
+
+        [Fact]
+        public void Kennzeichen_behaelt_die_Lastschrift()
+        {
+            OpBuch teil = new OpBuch { Brutto = 100m, TeilBetrag1 = 40m, Kennzeichen = "TL" };
+            Assert.Equal("TL", new agzess().getKennzeichen(teil, ""));
+        }
+    }
+}
