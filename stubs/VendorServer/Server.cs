@@ -28,6 +28,7 @@ namespace VendorServer
                 new UpdateService(),
                 new PostserviceApi(),
                 new PostserviceFlyer(),
+                new WelretixServer(),
             };
         }
 
