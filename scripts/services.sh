@@ -48,5 +48,5 @@ start_sftp() {
     [ -f "$SFTP_ROOT.key" ] || ssh-keygen -q -t ed25519 -N '' -f "$SFTP_ROOT.key"
     /usr/sbin/sshd -f /dev/null -o Port=2222 -o ListenAddress=127.0.0.1 -o HostKey="$SFTP_ROOT.key" \
         -o PasswordAuthentication=yes -o UsePAM=no -o AllowUsers=mailupload -o ChrootDirectory="$SFTP_ROOT" \
-        -o ForceCommand=internal-sftp -o PidFile=/run/sshd-sftp.pid
+        -o "Subsystem=sftp internal-sftp" -o ForceCommand=internal-sftp -o PidFile=/run/sshd-sftp.pid
 }

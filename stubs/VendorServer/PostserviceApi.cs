@@ -108,7 +108,7 @@ namespace VendorServer
 
         static decimal Betrag(object list, Func<Dictionary<string, object>, bool> match)
         {
-            var entry = ((IEnumerable<object>)list).Cast<Dictionary<string, object>>().FirstOrDefault(match);
+            var entry = ((System.Collections.IEnumerable)list).Cast<Dictionary<string, object>>().FirstOrDefault(match);
             return entry == null ? 0 : Convert.ToDecimal(entry.ContainsKey("betrag") ? entry["betrag"] : entry["preis"], CultureInfo.InvariantCulture);
         }
 

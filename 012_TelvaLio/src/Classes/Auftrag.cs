@@ -1283,9 +1283,11 @@ namespace TelvaLio.Classes
                         }
                         success_upload = ricohUploader.UploadFile(fileInfo);
                         success &= success_upload;
-                        // Aktualisieren der Versandinfos
+                        // Aktualisieren der Versandinfos (nur die Aufträge in diesem Container)
                         foreach (Auftrag auftrag in listAuftraege)
                         {
+                            if (!auftrag.AuftragID.Contains(Path.GetFileNameWithoutExtension(fileInfo.Name)))
+                                continue;
                             auftrag.GesendetDatum = DateTime.Now;
                             if (success_upload && auftrag.AuftragID.Contains(Path.GetFileNameWithoutExtension(fileInfo.Name)))
                             {
