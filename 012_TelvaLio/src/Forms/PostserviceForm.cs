@@ -456,6 +456,10 @@ namespace TelvaLio.Forms
 
                 // Kontextmenu sichtbar schalten!
                 if (this._contextMenue.Items.ContainsKey("GesendetInformationen")) { this._contextMenue.Items["GesendetInformationen"].Enabled = bStatus; }
+
+                // Mono's grid does not open a column's ContextMenuStrip by itself.
+                ContextMenuStrip menu = mainDataGridView.Columns[e.ColumnIndex].ContextMenuStrip;
+                if (menu != null) { menu.Show(Cursor.Position); }
             }
         }
 
@@ -1107,15 +1111,15 @@ namespace TelvaLio.Forms
         {
             #pragma warning disable
             // Spalten
-            documentDataGridView.Columns["Position_DataGridViewTextBoxColumn"].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-            documentDataGridView.Columns["Position_DataGridViewTextBoxColumn"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            documentDataGridView.Columns["Position_DataGridViewTextBoxColumn"].Width = 70;
+            documentDataGridView.Columns["Position_dataGridViewTextBoxColumn"].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+            documentDataGridView.Columns["Position_dataGridViewTextBoxColumn"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            documentDataGridView.Columns["Position_dataGridViewTextBoxColumn"].Width = 70;
 
-            documentDataGridView.Columns["Seiten_DataGridViewTextBoxColumn"].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-            documentDataGridView.Columns["Seiten_DataGridViewTextBoxColumn"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            documentDataGridView.Columns["Seiten_DataGridViewTextBoxColumn"].Width = 60;
+            documentDataGridView.Columns["Seiten_dataGridViewTextBoxColumn"].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+            documentDataGridView.Columns["Seiten_dataGridViewTextBoxColumn"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            documentDataGridView.Columns["Seiten_dataGridViewTextBoxColumn"].Width = 60;
 
-            documentDataGridView.Columns["Dokumentname_DataGridViewTextBoxColumn"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            documentDataGridView.Columns["Dokumentname_dataGridViewTextBoxColumn"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
             documentDataGridView.Columns["UpImageColumn"].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
             documentDataGridView.Columns["UpImageColumn"].Width = 30;
@@ -1307,9 +1311,9 @@ namespace TelvaLio.Forms
             _listAuftraege = new BindingList<Auftrag>(auftraege);
             AuftragBindingSource.DataSource = _listAuftraege;
 
-            // Assigning the type first drops the old binding, so the grid re-reads the new
-            // BindingList.
-            this.mainDataGridView.DataSource = typeof(Auftrag);
+            // Clearing the data source first drops the old binding, so the grid re-reads the new
+            // BindingList (Mono's grid takes no Type as data source).
+            this.mainDataGridView.DataSource = null;
 
             this.mainDataGridView.DataSource = AuftragBindingSource;
             this.mainDataGridView.ClearSelection();
@@ -1345,7 +1349,7 @@ namespace TelvaLio.Forms
                 PDFViewUserControl.LoadPdf(null);
 
                 DokumentenBindingSource.DataSource = typeof(Dokument);
-                this.documentDataGridView.DataSource = typeof(Dokument);
+                this.documentDataGridView.DataSource = null;
                 return;
             }
 
@@ -1364,7 +1368,7 @@ namespace TelvaLio.Forms
             DokumentenBindingSource.DataSource = new BindingList<Dokument>(list.OrderBy(x => x.Position).ThenBy(x => x.KdNrUnformatiert).ToList());
 
             // delete databinding!
-            this.documentDataGridView.DataSource = typeof(Dokument);
+            this.documentDataGridView.DataSource = null;
 
             // bind!
             this.documentDataGridView.DataSource = DokumentenBindingSource;

@@ -64,7 +64,7 @@ namespace TelvaLio.Forms.Reporting
             VersandBindingSource.DataSource = typeof(Gesendet);
             // Newest first by GesendetDatum. The list passed in must not be null, or
             // OrderByDescending throws here.
-            VersandBindingSource.DataSource = _versandliste.OrderByDescending(x => x.GesendetDatum);
+            VersandBindingSource.DataSource = _versandliste.OrderByDescending(x => x.GesendetDatum).ToList();
             // Clearing the grid's DataSource first makes it rebind, even though the same
             // BindingSource is assigned again.
             mainPagingGridView.DataSource = null;
