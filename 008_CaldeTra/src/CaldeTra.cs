@@ -782,7 +782,7 @@ namespace CaldeTra
                     {
                         if (file != null && File.Exists(file.Trim()))
                         {
-                            email.Attachments.AddFileAttachment(file);
+                            email.Attachments.AddFileAttachment(file.Trim());
                         }
                     }
                 }

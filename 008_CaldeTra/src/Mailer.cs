@@ -54,7 +54,7 @@ namespace CaldeTra
         public void SetData(string Server, int Port, string Username, string Password, bool UseSSL, bool UseExchange)
         {
             // Exchange always forces SSL on, so the UseSSL argument only matters in SMTP mode.
-            this.MailObj.SetSendMode(UseExchange ? CaldeTra.SendModes.EXCHANGE : CaldeTra.SendModes.SMTP);
+            this.MailObj.SetSendMode(UseExchange ? CaldeTra.SendModes.Exchange : CaldeTra.SendModes.SMTP);
             this.MailObj.Server = Server;
             this.MailObj.Port = Port;
             this.MailObj.Username = Username;
