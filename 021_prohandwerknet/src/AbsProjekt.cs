@@ -5,9 +5,7 @@ using database;
 using System.Data;
 using System.Windows.Forms;
 using pro.handwerk.net.database;
-using pro.handwerk.net.Logging;
 using dbase = programSettings.dbase;
-using pro.handwerk.net.Klassen.Schnittstellen.BelvaVik;
 using System.ComponentModel;
 
 namespace pro.handwerk.net

@@ -8,7 +8,6 @@ using pro.handwerk.net.Klassen.Helper;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Xml;
-using pro.handwerk.net.Klassen.Converter;
 using System.Xml.Schema;
 using pro.handwerk.net.Klassen.Settings;
 using System.Globalization;

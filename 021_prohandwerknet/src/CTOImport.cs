@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Garsalia.License.Serial.lib;
 using database;
 using pro.handwerk.net.Klassen.Helper;
 

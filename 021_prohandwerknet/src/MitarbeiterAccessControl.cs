@@ -11,7 +11,7 @@ namespace pro.handwerk.net
 
     #endregion
 
-    public class MitarbeiterAccessControl : JalrolorUserControl, IJalrolorUserControl
+    public class MitarbeiterAccessControl : SchoUserControl, ISchoUserControl
     {
         #region + Designer +
 
@@ -19,8 +19,8 @@ namespace pro.handwerk.net
         private DataGridView dgvAccessMatrix;
         private Panel panel1;
         private Panel panel2;
-        private JalrolorPictureBox jalrolorPictureBox2;
-        private JalrolorPictureBox jalrolorPictureBox1;
+        private SchoPictureBox jalrolorPictureBox2;
+        private SchoPictureBox jalrolorPictureBox1;
         private CheckBox chkAdmin;
         private DataGridViewTextBoxColumn Programmteile;
         private DataGridViewImageColumn Rechtecheck;
@@ -63,10 +63,10 @@ namespace pro.handwerk.net
                 #region + Zugriffsarray bestimmen +
 
                 if (m.zugriff == null)
-                    this.AccessConfiguration = JalrolorAccessControl.StandardAccess;
+                    this.AccessConfiguration = SchoAccessControl.StandardAccess;
                 else
                 {
-                    this.AccessConfiguration = new byte[JalrolorAccessControl.StandardAccess.Length];
+                    this.AccessConfiguration = new byte[SchoAccessControl.StandardAccess.Length];
                     SecurityHelper.Decrypt(m.zugriff, "<passphrase>", "<salt>").CopyTo(this.AccessConfiguration, 0);
                 }
 
@@ -220,7 +220,7 @@ namespace pro.handwerk.net
             DataGridViewComboBoxColumn comboColumn = dgv.Columns["RECHTETEXT"] as DataGridViewComboBoxColumn;
             if (comboColumn != null)
             {
-                comboColumn.DataSource = CreateEnumTable(typeof(JalrolorAccessControl.AccessState));
+                comboColumn.DataSource = CreateEnumTable(typeof(SchoAccessControl.AccessState));
                 comboColumn.ValueMember = "Key";
                 comboColumn.DisplayMember = "Value";
             }
@@ -289,7 +289,7 @@ namespace pro.handwerk.net
         private void jalrolorPictureBox2_Click(object sender, EventArgs e)
         {
             this.IsSaved = true;
-            ((JalrolorUserControl)this.Parent).Controls.Remove(this);
+            ((SchoUserControl)this.Parent).Controls.Remove(this);
         }
 
         /// <summary>
@@ -297,7 +297,7 @@ namespace pro.handwerk.net
         /// </summary>
         private void jalrolorPictureBox1_Click(object sender, EventArgs e)
         {
-            ((JalrolorUserControl)this.Parent).Controls.Remove(this);
+            ((SchoUserControl)this.Parent).Controls.Remove(this);
         }
 
         #endregion + Aktionssteuerung +
@@ -309,7 +309,7 @@ namespace pro.handwerk.net
                 this.IsAdmin = ((CheckBox)sender).Checked;
                 if (this.IsAdmin)
                 {
-                    this.AccessConfiguration = SecurityHelper.Decrypt(JalrolorAccessControl.AdminAccess, "<passphrase>", "<salt>");
+                    this.AccessConfiguration = SecurityHelper.Decrypt(SchoAccessControl.AdminAccess, "<passphrase>", "<salt>");
                     this.InitializeDataSource();
                 }
             }
@@ -346,8 +346,8 @@ namespace pro.handwerk.net
             this.Programmteile = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Rechtecheck = new System.Windows.Forms.DataGridViewImageColumn();
             this.Rechtetext = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.jalrolorPictureBox2 = new JalrolorPictureBox();
-            this.jalrolorPictureBox1 = new JalrolorPictureBox();
+            this.jalrolorPictureBox2 = new SchoPictureBox();
+            this.jalrolorPictureBox1 = new SchoPictureBox();
             this.panel1.SuspendLayout();
             this.panel2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvAccessMatrix)).BeginInit();

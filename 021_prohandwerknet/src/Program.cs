@@ -245,7 +245,7 @@ namespace pro.handwerk.net
         /// </summary>
         public static void createDatabase()
         {
-            if (programSettings.dbase.dbsystem == databaseSystem.mysql)
+            if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
             {
                 // erstellce hilfsroutinen
                 deleteStoredProcedure();
@@ -370,7 +370,7 @@ namespace pro.handwerk.net
                 checkField(SchoDatabaseObjekt.construct<BelegPosition>().databaseName, "Einheit_laenge", "text");
                 // The sql_mode change and the retyping of "Bezeichnung" only apply to MySQL.
                 // changeFeld would do nothing on SQLite anyway.
-                if (programSettings.dbase.dbsystem == databaseSystem.mysql)
+                if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
                 {
                     // SET sql_mode without GLOBAL only affects the session of the current
                     // connection.
@@ -511,14 +511,14 @@ namespace pro.handwerk.net
         static void createRelTable(string relDatabaseName, string idFeld1, string idFeld2)
         {
             var sql = "";
-            if (programSettings.dbase.dbsystem == databaseSystem.mysql)
+            if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
             {
                 sql += "CREATE TABLE IF NOT EXISTS `" + relDatabaseName + "` (\r\n";
                 sql += "`" + idFeld1 + "` BIGINT NOT NULL, \r\n";
                 sql += "`" + idFeld2 + "` BIGINT NOT NULL \r\n";
                 sql += ")";
             }
-            else if (programSettings.dbase.dbsystem == databaseSystem.sqlite)
+            else if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
             {
                 sql += "CREATE TABLE IF NOT EXISTS [" + relDatabaseName + "] (\r\n";
                 sql += "[" + idFeld1 + "] BIGINT NOT NULL, \r\n";
@@ -538,7 +538,7 @@ namespace pro.handwerk.net
         static void changeFeld(string tablename, string columnname, string type, string defaultValue = "")
         {
             string sql = "";
-            if (programSettings.dbase.dbsystem == databaseSystem.mysql)
+            if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
             {
                 // This matches only when name and MySQL type both agree. Any other outcome,
                 // including a column that does not exist at all, leads to a CHANGE COLUMN to the
@@ -560,7 +560,7 @@ namespace pro.handwerk.net
         static void checkField(string tablename, string columnname, string type, string defaultValue = "")
         {
             string sql = "";
-            if (programSettings.dbase.dbsystem == databaseSystem.mysql)
+            if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
             {
                 // A column counts as present when its name is found in the configured MySQL
                 // schema, whatever its type. Type changes go through changeFeld instead.
@@ -577,7 +577,7 @@ namespace pro.handwerk.net
                     programSettings.dbase.Instance.ExecuteQuery(sql);
                 }
             }
-            else if (programSettings.dbase.dbsystem == databaseSystem.sqlite)
+            else if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
             {
                 bool bFound = false;
                 sql = "PRAGMA table_info(`" + tablename + "`)";
@@ -613,7 +613,7 @@ namespace pro.handwerk.net
         }
         static void createStoredProcedure()
         {
-            if(programSettings.dbase.dbsystem == databaseSystem.mysql)
+            if(programSettings.dbase.dbsystem == databaseSystem.MYSQL)
             {
                 var strSQL = "";
                 // The procedure compares index_name across the whole schema, and field_list_vc is
@@ -650,7 +650,7 @@ namespace pro.handwerk.net
             // as already present.
             if (thename.Length > 29)
                 thename = thename.Substring(0, 29);
-            if (programSettings.dbase.dbsystem == databaseSystem.mysql)
+            if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
             {
                 // On MySQL the index is created through the stored procedure set up in
                 // createStoredProcedure, which only adds the index when no index of that name
@@ -659,7 +659,7 @@ namespace pro.handwerk.net
                 sql += "call create_index_if_not_exists('" + relDatabaseName + "','" + thename + "','" + programSettings.settings.strAdressDatabaseMysql + "', '" + idFeld + "');";
                 
             }
-            else if (programSettings.dbase.dbsystem == databaseSystem.sqlite)
+            else if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
             {
                 // On SQLite, "IF NOT EXISTS" keeps repeated startups from failing on an index that
                 // was created before.
@@ -733,7 +733,7 @@ namespace pro.handwerk.net
                     // sets.
                     if (Konfiguration.Instance.NetworkMysql)
                     {
-                        programSettings.dbase.dbsystem = databaseSystem.mysql;
+                        programSettings.dbase.dbsystem = databaseSystem.MYSQL;
                         programSettings.settings.mysqlPass = Konfiguration.Instance.MysqlPass;
                         programSettings.settings.mysqlUser = Konfiguration.Instance.MysqlUser;
                         programSettings.settings.mysqlServer = Konfiguration.Instance.MysqlServer;
@@ -829,10 +829,10 @@ namespace pro.handwerk.net
                 // stays a folder, and File.Exists below is false.
                 switch (programSettings.dbase.dbsystem)
                 {
-                    case databaseSystem.sqlite:
+                    case databaseSystem.SQLITE:
                         strPathAdressDatabase = Path.Combine(strPathAdressDatabase, programSettings.settings.strAdressDatabase);
                         break;
-                    case databaseSystem.firebird:
+                    case databaseSystem.FIREBIRD:
                         strPathAdressDatabase = Path.Combine(strPathAdressDatabase, programSettings.settings.strAdressDatabaseFirebird);
                         break;
                 }

@@ -10,9 +10,7 @@ using System.Xml.Serialization;
 
 using pro.handwerk.net.database;
 using pro.handwerk.net.Controls;
-using pro.handwerk.net.Helper;
 using pro.handwerk.net.Klassen.Helper;
-using pro.handwerk.net.Forms.ArtikelForms;
 using database;
 using pro.handwerk.net.Klassen;
 

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using database;
 
 using pro.handwerk.net.Controls;
-using pro.handwerk.net.Controls.CustomControls.CheckedListbox;
 using pro.handwerk.net.database;
 using pro.handwerk.net.Forms;
 using pro.handwerk.net.Forms.Belege;

@@ -11,15 +11,11 @@ using pro.handwerk.net.Klassen;
 using pro.handwerk.net.database;
 using pro.handwerk.net.Klassen.Settings;
 using pro.handwerk.net.Controls;
-using pro.handwerk.net.Klassen.Schnittstellen.FTAPI;
 using pro.handwerk.net.Forms.Einstellungen;
-using pro.handwerk.net.Forms.Mail;
 using pro.handwerk.net.Klassen.Schnittstellen.GENESIS;
 using draneTix;
 using database;
 using pro.handwerk.net.Forms;
-using pro.handwerk.net.Forms.Schnittstellen;
-using pro.handwerk.net.Controls.Elemente;
 
 namespace pro.handwerk.net
 {

@@ -12,14 +12,12 @@ using pro.handwerk.net.Klassen.Settings;
 using System.Windows.Forms.Calendar;
 using pro.handwerk.net.Klassen.Helper;
 using pro.handwerk.net;
-using pro.handwerk.net.Reports;
 using ICSharpCode.SharpZipLib.Zip;
 using System.IO;
 
 using System.Data.OleDb;
 using System.Xml.Serialization;
 using System.Xml;
-using sendMail.Konstanten;
 using imageHelper;
 using System.Xml.Schema;
 using pro.handwerk.net.Controls;
@@ -27,7 +25,6 @@ using pro.handwerk.net.database;
 using System.Drawing.Printing;
 using System.Xml.XPath;
 using System.Windows.Forms.Search;
-using pro.handwerk.net.Klassen.EMail;
 using CaldeTra;
 
 
@@ -432,7 +429,7 @@ namespace pro.handwerk.net
         /// Dispatches by control name, so renaming rtbKopf or rtbFuss stops their text from
         /// reaching the document. Any other name is ignored.
         /// </summary>
-        private void updateRtf(SchoRichText rich)
+        private void updateRtf(JalrolorRichText rich)
         {
             if (rich.Name == "rtbKopf")
             {

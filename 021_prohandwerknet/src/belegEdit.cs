@@ -1,8 +1,5 @@
 using draneTix;
 using pro.handwerk.net.database;
-using pro.handwerk.net.Objects;
-using pro.handwerk.net.Schnittstellen;
-using pro.handwerk.net.Schnittstellen.GAEB;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -15,11 +12,9 @@ using System.Net.Mime;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using ortplzbox;
-using pro.handwerk.net.Klassen.Helfer;
 using GrapeCity.ActiveReports.Export.Pdf;
 using GrapeCity.ActiveReports.Export.Text;
 using GrapeCity.ActiveReports.Document;
-using DexDocument;
 using pro.handwerk.net.Klassen.Schnittstellen.GENESIS;
 
 namespace pro.handwerk.net
@@ -111,11 +106,11 @@ namespace pro.handwerk.net
         private SchoButton btnVorlageSpeichern;
         private TabPage tbAktion;
         private TabPage tbKopf;
-        private pro.handwerk.net.Controls.SchoRichText rtbFuss;
+        private pro.handwerk.net.Controls.JalrolorRichText rtbFuss;
         private SchoPanel schoPanel3;
         private SchoPanel schoPanel5;
         private SchoPanel schoPanel6;
-        private pro.handwerk.net.Controls.SchoRichText rtbKopf;
+        private pro.handwerk.net.Controls.JalrolorRichText rtbKopf;
         private SchoPanel schoPanel4;
         private TabPage tbFuss;
         private SchoButton schoButton1;

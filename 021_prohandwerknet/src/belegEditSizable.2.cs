@@ -9,28 +9,14 @@ using database;
 using pro.handwerk.net.Controls;
 using pro.handwerk.net.database;
 using pro.handwerk.net.Forms;
-using pro.handwerk.net.Forms.Abschnitt;
-using pro.handwerk.net.Forms.Artikel;
 using pro.handwerk.net.Forms.Belege;
-using pro.handwerk.net.Forms.Belege.Zeiterfassung;
 using pro.handwerk.net.Forms.Settings;
-using pro.handwerk.net.Forms.Statistik;
-using pro.handwerk.net.Forms.Suchen;
-using pro.handwerk.net.Forms.Texte;
 using pro.handwerk.net.Forms.Tools;
 using pro.handwerk.net.Klassen;
-using pro.handwerk.net.Klassen.Clipboard;
-using pro.handwerk.net.Klassen.Genesis;
 using pro.handwerk.net.Klassen.Helper;
-using pro.handwerk.net.Klassen.Mischkalkulation;
-using pro.handwerk.net.Klassen.Reports;
+using pro.handwerk.net.Klassen.Belege;
 using pro.handwerk.net.Klassen.Settings;
-using pro.handwerk.net.Klassen.PRITALIX;
-using pro.handwerk.net.Klassen.Spedition;
-using pro.handwerk.net.Klassen.Tools;
-using pro.handwerk.net.Klassen.Zeiterfassung;
 using GrapeCity.ActiveReports;
-using pro.handwerk.net.Klassen.Reports.Belegarten;
 
 namespace pro.handwerk.net
 {

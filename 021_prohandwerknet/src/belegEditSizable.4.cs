@@ -8,17 +8,11 @@ using draneTix.Klassen;
 using database;
 using debugHelper;
 using CaldeTra;
-using DexPostservice;
-using Garsalia.Cor.Settings;
 using imageHelper;
-using ortplzboxAPI.Controls;
 using pro.handwerk.net.Controls;
 using pro.handwerk.net.database;
-using pro.handwerk.net.ElsterKontaktdatenDEV;
 using pro.handwerk.net.Klassen;
-using pro.handwerk.net.Klassen.DMS;
 using pro.handwerk.net.Klassen.Settings;
-using pro.handwerk.net.Klassen.Zahlungsverkehr;
 using pro.handwerk.net.Properties;
 using s2industries.ZUGFeRD;
 using SEPALastschrift;
@@ -30,8 +24,8 @@ namespace pro.handwerk.net
 		private Beleg beleg = null;
 		private long kundenId = 0;
 		private transparentLabel lblAnrede;
-		private SchoRichText rtbFuss;
-		private SchoRichText rtbKopf;
+		private JalrolorRichText rtbFuss;
+		private JalrolorRichText rtbKopf;
 
 		private DataSet InitDataset()
 		{

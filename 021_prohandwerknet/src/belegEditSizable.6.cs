@@ -3,12 +3,10 @@ using System;
 using pro.handwerk.net.Controls;
 using System.Collections.Generic;
 using System.ComponentModel;
-using pro.handwerk.net.Data;
 using System.Data;
 using pro.handwerk.net.database;
 using pro.handwerk.net.Klassen;
 using System.Linq;
-using pro.handwerk.net.Controls.Helper;
 using pro.handwerk.net.Klassen.Helper;
 using System.Xml.Serialization;
 using System.Xml;
@@ -16,9 +14,8 @@ using System.IO;
 using imageHelper;
 using global::database;
 using System.Text.RegularExpressions;
-using pro.handwerk.net.Helper;
 using System.Drawing;
-using static database.SchoDatabaseObjekt;
+using static global::database.SchoDatabaseObjekt;
 
 namespace pro.handwerk.net
 {

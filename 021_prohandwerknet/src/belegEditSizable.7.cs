@@ -2,33 +2,13 @@
 
 using pro.handwerk.net.Controls;
 using pro.handwerk.net.database;
-using pro.handwerk.net.ECommerceAssistant;
-using pro.handwerk.net.ECommerceAssistant.Click_Collect;
-using pro.handwerk.net.extendedDataHandling.Belege;
 using pro.handwerk.net.Forms;
 using pro.handwerk.net.Forms.Belege;
 using pro.handwerk.net.Forms.Buchhaltung;
-using pro.handwerk.net.global;
-using pro.handwerk.net.Helpers;
-using pro.handwerk.net.Helpers.UI;
 using pro.handwerk.net.Klassen;
-using pro.handwerk.net.Klassen.Exporte;
-using pro.handwerk.net.Klassen.Exporte.PDF;
 using pro.handwerk.net.Klassen.Helper;
 using pro.handwerk.net.Klassen.Schnittstellen.GENESIS;
 using pro.handwerk.net.Klassen.Settings;
-using pro.handwerk.net.Klassen.Zahlungsverkehr;
-using pro.handwerk.net.Klassen.Zahlungsverkehr.Send;
-using pro.handwerk.net.MahnBriefe;
-using pro.handwerk.net.Rechnungseingang;
-using pro.handwerk.net.Rechnungsregelung;
-using pro.handwerk.net.Reports.Belege;
-using pro.handwerk.net.Reports.MahnwesenReportling;
-using pro.handwerk.net.Schnittstellen;
-using pro.handwerk.net.Schnittstellen.EmailTemplate;
-using pro.handwerk.net.Settings;
-using pro.handwerk.net.Views;
-using pro.handwerk.net.ZahlungsverkehrHelpers;
 using s2industries.ZUGFeRD;
 using System;
 using System.Data;
@@ -614,7 +594,7 @@ namespace pro.handwerk.net
                     this.rtbFuss.SelectionFont.Style);
             }
 
-            updateRtf((SchoRichText)rtbFuss);
+            updateRtf((JalrolorRichText)rtbFuss);
         }
 
         /// <summary>
@@ -694,7 +674,7 @@ namespace pro.handwerk.net
             }
 
             this.rtbFuss.SelectionFont = new Font(this.rtbFuss.SelectionFont, currFontStyle);
-            updateRtf((SchoRichText)rtbFuss);
+            updateRtf((JalrolorRichText)rtbFuss);
         }
 
         /// <summary>
@@ -720,7 +700,7 @@ namespace pro.handwerk.net
             }
 
             this.rtbFuss.SelectionFont = new Font(this.rtbFuss.SelectionFont, currFontStyle);
-            updateRtf((SchoRichText)rtbFuss);
+            updateRtf((JalrolorRichText)rtbFuss);
         }
 
         /// <summary>
@@ -746,7 +726,7 @@ namespace pro.handwerk.net
             }
 
             this.rtbKopf.SelectionFont = new Font(this.rtbKopf.SelectionFont, currFontStyle);
-            updateRtf((SchoRichText)rtbKopf);
+            updateRtf((JalrolorRichText)rtbKopf);
         }
 
         /// <summary>
@@ -769,7 +749,7 @@ namespace pro.handwerk.net
                 this.rtbKopf.SelectionColor = this.colors.Color;
             }
 
-            updateRtf((SchoRichText)rtbKopf);
+            updateRtf((JalrolorRichText)rtbKopf);
         }
 
         /// <summary>
@@ -795,7 +775,7 @@ namespace pro.handwerk.net
             }
 
             this.rtbFuss.SelectionFont = new Font(this.rtbFuss.SelectionFont, currFontStyle);
-            updateRtf((SchoRichText)rtbFuss);
+            updateRtf((JalrolorRichText)rtbFuss);
         }
 
         /// <summary>
@@ -817,7 +797,7 @@ namespace pro.handwerk.net
                 this.btnFussColor.BackColor = this.colors.Color;
                 this.rtbFuss.SelectionColor = this.colors.Color;
             }
-            updateRtf((SchoRichText)rtbFuss);
+            updateRtf((JalrolorRichText)rtbFuss);
         }
 
         /// <summary>
@@ -826,7 +806,7 @@ namespace pro.handwerk.net
         /// <param name="rich">
         /// The rich.
         /// </param>
-        private void updateRtf(SchoRichText rich)
+        private void updateRtf(JalrolorRichText rich)
         {
             // Controls are matched by name, so renaming rtbKopf or rtbFuss stops their text
             // reaching the document. Both the RTF and the plain text are kept for each.
@@ -868,7 +848,7 @@ namespace pro.handwerk.net
                     this.rtbKopf.SelectionFont.Style);
             }
 
-            updateRtf((SchoRichText)rtbKopf);
+            updateRtf((JalrolorRichText)rtbKopf);
         }
 
         /// <summary>

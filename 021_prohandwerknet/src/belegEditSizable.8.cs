@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using SEPALastschrift;
 using pro.handwerk.net.Klassen.Schnittstellen.GENESIS;
-using pro.handwerk.net.Klassen.Report;
-using pro.handwerk.net.Klassen.Steuern;
 
 namespace pro.handwerk.net
 {

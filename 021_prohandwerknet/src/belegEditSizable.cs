@@ -8,9 +8,7 @@ using System.Windows.Forms;
 using draneTix;
 using System.Timers;
 
-using pro.handwerk.net.Klassen.Containers.funcContainer;
 using pro.handwerk.net.Klassen.Settings;
-using pro.handwerk.net.database.Lieferanten;
 using pro.handwerk.net.Klassen.Schnittstellen.GENESIS;
 
 namespace pro.handwerk.net
@@ -112,11 +110,11 @@ namespace pro.handwerk.net
         private SchoButton btnVorlageLaden;
         private System.Windows.Forms.TabPage tbAktion;
         private System.Windows.Forms.TabPage tbKopf;
-        private pro.handwerk.net.Controls.SchoRichText rtbFuss;
+        private pro.handwerk.net.Controls.JalrolorRichText rtbFuss;
         private SchoPanel schoPanel3;
         private SchoPanel schoPanel5;
         private SchoPanel schoPanel6;
-        private pro.handwerk.net.Controls.SchoRichText rtbKopf;
+        private pro.handwerk.net.Controls.JalrolorRichText rtbKopf;
         private SchoPanel schoPanel4;
         private System.Windows.Forms.TabPage tbFuss;
         private SchoButton schoButton1;

@@ -1,7 +1,6 @@
 using database;
 using pro.handwerk.net.Klassen.Settings;
 using pro.handwerk.net.database;
-using pro.handwerk.net.templates;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -158,15 +158,15 @@ namespace pro.handwerk.net
                     // Only normal windows update their stored bounds, so a minimized or maximized
                     // window keeps its last restored size and position; its state is still
                     // recorded.
-                    if (((JalrolorForms)window.Container).WindowState == System.Windows.Forms.FormWindowState.Normal)
+                    if (((SchoForms)window.Container).WindowState == System.Windows.Forms.FormWindowState.Normal)
                     {
 
-                        window.Left = ((JalrolorForms)window.Container).Left;
-                        window.Top = ((JalrolorForms)window.Container).Top;
-                        window.Width = ((JalrolorForms)window.Container).Width;
-                        window.Height = ((JalrolorForms)window.Container).Height;
+                        window.Left = ((SchoForms)window.Container).Left;
+                        window.Top = ((SchoForms)window.Container).Top;
+                        window.Width = ((SchoForms)window.Container).Width;
+                        window.Height = ((SchoForms)window.Container).Height;
                     }
-                    window.State = ((JalrolorForms)window.Container).WindowState;
+                    window.State = ((SchoForms)window.Container).WindowState;
                     // Only windows flagged openOnStartup and having DatenZuControl set are
                     // written; a window whose toString throws is skipped without stopping the
                     // save.
@@ -235,14 +235,14 @@ namespace pro.handwerk.net
                         bcbTableRect = new Rectangle(bcbTablePoint.X, bcbTablePoint.Y, bcbTable.Width, bcbTable.Height);
                     }
 
-                    List<JalrolorForms> forms = new List<JalrolorForms>();
+                    List<SchoForms> forms = new List<SchoForms>();
 
                     sessionWindowInfo[] nfos = lastSessionWindows.Values.ToArray();
                     foreach (KeyValuePair<String, sessionWindowInfo> nfo in lastSessionWindows)
                     {
                         if (nfo.Value != null)
                         {
-                            JalrolorForms frm = getForm(nfo.Key);
+                            SchoForms frm = getForm(nfo.Key);
                             // Centered windows keep their placement. Only the last open window of
                             // each type is moved, because getForm returns the last match.
                             if (frm != null && frm.StartPosition != FormStartPosition.CenterScreen)
@@ -344,9 +344,9 @@ namespace pro.handwerk.net
                 if (nfo.ControlTyp == controlTyp)
                 {
                     
-                    // Only controls that implement IJalrolorUserControlReturnId can match; other
+                    // Only controls that implement ISchoUserControlReturnId can match; other
                     // controls of the same type are never returned.
-                    if (nfo.Control is IJalrolorUserControlReturnId && id == ((IJalrolorUserControlReturnId)nfo.Control).primaryKeyOpen())
+                    if (nfo.Control is ISchoUserControlReturnId && id == ((ISchoUserControlReturnId)nfo.Control).primaryKeyOpen())
                     {
                         retVal = (Control)nfo.Control;
                         break;
@@ -361,16 +361,16 @@ namespace pro.handwerk.net
         /// </summary>
         /// <param name="controlTyp"></param>
         /// <returns></returns>
-        public JalrolorForms getForm(String controlTyp)
+        public SchoForms getForm(String controlTyp)
         {
-            JalrolorForms retVal = null;
+            SchoForms retVal = null;
             // Without a break the last matching window wins, unlike checkPrimaryKeyOpen, which
             // returns the first.
             foreach (windowInfo nfo in Instance.openWindows)
             {
-                if (nfo.ControlTyp == controlTyp && nfo.Container is JalrolorForms)
+                if (nfo.ControlTyp == controlTyp && nfo.Container is SchoForms)
                 {
-                      retVal = (JalrolorForms)nfo.Container;
+                      retVal = (SchoForms)nfo.Container;
                 }
             }
             return retVal;
@@ -429,7 +429,7 @@ namespace pro.handwerk.net
         /// Aktualisiert die Fensterpostion
         /// </summary>
         /// <param name="form"></param>
-        public void updateWindowInfo(JalrolorForms form)
+        public void updateWindowInfo(SchoForms form)
         {
             var a = Instance.Count();
             
@@ -560,9 +560,9 @@ namespace pro.handwerk.net
                             }
                             catch (Exception) { }
 
-                            if (userControl is IJalrolorUserControl)
+                            if (userControl is ISchoUserControl)
                             {
-                                if (((IJalrolorUserControl)userControl).multiOpen() == formOpenMode.Tabbed)
+                                if (((ISchoUserControl)userControl).multiOpen() == formOpenMode.Tabbed)
                                 {
                                     if(name!=null)
                                     {
@@ -613,29 +613,29 @@ namespace pro.handwerk.net
 
         public Boolean closeWindows(Boolean fromOnline=false)
         {
-            List<JalrolorForms> form = new List<JalrolorForms>();
+            List<SchoForms> form = new List<SchoForms>();
             Boolean closing = true;
             foreach (windowInfo nfo in openWindows)
             {
-                if (nfo.Container is JalrolorForms)
+                if (nfo.Container is SchoForms)
                 {
                     // When fromOnline is true, the syncForm window stays open.
                     if (!fromOnline || (fromOnline && nfo.ControlTyp != "syncForm"))
                     {
-                            ((JalrolorForms)nfo.Container).Invalidate();
-                            ((JalrolorForms)nfo.Container).ActiveControl = null;
-                            ((JalrolorForms)nfo.Container).Validate();
+                            ((SchoForms)nfo.Container).Invalidate();
+                            ((SchoForms)nfo.Container).ActiveControl = null;
+                            ((SchoForms)nfo.Container).Validate();
                         // Clearing ActiveControl and calling Validate first pushes pending edits,
-                        // so needSave reflects them. This assumes every JalrolorForms holds a
-                        // JalrolorUserControl.
-                        if (((JalrolorUserControl)nfo.Control).needSave)
+                        // so needSave reflects them. This assumes every SchoForms holds a
+                        // SchoUserControl.
+                        if (((SchoUserControl)nfo.Control).needSave)
                         {
                             ((mainForm)programSettings.Instance.mainForm).setStatus("LAYOUT_LADEN_NICHT_MOEGLICH", programSettings.Instance.fehlerBackFarbe, programSettings.Instance.fehlerForeFarbe, false);
                             MessageBox.Show(Language.getString("LAYOUT_LADEN_NICHT_MOEGLICH"), Language.getString("HINWEIS"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             closing = false;
                             break;
                         }
-                        form.Add((JalrolorForms)nfo.Container);
+                        form.Add((SchoForms)nfo.Container);
                     }
                     
                 }
@@ -644,7 +644,7 @@ namespace pro.handwerk.net
             {
                 // Forms are closed only after the whole list has been walked, because closing them
                 // changes openWindows through removeWindow.
-                foreach (JalrolorForms f in form)
+                foreach (SchoForms f in form)
                 {
                     f.Close();
                 }

@@ -18,28 +18,28 @@ namespace pro.handwerk.net
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmIGHimport));
-            this.jalrolorPanel1 = new JalrolorPanel();
-            this.btnCancel = new JalrolorButton();
-            this.groupImport = new JalrolorGroupBox();
+            this.jalrolorPanel1 = new SchoPanel();
+            this.btnCancel = new SchoButton();
+            this.groupImport = new SchoGroupBox();
             this.lblStatus = new transparentLabel();
             this.pbStatus = new System.Windows.Forms.ProgressBar();
-            this.groupKatalog = new JalrolorGroupBox();
+            this.groupKatalog = new SchoGroupBox();
             this.transparentLabel7 = new transparentLabel();
-            this.txtGueltigab = new JalrolorTextBox();
-            this.txtHersteller = new JalrolorTextBox();
+            this.txtGueltigab = new SchoTextBox();
+            this.txtHersteller = new SchoTextBox();
             this.transparentLabel6 = new transparentLabel();
-            this.txtAnzArtikel = new JalrolorTextBox();
+            this.txtAnzArtikel = new SchoTextBox();
             this.transparentLabel5 = new transparentLabel();
-            this.txtDatum = new JalrolorTextBox();
+            this.txtDatum = new SchoTextBox();
             this.transparentLabel4 = new transparentLabel();
-            this.txtVersion = new JalrolorTextBox();
+            this.txtVersion = new SchoTextBox();
             this.transparentLabel3 = new transparentLabel();
-            this.txtName = new JalrolorTextBox();
+            this.txtName = new SchoTextBox();
             this.transparentLabel2 = new transparentLabel();
-            this.btnBrowse = new JalrolorButton();
+            this.btnBrowse = new SchoButton();
             this.transparentLabel1 = new transparentLabel();
-            this.txtPfad = new JalrolorTextBox();
-            this.btnImport = new JalrolorButton();
+            this.txtPfad = new SchoTextBox();
+            this.btnImport = new SchoButton();
             this.bw = new System.ComponentModel.BackgroundWorker();
             this.jalrolorPanel1.SuspendLayout();
             this.groupImport.SuspendLayout();
@@ -355,28 +355,28 @@ namespace pro.handwerk.net
 
         #endregion
 
-        private JalrolorPanel jalrolorPanel1;
-        private JalrolorGroupBox groupKatalog;
+        private SchoPanel jalrolorPanel1;
+        private SchoGroupBox groupKatalog;
         private transparentLabel transparentLabel1;
-        private JalrolorTextBox txtPfad;
-        private JalrolorButton btnBrowse;
-        private JalrolorTextBox txtDatum;
+        private SchoTextBox txtPfad;
+        private SchoButton btnBrowse;
+        private SchoTextBox txtDatum;
         private transparentLabel transparentLabel4;
-        private JalrolorTextBox txtVersion;
+        private SchoTextBox txtVersion;
         private transparentLabel transparentLabel3;
-        private JalrolorTextBox txtName;
+        private SchoTextBox txtName;
         private transparentLabel transparentLabel2;
-        private JalrolorTextBox txtAnzArtikel;
+        private SchoTextBox txtAnzArtikel;
         private transparentLabel transparentLabel5;
-        private JalrolorGroupBox groupImport;
-        private JalrolorButton btnCancel;
+        private SchoGroupBox groupImport;
+        private SchoButton btnCancel;
         private transparentLabel lblStatus;
         private System.Windows.Forms.ProgressBar pbStatus;
-        private JalrolorButton btnImport;
-        private JalrolorTextBox txtHersteller;
+        private SchoButton btnImport;
+        private SchoTextBox txtHersteller;
         private transparentLabel transparentLabel6;
         private transparentLabel transparentLabel7;
-        private JalrolorTextBox txtGueltigab;
+        private SchoTextBox txtGueltigab;
         private System.ComponentModel.BackgroundWorker bw;
     }
 }

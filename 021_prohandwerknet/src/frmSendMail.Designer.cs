@@ -35,18 +35,18 @@ namespace pro.handwerk.net
         {
             this.worker = new System.ComponentModel.BackgroundWorker();
             this.pbStatus = new System.Windows.Forms.ProgressBar();
-            this.btnSelectVorlage = new pro.handwerk.net.JalrolorPictureBox();
+            this.btnSelectVorlage = new pro.handwerk.net.SchoPictureBox();
             this.lblStatus = new pro.handwerk.net.transparentLabel();
-            this.txtText = new pro.handwerk.net.JalrolorTextBox();
-            this.txtBetreff = new pro.handwerk.net.JalrolorTextBox();
+            this.txtText = new pro.handwerk.net.SchoTextBox();
+            this.txtBetreff = new pro.handwerk.net.SchoTextBox();
             this.transparentLabel2 = new pro.handwerk.net.transparentLabel();
-            this.txtCC = new pro.handwerk.net.JalrolorTextBox();
+            this.txtCC = new pro.handwerk.net.SchoTextBox();
             this.CC = new pro.handwerk.net.transparentLabel();
-            this.txtMailadresse = new pro.handwerk.net.JalrolorTextBox();
+            this.txtMailadresse = new pro.handwerk.net.SchoTextBox();
             this.transparentLabel1 = new pro.handwerk.net.transparentLabel();
-            this.btnExport = new pro.handwerk.net.JalrolorButton();
-            this.btnAbbrechen = new pro.handwerk.net.JalrolorButton();
-            this.jalrolorGroupBox1 = new pro.handwerk.net.JalrolorGroupBox();
+            this.btnExport = new pro.handwerk.net.SchoButton();
+            this.btnAbbrechen = new pro.handwerk.net.SchoButton();
+            this.jalrolorGroupBox1 = new pro.handwerk.net.SchoGroupBox();
             this.cbProHandwerk = new System.Windows.Forms.CheckBox();
             this.cbGAEB = new System.Windows.Forms.CheckBox();
             this.cbAcro = new System.Windows.Forms.CheckBox();
@@ -308,24 +308,24 @@ namespace pro.handwerk.net
         }
 
         #endregion
-        JalrolorGroupBox jalrolorGroupBox1;
+        SchoGroupBox jalrolorGroupBox1;
         CheckBox cbProHandwerk;
         CheckBox cbGAEB;
         CheckBox cbAcro;
         CheckBox cbWord;
-        JalrolorButton btnExport;
-        JalrolorButton btnAbbrechen;
+        SchoButton btnExport;
+        SchoButton btnAbbrechen;
         transparentLabel transparentLabel1;
-        JalrolorTextBox txtMailadresse;
+        SchoTextBox txtMailadresse;
         transparentLabel CC;
-        JalrolorTextBox txtCC;
+        SchoTextBox txtCC;
         transparentLabel transparentLabel2;
-        JalrolorTextBox txtBetreff;
-        JalrolorTextBox txtText;
+        SchoTextBox txtBetreff;
+        SchoTextBox txtText;
         BackgroundWorker worker;
         ProgressBar pbStatus;
         transparentLabel lblStatus;
-        JalrolorPictureBox btnSelectVorlage;
+        SchoPictureBox btnSelectVorlage;
         languageTooltip languageTooltip1;
         CheckBox cbExportXML;
     }

@@ -1,6 +1,5 @@
 using pro.handwerk.net.database;
 using pro.handwerk.net.Klassen.Helper;
-using pro.handwerk.net.Klassen.Objekte;
 using pro.handwerk.net.Klassen.Settings;
 using CaldeTra;
 using System;
@@ -10,7 +9,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using pro.handwerk.net.Forms.Mail;
 using System.Runtime.InteropServices;
 
 namespace pro.handwerk.net

@@ -23,22 +23,22 @@ namespace pro.handwerk.net {
         /// Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
         /// </summary>
         private void InitializeComponent() {
-            this.jalrolorPanel1 = new pro.handwerk.net.JalrolorPanel();
-            this.btnCancel = new pro.handwerk.net.JalrolorButton();
-            this.btnNext = new pro.handwerk.net.JalrolorButton();
-            this.gbArtikel = new pro.handwerk.net.JalrolorGroupBox();
-            this.picCheckArtikel = new pro.handwerk.net.JalrolorPictureBox();
-            this.picArtikel = new pro.handwerk.net.JalrolorPictureBox();
-            this.gbKategorien = new pro.handwerk.net.JalrolorGroupBox();
-            this.picCheckKategorie = new pro.handwerk.net.JalrolorPictureBox();
-            this.picKategorie = new pro.handwerk.net.JalrolorPictureBox();
-            this.gbKatalog = new pro.handwerk.net.JalrolorGroupBox();
-            this.picCheckKatalog = new pro.handwerk.net.JalrolorPictureBox();
-            this.picKatalog = new pro.handwerk.net.JalrolorPictureBox();
-            this.jalrolorGroupBox1 = new pro.handwerk.net.JalrolorGroupBox();
-            this.btnSearchLieferant = new pro.handwerk.net.JalrolorPictureBox();
-            this.picCheckLieferant = new pro.handwerk.net.JalrolorPictureBox();
-            this.picAddLieferant = new pro.handwerk.net.JalrolorPictureBox();
+            this.jalrolorPanel1 = new pro.handwerk.net.SchoPanel();
+            this.btnCancel = new pro.handwerk.net.SchoButton();
+            this.btnNext = new pro.handwerk.net.SchoButton();
+            this.gbArtikel = new pro.handwerk.net.SchoGroupBox();
+            this.picCheckArtikel = new pro.handwerk.net.SchoPictureBox();
+            this.picArtikel = new pro.handwerk.net.SchoPictureBox();
+            this.gbKategorien = new pro.handwerk.net.SchoGroupBox();
+            this.picCheckKategorie = new pro.handwerk.net.SchoPictureBox();
+            this.picKategorie = new pro.handwerk.net.SchoPictureBox();
+            this.gbKatalog = new pro.handwerk.net.SchoGroupBox();
+            this.picCheckKatalog = new pro.handwerk.net.SchoPictureBox();
+            this.picKatalog = new pro.handwerk.net.SchoPictureBox();
+            this.jalrolorGroupBox1 = new pro.handwerk.net.SchoGroupBox();
+            this.btnSearchLieferant = new pro.handwerk.net.SchoPictureBox();
+            this.picCheckLieferant = new pro.handwerk.net.SchoPictureBox();
+            this.picAddLieferant = new pro.handwerk.net.SchoPictureBox();
             this.languageTooltip1 = new pro.handwerk.net.languageTooltip();
             this.jalrolorPanel1.SuspendLayout();
             this.gbArtikel.SuspendLayout();
@@ -341,23 +341,23 @@ namespace pro.handwerk.net {
 
         #endregion
 
-        private JalrolorPanel jalrolorPanel1;
-        private JalrolorButton btnCancel;
-        private JalrolorButton btnNext;
-        private JalrolorGroupBox gbArtikel;
-        private JalrolorPictureBox picCheckArtikel;
-        private JalrolorPictureBox picArtikel;
-        private JalrolorGroupBox gbKategorien;
-        private JalrolorPictureBox picCheckKategorie;
-        private JalrolorPictureBox picKategorie;
-        private JalrolorGroupBox gbKatalog;
-        private JalrolorPictureBox picCheckKatalog;
-        private JalrolorPictureBox picKatalog;
-        private JalrolorGroupBox jalrolorGroupBox1;
-        private JalrolorPictureBox picCheckLieferant;
-        private JalrolorPictureBox picAddLieferant;
+        private SchoPanel jalrolorPanel1;
+        private SchoButton btnCancel;
+        private SchoButton btnNext;
+        private SchoGroupBox gbArtikel;
+        private SchoPictureBox picCheckArtikel;
+        private SchoPictureBox picArtikel;
+        private SchoGroupBox gbKategorien;
+        private SchoPictureBox picCheckKategorie;
+        private SchoPictureBox picKategorie;
+        private SchoGroupBox gbKatalog;
+        private SchoPictureBox picCheckKatalog;
+        private SchoPictureBox picKatalog;
+        private SchoGroupBox jalrolorGroupBox1;
+        private SchoPictureBox picCheckLieferant;
+        private SchoPictureBox picAddLieferant;
         private languageTooltip languageTooltip1;
-        private JalrolorPictureBox btnSearchLieferant;
+        private SchoPictureBox btnSearchLieferant;
 
     }
 }

@@ -99,8 +99,8 @@ namespace pro.handwerk.net
         private bool confirm()
         {
             pro.handwerk.net.Controls.confirmForm cf = new Controls.confirmForm(
-                pro.handwerk.net.Controls.confirmIcon.Hand,
-                pro.handwerk.net.Controls.confirmArt.Aenderungen);
+                confirmIcon.Hand,
+                confirmArt.Aenderungen);
             cf.setText(getHeaderText());
             System.Windows.Forms.DialogResult response = cf.ShowDialog();
             // OK saves, Cancel discards the changes, and Abort returns true so that closing is

@@ -23,7 +23,7 @@ namespace pro.handwerk.net
             this.btnOK = new SchoPictureBox();
             this.btnAbort = new SchoPictureBox();
             this.panel1 = new PanelDoubleBuffered();
-            this.tv = new pro.handwerk.net.Controls.schoTreeview();
+            this.tv = new pro.handwerk.net.Controls.jalrolorTreeview();
             this.languageTooltip1 = new languageTooltip();
             ((System.ComponentModel.ISupportInitialize)(this.btnOK)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnAbort)).BeginInit();
@@ -108,7 +108,7 @@ namespace pro.handwerk.net
         private PanelDoubleBuffered panel1;
         private SchoPictureBox btnOK;
         private SchoPictureBox btnAbort;
-        private pro.handwerk.net.Controls.schoTreeview tv;
+        private pro.handwerk.net.Controls.jalrolorTreeview tv;
         private languageTooltip languageTooltip1;
     }
 }

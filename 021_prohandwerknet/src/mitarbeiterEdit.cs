@@ -21,7 +21,7 @@ namespace pro.handwerk.net {
   /// <summary>
   /// Formular zum Anlegen/Bearbeiten von Mitarbeitern
   /// </summary>
-  public class mitarbeiterEdit : JalrolorUserControl, IJalrolorUserControl, IJalrolorUserControlCopyable, IJalrolorUserControlReturnId {
+  public class mitarbeiterEdit : SchoUserControl, ISchoUserControl, ISchoUserControlCopyable, ISchoUserControlReturnId {
     public delegate void changesHappen();
 
     public event changesHappen ChangesHappen;
@@ -63,7 +63,7 @@ namespace pro.handwerk.net {
       }
     }
 
-    #region IJalrolorUserControl Members
+    #region ISchoUserControl Members
 
     /// <summary>
     /// Schließen verhindern, wenn Objekt modifiziert ist
@@ -114,9 +114,9 @@ namespace pro.handwerk.net {
           if (this.Parent is TabPage) {
             TabPage tb = (TabPage)this.Parent;
 
-            JalrolorTabControl tc = null;
-            if (this.Parent.Parent is JalrolorTabControl) {
-              tc = (JalrolorTabControl)this.Parent.Parent;
+            SchoTabControl tc = null;
+            if (this.Parent.Parent is SchoTabControl) {
+              tc = (SchoTabControl)this.Parent.Parent;
             }
 
             if (tc != null) {
@@ -182,7 +182,7 @@ namespace pro.handwerk.net {
     #endregion
 
     private void jalrolorColorLabel1_Click(object sender, EventArgs e) {
-      if (sender is JalrolorColorLabel) {
+      if (sender is SchoColorLabel) {
         if (colorPicker.ShowDialog() == DialogResult.OK) {
           Color c = colorPicker.Color;
           // The colour is stored as a hex string in farbe, which is also the bound text of the
@@ -363,7 +363,7 @@ namespace pro.handwerk.net {
     /// Klick Listener auf Bild
     /// </summary>
     private void jalrolorPictureBox1_Click(object sender, EventArgs e) {
-      if (sender is JalrolorPictureBox) {
+      if (sender is SchoPictureBox) {
         editBild();
       }
     }
@@ -463,7 +463,7 @@ namespace pro.handwerk.net {
       // While the access overlay is open, save and discard are disabled. This keeps the employee
       // from being saved or reloaded under it.
       accessCtrl = new MitarbeiterAccessControl(_mitarbeiter);
-      using (JalrolorAccessControl ac = new JalrolorAccessControl()) {
+      using (SchoAccessControl ac = new SchoAccessControl()) {
         if (ac.CheckAccess(accessCtrl)) {
           accessCtrl.Parent = this;
           this.ControlRemoved += this.access_ControlRemoved;
@@ -491,7 +491,7 @@ namespace pro.handwerk.net {
       btnDiscard.Enabled = btnSave.Enabled = false;
     }
 
-    #region IJalrolorUserControlReturnId Members
+    #region ISchoUserControlReturnId Members
 
     public Int64 primaryKeyOpen() { return mitarbeiterid; }
     #endregion
@@ -702,85 +702,85 @@ namespace pro.handwerk.net {
       this.components = new System.ComponentModel.Container();
       this.colorPicker = new ColorDialog();
       this.tableLayoutPanel1 = new TableLayoutPanel();
-      this.grpPad = new JalrolorGroupBox();
-      this.btnEditBenutzername = new JalrolorPictureBox();
-      this.jalrolorGroupBox2 = new JalrolorGroupBox();
-      this.pnlMobil = new JalrolorPanel();
-      this.btnLoeschen = new JalrolorPictureBox();
+      this.grpPad = new SchoGroupBox();
+      this.btnEditBenutzername = new SchoPictureBox();
+      this.jalrolorGroupBox2 = new SchoGroupBox();
+      this.pnlMobil = new SchoPanel();
+      this.btnLoeschen = new SchoPictureBox();
       this.btnZugangsdaten = new PanelDoubleBuffered();
-      this.jalrolorTextBox3 = new JalrolorTextBox();
+      this.jalrolorTextBox3 = new SchoTextBox();
       this.MitarbeiterBindingSource = new BindingSource(this.components);
       this.transparentLabel21 = new transparentLabel();
-      this.txtBenutzerOnline = new JalrolorTextBox();
+      this.txtBenutzerOnline = new SchoTextBox();
       this.transparentLabel1 = new transparentLabel();
       this.transparentLabel2 = new transparentLabel();
-      this.jalrolorTextBox2 = new JalrolorTextBox();
-      this.jalrolorButton2 = new JalrolorButton();
+      this.jalrolorTextBox2 = new SchoTextBox();
+      this.jalrolorButton2 = new SchoButton();
       this.transparentLabel3 = new transparentLabel();
-      this.jalrolorTextBox5 = new JalrolorTextBox();
+      this.jalrolorTextBox5 = new SchoTextBox();
       this.transparentLabel18 = new transparentLabel();
-      this.grpEinstellungen = new JalrolorGroupBox();
-      this.btnZugriff = new JalrolorButton();
+      this.grpEinstellungen = new SchoGroupBox();
+      this.btnZugriff = new SchoButton();
       this.lblZugriff = new transparentLabel();
-      this.jalrolorColorLabel1 = new JalrolorColorLabel(this.components);
+      this.jalrolorColorLabel1 = new SchoColorLabel(this.components);
       this.transparentLabel20 = new transparentLabel();
-      this.jalrolorTextBox17 = new JalrolorTextBox();
+      this.jalrolorTextBox17 = new SchoTextBox();
       this.transparentLabel19 = new transparentLabel();
-      this.jalrolorPanel1 = new JalrolorPanel();
-      this.jalrolorGroupBox1 = new JalrolorGroupBox();
-      this.cmbAbteilung = new JalrolorCombobox();
-      this.btnSave = new JalrolorButton();
-      this.btnDiscard = new JalrolorButton();
-      this.grpAdresse = new JalrolorGroupBox();
-      this.pnlEmail = new JalrolorPanel();
-      this.btnCloseMail = new JalrolorPictureBox();
+      this.jalrolorPanel1 = new SchoPanel();
+      this.jalrolorGroupBox1 = new SchoGroupBox();
+      this.cmbAbteilung = new SchoCombobox();
+      this.btnSave = new SchoButton();
+      this.btnDiscard = new SchoButton();
+      this.grpAdresse = new SchoGroupBox();
+      this.pnlEmail = new SchoPanel();
+      this.btnCloseMail = new SchoPictureBox();
       this.chxMailSSL = new CheckBox();
       this.transparentLabel22 = new transparentLabel();
       this.transparentLabel23 = new transparentLabel();
       this.transparentLabel24 = new transparentLabel();
       this.transparentLabel26 = new transparentLabel();
-      this.txtMailPasswort = new JalrolorTextBox();
-      this.txtMailBenutzername = new JalrolorTextBox();
-      this.txtMailPort = new JalrolorTextBox();
-      this.txtMailServername = new JalrolorTextBox();
-      this.btnMaileinrichten = new JalrolorPictureBox();
+      this.txtMailPasswort = new SchoTextBox();
+      this.txtMailBenutzername = new SchoTextBox();
+      this.txtMailPort = new SchoTextBox();
+      this.txtMailServername = new SchoTextBox();
+      this.btnMaileinrichten = new SchoPictureBox();
       this.txtOrt = new ortplzbox.plzbox();
       this.txtPlz = new ortplzbox.plzbox();
-      this.jalrolorCombobox2 = new JalrolorCombobox();
+      this.jalrolorCombobox2 = new SchoCombobox();
       this.PersonenBindingSource = new BindingSource(this.components);
-      this.jalrolorCombobox1 = new JalrolorCombobox();
-      this.jalrolorTextBox12 = new JalrolorTextBox();
+      this.jalrolorCombobox1 = new SchoCombobox();
+      this.jalrolorTextBox12 = new SchoTextBox();
       this.transparentLabel17 = new transparentLabel();
-      this.jalrolorTextBox4 = new JalrolorTextBox();
+      this.jalrolorTextBox4 = new SchoTextBox();
       this.transparentLabel16 = new transparentLabel();
       this.transparentLabel5 = new transparentLabel();
-      this.txtMail = new JalrolorTextBox();
+      this.txtMail = new SchoTextBox();
       this.transparentLabel4 = new transparentLabel();
       this.transparentLabel15 = new transparentLabel();
-      this.jalrolorTextBox7 = new JalrolorTextBox();
-      this.jalrolorTextBox15 = new JalrolorTextBox();
-      this.jalrolorTextBox6 = new JalrolorTextBox();
+      this.jalrolorTextBox7 = new SchoTextBox();
+      this.jalrolorTextBox15 = new SchoTextBox();
+      this.jalrolorTextBox6 = new SchoTextBox();
       this.transparentLabel14 = new transparentLabel();
       this.transparentLabel7 = new transparentLabel();
-      this.jalrolorTextBox14 = new JalrolorTextBox();
+      this.jalrolorTextBox14 = new SchoTextBox();
       this.transparentLabel6 = new transparentLabel();
       this.transparentLabel13 = new transparentLabel();
-      this.jalrolorTextBox9 = new JalrolorTextBox();
-      this.jalrolorTextBox13 = new JalrolorTextBox();
+      this.jalrolorTextBox9 = new SchoTextBox();
+      this.jalrolorTextBox13 = new SchoTextBox();
       this.transparentLabel12 = new transparentLabel();
       this.transparentLabel9 = new transparentLabel();
       this.transparentLabel8 = new transparentLabel();
-      this.jalrolorTextBox10 = new JalrolorTextBox();
+      this.jalrolorTextBox10 = new SchoTextBox();
       this.transparentLabel10 = new transparentLabel();
       this.transparentLabel11 = new transparentLabel();
       this.pictureBox1 = new PictureBox();
-      this.jalrolorPanel2 = new JalrolorPanel();
-      this.btnEdit = new JalrolorPictureBox();
-      this.btnDelete = new JalrolorPictureBox();
-      this.jalrolorPictureBox2 = new JalrolorPictureBox();
-      this.grpBild = new JalrolorGroupBox();
-      this.jalrolorPanel3 = new JalrolorPanel();
-      this.jalrolorPictureBox1 = new JalrolorPictureBox();
+      this.jalrolorPanel2 = new SchoPanel();
+      this.btnEdit = new SchoPictureBox();
+      this.btnDelete = new SchoPictureBox();
+      this.jalrolorPictureBox2 = new SchoPictureBox();
+      this.grpBild = new SchoGroupBox();
+      this.jalrolorPanel3 = new SchoPanel();
+      this.jalrolorPictureBox1 = new SchoPictureBox();
       this.languageTooltip1 = new languageTooltip();
       this.tableLayoutPanel1.SuspendLayout();
       this.grpPad.SuspendLayout();
@@ -1977,87 +1977,87 @@ namespace pro.handwerk.net {
     }
 
     private TableLayoutPanel tableLayoutPanel1;
-    private JalrolorGroupBox grpAdresse;
-    private JalrolorCombobox jalrolorCombobox2;
-    private JalrolorCombobox jalrolorCombobox1;
-    private JalrolorTextBox jalrolorTextBox12;
+    private SchoGroupBox grpAdresse;
+    private SchoCombobox jalrolorCombobox2;
+    private SchoCombobox jalrolorCombobox1;
+    private SchoTextBox jalrolorTextBox12;
     private transparentLabel transparentLabel17;
-    private JalrolorTextBox jalrolorTextBox4;
+    private SchoTextBox jalrolorTextBox4;
     private transparentLabel transparentLabel16;
     private transparentLabel transparentLabel5;
-    private JalrolorTextBox txtMail;
+    private SchoTextBox txtMail;
     private transparentLabel transparentLabel4;
     private transparentLabel transparentLabel15;
-    private JalrolorTextBox jalrolorTextBox7;
-    private JalrolorTextBox jalrolorTextBox15;
-    private JalrolorTextBox jalrolorTextBox6;
+    private SchoTextBox jalrolorTextBox7;
+    private SchoTextBox jalrolorTextBox15;
+    private SchoTextBox jalrolorTextBox6;
     private transparentLabel transparentLabel14;
     private transparentLabel transparentLabel7;
-    private JalrolorTextBox jalrolorTextBox14;
+    private SchoTextBox jalrolorTextBox14;
     private transparentLabel transparentLabel6;
     private transparentLabel transparentLabel13;
-    private JalrolorTextBox jalrolorTextBox9;
-    private JalrolorTextBox jalrolorTextBox13;
+    private SchoTextBox jalrolorTextBox9;
+    private SchoTextBox jalrolorTextBox13;
     private transparentLabel transparentLabel12;
     private transparentLabel transparentLabel9;
     private transparentLabel transparentLabel8;
-    private JalrolorTextBox jalrolorTextBox10;
+    private SchoTextBox jalrolorTextBox10;
     private transparentLabel transparentLabel10;
     private transparentLabel transparentLabel11;
-    private JalrolorGroupBox grpPad;
+    private SchoGroupBox grpPad;
     private transparentLabel transparentLabel3;
-    private JalrolorTextBox jalrolorTextBox5;
+    private SchoTextBox jalrolorTextBox5;
     private transparentLabel transparentLabel18;
-    private JalrolorGroupBox grpEinstellungen;
-    private JalrolorTextBox jalrolorTextBox17;
+    private SchoGroupBox grpEinstellungen;
+    private SchoTextBox jalrolorTextBox17;
     private transparentLabel transparentLabel19;
     private transparentLabel transparentLabel20;
-    private JalrolorColorLabel jalrolorColorLabel1;
+    private SchoColorLabel jalrolorColorLabel1;
     private transparentLabel lblZugriff;
-    private JalrolorPictureBox jalrolorPictureBox1;
+    private SchoPictureBox jalrolorPictureBox1;
     private languageTooltip languageTooltip1;
     private BindingSource MitarbeiterBindingSource;
     private BindingSource PersonenBindingSource;
-    private JalrolorGroupBox grpBild;
+    private SchoGroupBox grpBild;
     private ColorDialog colorPicker;
-    private JalrolorPanel jalrolorPanel1;
-    private JalrolorButton btnSave;
-    private JalrolorButton btnDiscard;
+    private SchoPanel jalrolorPanel1;
+    private SchoButton btnSave;
+    private SchoButton btnDiscard;
     private PictureBox pictureBox1;
-    private JalrolorPanel jalrolorPanel2;
-    private JalrolorPanel jalrolorPanel3;
-    private JalrolorPictureBox jalrolorPictureBox2;
-    private JalrolorButton btnZugriff;
-    private JalrolorButton jalrolorButton2;
-    private JalrolorPictureBox btnDelete;
-    private JalrolorPictureBox btnEdit;
-    private JalrolorGroupBox jalrolorGroupBox1;
-    private JalrolorCombobox cmbAbteilung;
-    private JalrolorGroupBox jalrolorGroupBox2;
-    private JalrolorPanel pnlMobil;
-    private JalrolorTextBox jalrolorTextBox3;
+    private SchoPanel jalrolorPanel2;
+    private SchoPanel jalrolorPanel3;
+    private SchoPictureBox jalrolorPictureBox2;
+    private SchoButton btnZugriff;
+    private SchoButton jalrolorButton2;
+    private SchoPictureBox btnDelete;
+    private SchoPictureBox btnEdit;
+    private SchoGroupBox jalrolorGroupBox1;
+    private SchoCombobox cmbAbteilung;
+    private SchoGroupBox jalrolorGroupBox2;
+    private SchoPanel pnlMobil;
+    private SchoTextBox jalrolorTextBox3;
     private transparentLabel transparentLabel21;
-    private JalrolorTextBox txtBenutzerOnline;
+    private SchoTextBox txtBenutzerOnline;
     private transparentLabel transparentLabel1;
     private transparentLabel transparentLabel2;
-    private JalrolorTextBox jalrolorTextBox2;
+    private SchoTextBox jalrolorTextBox2;
     private PanelDoubleBuffered btnZugangsdaten;
-    private JalrolorPictureBox btnLoeschen;
+    private SchoPictureBox btnLoeschen;
     private ortplzbox.plzbox txtOrt;
     private ortplzbox.plzbox txtPlz;
-    private JalrolorPictureBox btnMaileinrichten;
-    private JalrolorPanel pnlEmail;
-    private JalrolorPictureBox btnCloseMail;
+    private SchoPictureBox btnMaileinrichten;
+    private SchoPanel pnlEmail;
+    private SchoPictureBox btnCloseMail;
     private CheckBox chxMailSSL;
     private transparentLabel transparentLabel22;
     private transparentLabel transparentLabel23;
     private transparentLabel transparentLabel24;
     private transparentLabel transparentLabel26;
-    private JalrolorTextBox txtMailPasswort;
-    private JalrolorTextBox txtMailBenutzername;
-    private JalrolorTextBox txtMailPort;
-    private JalrolorTextBox txtMailServername;
-    private JalrolorPictureBox btnEditBenutzername;
+    private SchoTextBox txtMailPasswort;
+    private SchoTextBox txtMailBenutzername;
+    private SchoTextBox txtMailPort;
+    private SchoTextBox txtMailServername;
+    private SchoPictureBox btnEditBenutzername;
 
     #endregion
   }

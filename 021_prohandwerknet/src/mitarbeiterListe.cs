@@ -15,7 +15,7 @@ using System.Windows.Forms;
 
 namespace pro.handwerk.net
 {
-    public partial class mitarbeiterListe : JalrolorUserControl, IJalrolorUserControl
+    public partial class mitarbeiterListe : SchoUserControl, ISchoUserControl
     {
 
         MonitoringList<Mitarbeiter> mitarbeiter = new MonitoringList<Mitarbeiter>();
@@ -27,7 +27,7 @@ namespace pro.handwerk.net
             InitializeComponent();
         }
 
-        #region IJalrolorUserControl Members
+        #region ISchoUserControl Members
 
         /// <summary>
         /// wird aufgerufen wenn die Fruncktion im Funktionsdialog aufgerufen wird
@@ -333,7 +333,7 @@ namespace pro.handwerk.net
 	        string queryStr = "";
 	        string countQueryStr = "";
 
-	        if (programSettings.dbase.dbsystem == databaseSystem.SQLite)
+	        if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
 	        {
 		        // The WHERE tests columns of the left-joined person, so employees without a linked
 		        // person never match. GROUP BY folds employees with several linked persons into
@@ -421,7 +421,7 @@ namespace pro.handwerk.net
         void edit_Closed(object sender, EventArgs e)
         {
             ((mitarbeiterEdit)sender).ChangesHappen -= new mitarbeiterEdit.changesHappen(this.edit_ChangesHappen);
-            ((JalrolorUserControl)sender).Closed -= this.edit_Closed;
+            ((SchoUserControl)sender).Closed -= this.edit_Closed;
         }
 
         void edit_ChangesHappen()

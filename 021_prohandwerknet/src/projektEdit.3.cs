@@ -11,15 +11,13 @@ using System.Diagnostics;
 using pro.handwerk.net;
 using System.Security.Cryptography;
 using pro.handwerk.net.Forms.CALBELORSuche;
-using pro.handwerk.net.Forms.Bankdaten;
 using pro.handwerk.net.Forms.Bilder;
 using pro.handwerk.net.Forms.Dokumente;
 using pro.handwerk.net.database;
-using jalrolor;
 
 namespace pro.handwerk.net
 {
-    public partial class projektEdit : JalrolorUserControl, IJalrolorUserControl, IJalrolorUserControlReturnId, IJalrolorUserControlCopyable
+    public partial class projektEdit : SchoUserControl, ISchoUserControl, ISchoUserControlReturnId, ISchoUserControlCopyable
     {
 
         /// <summary>

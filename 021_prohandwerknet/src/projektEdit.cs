@@ -6,14 +6,13 @@ using pro.handwerk.net.database;
 using database;
 using pro.handwerk.net.Klassen.Helper;
 using System.ComponentModel;
-using pro.handwerk.net.Klassen.BelegPrints;
 using pro.handwerk.net.Klassen.BildInfo;
 using System.Drawing;
 using System.Data;
 
 namespace pro.handwerk.net
 {
-    public partial class projektEdit : JalrolorUserControl, IJalrolorUserControl, IJalrolorUserControlReturnId, IJalrolorUserControlCopyable
+    public partial class projektEdit : SchoUserControl, ISchoUserControl, ISchoUserControlReturnId, ISchoUserControlCopyable
     {
         public long projektId=0;
         AbsProjekt projekt = null;
@@ -27,64 +26,64 @@ namespace pro.handwerk.net
         lieferantenWahl lieferantWahl;
 
         private System.ComponentModel.IContainer components = null;
-        private JalrolorGroupBox grpProjekt;
+        private SchoGroupBox grpProjekt;
         private transparentLabel lblProjektname;
-        private JalrolorTextBox txtProjektname;
+        private SchoTextBox txtProjektname;
         private transparentLabel transparentLabel8;
         private transparentLabel transparentLabel7;
-        private JalrolorTextBox jalrolorTextBox7;
-        private JalrolorGroupBox gbMitte;
-        private JalrolorTextBox jalrolorTextBox1;
+        private SchoTextBox jalrolorTextBox7;
+        private SchoGroupBox gbMitte;
+        private SchoTextBox jalrolorTextBox1;
         private transparentLabel transparentLabel1;
         private transparentLabel transparentLabel2;
-        private JalrolorTextBox jalrolorTextBox2;
+        private SchoTextBox jalrolorTextBox2;
         private transparentLabel transparentLabel3;
-        private JalrolorGroupBox gbProjektadresse;
-        private JalrolorTabControl tabControl;
+        private SchoGroupBox gbProjektadresse;
+        private SchoTabControl tabControl;
         private TabPage tpNotizen;
         private TabPage tpBilder;
         private TabPage tpFormulare;
         private TabPage tpDokumente;
         private PanelDoubleBuffered panelDoubleBuffered1;
         private pagingGridView dgvTermineRechts;
-        private JalrolorPictureBox jalrolorPictureBox1;
+        private SchoPictureBox jalrolorPictureBox1;
         private PanelDoubleBuffered pnlNotizen;
         private pagingGridView dgvNotizen;
-        private JalrolorPictureBox jalrolorPictureBox2;
-        private JalrolorPictureBox jalrolorPictureBox3;
+        private SchoPictureBox jalrolorPictureBox2;
+        private SchoPictureBox jalrolorPictureBox3;
         private PanelDoubleBuffered pnlBilder;
-        private JalrolorPictureBox jalrolorPictureBox4;
+        private SchoPictureBox jalrolorPictureBox4;
         private PanelDoubleBuffered pnlFormulare;
         private pagingGridView pgvFormulare;
-        private JalrolorPictureBox jalrolorPictureBox5;
+        private SchoPictureBox jalrolorPictureBox5;
         private PanelDoubleBuffered pnlDoks;
         private pagingGridView dgvDokumente;
         private TabPage tpBelege;
-        private JalrolorPictureBox jalrolorPictureBox6;
+        private SchoPictureBox jalrolorPictureBox6;
         private PanelDoubleBuffered pnlBelege;
         private transparentLabel transparentLabel4;
         private PictureBox pictureBox1;
-        private JalrolorPictureBox btnDeleteBeleg;
-        private JalrolorPictureBox btnAddBeleg;
-        private JalrolorPictureBox btnEditBeleg;
-        private JalrolorPictureBox btnDeleteNotiz;
-        private JalrolorPictureBox btnAddNotiz;
-        private JalrolorPictureBox btnEditNotiz;
-        private JalrolorPictureBox btnDeleteBild;
-        private JalrolorPictureBox btnAddBild;
-        private JalrolorPictureBox btnEditBild;
-        private JalrolorPictureBox btnDeleteFormular;
-        private JalrolorPictureBox btnAddFormular;
-        private JalrolorPictureBox btnEditFormular;
-        private JalrolorPictureBox btnDeleteDokument;
-        private JalrolorPictureBox btnAddDokument;
-        private JalrolorPictureBox btnEditDokument;
-        private JalrolorButton jalrolorButton1;
-        private JalrolorButton jalrolorButton2;
+        private SchoPictureBox btnDeleteBeleg;
+        private SchoPictureBox btnAddBeleg;
+        private SchoPictureBox btnEditBeleg;
+        private SchoPictureBox btnDeleteNotiz;
+        private SchoPictureBox btnAddNotiz;
+        private SchoPictureBox btnEditNotiz;
+        private SchoPictureBox btnDeleteBild;
+        private SchoPictureBox btnAddBild;
+        private SchoPictureBox btnEditBild;
+        private SchoPictureBox btnDeleteFormular;
+        private SchoPictureBox btnAddFormular;
+        private SchoPictureBox btnEditFormular;
+        private SchoPictureBox btnDeleteDokument;
+        private SchoPictureBox btnAddDokument;
+        private SchoPictureBox btnEditDokument;
+        private SchoButton jalrolorButton1;
+        private SchoButton jalrolorButton2;
         private BindingSource projektBindingSource;
-        private JalrolorCombobox cmbStatus;
+        private SchoCombobox cmbStatus;
         private DateTimePicker dateTimePicker1;
-        private JalrolorButton btnKundeWaehlen;
+        private SchoButton btnKundeWaehlen;
         private BindingSource kundenBindingSource;
         private BindingSource notizenBindingSource;
         private DataGridViewTextBoxColumn datumkurzDataGridViewTextBoxColumn;
@@ -96,9 +95,9 @@ namespace pro.handwerk.net
         private DataGridViewImageColumn dataGridViewTextBoxColumn3;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
-        private JalrolorTextBox txtAnschrift2;
-        private JalrolorTextBox txtAnschrift1;
-        private JalrolorPictureBox jalrolorPictureBox10;
+        private SchoTextBox txtAnschrift2;
+        private SchoTextBox txtAnschrift1;
+        private SchoPictureBox jalrolorPictureBox10;
         private transparentLabel transparentLabel5;
         private transparentLabel lblProjektId;
         private BindingSource DokumentBindingSource;
@@ -106,26 +105,26 @@ namespace pro.handwerk.net
         private DataGridViewTextBoxColumn speicherdatumDataGridViewTextBoxColumn;
         private DataGridViewImageColumn gridImage;
         private DataGridViewTextBoxColumn dateiDataGridViewTextBoxColumn;
-        private JalrolorPictureBox btnDeleteTermin;
-        private JalrolorPictureBox btnAddTermin;
-        private JalrolorPictureBox btnEditTermin;
+        private SchoPictureBox btnDeleteTermin;
+        private SchoPictureBox btnAddTermin;
+        private SchoPictureBox btnEditTermin;
         private BindingSource TermineBindingSource;
         private DataGridViewTextBoxColumn startTerminDataGridViewTextBoxColumn;
         private DataGridViewTextBoxColumn TerminInfo;
         private DataGridViewTextBoxColumn endTerminDataGridViewTextBoxColumn;
         private DataGridViewTextBoxColumn betreffDataGridViewTextBoxColumn;
         private TabPage tpTermine;
-        private JalrolorPictureBox btnDeleteTerm;
-        private JalrolorPictureBox btnAddTerm;
-        private JalrolorPictureBox btnEditTerm;
-        private JalrolorPictureBox jalrolorPictureBox11;
+        private SchoPictureBox btnDeleteTerm;
+        private SchoPictureBox btnAddTerm;
+        private SchoPictureBox btnEditTerm;
+        private SchoPictureBox jalrolorPictureBox11;
         private PanelDoubleBuffered pnlTerms;
         private pagingGridView dgvTermineListe;
         private DataGridViewTextBoxColumn betreffDataGridViewTextBoxColumn1;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
-        private JalrolorButton btnOpenKunde;
+        private SchoButton btnOpenKunde;
         private BindingSource belegBindingSource;
-        private JalrolorPanel pnlTermine;
+        private SchoPanel pnlTermine;
         private transparentLabel transparentLabel9;
         private transparentLabel lblProjektnummer;
         private BindingSource formulareBindingSource;
@@ -135,20 +134,20 @@ namespace pro.handwerk.net
         private TabPage tpSonstiges;
         private BindingSource calbelorBindingSource;
         private BindingSource empfehlerBindingSource;
-        private JalrolorPictureBox btnCalbelorSuche_zustaendig;
-        private JalrolorPictureBox btnCalbelorSuche;
+        private SchoPictureBox btnCalbelorSuche_zustaendig;
+        private SchoPictureBox btnCalbelorSuche;
         private CheckBox chx_calbelor_zustaendig;
         private CheckBox chx_calbelor;
         private CheckBox chx_heizungsfirma;
-        private JalrolorPictureBox btnResetCALBELOR;
-        private JalrolorTextBox txtCALBELOR_empfohlen;
+        private SchoPictureBox btnResetCALBELOR;
+        private SchoTextBox txtCALBELOR_empfohlen;
         private transparentLabel transparentLabel12;
-        private JalrolorPictureBox btnDeleteHeizungsfirma;
-        private JalrolorTextBox jalrolorTextBox3;
+        private SchoPictureBox btnDeleteHeizungsfirma;
+        private SchoTextBox jalrolorTextBox3;
         private transparentLabel transparentLabel13;
-        private JalrolorPictureBox btnResetBSMzustaendig;
-        private JalrolorPictureBox btnHeizungsfirma;
-        private JalrolorTextBox txtCALBELOR_zustaendig;
+        private SchoPictureBox btnResetBSMzustaendig;
+        private SchoPictureBox btnHeizungsfirma;
+        private SchoTextBox txtCALBELOR_zustaendig;
         private transparentLabel transparentLabel11;
         private ortplzbox.plzbox txtAnschrift3neu;
         private DataGridViewTextBoxColumn belegNrDataGridViewTextBoxColumn;
@@ -426,7 +425,7 @@ namespace pro.handwerk.net
             return res;
         }
 
-        #region allgemeine Funktionen eines IJalrolorUserControl
+        #region allgemeine Funktionen eines ISchoUserControl
 
 
         public bool restoreWindowOnStartup()
@@ -478,10 +477,10 @@ namespace pro.handwerk.net
                         if (this.Parent is TabPage)
                         {
                             TabPage page = (TabPage)this.Parent;
-                            JalrolorTabControl tabControl = null;
-                            if (this.Parent.Parent is JalrolorTabControl)
+                            SchoTabControl tabControl = null;
+                            if (this.Parent.Parent is SchoTabControl)
                             {
-                                tabControl = (JalrolorTabControl)this.Parent.Parent;
+                                tabControl = (SchoTabControl)this.Parent.Parent;
                             }
                             if (tabControl != null)
                             {
@@ -583,11 +582,11 @@ namespace pro.handwerk.net
                 // BelegDatum is stored as dd.MM.yyyy text, so it is turned into a sortable form
                 // before ordering newest first; Id DESC orders entries with the same date. SQLite
                 // builds yyyyMMdd from substrings, e.g. "24.12.2023" becomes "20231224".
-                if (programSettings.dbase.dbsystem == databaseSystem.MySQL)
+                if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
                 {
                     qg.order = "STR_TO_DATE(BelegDatum,'%d.%m.%Y') DESC,Id DESC";
                 }
-                if (programSettings.dbase.dbsystem == databaseSystem.SQLite)
+                if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
                 {
                     qg.order = "(substr(BelegDatum,7,4)||substr(BelegDatum,4,2)||substr(BelegDatum,1,2)) DESC,Id DESC  ";
                 }

@@ -5,16 +5,13 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using pro.handwerk.Properties;
 using pro.handwerk.net.Forms.CALBELORSuche;
 using pro.handwerk.net.database;
 using s2industries.ZUGFeRD;
 using pro.handwerk.net.Forms.Projekt;
 using pro.handwerk.net.Klassen.Helper;
-using pro.handwerk.net.FormHelpers;
 using pro.handwerk.net.Controls;
 using database;
-using pro.handwerk.net.Forms.BGModule;
 
 namespace pro.handwerk.net
 {
@@ -410,7 +407,7 @@ namespace pro.handwerk.net
             qG_verlauf = new queryGenerator(typeof(Leistungsverlauf), 0, "", "", 1, null);
             qG_verlauf.WhereString = "WHERE ProjektId=" + projekt.Id;
 
-            if (programSettings.dbase.dbsystem == databaseSystem.MySql)
+            if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
             {
                 // Datum is text in day.month.year form with two-digit day and month. Characters
                 // 7-10 are the year, 4-5 the month and 1-2 the day, so sorting year, month, day
@@ -418,7 +415,7 @@ namespace pro.handwerk.net
                 // day first.
                 qG_verlauf.order = "SUBSTRING(Datum, 7, 4) DESC , SUBSTRING(Datum, 4, 2)  DESC, SUBSTRING(Datum, 1, 2) DESC";
             }
-            else if (programSettings.dbase.dbsystem == databaseSystem.Sqlite)
+            else if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
             {
                 // Same ordering as the MySQL branch, using SQLite's substr. Any other database
                 // system gets no explicit order.

@@ -7,8 +7,6 @@ using pro.handwerk.net.Forms.CALBELORSuche;
 using pro.handwerk.net.Forms.Projekt;
 using pro.handwerk.net.Klassen;
 using pro.handwerk.net.Klassen.Helper;
-using pro.handwerk.net.Klassen.HVPBaseDataSetTableAdapters;
-using pro.handwerk.net.Klassen.Leistungsverzeichnis;
 using s2industries.ZUGFeRD;
 using System;
 using System.Collections.Generic;
@@ -709,13 +707,13 @@ namespace pro.handwerk.net
                 string sql = "SELECT * FROM " + SchoDatabaseObjekt.construct<Beleg>().databaseName + " WHERE ProjekteId = @ProjekteId";
 
                 queryGenerator gen = new queryGenerator(typeof(Beleg), 0, "", "", 1, sql);
-                if (programSettings.dbase.dbsystem == databaseSystem.mySql)
+                if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
                 {
                     // BelegDatum is stored as dd.mm.yyyy text. MySQL parses it so receipts sort
                     // newest first, with Id breaking ties on the same day.
                     gen.order = "STR_TO_DATE(BelegDatum,'%d.%m.%Y') DESC,Id DESC";
                 }
-                if (programSettings.dbase.dbsystem == databaseSystem.sqLite)
+                if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
                 {
                     // SQLite has no such parse function. The substrings rebuild the text as
                     // yyyymmdd, which sorts correctly as a string, e.g. dd.mm.yyyy "07.03.2019"

@@ -10,9 +10,9 @@ namespace pro.handwerk.net.Controls
 {
     /// <summary>
     /// Tree control that indexes every node by id so lookups by id avoid walking the node
-    /// collection; schoTreeview's own behaviour is inherited unchanged.
+    /// collection; jalrolorTreeview's own behaviour is inherited unchanged.
     /// </summary>
-    public class TreeViewFast : schoTreeview
+    public class TreeViewFast : jalrolorTreeview
     {
         /// <summary>
         /// Maps each item id to its node; filled only by LoadItems and cleared at its start, so ids

@@ -20,16 +20,16 @@ namespace pro.handwerk.net.Controls
 
 		private IContainer components;
 
-		private JalrolorPictureBox pbStatus;
+		private SchoPictureBox pbStatus;
 
-		private JalrolorTextBox txtStatus;
+		private SchoTextBox txtStatus;
 
 		private PanelDoubleBuffered panelDoubleBuffered1;
 
-		private JalrolorButton btnSpeichern;
+		private SchoButton btnSpeichern;
 
-		private JalrolorButton btnZuruecksetzen;
-		private JalrolorButton btnAbbrechen;
+		private SchoButton btnZuruecksetzen;
+		private SchoButton btnAbbrechen;
 
 		/// <summary>
 		/// The kind is fixed here and kept in dialogart, which setText reads later. Icons other
@@ -285,12 +285,12 @@ namespace pro.handwerk.net.Controls
 
 		private void InitializeComponent()
 		{
-			this.btnSpeichern = new pro.handwerk.net.Controls.JalrolorButton();
-			this.btnZuruecksetzen = new pro.handwerk.net.Controls.JalrolorButton();
-			this.btnAbbrechen = new pro.handwerk.net.Controls.JalrolorButton();
-			this.panelDoubleBuffered1 = new pro.handwerk.net.Controls.PanelDoubleBuffered();
-			this.txtStatus = new pro.handwerk.net.Controls.JalrolorTextBox();
-			this.pbStatus = new pro.handwerk.net.Controls.JalrolorPictureBox();
+			this.btnSpeichern = new pro.handwerk.net.SchoButton();
+			this.btnZuruecksetzen = new pro.handwerk.net.SchoButton();
+			this.btnAbbrechen = new pro.handwerk.net.SchoButton();
+			this.panelDoubleBuffered1 = new pro.handwerk.net.PanelDoubleBuffered();
+			this.txtStatus = new pro.handwerk.net.SchoTextBox();
+			this.pbStatus = new pro.handwerk.net.SchoPictureBox();
 			this.panelDoubleBuffered1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.pbStatus)).BeginInit();
 			this.SuspendLayout();

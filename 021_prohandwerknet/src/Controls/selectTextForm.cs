@@ -14,11 +14,11 @@ namespace pro.handwerk.net.Controls
 		public DialogResult res = DialogResult.Cancel;
 
 		private IContainer components;
-		private JalrolorPanel jalrolorPanel1;
-		private JalrolorPictureBox pbOk;
+		private SchoPanel jalrolorPanel1;
+		private SchoPictureBox pbOk;
 		private transparentLabel lblText;
-		private JalrolorTextBox txtEingabe;
-		private JalrolorPictureBox bpCancel;
+		private SchoTextBox txtEingabe;
+		private SchoPictureBox bpCancel;
 
 		public selectTextForm(string _txt)
 		{
@@ -74,11 +74,11 @@ namespace pro.handwerk.net.Controls
 
 		private void InitializeComponent()
 		{
-			jalrolorPanel1 = new JalrolorPanel();
-			bpCancel = new JalrolorPictureBox();
-			pbOk = new JalrolorPictureBox();
+			jalrolorPanel1 = new SchoPanel();
+			bpCancel = new SchoPictureBox();
+			pbOk = new SchoPictureBox();
 			lblText = new transparentLabel();
-			txtEingabe = new JalrolorTextBox();
+			txtEingabe = new SchoTextBox();
 			jalrolorPanel1.SuspendLayout();
 			((ISupportInitialize)bpCancel).BeginInit();
 			((ISupportInitialize)pbOk).BeginInit();

@@ -18,7 +18,7 @@ namespace pro.handwerk.net.Forms.Belege
         float margin = 1;
         float startLoc;
 
-        public List<database.queryList> sqls = new List<database.queryList>();
+        public List<global::database.queryList> sqls = new List<global::database.queryList>();
         public List<database.Lagerverlauf> verlaeufe = new List<database.Lagerverlauf>();
         public List<Belege.Beleg> belege = new List<Beleg>();
 
@@ -269,7 +269,7 @@ namespace pro.handwerk.net.Forms.Belege
                     entnahmeDict.Add(item.ArtikelNr + programSettings.DatenbankTrenner + item.KatalogId, item);
                     cntEntnahme++;
                     //LagerBewegung
-                    database.queryList q = new database.queryList();
+                    global::database.queryList q = new global::database.queryList();
                     if (item.Entnehmen > 0)
                     {
                         // The table name is the catalog id plus the separator plus "artikel", with

@@ -16,25 +16,25 @@ namespace pro.handwerk.net.Forms.Belege
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.jalrolorPanel1 = new JalrolorPanel();
+            this.jalrolorPanel1 = new SchoPanel();
             this.lblZahlart = new transparentLabel();
-            this.cmbZahlart = new JalrolorCombobox();
-            this.jalrolorGroupBox2 = new JalrolorGroupBox();
-            this.jalrolorButton1 = new JalrolorButton();
-            this.jalrolorPanel7 = new JalrolorPanel();
+            this.cmbZahlart = new SchoCombobox();
+            this.jalrolorGroupBox2 = new SchoGroupBox();
+            this.jalrolorButton1 = new SchoButton();
+            this.jalrolorPanel7 = new SchoPanel();
             this.rtbKopfJalrolor = new pro.handwerk.net.Controls.JalrolorRichText();
             this.textSource = new System.Windows.Forms.BindingSource(this.components);
-            this.jalrolorButton3 = new JalrolorButton();
-            this.jalrolorGroupBox1 = new JalrolorGroupBox();
-            this.jalrolorButton2 = new JalrolorButton();
-            this.jalrolorPanel2 = new JalrolorPanel();
+            this.jalrolorButton3 = new SchoButton();
+            this.jalrolorGroupBox1 = new SchoGroupBox();
+            this.jalrolorButton2 = new SchoButton();
+            this.jalrolorPanel2 = new SchoPanel();
             this.rtbFuss = new pro.handwerk.net.Controls.JalrolorRichText();
             this.label1 = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.btnSave = new JalrolorButton();
-            this.btnDiscard = new JalrolorButton();
+            this.btnSave = new SchoButton();
+            this.btnDiscard = new SchoButton();
             this.transparentLabel1 = new transparentLabel();
-            this.cmbBelegArt = new JalrolorCombobox();
+            this.cmbBelegArt = new SchoCombobox();
             this.jalrolorPanel1.SuspendLayout();
             this.jalrolorGroupBox2.SuspendLayout();
             this.jalrolorPanel7.SuspendLayout();
@@ -298,24 +298,24 @@ namespace pro.handwerk.net.Forms.Belege
 
         }
 
-        private JalrolorCombobox cmbBelegArt;
-        private JalrolorPanel jalrolorPanel1;
+        private SchoCombobox cmbBelegArt;
+        private SchoPanel jalrolorPanel1;
         private transparentLabel transparentLabel1;
-        private JalrolorPanel jalrolorPanel2;
-        private JalrolorPanel jalrolorPanel7;
-        private JalrolorButton btnSave;
-        private JalrolorButton btnDiscard;
+        private SchoPanel jalrolorPanel2;
+        private SchoPanel jalrolorPanel7;
+        private SchoButton btnSave;
+        private SchoButton btnDiscard;
         private System.Windows.Forms.BindingSource textSource;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.Label label1;
-        private JalrolorButton jalrolorButton1;
-        private JalrolorButton jalrolorButton2;
-        private JalrolorButton jalrolorButton3;
-        private JalrolorGroupBox jalrolorGroupBox2;
-        private JalrolorGroupBox jalrolorGroupBox1;
+        private SchoButton jalrolorButton1;
+        private SchoButton jalrolorButton2;
+        private SchoButton jalrolorButton3;
+        private SchoGroupBox jalrolorGroupBox2;
+        private SchoGroupBox jalrolorGroupBox1;
         private pro.handwerk.net.Controls.JalrolorRichText rtbKopfJalrolor;
         private pro.handwerk.net.Controls.JalrolorRichText rtbFuss;
         private transparentLabel lblZahlart;
-        private JalrolorCombobox cmbZahlart;
+        private SchoCombobox cmbZahlart;
     }
 }

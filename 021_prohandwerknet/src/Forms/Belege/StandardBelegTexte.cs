@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace pro.handwerk.net.Forms.Belege
 {
-    public partial class StandardBelegTexte : JalrolorUserControl, IJalrolorUserControl
+    public partial class StandardBelegTexte : SchoUserControl, ISchoUserControl
     {
         private BelegStandardBaustein b;
         int index = 0;
@@ -294,7 +294,7 @@ namespace pro.handwerk.net.Forms.Belege
         {
             
                 Forms.Tools.TextBausteinAuswahl txtbaust= new Forms.Tools.TextBausteinAuswahl();
-                JalrolorForms addFrm = new JalrolorForms();
+                SchoForms addFrm = new SchoForms();
                 txtbaust.Dock = DockStyle.Fill;
                 addFrm.Controls.Add(txtbaust);
                 // Dialog is fixed to the selection control's minimum size.
@@ -353,7 +353,7 @@ namespace pro.handwerk.net.Forms.Belege
         {
 
             Forms.Tools.TextBausteinAuswahl txtbaust = new Forms.Tools.TextBausteinAuswahl();
-            JalrolorForms addFrm = new JalrolorForms();
+            SchoForms addFrm = new SchoForms();
             txtbaust.Dock = DockStyle.Fill;
             addFrm.Controls.Add(txtbaust);
             addFrm.ClientSize = txtbaust.MinimumSize;

@@ -1,6 +1,4 @@
 using pro.handwerk.net.Klassen;
-using pro.handwerk.net.Klassen.WPF;
-using debug;
 using database;
 
 using System;
@@ -24,7 +22,7 @@ namespace pro.handwerk.net.Forms.Bilder
         private string file;
         private FormWindowState oldState;
         private bool isSaved = false;
-        private database.MonitoringList<Bild> Bildliste;
+        private global::database.MonitoringList<Bild> Bildliste;
         #endregion
 
         #region Controls
@@ -46,7 +44,7 @@ namespace pro.handwerk.net.Forms.Bilder
         private System.Windows.Forms.DateTimePicker dateTimePicker1;
         #endregion
 
-        public bildEdit(Bild b, Bild org, database.MonitoringList<Bild> liste)
+        public bildEdit(Bild b, Bild org, global::database.MonitoringList<Bild> liste)
         {
             InitializeComponent();
 
@@ -150,7 +148,7 @@ namespace pro.handwerk.net.Forms.Bilder
 
             if (bild != null)
             {
-                bild.modifyStatusChanged += new database.SchoDatabaseObjekt.OnModifyStatusChanged(bild_modifyStatusChanged);
+                bild.modifyStatusChanged += new global::database.SchoDatabaseObjekt.OnModifyStatusChanged(bild_modifyStatusChanged);
                 // The designer binds to the type only. This assignment binds the description,
                 // comment and date fields to this object.
                 this.bildBindingSource.DataSource = bild;
@@ -325,7 +323,7 @@ namespace pro.handwerk.net.Forms.Bilder
             }
             else
             {
-                database.SchoDatabaseObjekt.copyFilteredProperties<Bild>(ref bildOrg, bild, false, true);
+                global::database.SchoDatabaseObjekt.copyFilteredProperties<Bild>(ref bildOrg, bild, false, true);
             }
             // This must be set before Close so formIsClosing does not ask again.
             isSaved = true;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using pro.handwerk.net.database.collections;
 using System.Linq;
 
 using System.Resources;

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
 using pro.handwerk.net.database;
-using Garsalia.Utilities.Localization;
-using Garsalia.Utilities.IO;
-using pro.handwerk.net.Temp;
-using Garsalia.Utilities.Debug;
 
 namespace pro.handwerk.net.Forms.Buchhaltung
 {

@@ -96,7 +96,7 @@ namespace pro.handwerk.net.Forms.Dokumente
                 // The trailing space is dropped when there is no file name. "Plan" becomes "Plan",
                 // and with a file it becomes "Plan (a.pdf)".
                 info = info.Trim();
-                DialogResult dr = Klassen.Helper.closingHelper.askForSave(dokument, info, this, schoMessageBox.confirmIcon.Hand, schoMessageBox.confirmArt.Aenderungen);
+                DialogResult dr = Klassen.Helper.closingHelper.askForSave(dokument, info, this, confirmIcon.Hand, confirmArt.Aenderungen);
                 // Abort keeps the form open and OK saves. Any other answer closes without saving.
                 if (dr == DialogResult.Abort)
                     e.Cancel = true;

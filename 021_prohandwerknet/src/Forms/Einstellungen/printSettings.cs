@@ -12,7 +12,6 @@ using draneTix.Klassen;
 using imageHelper;
 using pro.handwerk.net.Klassen;
 using pro.handwerk.net.Klassen.Helper;
-using static pro.handwerk.net.Klassen.Settings.programSettings;
 
 namespace pro.handwerk.net.Forms.Einstellungen
 {

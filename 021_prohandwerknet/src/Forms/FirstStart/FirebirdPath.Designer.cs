@@ -1,4 +1,3 @@
-using pro.handwerk.net.Klassen.Datenbank;
 
 namespace pro.handwerk.net.Forms.FirstStart
 {
@@ -30,9 +29,9 @@ namespace pro.handwerk.net.Forms.FirstStart
         /// </summary>
         private void InitializeComponent()
         {
-            this.tbPath = new pro.handwerk.net.Klassen.Datenbank.SchoTextBox();
-            this.btnSave = new pro.handwerk.net.Klassen.Datenbank.SchoButton();
-            this.btnCancel = new pro.handwerk.net.Klassen.Datenbank.SchoButton();
+            this.tbPath = new pro.handwerk.net.SchoTextBox();
+            this.btnSave = new pro.handwerk.net.SchoButton();
+            this.btnCancel = new pro.handwerk.net.SchoButton();
             this.lblChooseFBPath = new EinsPlusEinsCore.Core.Controls.transparentLabel();
             this.SuspendLayout();
             // 

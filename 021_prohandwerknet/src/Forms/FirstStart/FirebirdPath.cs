@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using pro.handwerk.net.Klassen.Datenbank;
 
 namespace pro.handwerk.net.Forms.FirstStart
 {

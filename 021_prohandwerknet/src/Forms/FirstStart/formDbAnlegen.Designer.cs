@@ -1,4 +1,3 @@
-using pro.handwerk.net.Klassen.Datenbank;
 
 namespace pro.handwerk.net.Forms.FirstStart
 {
@@ -30,8 +29,8 @@ namespace pro.handwerk.net.Forms.FirstStart
         /// </summary>
         private void InitializeComponent()
         {
-            this.schoButton2 = new pro.handwerk.net.Klassen.Datenbank.SchoButton();
-            this.schoButton1 = new pro.handwerk.net.Klassen.Datenbank.SchoButton();
+            this.schoButton2 = new pro.handwerk.net.SchoButton();
+            this.schoButton1 = new pro.handwerk.net.SchoButton();
             this.textBox1 = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 

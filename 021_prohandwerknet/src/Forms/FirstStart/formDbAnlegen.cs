@@ -1,4 +1,3 @@
-using pro.handwerk.net.Klassen.Datenbank;
 using pro.handwerk.net.Klassen.Settings;
 using System.Net.Sockets;
 using System.Windows.Forms;

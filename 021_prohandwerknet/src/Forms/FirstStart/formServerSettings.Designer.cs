@@ -1,4 +1,3 @@
-using pro.handwerk.net.Klassen.Datenbank;
 
 namespace pro.handwerk.net.Forms.FirstStart
 {
@@ -30,24 +29,24 @@ namespace pro.handwerk.net.Forms.FirstStart
         /// </summary>
         private void InitializeComponent()
         {
-            this.schoPanel1 = new pro.handwerk.net.Klassen.Datenbank.SchoPanel();
-            this.schoPictureBox2 = new pro.handwerk.net.Klassen.Datenbank.SchoPictureBox();
-            this.schoPanel2 = new pro.handwerk.net.Klassen.Datenbank.SchoPanel();
-            this.schoButton3 = new pro.handwerk.net.Klassen.Datenbank.SchoButton();
+            this.schoPanel1 = new pro.handwerk.net.SchoPanel();
+            this.schoPictureBox2 = new pro.handwerk.net.SchoPictureBox();
+            this.schoPanel2 = new pro.handwerk.net.SchoPanel();
+            this.schoButton3 = new pro.handwerk.net.SchoButton();
             this.label1 = new System.Windows.Forms.Label();
-            this.schoButton2 = new pro.handwerk.net.Klassen.Datenbank.SchoButton();
-            this.schoButton1 = new pro.handwerk.net.Klassen.Datenbank.SchoButton();
-            this.txtDatabase = new pro.handwerk.net.Klassen.Datenbank.SchoTextBox();
+            this.schoButton2 = new pro.handwerk.net.SchoButton();
+            this.schoButton1 = new pro.handwerk.net.SchoButton();
+            this.txtDatabase = new pro.handwerk.net.SchoTextBox();
             this.lblDatabase = new EinsPlusEinsCore.Core.Controls.transparentLabel();
-            this.txtPass = new pro.handwerk.net.Klassen.Datenbank.SchoTextBox();
+            this.txtPass = new pro.handwerk.net.SchoTextBox();
             this.transparentLabel1 = new EinsPlusEinsCore.Core.Controls.transparentLabel();
-            this.txtUser = new pro.handwerk.net.Klassen.Datenbank.SchoTextBox();
+            this.txtUser = new pro.handwerk.net.SchoTextBox();
             this.transparentLabel2 = new EinsPlusEinsCore.Core.Controls.transparentLabel();
-            this.txtPort = new pro.handwerk.net.Klassen.Datenbank.SchoTextBox();
+            this.txtPort = new pro.handwerk.net.SchoTextBox();
             this.lblPort = new EinsPlusEinsCore.Core.Controls.transparentLabel();
             this.txtIp = new System.Windows.Forms.MaskedTextBox();
             this.lblServer = new EinsPlusEinsCore.Core.Controls.transparentLabel();
-            this.schoPictureBox1 = new pro.handwerk.net.Klassen.Datenbank.SchoPictureBox();
+            this.schoPictureBox1 = new pro.handwerk.net.SchoPictureBox();
             this.schoPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.schoPictureBox2)).BeginInit();
             this.schoPanel2.SuspendLayout();

@@ -1,4 +1,3 @@
-using pro.handwerk.net.Klassen.Datenbank;
 using pro.handwerk.net.Klassen.Settings;
 using System;
 using System.Net;
@@ -83,10 +82,10 @@ namespace pro.handwerk.net.Forms.FirstStart
                 programSettings.settings.mysqlServer = nfo.Ip.ToString();
                 programSettings.settings.mysqlPort = nfo.port.ToString();
                 programSettings.settings.strAdressDatabaseMysql = nfo.dbname;
-                programSettings.dbase.dbsystem = database.databaseSystem.mysql;
+                programSettings.dbase.dbsystem = global::database.databaseSystem.MYSQL;
                 programSettings.dbase.createInstance(programSettings.settings);
                 programSettings.dbase.createInstance2(programSettings.settings);
-                database.sdb.theDatabase = programSettings.dbase;
+                global::database.sdb.theDatabase = programSettings.dbase;
 
                 try
                 {

@@ -628,7 +628,7 @@ namespace pro.handwerk.net.Forms.KatalogForms
 					programSettings.dbase.Instance.ExecuteNonQuery("DROP TABLE IF EXISTS `" + this.lokaleId + "_kategorie_to_kategorie`");
 					programSettings.dbase.Instance.ExecuteNonQuery("DROP TABLE IF EXISTS `" + this.lokaleId + "_artikel_kategorien`");
 					programSettings.dbase.Instance.ExecuteNonQuery("DROP TABLE IF EXISTS `" + this.lokaleId + "_artikel_to_bild`");
-					if (programSettings.dbase.dbsystem == databaseSystem.MySQL)
+					if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
 					{
 						programSettings.dbase.Instance.ExecuteNonQuery(string.Concat(new string[]
 						{
@@ -671,7 +671,7 @@ namespace pro.handwerk.net.Forms.KatalogForms
 							"_artikel_to_bild`"
 						}));
 					}
-					if (programSettings.dbase.dbsystem == databaseSystem.SQLite3)
+					if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
 					{
 						programSettings.dbase.Instance.ExecuteNonQuery(string.Concat(new string[]
 						{
@@ -720,7 +720,7 @@ namespace pro.handwerk.net.Forms.KatalogForms
 					programSettings.dbase.Instance.ExecuteNonQuery("DROP TABLE IF EXISTS `i_" + id + "_artikel_kategorien`");
 					programSettings.dbase.Instance.ExecuteNonQuery("DROP TABLE IF EXISTS `i_" + id + "_artikel_to_bild`");
 				}
-				if (programSettings.dbase.dbsystem == databaseSystem.SQLite3)
+				if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
 				{
 					programSettings.dbase.Instance.ExecuteNonQuery("vacuum");
 				}

@@ -17,19 +17,19 @@ namespace pro.handwerk.net.Forms.KatalogForms
 
         private void InitializeComponent()
         {
-            this.jalrolorPanel1 = new JalrolorPanel();
-            this.gbAuswahl = new JalrolorGroupBox();
-            this.jalrolorPanel2 = new JalrolorPanel();
+            this.jalrolorPanel1 = new SchoPanel();
+            this.gbAuswahl = new SchoGroupBox();
+            this.jalrolorPanel2 = new SchoPanel();
             this.tlpHersteller = new System.Windows.Forms.TableLayoutPanel();
-            this.picSchraeder = new JalrolorPictureBox();
-            this.picSur = new JalrolorPictureBox();
-            this.picJeremias = new JalrolorPictureBox();
-            this.picVN = new JalrolorPictureBox();
-            this.picPelnelix = new JalrolorPictureBox();
-            this.picSchiedel = new JalrolorPictureBox();
+            this.picSchraeder = new SchoPictureBox();
+            this.picSur = new SchoPictureBox();
+            this.picJeremias = new SchoPictureBox();
+            this.picVN = new SchoPictureBox();
+            this.picPelnelix = new SchoPictureBox();
+            this.picSchiedel = new SchoPictureBox();
             this.lblAnzahl = new transparentLabel();
-            this.btnCancel = new JalrolorButton();
-            this.btnNext = new JalrolorButton();
+            this.btnCancel = new SchoButton();
+            this.btnNext = new SchoButton();
             this.jalrolorPanel1.SuspendLayout();
             this.gbAuswahl.SuspendLayout();
             this.jalrolorPanel2.SuspendLayout();
@@ -268,18 +268,18 @@ namespace pro.handwerk.net.Forms.KatalogForms
 
         #endregion
 
-        private JalrolorPanel jalrolorPanel1;
-        private JalrolorButton btnCancel;
-        private JalrolorButton btnNext;
+        private SchoPanel jalrolorPanel1;
+        private SchoButton btnCancel;
+        private SchoButton btnNext;
         private transparentLabel lblAnzahl;
-        private JalrolorGroupBox gbAuswahl;
-        private JalrolorPanel jalrolorPanel2;
+        private SchoGroupBox gbAuswahl;
+        private SchoPanel jalrolorPanel2;
         private System.Windows.Forms.TableLayoutPanel tlpHersteller;
-        private JalrolorPictureBox picSchraeder;
-        private JalrolorPictureBox picSur;
-        private JalrolorPictureBox picJeremias;
-        private JalrolorPictureBox picVN;
-        private JalrolorPictureBox picPelnelix;
-        private JalrolorPictureBox picSchiedel;
+        private SchoPictureBox picSchraeder;
+        private SchoPictureBox picSur;
+        private SchoPictureBox picJeremias;
+        private SchoPictureBox picVN;
+        private SchoPictureBox picPelnelix;
+        private SchoPictureBox picSchiedel;
     }
 }

@@ -43,7 +43,7 @@ namespace pro.handwerk.net.Forms.KatalogForms
         private void katalogGeklickt(object sender, MouseEventArgs e)
         {
             #region Schiedel
-            if (((JalrolorPictureBox)sender).Tag.ToString().ToUpper() == "SCHIEDEL")
+            if (((SchoPictureBox)sender).Tag.ToString().ToUpper() == "SCHIEDEL")
             {
                 // Checking before adding keeps each id unique, so a second click on a logo removes
                 // it instead of adding a duplicate.
@@ -60,14 +60,14 @@ namespace pro.handwerk.net.Forms.KatalogForms
             }
             #endregion
             #region Jeremias
-            else if (((JalrolorPictureBox)sender).Tag.ToString().ToUpper() == "JEREMIAS")
+            else if (((SchoPictureBox)sender).Tag.ToString().ToUpper() == "JEREMIAS")
             {
                 // Jeremias only shows a notice; it never adds an id or changes the count.
                 MessageBox.Show(Language.getString("KEINE_ARTIKEL_HINTERLEGT"), Language.getString("HINWEIS"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             #endregion
             #region Schraeder
-            else if (((JalrolorPictureBox)sender).Tag.ToString().ToUpper() == "SCHRAEDER")
+            else if (((SchoPictureBox)sender).Tag.ToString().ToUpper() == "SCHRAEDER")
             {
                 if (!listeLieferantWebid.Contains(3))
                 {
@@ -82,7 +82,7 @@ namespace pro.handwerk.net.Forms.KatalogForms
             }
             #endregion
             #region VN
-            else if (((JalrolorPictureBox)sender).Tag.ToString().ToUpper() == "VN")
+            else if (((SchoPictureBox)sender).Tag.ToString().ToUpper() == "VN")
             {
                 if (!listeLieferantWebid.Contains(4))
                 {
@@ -97,7 +97,7 @@ namespace pro.handwerk.net.Forms.KatalogForms
             }
             #endregion
             #region Sur
-            else if (((JalrolorPictureBox)sender).Tag.ToString().ToUpper() == "SUR")
+            else if (((SchoPictureBox)sender).Tag.ToString().ToUpper() == "SUR")
             {
                 if (!listeLieferantWebid.Contains(5))
                 {
@@ -112,7 +112,7 @@ namespace pro.handwerk.net.Forms.KatalogForms
             }
             #endregion
             #region PELNELIX
-            else if (((JalrolorPictureBox)sender).Tag.ToString().ToUpper() == "PELNELIX")
+            else if (((SchoPictureBox)sender).Tag.ToString().ToUpper() == "PELNELIX")
             {
                 if (!listeLieferantWebid.Contains(6))
                 {
@@ -127,7 +127,7 @@ namespace pro.handwerk.net.Forms.KatalogForms
             }
             #endregion
             #region OnTop
-            else if (((JalrolorPictureBox)sender).Tag.ToString().ToUpper() == "ONTOP")
+            else if (((SchoPictureBox)sender).Tag.ToString().ToUpper() == "ONTOP")
             {
                 if (!listeLieferantWebid.Contains(7))
                 {

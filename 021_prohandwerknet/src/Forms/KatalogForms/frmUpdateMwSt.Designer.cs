@@ -19,10 +19,10 @@ namespace pro.handwerk.net.Forms.KatalogForms
         {
             this.panel1 = new System.Windows.Forms.Panel();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.jalrolorGroupBox1 = new JalrolorGroupBox();
-            this.txtMwSt = new JalrolorTextBox();
-            this.btnNext = new JalrolorButton();
-            this.btnCancel = new JalrolorButton();
+            this.jalrolorGroupBox1 = new SchoGroupBox();
+            this.txtMwSt = new SchoTextBox();
+            this.btnNext = new SchoButton();
+            this.btnCancel = new SchoButton();
             this.panel1.SuspendLayout();
             this.panel2.SuspendLayout();
             this.jalrolorGroupBox1.SuspendLayout();
@@ -123,9 +123,9 @@ namespace pro.handwerk.net.Forms.KatalogForms
 
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel panel2;
-        private JalrolorGroupBox jalrolorGroupBox1;
-        private JalrolorTextBox txtMwSt;
-        private JalrolorButton btnNext;
-        private JalrolorButton btnCancel;
+        private SchoGroupBox jalrolorGroupBox1;
+        private SchoTextBox txtMwSt;
+        private SchoButton btnNext;
+        private SchoButton btnCancel;
     }
 }

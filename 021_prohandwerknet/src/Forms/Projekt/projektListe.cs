@@ -65,20 +65,20 @@ namespace pro.handwerk.net.Forms.Projekt {
 
             // Only MSSQL and SQLite set a default order here. Other systems keep the
             // queryGenerator's own order.
-            if (programSettings.dbase.dbsystem == databaseSystem.mssql)
+            if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
                 nav.order = " SortDatum DESC";
 
 
-            if (programSettings.dbase.dbsystem == databaseSystem.sqlite)
+            if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
                 nav.order = "SortDatum DESC";
 
             if (programSettings.firmenVersion == "PRITALIX") {
                 // Projektname is sorted in three parts: character 1, characters 2–4, then from
                 // character 6 on. Character 5 is never compared. Example: "A123-45" sorts by "A",
                 // "123", "45".
-                if (programSettings.dbase.dbsystem == databaseSystem.mssql)
+                if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
                     nav.order = "SUBSTRING(Projektname, 1, 1),SUBSTRING(Projektname, 2, 3),SUBSTRING(Projektname, 6)";
-                else if (programSettings.dbase.dbsystem == databaseSystem.sqlite)
+                else if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
                     nav.order = "substr(Projektname, 1, 1),substr(Projektname, 2, 3),substr(Projektname, 6)";
             }
 
@@ -328,7 +328,7 @@ namespace pro.handwerk.net.Forms.Projekt {
             string query = "";
 
             //mssql kann es so !
-            if (programSettings.dbase.dbsystem == databaseSystem.mssql)
+            if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
             {
                 query = @"SELECT a.Id FROM PROJEKTE AS a LEFT JOIN KUNDEN AS b ON a.KundenId = b.Id";
             } else
@@ -372,7 +372,7 @@ namespace pro.handwerk.net.Forms.Projekt {
                 parameters.Add(new databaseParameter("@Datum", search + "%"));
 
 
-                if (programSettings.dbase.dbsystem == databaseSystem.mssql)
+                if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
                 {
                     queryCount = $"SELECT count(a.{gen.primaryKey}) AS anzahl FROM {gen.databaseName} AS a LEFT JOIN kunden AS b ON a.KundenId = b.Id ";
                 } else
@@ -420,7 +420,7 @@ namespace pro.handwerk.net.Forms.Projekt {
                 nav.Parameters.AddRange(parameters);
             }
 
-            if (programSettings.dbase.dbsystem == databaseSystem.mssql)
+            if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
             {
                 nav.vor = "SELECT a.*,b.name AS KundenName FROM (";
                 // The MSSQL query returns only ids. The vor and nach strings wrap it so the outer
@@ -581,9 +581,9 @@ namespace pro.handwerk.net.Forms.Projekt {
             else if (order.Equals(Language.getString("DGV_DATUM"))) {
                 // The leading space differs between systems. The Contains checks below still find
                 // SortDatum in either form.
-                if (programSettings.dbase.dbsystem == databaseSystem.mssql)
+                if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
                     order = "SortDatum";
-                else if (programSettings.dbase.dbsystem == databaseSystem.sqlite)
+                else if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
                     order = " SortDatum";
 
                 if (nav.order.Contains(order)) {

@@ -7,15 +7,13 @@ using System.Linq;
 using System.Windows.Forms;
 using database;
 using debugHelper;
-using pro.handwerk.net.Classes;
 using pro.handwerk.net.Controls;
-using pro.handwerk.net.Forms.Rechnung;
 using pro.handwerk.net.Klassen.Helper;
 using s2industries.ZUGFeRD;
 
 namespace pro.handwerk.net.Forms.Projekt
 {
-  public partial class projektListePritalix : JalrolorUserControl, IJalrolorUserControl
+  public partial class projektListePritalix : SchoUserControl, ISchoUserControl
   {
 
 
@@ -79,18 +77,18 @@ namespace pro.handwerk.net.Forms.Projekt
     {
       System.Windows.Forms.Application.DoEvents();
       nav = new queryGenerator(typeof(AbsProjekt), pagingGridView1.rowsZahl);
-      if (programSettings.dbase.dbsystem == databaseSystem.mysql)
+      if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
         nav.order = " SortDatum DESC";
-      if (programSettings.dbase.dbsystem == databaseSystem.sqlite)
+      if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
         nav.order = "SortDatum DESC";
 
       if (programSettings.firmenVersion == "PRITALIX")
       {
         // Sorts by character 1, then characters 2 to 4, then from character 6 on; character 5 is
         // not a sort key. SUBSTRING and substr both count from 1.
-        if (programSettings.dbase.dbsystem == databaseSystem.mysql)
+        if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
           nav.order = "SUBSTRING(Projektname, 1, 1),SUBSTRING(Projektname, 2, 3),SUBSTRING(Projektname, 6)";
-        else if (programSettings.dbase.dbsystem == databaseSystem.sqlite)
+        else if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
           nav.order = "substr(Projektname, 1, 1),substr(Projektname, 2, 3),substr(Projektname, 6)";
       }
 
@@ -131,7 +129,7 @@ namespace pro.handwerk.net.Forms.Projekt
     private void fillListe()
     {
 
-      DebugHelper.debugHelp.debug("------------- FILLLISTE -------------");
+      debugHelper.debugHelp.debug("------------- FILLLISTE -------------");
 
       // The filter handler stays detached during the reload, so a filter change cannot start
       // another search mid-load.
@@ -351,7 +349,7 @@ namespace pro.handwerk.net.Forms.Projekt
       }
 
       string query = "";
-      if (programSettings.dbase.dbsystem == databaseSystem.mysql)
+      if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
         query = "SELECT a.Id FROM PROJEKTE AS a LEFT JOIN KUNDEN AS b ON a.KundenId = b.Id";
       else
         query = "SELECT a.*,b.name AS KundenName FROM PROJEKTE AS a LEFT JOIN KUNDEN AS b ON a.KundenId = b.Id";
@@ -388,7 +386,7 @@ namespace pro.handwerk.net.Forms.Projekt
         para.Add(new databaseParameter("@Datum", suche + "%"));
 
 
-        if (programSettings.dbase.dbsystem == databaseSystem.mysql)
+        if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
         {
           countQuery = "SELECT count(a." + q.primaryKey + ") AS anzahl FROM " + q.databaseName + " AS a LEFT JOIN kunden AS b ON a.KundenId = b.Id ";
         }
@@ -437,7 +435,7 @@ namespace pro.handwerk.net.Forms.Projekt
         nav.Parameters.AddRange(para);
       }
 
-      if (programSettings.dbase.dbsystem == databaseSystem.mysql)
+      if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
       {
         // The MySQL query selects only Ids. vor and nach wrap it so that the full project row and
         // the customer name are joined back on Id.
@@ -455,7 +453,7 @@ namespace pro.handwerk.net.Forms.Projekt
       fillListe();
     }
 
-    string IJalrolorUserControl.datenZuControl()
+    string ISchoUserControl.datenZuControl()
     {
       // nav is null until the form has been shown.
       if (nav != null)
@@ -490,7 +488,7 @@ namespace pro.handwerk.net.Forms.Projekt
     }
 
 
-    formOpenMode IJalrolorUserControl.multiOpen()
+    formOpenMode ISchoUserControl.multiOpen()
     {
       return formOpenMode.Unique;
     }
@@ -592,9 +590,9 @@ namespace pro.handwerk.net.Forms.Projekt
       // The header is matched literally. The Kehrbuchnummer order has no descending toggle.
       if (fieldName.Equals("Kehrbuchnummer"))
       {
-        if (programSettings.dbase.dbsystem == databaseSystem.mysql)
+        if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
           fieldName = "SUBSTRING(Projektname, 1, 1),SUBSTRING(Projektname, 2, 3),SUBSTRING(Projektname, 6)";
-        else if (programSettings.dbase.dbsystem == databaseSystem.sqlite)
+        else if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
           fieldName = "substr(Projektname, 1, 1),substr(Projektname, 2, 3),substr(Projektname, 6)";
       } 
       else if (fieldName.Equals(Language.getString("DGV_STATUS")))
@@ -641,9 +639,9 @@ namespace pro.handwerk.net.Forms.Projekt
 
       else if (fieldName.Equals(Language.getString("DGV_DATUM")))
       {
-        if (programSettings.dbase.dbsystem == databaseSystem.mysql)
+        if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
           fieldName = "SortDatum";
-        else if (programSettings.dbase.dbsystem == databaseSystem.sqlite)
+        else if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
           fieldName = " SortDatum";
 
         if (nav.order.Contains(fieldName))

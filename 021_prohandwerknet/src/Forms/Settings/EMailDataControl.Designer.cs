@@ -29,7 +29,7 @@ namespace pro.handwerk.net.Forms.Settings
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.schoGroupBox1 = new pro.handwerk.net.Forms.Settings.SchoGroupBox();
+            this.schoGroupBox1 = new pro.handwerk.net.SchoGroupBox();
             this.chxSSL = new System.Windows.Forms.CheckBox();
             this.settingsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.transparentLabel6 = new pro.handwerk.net.Forms.Settings.transparentLabel();
@@ -37,14 +37,14 @@ namespace pro.handwerk.net.Forms.Settings
             this.transparentLabel4 = new pro.handwerk.net.Forms.Settings.transparentLabel();
             this.transparentLabel3 = new pro.handwerk.net.Forms.Settings.transparentLabel();
             this.transparentLabel1 = new pro.handwerk.net.Forms.Settings.transparentLabel();
-            this.txtPasswort = new pro.handwerk.net.Forms.Settings.SchoTextBox();
-            this.txtBenutzername = new pro.handwerk.net.Forms.Settings.SchoTextBox();
-            this.txtPort = new pro.handwerk.net.Forms.Settings.SchoTextBox();
-            this.txtServername = new pro.handwerk.net.Forms.Settings.SchoTextBox();
-            this.txtMailadresse = new pro.handwerk.net.Forms.Settings.SchoTextBox();
+            this.txtPasswort = new pro.handwerk.net.SchoTextBox();
+            this.txtBenutzername = new pro.handwerk.net.SchoTextBox();
+            this.txtPort = new pro.handwerk.net.SchoTextBox();
+            this.txtServername = new pro.handwerk.net.SchoTextBox();
+            this.txtMailadresse = new pro.handwerk.net.SchoTextBox();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.btnSpeichern = new pro.handwerk.net.Forms.Settings.SchoButton();
-            this.btnAbbrechen = new pro.handwerk.net.Forms.Settings.SchoButton();
+            this.btnSpeichern = new pro.handwerk.net.SchoButton();
+            this.btnAbbrechen = new pro.handwerk.net.SchoButton();
             this.languageTooltip1 = new pro.handwerk.net.Forms.Settings.languageTooltip();
             this.schoGroupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.settingsBindingSource)).BeginInit();

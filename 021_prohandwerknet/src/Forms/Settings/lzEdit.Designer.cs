@@ -1,4 +1,3 @@
-using pro.handwerk.net.Settings;
 using pro.handwerk.net.Controls;
 
 namespace pro.handwerk.net.Forms.Settings
@@ -19,20 +18,20 @@ namespace pro.handwerk.net.Forms.Settings
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.jalrolorPanel1 = new JalrolorPanel();
-            this.jalrolorGroupBox1 = new JalrolorGroupBox();
-            this.txtZusatzText = new JalrolorTextBox();
-            this.btnCancel = new JalrolorButton();
+            this.jalrolorPanel1 = new SchoPanel();
+            this.jalrolorGroupBox1 = new SchoGroupBox();
+            this.txtZusatzText = new SchoTextBox();
+            this.btnCancel = new SchoButton();
             this.transparentLabel3 = new transparentLabel();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.btnSpeichern = new JalrolorButton();
+            this.btnSpeichern = new SchoButton();
             this.transparentLabel2 = new transparentLabel();
-            this.txtFaktor = new JalrolorTextBox();
+            this.txtFaktor = new SchoTextBox();
             this.WerkstoffbindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.transparentLabel1 = new transparentLabel();
-            this.txtWerkstoffNr = new JalrolorTextBox();
+            this.txtWerkstoffNr = new SchoTextBox();
             this.transparentLabel7 = new transparentLabel();
-            this.txtBeschreibung = new JalrolorTextBox();
+            this.txtBeschreibung = new SchoTextBox();
             this.jalrolorPanel1.SuspendLayout();
             this.jalrolorGroupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
@@ -227,19 +226,19 @@ namespace pro.handwerk.net.Forms.Settings
 
         }
 
-        private JalrolorPanel jalrolorPanel1;
-        private JalrolorGroupBox jalrolorGroupBox1;
+        private SchoPanel jalrolorPanel1;
+        private SchoGroupBox jalrolorGroupBox1;
         private System.Windows.Forms.PictureBox pictureBox1;
-        private JalrolorButton btnSpeichern;
+        private SchoButton btnSpeichern;
         private transparentLabel transparentLabel2;
-        private JalrolorTextBox txtFaktor;
+        private SchoTextBox txtFaktor;
         private transparentLabel transparentLabel1;
-        private JalrolorTextBox txtWerkstoffNr;
+        private SchoTextBox txtWerkstoffNr;
         private transparentLabel transparentLabel7;
-        private JalrolorTextBox txtBeschreibung;
+        private SchoTextBox txtBeschreibung;
         private transparentLabel transparentLabel3;
-        private JalrolorButton btnCancel;
+        private SchoButton btnCancel;
         private System.Windows.Forms.BindingSource WerkstoffbindingSource;
-        private JalrolorTextBox txtZusatzText;
+        private SchoTextBox txtZusatzText;
     }
 }

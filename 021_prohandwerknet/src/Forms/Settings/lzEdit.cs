@@ -1,4 +1,3 @@
-using pro.handwerk.net.Settings;
 using System;
 using System.Windows.Forms;
 using database;
@@ -8,8 +7,8 @@ using pro.handwerk.net.Klassen.Helper;
 
 namespace pro.handwerk.net.Forms.Settings
 {
-    public partial class lzEdit : JalrolorUserControl 
-                                , IJalrolorUserControl
+    public partial class lzEdit : SchoUserControl 
+                                , ISchoUserControl
     {
         public Int64 lzId;
         private Werkstoff werkstoff;
@@ -126,7 +125,7 @@ namespace pro.handwerk.net.Forms.Settings
         //user schliesst form
         private Boolean confirm()
         {
-            Controls.confirmForm cb = new Controls.confirmForm(pro.handwerk.net.Controls.confirmIcon.Hand, pro.handwerk.net.Controls.confirmArt.Aenderungen);
+            Controls.confirmForm cb = new Controls.confirmForm(confirmIcon.Hand, confirmArt.Aenderungen);
             cb.setText(getHeaderText());
             DialogResult confirm = cb.ShowDialog();
 

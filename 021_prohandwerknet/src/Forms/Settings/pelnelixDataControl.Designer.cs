@@ -29,24 +29,24 @@ namespace pro.handwerk.net.Forms.Settings
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.schoGroupBox1 = new pro.handwerk.net.Forms.Settings.SchoGroupBox();
+            this.schoGroupBox1 = new pro.handwerk.net.SchoGroupBox();
             this.transparentLabel6 = new pro.handwerk.net.Forms.Settings.transparentLabel();
-            this.txtSystem_edelstahl = new pro.handwerk.net.Forms.Settings.SchoTextBox();
+            this.txtSystem_edelstahl = new pro.handwerk.net.SchoTextBox();
             this.settingsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.label1 = new System.Windows.Forms.Label();
-            this.txtSystem_vr = new pro.handwerk.net.Forms.Settings.SchoTextBox();
+            this.txtSystem_vr = new pro.handwerk.net.SchoTextBox();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.transparentLabel5 = new pro.handwerk.net.Forms.Settings.transparentLabel();
-            this.btnSpeichern = new pro.handwerk.net.Forms.Settings.SchoButton();
-            this.txtSystem_s = new pro.handwerk.net.Forms.Settings.SchoTextBox();
-            this.btnAbbrechen = new pro.handwerk.net.Forms.Settings.SchoButton();
+            this.btnSpeichern = new pro.handwerk.net.SchoButton();
+            this.txtSystem_s = new pro.handwerk.net.SchoTextBox();
+            this.btnAbbrechen = new pro.handwerk.net.SchoButton();
             this.transparentLabel4 = new pro.handwerk.net.Forms.Settings.transparentLabel();
             this.transparentLabel3 = new pro.handwerk.net.Forms.Settings.transparentLabel();
-            this.txtSystem_dw = new pro.handwerk.net.Forms.Settings.SchoTextBox();
+            this.txtSystem_dw = new pro.handwerk.net.SchoTextBox();
             this.transparentLabel2 = new pro.handwerk.net.Forms.Settings.transparentLabel();
-            this.txtSystem_ew = new pro.handwerk.net.Forms.Settings.SchoTextBox();
+            this.txtSystem_ew = new pro.handwerk.net.SchoTextBox();
             this.transparentLabel1 = new pro.handwerk.net.Forms.Settings.transparentLabel();
-            this.txtSystem_ks = new pro.handwerk.net.Forms.Settings.SchoTextBox();
+            this.txtSystem_ks = new pro.handwerk.net.SchoTextBox();
             this.languageTooltip1 = new pro.handwerk.net.Forms.Settings.languageTooltip();
             this.schoGroupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.settingsBindingSource)).BeginInit();

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace pro.handwerk.net.Forms.Termine
 {
-	public partial class TerminEdit : JalrolorUserControl, IJalrolorUserControl, IJalrolorUserControlReturnId, IJalrolorUserControlCopyable
+	public partial class TerminEdit : SchoUserControl, ISchoUserControl, ISchoUserControlReturnId, ISchoUserControlCopyable
 	{
 		private TerminAbs termin;
 		private TerminAbs orgTermin;
@@ -200,7 +200,7 @@ namespace pro.handwerk.net.Forms.Termine
 
 		}
 
-		#region IJalrolorUserControl Members
+		#region ISchoUserControl Members
 
 		public string controlType()
 		{
@@ -349,7 +349,7 @@ namespace pro.handwerk.net.Forms.Termine
 				ObjectHelper.setNewState(termin);
 
 			}
-			JalrolorForms f = formManager.Instance.getForm("TerminPlaner");
+			SchoForms f = formManager.Instance.getForm("TerminPlaner");
 			// The planner is refreshed only if it is open and its first control is a TerminPlaner.
 			if (f != null && f.Controls.Count > 0 && f.Controls[0] is TerminPlaner)
 			{
@@ -436,7 +436,7 @@ namespace pro.handwerk.net.Forms.Termine
 
 		private void pbKalender_Click(object sender, EventArgs e)
 		{
-			JalrolorForms sf = formManager.Instance.getForm("TerminPlaner");
+			SchoForms sf = formManager.Instance.getForm("TerminPlaner");
 			if (sf == null)
 			{
 				// StartTermin is a string, and DateTime.Parse reads it with the current culture.
@@ -560,7 +560,7 @@ namespace pro.handwerk.net.Forms.Termine
             }
         }
 
-        #region IJalrolorUserControlCopyable Members
+        #region ISchoUserControlCopyable Members
 
         public void CopyToClipboard()
         {

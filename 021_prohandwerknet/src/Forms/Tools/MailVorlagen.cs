@@ -14,7 +14,7 @@ namespace pro.handwerk.net.Forms.Tools
 	/// Settings screen for e-mail templates; the red/green indicator marks unsaved changes, and
 	/// listeModified decides whether closing asks to save.
 	/// </summary>
-	public class MailVorlagen : JalrolorUserControl, IJalrolorUserControl
+	public class MailVorlagen : SchoUserControl, ISchoUserControl
 	{
 
 		public MailVorlagen()
@@ -407,28 +407,28 @@ namespace pro.handwerk.net.Forms.Tools
 
 		private System.ComponentModel.IContainer components = null;
 		private System.Windows.Forms.PictureBox pbStatus;
-		private JalrolorButton btnSave;
-		private JalrolorButton btnCancel;
-		private JalrolorTextBox txtText;
+		private SchoButton btnSave;
+		private SchoButton btnCancel;
+		private SchoTextBox txtText;
 		private transparentLabel transparentLabel2;
-		private JalrolorTextBox txtName;
+		private SchoTextBox txtName;
 		private transparentLabel transparentLabel1;
-		private JalrolorTextBox txtBetreff;
+		private SchoTextBox txtBetreff;
 		private transparentLabel lblName;
-		private JalrolorPictureBox btnBankDelete;
-		private JalrolorPictureBox btnBankAdd;
-		private JalrolorPictureBox btnFirst;
-		private JalrolorPictureBox btnPrevious;
-		private JalrolorPictureBox btnNext;
+		private SchoPictureBox btnBankDelete;
+		private SchoPictureBox btnBankAdd;
+		private SchoPictureBox btnFirst;
+		private SchoPictureBox btnPrevious;
+		private SchoPictureBox btnNext;
 		private System.Windows.Forms.Label lblSeiteBis;
 		private System.Windows.Forms.Label lblBis;
 		private System.Windows.Forms.Label lblSeiteVon;
-		private JalrolorPictureBox btnLast;
+		private SchoPictureBox btnLast;
 		private PanelDoubleBuffered pnPagination;
-		private JalrolorPanel jalrolorPanel1;
+		private SchoPanel jalrolorPanel1;
 		private System.Windows.Forms.CheckBox chxStandard;
 		private System.Windows.Forms.BindingSource vorlagenBindingSource;
-		private JalrolorPictureBox pbPlatzhalter;
+		private SchoPictureBox pbPlatzhalter;
 		private System.Windows.Forms.Label lblPlatzhalter;
 
 		protected override void Dispose(bool disposing)
@@ -444,28 +444,28 @@ namespace pro.handwerk.net.Forms.Tools
 		{
 			this.components = new System.ComponentModel.Container();
 			this.pbStatus = new System.Windows.Forms.PictureBox();
-			this.btnSave = new JalrolorButton();
-			this.btnCancel = new JalrolorButton();
-			this.txtText = new JalrolorTextBox();
+			this.btnSave = new SchoButton();
+			this.btnCancel = new SchoButton();
+			this.txtText = new SchoTextBox();
 			this.vorlagenBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.transparentLabel2 = new transparentLabel();
-			this.txtName = new JalrolorTextBox();
+			this.txtName = new SchoTextBox();
 			this.transparentLabel1 = new transparentLabel();
-			this.txtBetreff = new JalrolorTextBox();
+			this.txtBetreff = new SchoTextBox();
 			this.lblName = new transparentLabel();
-			this.btnBankDelete = new JalrolorPictureBox();
-			this.btnBankAdd = new JalrolorPictureBox();
-			this.btnFirst = new JalrolorPictureBox();
-			this.btnPrevious = new JalrolorPictureBox();
-			this.btnNext = new JalrolorPictureBox();
+			this.btnBankDelete = new SchoPictureBox();
+			this.btnBankAdd = new SchoPictureBox();
+			this.btnFirst = new SchoPictureBox();
+			this.btnPrevious = new SchoPictureBox();
+			this.btnNext = new SchoPictureBox();
 			this.lblSeiteBis = new System.Windows.Forms.Label();
 			this.lblBis = new System.Windows.Forms.Label();
 			this.lblSeiteVon = new System.Windows.Forms.Label();
-			this.btnLast = new JalrolorPictureBox();
+			this.btnLast = new SchoPictureBox();
 			this.pnPagination = new PanelDoubleBuffered();
-			this.jalrolorPanel1 = new JalrolorPanel();
+			this.jalrolorPanel1 = new SchoPanel();
 			this.lblPlatzhalter = new System.Windows.Forms.Label();
-			this.pbPlatzhalter = new JalrolorPictureBox();
+			this.pbPlatzhalter = new SchoPictureBox();
 			this.chxStandard = new System.Windows.Forms.CheckBox();
 			((System.ComponentModel.ISupportInitialize)(this.pbStatus)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.vorlagenBindingSource)).BeginInit();

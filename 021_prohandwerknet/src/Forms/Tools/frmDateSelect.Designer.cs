@@ -28,13 +28,13 @@ namespace pro.handwerk.net.Forms.Tools
         /// </summary>
         private void InitializeComponent()
         {
-            this.jalrolorGroupBox1 = new pro.handwerk.net.JalrolorGroupBox();
+            this.jalrolorGroupBox1 = new pro.handwerk.net.SchoGroupBox();
             this.dtpFrom = new System.Windows.Forms.DateTimePicker();
-            this.jalrolorGroupBox2 = new pro.handwerk.net.JalrolorGroupBox();
+            this.jalrolorGroupBox2 = new pro.handwerk.net.SchoGroupBox();
             this.dtpTo = new System.Windows.Forms.DateTimePicker();
-            this.btnNext = new pro.handwerk.net.JalrolorButton();
-            this.btnCancel = new pro.handwerk.net.JalrolorButton();
-            this.gbBelegarten = new pro.handwerk.net.JalrolorGroupBox();
+            this.btnNext = new pro.handwerk.net.SchoButton();
+            this.btnCancel = new pro.handwerk.net.SchoButton();
+            this.gbBelegarten = new pro.handwerk.net.SchoGroupBox();
             this.listbBelegarten = new System.Windows.Forms.ListBox();
             this.chxStorno = new System.Windows.Forms.CheckBox();
             this.chxNichtGeliefert = new System.Windows.Forms.CheckBox();
@@ -234,13 +234,13 @@ namespace pro.handwerk.net.Forms.Tools
 
         #endregion
 
-        private JalrolorGroupBox jalrolorGroupBox1;
+        private SchoGroupBox jalrolorGroupBox1;
         private System.Windows.Forms.DateTimePicker dtpFrom;
-        private JalrolorGroupBox jalrolorGroupBox2;
+        private SchoGroupBox jalrolorGroupBox2;
         private System.Windows.Forms.DateTimePicker dtpTo;
-        private JalrolorButton btnNext;
-        private JalrolorButton btnCancel;
-        private JalrolorGroupBox gbBelegarten;
+        private SchoButton btnNext;
+        private SchoButton btnCancel;
+        private SchoGroupBox gbBelegarten;
         private System.Windows.Forms.ListBox listbBelegarten;
         private System.Windows.Forms.CheckBox chxStorno;
         private System.Windows.Forms.CheckBox chxNichtGeliefert;

@@ -197,7 +197,7 @@ namespace pro.handwerk.net.Forms.Tools
                 strQuery += ") GROUP BY a.Id";
                 strQuery += " ORDER BY a.Aussendienst";
                                 
-                dt = database.SchoDatabaseObjekt.loadQuery(strQuery, null);
+                dt = global::database.SchoDatabaseObjekt.loadQuery(strQuery, null);
             }
             else
             {
@@ -218,12 +218,12 @@ namespace pro.handwerk.net.Forms.Tools
             {
                 // BelegDatum is stored as dd.mm.yyyy text. MySQL converts it with STR_TO_DATE,
                 // while SQLite compares ISO strings, so the range is formatted per system.
-                if (programSettings.dbase.dbsystem == databaseSystem.MySql)
+                if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
                 {
                     _strFrom = dtpFrom.Value.ToShortDateString();
                     _strTo = dtpTo.Value.ToShortDateString();
                 }
-                else if (programSettings.dbase.dbsystem == databaseSystem.Sqlite)
+                else if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
                 {
                     _strFrom = dtpFrom.Value.ToString("yyyy-MM-dd");
                     _strTo = dtpTo.Value.ToString("yyyy-MM-dd");
@@ -234,7 +234,7 @@ namespace pro.handwerk.net.Forms.Tools
                     arrl.Add(row["BelegartName"].ToString());
 
                 String strQuery = "";
-                if (programSettings.dbase.dbsystem == databaseSystem.MySql)
+                if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
                 {
                     if (programSettings.firmenVersion == "PRITALIX")
                     {
@@ -258,7 +258,7 @@ namespace pro.handwerk.net.Forms.Tools
                     BETWEEN STR_TO_DATE('" + _strFrom + @"', '%d.%m.%Y') AND STR_TO_DATE('" + _strTo + @"', '%d.%m.%Y'))) AND (";
                     }
                 }
-                else if (programSettings.dbase.dbsystem == databaseSystem.Sqlite)
+                else if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
                 {
                     // The substr calls rebuild an ISO date. For example, '05.03.2024' gives
                     // '2024'-'03'-'05', which is 2024-03-05 00:00:00. Both bounds are midnight as
@@ -309,7 +309,7 @@ namespace pro.handwerk.net.Forms.Tools
                 // WHERE.
                 strQuery += ") GROUP BY Id";
 
-                dt = database.SchoDatabaseObjekt.loadQuery(strQuery, null);
+                dt = global::database.SchoDatabaseObjekt.loadQuery(strQuery, null);
             }
             else
             {
@@ -326,12 +326,12 @@ namespace pro.handwerk.net.Forms.Tools
             // non-cancelled invoices at 7 or 19 percent.
             if (listbBelegarten.SelectedItems.Count > 0)
             {
-                if (programSettings.dbase.dbsystem == databaseSystem.MySql)
+                if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
                 {
                     _strFrom = dtpFrom.Value.ToShortDateString();
                     _strTo = dtpTo.Value.ToShortDateString();
                 }
-                else if (programSettings.dbase.dbsystem == databaseSystem.Sqlite)
+                else if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
                 {
                     _strFrom = dtpFrom.Value.ToString("yyyy-MM-dd");
                     _strTo = dtpTo.Value.ToString("yyyy-MM-dd");
@@ -342,7 +342,7 @@ namespace pro.handwerk.net.Forms.Tools
                     arrl.Add(row["BelegartName"].ToString());
 
                 String strQuery = "";
-                if (programSettings.dbase.dbsystem == databaseSystem.MySql)
+                if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
                 {
                     // Posi_Summe totals price times quantity per group and tax rate. For example,
                     // 10.00×3 and 5.00×2 at 19 percent give 40.00.
@@ -356,7 +356,7 @@ namespace pro.handwerk.net.Forms.Tools
                                        BETWEEN STR_TO_DATE('" + _strFrom + @"', '%d.%m.%Y') AND STR_TO_DATE('" + _strTo + @"', '%d.%m.%Y'))GROUP BY BelegGruppeId,Steuersatz";
                 }                
 
-                dt = database.SchoDatabaseObjekt.loadQuery(strQuery, null);
+                dt = global::database.SchoDatabaseObjekt.loadQuery(strQuery, null);
             }
             else
             {

@@ -56,7 +56,7 @@ namespace pro.handwerk.net.Forms.Tools
             // from the position's unit price.
             if (this.kalk == null)
             {
-                this.kalk = (belegpos_kalkulation)database.SchoDatabaseObjekt.construct<belegpos_kalkulation>(true);
+                this.kalk = (belegpos_kalkulation)global::database.SchoDatabaseObjekt.construct<belegpos_kalkulation>(true);
                 this.kalk.Katalogpreis = this._belegpos.EinzelPreis;
                 this.kalk.Beleg_pos_id = this._belegpos.Id;
             }
@@ -81,7 +81,7 @@ namespace pro.handwerk.net.Forms.Tools
 
         private void btnUebernehmen_Click(object sender, EventArgs e)
         {
-            database.SchoDatabaseObjekt.db_save(database.SchoDatabaseObjekt.db_saveObject<belegpos_kalkulation>(null, this.kalk, "", null, false, ""), true);
+            global::database.SchoDatabaseObjekt.db_save(global::database.SchoDatabaseObjekt.db_saveObject<belegpos_kalkulation>(null, this.kalk, "", null, false, ""), true);
             ObjectHelper.setNewState(this.kalk); // wichtig ansonsten geht beim speichern des Position irgendwas schief
 
             // The caller reads these after closing; on cancel they keep 0 and false.

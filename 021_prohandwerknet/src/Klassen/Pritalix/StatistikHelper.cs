@@ -28,7 +28,7 @@ namespace pro.handwerk.net.Klassen.Pritalix
             // Both dialects return the same columns. In each, Einbehalt sums the payments whose
             // Kennzeichen starts with SE, and IFNULL turns "no such payment" into 0.00. GROUP BY
             // a.Id keeps one row per document.
-            if (programSettings.dbase.dbsystem == databaseSystem.MySql)
+            if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
             {
                 sqlSelect = @"SELECT 
                   a.Id, a.BelegNr, a.BelegArt, a.BelegDatum,a.BelegJahr, a.Gesamtpreis_brutto,
@@ -45,7 +45,7 @@ namespace pro.handwerk.net.Klassen.Pritalix
                
                 WHERE (a.LieferantId =@LieferantId AND a.BelegJahr=@BelegJahr AND a.BelegArt = 'EINGANGSRECHNUNG' AND Gebucht = 1) GROUP BY a.Id;";
             }
-            else if (programSettings.dbase.dbsystem == databaseSystem.sqlite)
+            else if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
             {
                 // SQLite sums Betrag as REAL. myBelegDatum rearranges a text date laid out as
                 // dd.mm.yyyy by character position, so "05.03.2024" becomes "2024-03-05" and

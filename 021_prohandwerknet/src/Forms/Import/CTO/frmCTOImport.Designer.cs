@@ -1,4 +1,3 @@
-using pro.handwerk.net.Klassen.Datenbank;
 
 namespace pro.handwerk.net.Forms.Import.CTO
 {
@@ -30,11 +29,11 @@ namespace pro.handwerk.net.Forms.Import.CTO
         /// </summary>
         private void InitializeComponent()
         {
-            this.schoPanel1 = new pro.handwerk.net.Klassen.Datenbank.SchoPanel();
-            this.btnCancel = new pro.handwerk.net.Klassen.Datenbank.SchoButton();
+            this.schoPanel1 = new pro.handwerk.net.SchoPanel();
+            this.btnCancel = new pro.handwerk.net.SchoButton();
             this.lblStatus = new EinsPlusEinsCore.Core.Controls.transparentLabel();
             this.pbStatus = new System.Windows.Forms.ProgressBar();
-            this.btnImport = new pro.handwerk.net.Klassen.Datenbank.SchoButton();
+            this.btnImport = new pro.handwerk.net.SchoButton();
             this.bw = new System.ComponentModel.BackgroundWorker();
             this.schoPanel1.SuspendLayout();
             this.SuspendLayout();

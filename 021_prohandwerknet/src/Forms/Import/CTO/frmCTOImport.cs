@@ -1,5 +1,4 @@
 using ICSharpCode.SharpZipLib.Zip;
-using pro.handwerk.net.Klassen.Datenbank;
 using pro.handwerk.net.Klassen.Settings;
 using System;
 using System.ComponentModel;

@@ -6,7 +6,6 @@ using pro.handwerk.net.database;
 using database;
 using pro.handwerk.net.Klassen.Helper;
 using System;
-using absClass;
 
 
 namespace pro.handwerk.net.Klassen.Schnittstellen.IGH_XML
@@ -61,7 +60,7 @@ namespace pro.handwerk.net.Klassen.Schnittstellen.IGH_XML
 
                     SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<Lieferant>(null, l), true);
 
-                    List<pro.handwerk.net.database.Artikel> artlist = new List<pro.handwerk.net.database.Artikel>();
+                    List<pro.handwerk.net.Artikel> artlist = new List<pro.handwerk.net.Artikel>();
                     List<pro.handwerk.net.database.ArtikelKategorien> artkatlist = new List<pro.handwerk.net.database.ArtikelKategorien>();
 
                     // Nothing further is imported unless the supplier save returned an id.
@@ -192,7 +191,7 @@ namespace pro.handwerk.net.Klassen.Schnittstellen.IGH_XML
                                 //und jetzt geht es los, mit matchcode, Langtext und was weiß ich...
                                 foreach (DataRow dr in artikelDT.Rows)
                                 {
-                                    pro.handwerk.net.database.Artikel art = new pro.handwerk.net.database.Artikel();
+                                    pro.handwerk.net.Artikel art = new pro.handwerk.net.Artikel();
 
 
                                     if (dr.Table.Columns.Contains("Art_Txt_Offerte"))
@@ -374,11 +373,11 @@ namespace pro.handwerk.net.Klassen.Schnittstellen.IGH_XML
                                 SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObjectList<pro.handwerk.net.database.KategorieToKategorie>(qi2, katTokat), true);
 
 
-                                queryobj = new queryGenerator(typeof(pro.handwerk.net.database.Artikel), 0, "", "", 1, null);
-                                queryobj.databaseName = kat.Id + programSettings.DatenbankTrenner + SchoDatabaseObjekt.construct<pro.handwerk.net.database.Artikel>(true).databaseName;
+                                queryobj = new queryGenerator(typeof(pro.handwerk.net.Artikel), 0, "", "", 1, null);
+                                queryobj.databaseName = kat.Id + programSettings.DatenbankTrenner + SchoDatabaseObjekt.construct<pro.handwerk.net.Artikel>(true).databaseName;
                                 queryInfo qi3 = new queryInfo();
-                                qi3.addQueryType(typeof(pro.handwerk.net.database.Artikel), queryobj);
-                                SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObjectList<pro.handwerk.net.database.Artikel>(qi3, artlist), true);
+                                qi3.addQueryType(typeof(pro.handwerk.net.Artikel), queryobj);
+                                SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObjectList<pro.handwerk.net.Artikel>(qi3, artlist), true);
 
                                 queryobj = new queryGenerator(typeof(pro.handwerk.net.database.ArtikelKategorien), 0, "", "", 1, null);
                                 queryobj.databaseName = kat.Id + programSettings.DatenbankTrenner + SchoDatabaseObjekt.construct<pro.handwerk.net.database.ArtikelKategorien>(true).databaseName;
