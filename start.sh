@@ -6,6 +6,7 @@ set -e
 cd "$(dirname "$0")"
 source scripts/services.sh
 start_mariadb
+start_sftp
 add_hosts
 start_vendorserver
 export MONO_IOMAP=all
