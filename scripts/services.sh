@@ -15,7 +15,7 @@ start_mariadb() {
 
 # Host names of the vendor's services that the code names without a setting: they point at this machine,
 # where stubs/VendorServer answers.
-VENDOR_HOSTS="updates.vendor.example"
+VENDOR_HOSTS="updates.vendor.example sync-service.example"
 
 add_hosts() {
     for h in $VENDOR_HOSTS; do

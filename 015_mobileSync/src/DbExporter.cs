@@ -33,7 +33,7 @@ namespace mobileSync
         public BackgroundWorker bwZip = new BackgroundWorker();
         public bool uploadOk = true;
         public bool abbrechen = false;
-        bool isWorking = false;
+        volatile bool isWorking = false;
         uploadAbs up = null;
         private string connectionString = "Data Source=";
         /// <summary>
@@ -266,6 +266,7 @@ namespace mobileSync
             //warten auf abschluss der thread
             while (isWorking)
             {
+                System.Threading.Thread.Sleep(10);
             }
 
             if (uploadOk && !abbrechen)
@@ -293,24 +294,30 @@ namespace mobileSync
             // BackgroundWorker throws InvalidOperationException if the worker is still busy.
             this.bwZip.RunWorkerAsync(workingpath);
         }
-        /// <summary>
-        /// Clearing isWorking ends the wait in readData.
-        /// </summary>
         private void bwZip_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            isWorking = false;
         }
         private void bwZip_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
         }
         /// <summary>
-        /// Runs on the worker thread. It deletes old mobDat*.zip files, writes files.txt with each
-        /// table's structure, zips the text files in parts and uploads the parts.
+        /// Clearing isWorking ends the wait in readData. It is cleared here on the worker thread:
+        /// RunWorkerCompleted is posted to the thread that started the worker, which on the UI
+        /// thread is the one waiting in readData.
         /// </summary>
         private void bwZip_DoWork(object sender, DoWorkEventArgs e)
         {
+            try { zipUndUpload((string)e.Argument); }
+            finally { isWorking = false; }
+        }
+
+        /// <summary>
+        /// Runs on the worker thread. It deletes old mobDat*.zip files, writes files.txt with each
+        /// table's structure, zips the text files in parts and uploads the parts.
+        /// </summary>
+        private void zipUndUpload(string workingpath)
+        {
             DexZip za = new DexZip();
-            string workingpath = (string)e.Argument;
             string outFileZip = Path.Combine(workingpath, outFile);
             Console.WriteLine("SCHREIBE AUS " + strDatabasePath);
             // Removes archives of earlier runs so that only this run's parts remain in the folder.

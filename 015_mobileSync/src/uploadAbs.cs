@@ -79,8 +79,8 @@ namespace mobileSync
 
                 WebRequest request = WebRequest.Create("http://sync-service.example" + "/api/v1/admin/" + userwebid + "/export/?username=" + username + "&password=" + userpass);
                 request.Method = "DELETE";
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                JSon = new StreamReader(response.GetResponseStream()).ReadToEnd();
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                    JSon = new StreamReader(response.GetResponseStream()).ReadToEnd();
                 bool bres = Convert.ToBoolean(JSon);
                 return bres;
             }

@@ -76,9 +76,8 @@ namespace mobileSync
                         stream.Write(bytes, 0, bytes.Length);
                     }
 
-                    var response = (HttpWebResponse)httpWebRequest.GetResponse();
-
-                    JSon = new StreamReader(response.GetResponseStream()).ReadToEnd();
+                    using (var response = (HttpWebResponse)httpWebRequest.GetResponse())
+                        JSon = new StreamReader(response.GetResponseStream()).ReadToEnd();
                 }
                 catch (Exception ex)
                 {

@@ -26,6 +26,7 @@ namespace VendorServer
             return new IService[]
             {
                 new UpdateService(),
+                new SyncService(),
             };
         }
 

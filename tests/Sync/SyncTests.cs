@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using ICSharpCode.SharpZipLib.Zip;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using mobileSync;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Tests.Sync
+{
+    /// <summary>
+    /// 015 talks to http://sync-service.example (fixed in the code): /etc/hosts points it here
+    /// (scripts/services.sh add_hosts) and the stand-in listens on port 80.
+    /// </summary>
+    [Collection("VendorServer port 80")]
+    public class SyncTests : IClassFixture<SyncTests.Port80>
+    {
+        /// <summary>One stand-in for the class: clients keep their connections to port 80 open.</summary>
+        public class Port80 : IDisposable
+        {
+            public readonly VendorServer.Server Server = new VendorServer.Server(80, NewDir());
+            public void Dispose() { Server.Dispose(); }
+        }
+
+        readonly VendorServer.Server server;
+        public SyncTests(Port80 port80) { server = port80.Server; }
+
+        static string NewDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "sync" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        /// <summary>Posts whatever it is sent to a queue that nobody runs: a UI thread busy in the call.</summary>
+        class BlockedUiContext : SynchronizationContext
+        {
+            public int Posted;
+            public override void Post(SendOrPostCallback d, object state) { Interlocked.Increment(ref Posted); }
+        }
+
+        [Fact]
+        public void Export_FromTheUiThread_UploadsTablesAsJsonZip()
+        {
+            string dir = NewDir();
+            string dbPath = Path.Combine(dir, "daten.s3db");
+            using (var con = new SQLiteConnection("Data Source=" + dbPath))
+            {
+                con.Open();
+                new SQLiteCommand(@"CREATE TABLE Kunden (Id INTEGER PRIMARY KEY, Name TEXT NOT NULL, Ort TEXT NULL);
+                    CREATE INDEX ix_kunden_ort ON Kunden (Ort);
+                    CREATE TABLE Projekte (Id INTEGER PRIMARY KEY, KundenId INTEGER, Titel TEXT, Erledigt INTEGER);
+                    INSERT INTO Kunden VALUES (1, 'Müller', 'Köln'), (2, 'Schmidt', NULL);
+                    INSERT INTO Projekte VALUES (7, 1, 'Bad', 0), (8, 2, 'Dach', 1);", con).ExecuteNonQuery();
+            }
+            {
+                bool ok = false;
+                var ui = new BlockedUiContext();
+                var export = Task.Run(() =>
+                {
+                    SynchronizationContext.SetSynchronizationContext(ui);
+                    var exporter = new DbExporter(dbPath, "4711", "sync", "geheim");
+                    ok = exporter.readData(new Dictionary<string, string> { { "Kunden", "a" }, { "Projekte", "a WHERE a.Erledigt = 0" } }, Path.Combine(dir, "export"));
+                });
+                Assert.True(export.Wait(60000), "readData returns while the UI thread is blocked in it");
+                Assert.True(ok);
+                Assert.True(ui.Posted > 0);
+
+                string[] parts = Directory.GetFiles(Path.Combine(server.DataDirectory, "sync", "4711", "export"));
+                Assert.Equal(new[] { "mobDat1.zip" }, parts.Select(Path.GetFileName));
+                var texts = new Dictionary<string, string>();
+                using (var zip = new ZipFile(parts[0]))
+                    foreach (ZipEntry e in zip)
+                        using (var r = new StreamReader(zip.GetInputStream(e), Encoding.UTF8)) texts[e.Name] = r.ReadToEnd();
+                Assert.Equal(new[] { "files.txt", "Kunden.txt", "Projekte.txt" }, texts.Keys.OrderBy(k => k, StringComparer.OrdinalIgnoreCase));
+
+                var files = JObject.Parse(texts["files.txt"]);
+                Assert.Equal("INSERT INTO Kunden (Id, Name, Ort) VALUES (?, ?, ?)", (string)files["Kunden"]["insertCommand"]);
+                Assert.Equal("CREATE TABLE [Kunden] ([Id] INTEGER PRIMARY KEY  NOT NULL,[Name] TEXT NOT NULL,[Ort] TEXT NULL,[padid] TEXT NULL)", (string)files["Kunden"]["createCommand"]);
+                Assert.Contains("CREATE INDEX ix_kunden_ort ON Kunden (Ort)", (string)files["Kunden"]["listindices"][0]);
+                var kunden = JObject.Parse(texts["Kunden.txt"])["Kunden"];
+                Assert.Equal("Köln", (string)kunden[0]["Ort"]);
+                Assert.Equal(2, kunden.Count());
+                Assert.Equal("Bad", (string)JObject.Parse(texts["Projekte.txt"])["Projekte"].Single()["Titel"]);
+            }
+        }
+
+        [Fact]
+        public void Import_ReadsOrdersFromTheAppAndMarksThemRead()
+        {
+            {
+                // The mobile app hands in an order.
+                using (var app = new WebClient())
+                    app.UploadString("http://sync-service.example/api/v1/admin/4712/import/?username=pad&password=pad", "POST",
+                        "{\"table_name\":\"Projekte\",\"auftrag\":\"neu\",\"values\":{\"Titel\":\"Heizung\"},\"User\":\"Max\",\"PadId\":\"3\"}");
+
+                var w = new write();
+                var auftraege = JsonConvert.DeserializeObject<List<jsonData>>(w.getAuftraege("4712", "sync", "geheim"));
+                var auftrag = Assert.Single(auftraege);
+                Assert.Equal("Heizung", auftrag.values["Titel"]);
+                Assert.Equal("Projekte", auftrag.table_name);
+
+                Assert.True(w.setAuftragErledigt("4712", "sync", "geheim", long.Parse(auftrag.Id)));
+                Assert.Empty(JsonConvert.DeserializeObject<List<jsonData>>(w.getAuftraege("4712", "sync", "geheim")));
+                Assert.False(w.setAuftragErledigt("4712", "sync", "geheim", 99));
+            }
+        }
+    }
+}
