@@ -257,9 +257,10 @@ namespace FileUploader
 					else{OnProgress("Fehler",percent);}
 						aktiv = false;				
 				}
-			catch(Exception)
+			catch(Exception) when (!canceld)
 			{
 				// Any failure ends with 0 percent and aktiv false, so the caller can start again.
+				// A cancel already reported "Abgebrochen"; the thread abort it raises ends here.
 				if(InternetCS.IsConnectedToInternet() == false)
 				{							OnProgress("Keine Internet-Verbindung verfügbar - Bitte prüfen Sie Ihre Internetverbindung",0);}
 				else{		OnProgress("Fehler beim Upload",0);}

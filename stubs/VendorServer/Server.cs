@@ -27,6 +27,7 @@ namespace VendorServer
             {
                 new UpdateService(),
                 new SyncService(),
+                new MobileService(),
             };
         }
 
