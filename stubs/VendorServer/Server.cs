@@ -28,6 +28,7 @@ namespace VendorServer
                 new UpdateService(),
                 new SyncService(),
                 new MobileService(),
+                new WelretixServer(),
             };
         }
 

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace pro.handwerk.net.Forms.Termine
 {
-	public partial class TerminEdit : JalrolorUserControl, IJalrolorUserControl, IJalrolorUserControlReturnId, IJalrolorUserControlCopyable
+	public partial class TerminEdit : SchoUserControl, ISchoUserControl, ISchoUserControlReturnId, ISchoUserControlCopyable
 	{
 		private TerminAbs termin;
 		private TerminAbs orgTermin;
@@ -42,7 +42,7 @@ namespace pro.handwerk.net.Forms.Termine
                 {
 				// The connection is held open just for this one load and released right after.
 				programSettings.dbase.Instance.SetKeepConnectedStatus(true);
-				this.projekt = global::database.JalrolorDatabaseObjekt.db_load<AbsProjekt>(t.ProjektId, 1, null);
+				this.projekt = global::database.SchoDatabaseObjekt.db_load<AbsProjekt>(t.ProjektId, 1, null);
 				programSettings.dbase.Instance.SetKeepConnectedStatus(false);
 				t.parent = projekt;
              }
@@ -80,7 +80,7 @@ namespace pro.handwerk.net.Forms.Termine
 				this.updateProjektLabel();
 			}
 
-			global::database.MonitoringList<Mitarbeiter> l = global::database.JalrolorDatabaseObjekt.db_load_list<Mitarbeiter>( new global::database.queryInfo() );
+			global::database.MonitoringList<Mitarbeiter> l = global::database.SchoDatabaseObjekt.db_load_list<Mitarbeiter>( new global::database.queryInfo() );
 
 
 			this.TerminBindingSource.DataSource = this.termin;
@@ -145,7 +145,7 @@ namespace pro.handwerk.net.Forms.Termine
 								long prKey = Convert.ToInt64(fi.Value);
 								if (prKey > 0)
 								{
-                                    projekt = global::database.JalrolorDatabaseObjekt.db_load<AbsProjekt>(prKey, 99, null);
+                                    projekt = global::database.SchoDatabaseObjekt.db_load<AbsProjekt>(prKey, 99, null);
 									// Setting the type first clears the current item, so the name
 									// and status labels rebind to the newly loaded object.
 									this.projektBindingSource.DataSource = typeof(AbsProjekt);
@@ -200,7 +200,7 @@ namespace pro.handwerk.net.Forms.Termine
 
 		}
 
-		#region IJalrolorUserControl Members
+		#region ISchoUserControl Members
 
 		public string controlType()
 		{
@@ -275,7 +275,7 @@ namespace pro.handwerk.net.Forms.Termine
 			List<projektAdresse> l = new List<projektAdresse>();
             if (projekt != null)
             {
-				Kunden k = global::database.JalrolorDatabaseObjekt.db_load<Kunden>(projekt.KundenId, 99);
+				Kunden k = global::database.SchoDatabaseObjekt.db_load<Kunden>(projekt.KundenId, 99);
                 // The menu appears only if the customer has at least one person. The project
                 // address is added only in that case, and only if one of its three lines is
                 // non-empty.
@@ -340,16 +340,16 @@ namespace pro.handwerk.net.Forms.Termine
         {
 			if (projekt != null)
 			{
-				global::database.JalrolorDatabaseObjekt.db_save( global::database.JalrolorDatabaseObjekt.db_saveObject<TerminAbs>(null, termin, "termine", projekt, false, "Termine"), true);
+				global::database.SchoDatabaseObjekt.db_save( global::database.SchoDatabaseObjekt.db_saveObject<TerminAbs>(null, termin, "termine", projekt, false, "Termine"), true);
 				ObjectHelper.setNewState(termin);
 			}
 			else
 			{
-				global::database.JalrolorDatabaseObjekt.db_save( global::database.JalrolorDatabaseObjekt.db_saveObject<TerminAbs>(null, termin, "termine", projekt, false, "Termine"), true);
+				global::database.SchoDatabaseObjekt.db_save( global::database.SchoDatabaseObjekt.db_saveObject<TerminAbs>(null, termin, "termine", projekt, false, "Termine"), true);
 				ObjectHelper.setNewState(termin);
 
 			}
-			JalrolorForms f = formManager.Instance.getForm("TerminPlaner");
+			SchoForms f = formManager.Instance.getForm("TerminPlaner");
 			// The planner is refreshed only if it is open and its first control is a TerminPlaner.
 			if (f != null && f.Controls.Count > 0 && f.Controls[0] is TerminPlaner)
 			{
@@ -436,7 +436,7 @@ namespace pro.handwerk.net.Forms.Termine
 
 		private void pbKalender_Click(object sender, EventArgs e)
 		{
-			JalrolorForms sf = formManager.Instance.getForm("TerminPlaner");
+			SchoForms sf = formManager.Instance.getForm("TerminPlaner");
 			if (sf == null)
 			{
 				// StartTermin is a string, and DateTime.Parse reads it with the current culture.
@@ -529,7 +529,7 @@ namespace pro.handwerk.net.Forms.Termine
 				Mitarbeiter olm = b as Mitarbeiter;
 				// The employee is reloaded by Id, and that loaded instance is added rather than
 				// the grid row object.
-				Mitarbeiter realMitarbeiter = global::database.JalrolorDatabaseObjekt.db_load<Mitarbeiter>(olm.Id, 99);
+				Mitarbeiter realMitarbeiter = global::database.SchoDatabaseObjekt.db_load<Mitarbeiter>(olm.Id, 99);
 				if(!termin.Mitarbeiter.liste.Contains(olm))
                 {
 					termin.Mitarbeiter.addItem(realMitarbeiter);
@@ -560,7 +560,7 @@ namespace pro.handwerk.net.Forms.Termine
             }
         }
 
-        #region IJalrolorUserControlCopyable Members
+        #region ISchoUserControlCopyable Members
 
         public void CopyToClipboard()
         {
