@@ -15,7 +15,7 @@ namespace elneDex.Forms
         /// and closing handler act on this instance. It stays null until a start method finds its
         /// file.
         /// </summary>
-        private fileUploader uploader;
+        private FileUploader.fileUploader uploader;
         
         public uploadSqlMobile()
         {
@@ -38,8 +38,8 @@ namespace elneDex.Forms
 	                nvc.Add("bsmpass", bsmpass);
 	                nvc.Add("bsmuser", bsmuser);
 	                
-	                uploader = new fileUploader(uri.ToString(), namen, nvc);
-	                uploader.Progress += new fileUploader.ProgressEventHandler(uploader_Progress);
+	                uploader = new FileUploader.fileUploader(uri.ToString(), namen, nvc);
+	                uploader.Progress += new FileUploader.fileUploader.ProgressEventHandler(uploader_Progress);
 	                uploader.StartUpload();
                 }
                 catch{
@@ -61,8 +61,8 @@ namespace elneDex.Forms
 	                nvc.Add("bsmpass", bsmpass);
 	                nvc.Add("bsmuser", bsmuser);
 	                
-	                uploader = new fileUploader(uri.ToString(), namen, nvc);
-	                uploader.Progress += new fileUploader.ProgressEventHandler(uploader_Progress);
+	                uploader = new FileUploader.fileUploader(uri.ToString(), namen, nvc);
+	                uploader.Progress += new FileUploader.fileUploader.ProgressEventHandler(uploader_Progress);
 	                uploader.StartUpload();
                 }
                 catch{
@@ -89,8 +89,8 @@ namespace elneDex.Forms
 	                nvc.Add("bsmuser", bsmuser);
 	                nvc.Add("databaseName", databaseName);
 	                
-	                uploader = new fileUploader(uri.ToString(), namen, nvc);
-	                uploader.Progress += new fileUploader.ProgressEventHandler(uploader_Progress);
+	                uploader = new FileUploader.fileUploader(uri.ToString(), namen, nvc);
+	                uploader.Progress += new FileUploader.fileUploader.ProgressEventHandler(uploader_Progress);
 	                uploader.StartUpload();
                 }
                 catch{
