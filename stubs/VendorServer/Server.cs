@@ -28,6 +28,8 @@ namespace VendorServer
                 new UpdateService(),
                 new SyncService(),
                 new MobileService(),
+                new HotlineService(),
+                new MaxprintService(),
                 new WelretixServer(),
             };
         }
