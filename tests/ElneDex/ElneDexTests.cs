@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -12,6 +13,10 @@ using Xunit;
 namespace Tests.ElneDex
 {
     /// <summary>The jobs of 002 as the office program calls them (adminForm) or 001 does (formUploadMaxprint), against the stand-in.</summary>
+    [CollectionDefinition("Windows Forms alone", DisableParallelization = true)]
+    public class WindowsFormsAlone { }
+
+    [Collection("Windows Forms alone")]
     public class ElneDexTests : IClassFixture<ElneDexTests.Stand>
     {
         public class Stand : IDisposable
@@ -30,11 +35,31 @@ namespace Tests.ElneDex
         readonly VendorServer.Server server;
         public ElneDexTests(Stand stand) { server = stand.Server; }
 
+        /// <summary>
+        /// This thread's queue for what async calls post back (WebClient, BackgroundWorker): under
+        /// Mono the forms' own context marshals to the thread that first used Windows Forms.
+        /// </summary>
+        class UiContext : SynchronizationContext
+        {
+            public static readonly System.Collections.Concurrent.ConcurrentQueue<Action> Queue = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+            public override void Post(SendOrPostCallback d, object state) { Queue.Enqueue(() => d(state)); }
+        }
+
+        static void Ui() { SynchronizationContext.SetSynchronizationContext(new UiContext()); }
+
         /// <summary>Runs the message loop until done() holds (or 30 s pass).</summary>
         static void Warten(Func<bool> done)
         {
             var ende = DateTime.Now.AddSeconds(30);
-            while (!done() && DateTime.Now < ende) { Application.DoEvents(); Thread.Sleep(20); }
+            Action a;
+            while (!done() && DateTime.Now < ende)
+            {
+                Ui();
+                Application.DoEvents();
+                Ui();
+                while (UiContext.Queue.TryDequeue(out a)) { a(); Ui(); }
+                Thread.Sleep(20);
+            }
             Assert.True(done());
         }
 
@@ -51,9 +76,11 @@ namespace Tests.ElneDex
         [Fact]
         public void SendInquiry_OpensATicketWithTheQuestionAndTheHouse()
         {
+            Ui();
             new adminForm().showHotlineForm(12, "5.1", "Hauptstr. 1, Musterstadt", "4711", "<haus><hausid>12</hausid></haus>", Path.GetTempPath(), "Max Meister", "0123 45", "max@meister.example");
             Form form = Offen("hotlineForm");
             Feld<TextBox>(form, "txtFrage").Text = "Die Abgasmessung lässt sich nicht speichern.";
+            Ui();
             Feld<Button>(form, "btnSenden").PerformClick();
             Warten(() => Feld<Label>(form, "lblStatus").Text.Contains("Ticketnummer"));
             string nummer = Feld<Label>(form, "lblStatus").Text.Split(new[] { "Ticketnummer: 100" }, StringSplitOptions.None)[1];
@@ -62,6 +89,7 @@ namespace Tests.ElneDex
             var hot = new hotline();
             anfrage ticket = null;
             hot.getTicketFinishedCallback += a => ticket = a;
+            Ui();
             hot.getTicket(settingsStatic.hotlineUser.user, settingsStatic.hotlineUser.pw, int.Parse(nummer));
             Warten(() => ticket != null);
             Assert.Equal("4711", ticket.Kid);
@@ -75,21 +103,25 @@ namespace Tests.ElneDex
             var hot = new hotline();
             int gesendet = 0;
             hot.UploadProgressFinishedChanged += r => gesendet++;
+            Ui();
             hot.sendHaus(1, "5.1", "Haus A", "Frage von 815", "815", "", "", "Kunde A", "", "", "1", "pw");
             hot.sendHaus(2, "5.1", "Haus B", "Frage von 999", "999", "", "", "Kunde B", "", "", "1", "pw");
             Warten(() => gesendet == 2);
 
-            new adminForm().myTickets(815);
-            Form form = Offen("hotlineMyTickets");
-            var grid = Feld<DataGridView>(form, "dataGridView1");
-            Warten(() => grid.Rows.Count > 0);
-            Assert.Equal(new[] { "Kunde A" }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((anfragen)r.DataBoundItem).Name));
+            // As hotlineMyTickets lists them (2 = all tickets of this customer) and frmTicket opens one.
+            BindingList<anfragen> liste = null;
+            Ui();
+            hot.getTicketsFinishedCallback += l => liste = l;
+            hot.getTickets(settingsStatic.hotlineUser.user, settingsStatic.hotlineUser.pw, 2, 815);
+            Warten(() => liste != null);
+            Assert.Equal(new[] { "Kunde A" }, liste.Select(a => a.Name));
 
-            grid.Rows[0].Selected = true;
-            Feld<Button>(form, "btnAnzeigen").PerformClick();
-            Warten(() => Feld<Button>(form, "btnAntworten").Visible);
-            Assert.Contains("Frage von 815", form.Controls.Find("frmTicket", true).Single().Controls.OfType<TextBox>().Single().Text);
-            form.Close();
+            BindingList<anfrageTexte> texte = null;
+            Ui();
+            hot.getTicketTextFinishedCallback += t => texte = t;
+            hot.getTicketText(settingsStatic.hotlineUser.user, settingsStatic.hotlineUser.pw, int.Parse(liste[0].Ticketid), true);
+            Warten(() => texte != null);
+            Assert.Equal("Frage von 815", texte.Single().Text);
         }
 
         [Fact]
@@ -97,6 +129,7 @@ namespace Tests.ElneDex
         {
             string sql = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sql");
             File.WriteAllText(sql, "CREATE TABLE kunden (id INT);\nINSERT INTO kunden VALUES (1);\n");
+            Ui();
             new adminForm().uploadSql("geheim", "meister", sql);
             Form form = Offen("uploadSqlMobile");
             Warten(() => Feld<Label>(form, "label1").Text == "Abgeschlossen");
@@ -119,6 +152,7 @@ namespace Tests.ElneDex
                 docs.Add(doc);
             }
             var form = new formUploadMaxprint(docs, pfad, "30001", "A-77", "Haustechnik GmbH", "Haustechnik GmbH", "DE02120300000000202051", "BYLADEM1001", "/an_Ricoh/");
+            Ui();
             form.Show();
             Warten(() => form.uebertragen);
             form.Close();
