@@ -28,6 +28,10 @@ namespace VendorServer
                 new UpdateService(),
                 new PostserviceApi(),
                 new PostserviceFlyer(),
+                new SyncService(),
+                new MobileService(),
+                new HotlineService(),
+                new MaxprintService(),
                 new WelretixServer(),
             };
         }
