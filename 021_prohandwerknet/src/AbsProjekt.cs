@@ -5,7 +5,6 @@ using database;
 using System.Data;
 using System.Windows.Forms;
 using pro.handwerk.net.database;
-using dbase = programSettings.dbase;
 using System.ComponentModel;
 
 namespace pro.handwerk.net
@@ -987,7 +986,7 @@ namespace pro.handwerk.net
             string projektNummer = "";
 
             // Datensätze auslesen
-            DataTable rows = dbase.Instance.ExecuteQuery("SELECT Projektnummer FROM `projekte` WHERE Id = '" + id + "'");
+            DataTable rows = programSettings.dbase.Instance.ExecuteQuery("SELECT Projektnummer FROM `projekte` WHERE Id = '" + id + "'");
             if (rows.Rows.Count > 0)
             {
                 foreach (DataRow row in rows.Rows)

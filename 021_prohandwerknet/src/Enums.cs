@@ -83,6 +83,7 @@ namespace pro.handwerk.net
         GENESIS_FEUERUNGSKONTROLLE = 8,
         GENESIS_BRANDSCHUTZ = 9,
         INDIVIDUELL = 10,
+        BELVAVIK_GEBAEUDE = 11,
     }
 
     public enum LogoAusdruckKopf
@@ -218,6 +219,7 @@ namespace pro.handwerk.net
         Unique = 0,
         Multiple = 1,
         Tabbed = 2,
+        SelfOpened = 3,
     }
 
     /// <summary>

@@ -67,7 +67,7 @@ namespace pro.handwerk.net
                 else
                 {
                     this.AccessConfiguration = new byte[SchoAccessControl.StandardAccess.Length];
-                    SecurityHelper.Decrypt(m.zugriff, "<passphrase>", "<salt>").CopyTo(this.AccessConfiguration, 0);
+                    SecurityHelper.Decrypt(m.zugriff, "<ENCRYPTION_PASSWORD>", "<ENCRYPTION_SALT>").CopyTo(this.AccessConfiguration, 0);
                 }
 
             #endregion + Zugriffsarray bestimmen +
@@ -309,7 +309,7 @@ namespace pro.handwerk.net
                 this.IsAdmin = ((CheckBox)sender).Checked;
                 if (this.IsAdmin)
                 {
-                    this.AccessConfiguration = SecurityHelper.Decrypt(SchoAccessControl.AdminAccess, "<passphrase>", "<salt>");
+                    this.AccessConfiguration = SecurityHelper.Decrypt(SchoAccessControl.AdminAccess, "<ENCRYPTION_PASSWORD>", "<ENCRYPTION_SALT>");
                     this.InitializeDataSource();
                 }
             }

@@ -3050,9 +3050,9 @@ namespace pro.handwerk.net
             {
                 return new List<relationDescriptor>()
                 {
-                    new relationDescriptor(relationDescription.oneToMany, queryBuilder.getData<Mitarbeiter>()["primaryKey"], "", queryBuilder.getData<Mitarbeiter>()["databaseName"],typeof(Mitarbeiter)),
-                    new relationDescriptor(relationDescription.zeigtNachLinks, "AdressId", "PersonObjekt", queryBuilder.getData<personBezeichnungKunde>()["databaseName"],typeof(personBezeichnungKunde)),
-                    new relationDescriptor(relationDescription.zeigtNachLinks, "AdressId", "PersonObjekt", queryBuilder.getData<PersonBezeichnungLieferant>()["databaseName"],typeof(PersonBezeichnungLieferant))
+                    new relationDescriptor(relationDescription.MonitoringList, queryBuilder.getData<Mitarbeiter>()["primaryKey"], "", queryBuilder.getData<Mitarbeiter>()["databaseName"],typeof(Mitarbeiter)),
+                    new relationDescriptor(relationDescription.saveFirstProperty, "AdressId", "PersonObjekt", queryBuilder.getData<personBezeichnungKunde>()["databaseName"],typeof(personBezeichnungKunde)),
+                    new relationDescriptor(relationDescription.saveFirstProperty, "AdressId", "PersonObjekt", queryBuilder.getData<PersonBezeichnungLieferant>()["databaseName"],typeof(PersonBezeichnungLieferant))
                 };
             }
         }

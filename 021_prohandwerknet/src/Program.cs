@@ -50,7 +50,7 @@ namespace pro.handwerk.net
             programSettings.Instance.strAppPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData); // für Releaseversion auskommentieren
             // All app-specific paths that follow build on this folder and rely on its trailing
             // backslash. strExportPath and strKopienPath are appended to it as plain text.
-            programSettings.Instance.strAppPath = Path.Combine(programSettings.Instance.strAppPath, "pro.handwerk.net") + "\\";
+            programSettings.Instance.strAppPath = Path.Combine(programSettings.Instance.strAppPath, "pro.handwerk.net") + Path.DirectorySeparatorChar;
             programSettings.Instance.strVorlagenPath = Path.Combine(Application.StartupPath, "Templates");
             programSettings.Instance.strExportPath = programSettings.Instance.strAppPath + programSettings.Instance.strExportPath;
             programSettings.Instance.strKopienPath = programSettings.Instance.strAppPath + programSettings.Instance.strKopienPath;
@@ -710,7 +710,7 @@ namespace pro.handwerk.net
                     // under the program folder.
                     if (Konfiguration.Instance.DatenPfad == null || Konfiguration.Instance.DatenPfad == "")
                     {
-                        programSettings.Instance.DataPath = programSettings.Instance.strAppPath + "DATA\\";
+                        programSettings.Instance.DataPath = Path.Combine(programSettings.Instance.strAppPath, "Data") + Path.DirectorySeparatorChar;
                     }
                     else
                     {
@@ -720,14 +720,14 @@ namespace pro.handwerk.net
                     {
                         // This path has no trailing backslash. It is added when the path is copied
                         // into settings.
-                        programSettings.Instance.strDatabasePath = programSettings.Instance.strAppPath + "DATA\\DB";
+                        programSettings.Instance.strDatabasePath = Path.Combine(programSettings.Instance.strAppPath, "Data", programSettings.Instance.strDBZusatz);
                     }
                     else
                     {
                         programSettings.Instance.strDatabasePath = Konfiguration.Instance.DatenbankPfad;
                     }
                     programSettings.settings.strAppPath = programSettings.Instance.strAppPath;
-                    programSettings.settings.strDatabasePath = programSettings.Instance.strDatabasePath + "\\";
+                    programSettings.settings.strDatabasePath = programSettings.Instance.strDatabasePath + Path.DirectorySeparatorChar;
 
                     // When NetworkMysql is false, the database system keeps whatever default db
                     // sets.
@@ -787,7 +787,7 @@ namespace pro.handwerk.net
             else if(fs.network == 2)
             {
                 // Mysql Modus:
-                programSettings.Instance.DataPath = programSettings.Instance.strAppPath + "DATA\\";
+                programSettings.Instance.DataPath = Path.Combine(programSettings.Instance.strAppPath, "Data") + Path.DirectorySeparatorChar;
                 // In MySQL mode, the connection settings made in the dialog have to be in place
                 // already, because createDatabase needs them straight away.
                 Konfiguration.Instance.NetworkMysql = true;
@@ -838,8 +838,8 @@ namespace pro.handwerk.net
                 }
 
                 
-                programSettings.Instance.strDatabasePath = strPathDatabase + "\\";
-                programSettings.Instance.DataPath = strPathData + "\\";
+                programSettings.Instance.strDatabasePath = strPathDatabase + Path.DirectorySeparatorChar;
+                programSettings.Instance.DataPath = strPathData + Path.DirectorySeparatorChar;
                 programSettings.settings.strAppPath = programSettings.Instance.strAppPath;
                 programSettings.settings.strDatabasePath = programSettings.Instance.strDatabasePath;
                 programSettings.dbase.createInstance(programSettings.settings);

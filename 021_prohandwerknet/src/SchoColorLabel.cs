@@ -3,6 +3,7 @@ namespace pro.handwerk.net;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
+using Garsalia.Utilities.Forms;
 
 /// <summary>
 /// Label that shows a colour as hex text. Its text and background stay in step, and the text colour

@@ -146,7 +146,7 @@ namespace pro.handwerk.net
             returnedString.Append(ControlAssemblyName + ";");
             // control must implement ISchoUserControl, or the cast throws InvalidCastException.
             returnedString.Append(((ISchoUserControl)control).datenZuControl() + ";");
-            if (((SchoForms)Container).FormBorderStyle == SchoForms.FormStyle.OHNE_BORDER)
+            if (((SchoForms)Container).FormBorderStyle == FormBorderStyle.None)
             {
                 returnedString.Append("True;");
             }
@@ -172,7 +172,7 @@ namespace pro.handwerk.net
             returnedString.Append(((SchoForms)Container).WindowState + ";");
             returnedString.Append(ControlAssemblyName + ";");
             returnedString.Append(((ISchoUserControl)control).datenZuControl() + ";");
-            if (((SchoForms)Container).FormBorderStyle == SchoForms.FormStyle.OHNE_BORDER)
+            if (((SchoForms)Container).FormBorderStyle == FormBorderStyle.None)
             {
                 returnedString.Append("True;");
             }

@@ -329,6 +329,18 @@ namespace pro.handwerk.net
                 if (mgForm.MaximumSize.Width == 0)
                 { mgForm.setMaxBounds(); }
 
+                // IsLoaded is set only here, which ends the wait loop below. The handler is attached
+                // before the form is shown, because Mono raises Shown inside Show and ShowDialog.
+                mgForm.Shown += (sender, e) =>
+                {
+                        ((windowInfo)((SchoForms)sender).nfo).IsLoaded = true;
+
+                        if (sender is SchoForms && control is ISchoUserControl)
+                        {
+                            ((SchoForms)sender).Text = ((ISchoUserControl)control).getHeaderText();
+                        }
+                };
+
                 if (modal)
                 { mgForm.ShowDialog(); }
                 else
@@ -350,18 +362,6 @@ namespace pro.handwerk.net
                      ((Form)sender).Validate();
 
                  };
-
-                // IsLoaded is set only here, which ends the wait loop below; Shown fires after the
-                // form has first been displayed.
-                mgForm.Shown += (sender, e) =>
-                {
-                        ((windowInfo)((SchoForms)sender).nfo).IsLoaded = true;
-
-                        if (sender is SchoForms && control is ISchoUserControl)
-                        {
-                            ((SchoForms)sender).Text = ((ISchoUserControl)control).getHeaderText();
-                        }
-                };
 
                 // Both end of a drag resize and programmatic size changes, such as maximize, are
                 // written back to the window info.

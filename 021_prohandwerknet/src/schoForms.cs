@@ -3,6 +3,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using pro.handwerk.net.Forms;
+using pro.handwerk.net.Forms.Personen;
 using pro.handwerk.net.Properties;
 using System.Diagnostics;
 using database;
@@ -298,7 +299,7 @@ namespace pro.handwerk.net {
 		public void setMaxBounds() {
 			//ist die NT-Leiste auf einem anderen Monitor
 			Screen curScreen = Screen.FromControl(this);
-			Screen mainScreen = Screen.FromControl(programSettings.Instance.mainForm);
+			Screen mainScreen = Screen.FromControl((Control)programSettings.Instance.mainForm);
 			if (curScreen.DeviceName == mainScreen.DeviceName) {
 				//festlegen dass das Child nicht ins MainFenster reingeht
 				Control ntBar = ((mainForm)programSettings.Instance.mainForm).panelMainMenu;

@@ -42,7 +42,7 @@ namespace pro.handwerk.net.Controls
 
 			#region Iconwahl
 
-			if (icon == confirmIcon.Questionmark)
+			if (icon == confirmIcon.Fragezeichen)
 			{
 				pbStatus.Image = Grafik.cancelBox;
 			}

@@ -32,7 +32,7 @@ namespace pro.handwerk.net.Forms.FirstStart
             this.tbPath = new pro.handwerk.net.SchoTextBox();
             this.btnSave = new pro.handwerk.net.SchoButton();
             this.btnCancel = new pro.handwerk.net.SchoButton();
-            this.lblChooseFBPath = new EinsPlusEinsCore.Core.Controls.transparentLabel();
+            this.lblChooseFBPath = new pro.handwerk.net.transparentLabel();
             this.SuspendLayout();
             // 
             // tbPath
@@ -102,6 +102,6 @@ namespace pro.handwerk.net.Forms.FirstStart
         private SchoTextBox tbPath;
         private SchoButton btnSave;
         private SchoButton btnCancel;
-        private EinsPlusEinsCore.Core.Controls.transparentLabel lblChooseFBPath;
+        private pro.handwerk.net.transparentLabel lblChooseFBPath;
     }
 }

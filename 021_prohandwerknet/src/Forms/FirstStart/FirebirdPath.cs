@@ -28,7 +28,7 @@ namespace pro.handwerk.net.Forms.FirstStart
             if (tbPath.Text.Length > 0)
             {
                 Path = tbPath.Text;
-                using (StreamWriter sw = new StreamWriter(Application.StartupPath + @"\firebirdpath.txt"))
+                using (StreamWriter sw = new StreamWriter(System.IO.Path.Combine(Application.StartupPath, "firebirdpath.txt")))
                 {
                     sw.WriteLine(Path);
                 }
@@ -43,9 +43,9 @@ namespace pro.handwerk.net.Forms.FirstStart
         /// </summary>
         private void FirebirdPath_Load(object sender, EventArgs e)
         {
-            if (File.Exists(Application.StartupPath + @"\firebirdpath.txt"))
+            if (File.Exists(System.IO.Path.Combine(Application.StartupPath, "firebirdpath.txt")))
             {
-                using (StreamReader sr = new StreamReader(Application.StartupPath + @"\firebirdpath.txt"))
+                using (StreamReader sr = new StreamReader(System.IO.Path.Combine(Application.StartupPath, "firebirdpath.txt")))
                 {
                     Path = sr.ReadLine();
                 }

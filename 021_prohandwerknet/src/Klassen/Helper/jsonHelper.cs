@@ -1,5 +1,5 @@
 using Newtonsoft.Json;
-using pro.handwerk.net.Forms.Sync;
+using mobileSync;
 using System.Data;
 
 namespace pro.handwerk.net.Klassen.Helper

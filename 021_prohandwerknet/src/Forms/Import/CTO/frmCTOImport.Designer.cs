@@ -31,7 +31,7 @@ namespace pro.handwerk.net.Forms.Import.CTO
         {
             this.schoPanel1 = new pro.handwerk.net.SchoPanel();
             this.btnCancel = new pro.handwerk.net.SchoButton();
-            this.lblStatus = new EinsPlusEinsCore.Core.Controls.transparentLabel();
+            this.lblStatus = new pro.handwerk.net.transparentLabel();
             this.pbStatus = new System.Windows.Forms.ProgressBar();
             this.btnImport = new pro.handwerk.net.SchoButton();
             this.bw = new System.ComponentModel.BackgroundWorker();
@@ -131,7 +131,7 @@ namespace pro.handwerk.net.Forms.Import.CTO
 
         private SchoPanel schoPanel1;
         private SchoButton btnCancel;
-        private EinsPlusEinsCore.Core.Controls.transparentLabel lblStatus;
+        private pro.handwerk.net.transparentLabel lblStatus;
         private System.Windows.Forms.ProgressBar pbStatus;
         private SchoButton btnImport;
         private System.ComponentModel.BackgroundWorker bw;
