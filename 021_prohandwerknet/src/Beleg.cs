@@ -924,13 +924,14 @@ namespace pro.handwerk.net
         }
 
         /// <summary>
-        /// The VAT per rate of the calculated sections (BelegGruppe.mwstListe), with the document
-        /// discount taken off the net and the document surcharge added to the first rate; the VAT
-        /// is then computed on that net and rounded.
+        /// The VAT per rate of the calculated sections (BelegGruppe.mwstListe): the net of each rate
+        /// less the document discount, plus its share of the document surcharge (by the net of that
+        /// rate in the sections carrying the surcharge), and the VAT on that net, rounded.
         /// </summary>
         public Dictionary<string, MwStObject> mwstListe()
         {
             Dictionary<string, MwStObject> liste = new Dictionary<string, MwStObject>();
+            Dictionary<string, decimal> zuschlagsBasis = new Dictionary<string, decimal>();
             foreach (BelegGruppe g in berechneteGruppen)
             {
                 foreach (KeyValuePair<string, MwStObject> eintrag in g.mwstListe())
@@ -941,19 +942,24 @@ namespace pro.handwerk.net
                         m = new MwStObject();
                         m.MwStSatz = eintrag.Value.MwStSatz;
                         liste.Add(eintrag.Key, m);
+                        zuschlagsBasis.Add(eintrag.Key, 0);
                     }
                     m.nettoBetrag += eintrag.Value.nettoBetrag;
                     m.NettoBetragOhneAbschnittRabatt += eintrag.Value.NettoBetragOhneAbschnittRabatt;
                     m.BruttoBetragOhneAbschnittRabatt += eintrag.Value.BruttoBetragOhneAbschnittRabatt;
                     m.EnthalteneMehrwertsteuerOhneAbschnittRabatt += eintrag.Value.EnthalteneMehrwertsteuerOhneAbschnittRabatt;
+                    if (g.Zuschlag_aktiv) zuschlagsBasis[eintrag.Key] += eintrag.Value.nettoBetrag;
                 }
             }
-            bool erster = true;
-            foreach (MwStObject m in liste.Values)
+            decimal basis = zuschlagsBasis.Values.Sum();
+            decimal zuschlagRest = zuschlagBerechnet;
+            int i = 0;
+            foreach (KeyValuePair<string, MwStObject> eintrag in liste)
             {
-                m.nettoBetrag = runde(m.nettoBetrag - m.nettoBetrag * Rabatt / 100);
-                if (erster) m.nettoBetrag += zuschlagBerechnet;
-                erster = false;
+                MwStObject m = eintrag.Value;
+                decimal anteil = ++i == liste.Count ? zuschlagRest : runde(basis == 0 ? (i == 1 ? zuschlagBerechnet : 0) : zuschlagBerechnet * zuschlagsBasis[eintrag.Key] / basis);
+                zuschlagRest -= anteil;
+                m.nettoBetrag = runde(m.nettoBetrag - m.nettoBetrag * Rabatt / 100) + anteil;
                 m.EnthalteneMehrwertsteuer = runde(m.nettoBetrag * m.MwStSatz / 100);
                 m.Bruttobetrag = m.nettoBetrag + m.EnthalteneMehrwertsteuer;
             }

@@ -820,17 +820,16 @@ namespace pro.handwerk.net
                         if (!decimal.TryParse(bp.Steuersatz.ToString(), out mwSatz)) mwSatz = 0;
                         if (mwSatz != 0)
                         {
-                            // All non-zero rates are collected under the single key "st". MwStSatz
-                            // keeps the rate of the first position only, so positions with
-                            // different rates are merged into one entry.
-                            if (mwst.ContainsKey("st"))
+                            // One entry per rate, keyed by the rate.
+                            string key = mwSatz.ToString("0.####", System.Globalization.CultureInfo.InvariantCulture);
+                            if (mwst.ContainsKey(key))
                             {
-                                mwst["st"].Bruttobetrag += bp.PreisPosition_mitMwStMitAbschnittRabatt;
-                                mwst["st"].nettoBetrag += bp.PreisPosition_ohneMwStMitAbschnittRabatt;
-                                mwst["st"].NettoBetragOhneAbschnittRabatt += bp.PreisPosition_ohneMwSt;
-                                mwst["st"].BruttoBetragOhneAbschnittRabatt += bp.PreisPosition_mitMwSt;
-                                mwst["st"].EnthalteneMehrwertsteuerOhneAbschnittRabatt += bp.PreisPosition_nurMwSt;
-                                mwst["st"].EnthalteneMehrwertsteuer += bp.PreisPosition_nurMwStMitAbschnittsRabatt;
+                                mwst[key].Bruttobetrag += bp.PreisPosition_mitMwStMitAbschnittRabatt;
+                                mwst[key].nettoBetrag += bp.PreisPosition_ohneMwStMitAbschnittRabatt;
+                                mwst[key].NettoBetragOhneAbschnittRabatt += bp.PreisPosition_ohneMwSt;
+                                mwst[key].BruttoBetragOhneAbschnittRabatt += bp.PreisPosition_mitMwSt;
+                                mwst[key].EnthalteneMehrwertsteuerOhneAbschnittRabatt += bp.PreisPosition_nurMwSt;
+                                mwst[key].EnthalteneMehrwertsteuer += bp.PreisPosition_nurMwStMitAbschnittsRabatt;
                             }
                             else
                             {
@@ -842,7 +841,7 @@ namespace pro.handwerk.net
                                 mwo.EnthalteneMehrwertsteuerOhneAbschnittRabatt = bp.PreisPosition_nurMwSt;
                                 mwo.EnthalteneMehrwertsteuer = bp.PreisPosition_nurMwStMitAbschnittsRabatt;
                                 mwo.MwStSatz = bp.Steuersatz;
-                                mwst.Add("st", mwo);
+                                mwst.Add(key, mwo);
                             }
                         }
                     }

@@ -120,7 +120,7 @@ namespace pro.handwerk.net.Forms.FirstStart
         
         string explodeIp(string v)
         {
-            string[] part = v.Split(new char[] { ',' });
+            string[] part = v.Split(new char[] { ',', '.' });
             return trimOctet(part[0]) + "." + 
                    trimOctet(part[1]) + "." + 
                    trimOctet(part[2]) + "." +
