@@ -1,0 +1,88 @@
+namespace pro.handwerk.net
+{
+    partial class lieferantListe
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Vom Komponenten-Designer generierter Code
+
+        private void InitializeComponent()
+        {
+            this.dgvListe = new System.Windows.Forms.DataGridView();
+            this.colLieferantennummer = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colKurzbezeichnung = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvListe)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // dgvListe
+            // 
+            this.dgvListe.AllowUserToAddRows = false;
+            this.dgvListe.AllowUserToDeleteRows = false;
+            this.dgvListe.AutoGenerateColumns = false;
+            this.dgvListe.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvListe.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.colLieferantennummer,
+            this.colName,
+            this.colKurzbezeichnung});
+            this.dgvListe.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvListe.Location = new System.Drawing.Point(0, 0);
+            this.dgvListe.Name = "dgvListe";
+            this.dgvListe.ReadOnly = true;
+            this.dgvListe.RowHeadersVisible = false;
+            this.dgvListe.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvListe.Size = new System.Drawing.Size(600, 400);
+            this.dgvListe.TabIndex = 0;
+            // 
+            // colLieferantennummer
+            // 
+            this.colLieferantennummer.DataPropertyName = "Lieferantennummer";
+            this.colLieferantennummer.HeaderText = "LIEFERANTENNUMMER";
+            this.colLieferantennummer.Name = "colLieferantennummer";
+            this.colLieferantennummer.ReadOnly = true;
+            // 
+            // colName
+            // 
+            this.colName.DataPropertyName = "Name";
+            this.colName.HeaderText = "LIEFERANT_NAME";
+            this.colName.Name = "colName";
+            this.colName.ReadOnly = true;
+            // 
+            // colKurzbezeichnung
+            // 
+            this.colKurzbezeichnung.DataPropertyName = "Kurzbezeichnung";
+            this.colKurzbezeichnung.HeaderText = "DGV_KURZBEZEICHNUNG";
+            this.colKurzbezeichnung.Name = "colKurzbezeichnung";
+            this.colKurzbezeichnung.ReadOnly = true;
+            // 
+            // lieferantListe
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.dgvListe);
+            this.MinimumSize = new System.Drawing.Size(400, 300);
+            this.Name = "lieferantListe";
+            this.Size = new System.Drawing.Size(600, 400);
+            this.Load += new System.EventHandler(this.lieferantListe_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvListe)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.DataGridView dgvListe;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colLieferantennummer;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colKurzbezeichnung;
+    }
+}
