@@ -1,0 +1,141 @@
+using System.Windows.Forms;
+
+namespace pro.handwerk.net
+{
+    partial class kundenWahl
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.txtSuche = new SchoTextBox();
+            this.dgvKunden = new System.Windows.Forms.DataGridView();
+            this.colKundennummer = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPersonen = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.btnOK = new SchoPictureBox();
+            this.btnAbort = new SchoPictureBox();
+            this.languageTooltip1 = new languageTooltip();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvKunden)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnOK)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnAbort)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // txtSuche
+            // 
+            this.txtSuche.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtSuche.Location = new System.Drawing.Point(5, 5);
+            this.txtSuche.Name = "txtSuche";
+            this.txtSuche.Size = new System.Drawing.Size(400, 20);
+            this.txtSuche.TabIndex = 0;
+            this.languageTooltip1.SetToolTip(this.txtSuche, "SUCHEN");
+            this.txtSuche.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtSuche_KeyDown);
+            // 
+            // dgvKunden
+            // 
+            this.dgvKunden.AllowUserToAddRows = false;
+            this.dgvKunden.AllowUserToDeleteRows = false;
+            this.dgvKunden.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvKunden.AutoGenerateColumns = false;
+            this.dgvKunden.BackgroundColor = System.Drawing.Color.White;
+            this.dgvKunden.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.colKundennummer, this.colName, this.colPersonen });
+            this.dgvKunden.Location = new System.Drawing.Point(5, 30);
+            this.dgvKunden.MultiSelect = false;
+            this.dgvKunden.Name = "dgvKunden";
+            this.dgvKunden.ReadOnly = true;
+            this.dgvKunden.RowHeadersVisible = false;
+            this.dgvKunden.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvKunden.Size = new System.Drawing.Size(446, 154);
+            this.dgvKunden.TabIndex = 1;
+            this.dgvKunden.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvKunden_CellDoubleClick);
+            this.dgvKunden.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvKunden_KeyDown);
+            // 
+            // colKundennummer
+            // 
+            this.colKundennummer.DataPropertyName = "Kundennummer";
+            this.colKundennummer.HeaderText = "Nr.";
+            this.colKundennummer.Name = "colKundennummer";
+            this.colKundennummer.Width = 70;
+            // 
+            // colName
+            // 
+            this.colName.DataPropertyName = "Name";
+            this.colName.HeaderText = "Name";
+            this.colName.Name = "colName";
+            this.colName.Width = 150;
+            // 
+            // colPersonen
+            // 
+            this.colPersonen.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.colPersonen.DataPropertyName = "personenName";
+            this.colPersonen.HeaderText = "Personen";
+            this.colPersonen.Name = "colPersonen";
+            // 
+            // btnOK
+            // 
+            this.btnOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnOK.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnOK.Image = Grafik.check;
+            this.btnOK.Location = new System.Drawing.Point(456, 30);
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Size = new System.Drawing.Size(40, 40);
+            this.btnOK.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.btnOK.TabStop = false;
+            this.languageTooltip1.SetToolTip(this.btnOK, "UEBERNEHMEN");
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+            // 
+            // btnAbort
+            // 
+            this.btnAbort.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnAbort.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnAbort.Image = Grafik.delete;
+            this.btnAbort.Location = new System.Drawing.Point(456, 76);
+            this.btnAbort.Name = "btnAbort";
+            this.btnAbort.Size = new System.Drawing.Size(40, 40);
+            this.btnAbort.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.btnAbort.TabStop = false;
+            this.languageTooltip1.SetToolTip(this.btnAbort, "ABBRECHEN");
+            this.btnAbort.Click += new System.EventHandler(this.btnAbort_Click);
+            // 
+            // kundenWahl
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.txtSuche);
+            this.Controls.Add(this.dgvKunden);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.btnAbort);
+            this.Name = "kundenWahl";
+            this.Size = new System.Drawing.Size(500, 189);
+            this.Load += new System.EventHandler(this.kundenWahl_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvKunden)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnOK)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnAbort)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        public SchoTextBox txtSuche;
+        private System.Windows.Forms.DataGridView dgvKunden;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colKundennummer;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPersonen;
+        private SchoPictureBox btnOK;
+        private SchoPictureBox btnAbort;
+        private languageTooltip languageTooltip1;
+    }
+}
