@@ -70,6 +70,18 @@ namespace pro.handwerk.net
         DDF36_45 = 5,
     }
 
+    /// <summary>
+    /// Execution type of a PRITALIX service, taken from the last character of its article number
+    /// (2, 3, 4); the value is the number of executions a year is split into.
+    /// </summary>
+    public enum DurchfuehrungTyp
+    {
+        STANDARD = 1,
+        KIRCHE = 2,
+        DRINGEND = 3,
+        EXPRESS = 4,
+    }
+
     public enum ImportMode
     {
         ABS = 0,
@@ -275,5 +287,13 @@ namespace pro.handwerk.net
         Adresse = 8,
         Angebot = 16,
         Dokument = 32,
+    }
+
+    /// <summary>
+    /// Billing state of a service (Leistung.Rgv): months of the year already billed.
+    /// </summary>
+    public static class rgvArt
+    {
+        public const int abgeschlossen = 12;
     }
 }

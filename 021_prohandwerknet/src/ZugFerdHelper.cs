@@ -25,9 +25,9 @@ public static class ZugFerdHelper
             var sourcePdfDokument = new PdfReader(pdfFile);
 
             PdfArray filespecs = sourcePdfDokument.Catalog
-                   .GetAsDict(PdfName.NAMES)
-                   .GetAsDict(PdfName.EMBEDDEDFILES)
-                   .GetAsArray(PdfName.NAMES);
+                   .GetAsDict(PdfName.Names)
+                   .GetAsDict(PdfName.Embeddedfiles)
+                   .GetAsArray(PdfName.Names);
             // The NAMES array alternates name and file spec, so each pass reads two entries and
             // advances i twice.
             for (int i = 0; i < filespecs.Size; )
@@ -39,7 +39,7 @@ public static class ZugFerdHelper
                 // the file name for that stream.
                 foreach (PdfName key in refs.Keys)
                 {
-                    PRStream ps = (PRStream)PdfReader.GetPdfObject(refs.GetAsIndirectObject(key));
+                    PrStream ps = (PrStream)PdfReader.GetPdfObject(refs.GetAsIndirectObject(key));
                     if (filespec.GetAsString(key).ToString().ToUpper().Contains(contentName))
                         {
                             return Encoding.UTF8.GetString(PdfReader.GetStreamBytes(ps));

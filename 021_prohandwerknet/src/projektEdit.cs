@@ -169,6 +169,8 @@ namespace pro.handwerk.net
             }
         }
 
+        public delegate void changesHappen();
+
         public event changesHappen ChangesHappen;
         public void OnChangesHappen()
         {

@@ -21,12 +21,6 @@ namespace pro.handwerk.net
 {
 	public partial class projektEditPritalix : SchoUserControl, ISchoUserControl, ISchoUserControlReturnId, ISchoUserControlCopyable
 	{
-		public long projektId;
-		private AbsProjekt projekt;
-		private database.Kunden kunde;
-		private kundenWahl wahl;
-		private Lieferant lieferant;
-		
 		/// <summary>
 		/// Reacts to appointment changes made elsewhere so the appointment list stays in step
 		/// without a reload. Only the appointment table is handled, and only its "ProjektId" field

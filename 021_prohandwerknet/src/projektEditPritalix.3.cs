@@ -603,7 +603,7 @@ namespace pro.handwerk.net
             plL.PersonObjekt = p;
             lief.PersonLieferant.addItem(plL, true, false);
 
-            queryInfo qI = SchoDatabaseObjekt.db_saveObject<Lieferant>(null, lief,"");
+            var qI = SchoDatabaseObjekt.db_saveObject<Lieferant>(null, lief,"");
             SchoDatabaseObjekt.db_save(qI, true);
 
             // The project is linked only if the save produced an id. Otherwise lieferantId keeps

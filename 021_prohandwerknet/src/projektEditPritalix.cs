@@ -1,6 +1,5 @@
 #pragma warning disable 1591 // no xml doc!
 using database;
-using global::Garsalia.License.Serial;
 using ortplzbox;
 using pro.handwerk.net.database;
 using pro.handwerk.net.Forms.CALBELORSuche;
@@ -188,6 +187,8 @@ namespace pro.handwerk.net
         private ComboBox cmbBank;
         private transparentLabel transparentLabel3;
         private SchoTextBox txtLieferant;
+
+        public delegate void changesHappen();
 
         public event projektEditPritalix.changesHappen ChangesHappen;
 

@@ -1,4 +1,5 @@
 using pro.handwerk.net.Klassen;
+using pro.handwerk.net.Klassen.Helper;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
