@@ -136,6 +136,54 @@ namespace pro.handwerk.net
             }
         }
 
+        /// <summary>
+        /// Status as display text (PROJEKTSTATUS_ keys); setting it picks the status with that text.
+        /// </summary>
+        public string StatusText
+        {
+            get { return Language.getString("PROJEKTSTATUS_" + status.ToString().ToUpper()); }
+            set
+            {
+                foreach (projektStatus s in Enum.GetValues(typeof(projektStatus)))
+                {
+                    if (Language.getString("PROJEKTSTATUS_" + s.ToString().ToUpper()) == value && s != status)
+                    {
+                        status = s;
+                        OnPropertyChanged("StatusText");
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Traffic light for lists: green when closed or finished, red when cancelled or complained about.
+        /// </summary>
+        public System.Drawing.Image StatusImage
+        {
+            get
+            {
+                switch (status)
+                {
+                    case projektStatus.Geschlossen:
+                    case projektStatus.Installation_abgeschlossen:
+                        return Grafik.indicator_green;
+                    case projektStatus.Abgebrochen:
+                    case projektStatus.Reklamation:
+                        return Grafik.indicator_red;
+                    default:
+                        return Grafik.indicator_neutral;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Datum as a short date for lists.
+        /// </summary>
+        public string DatumShort
+        {
+            get { return DatumObject.ToShortDateString(); }
+        }
+
         #region SchoDatabaseObjekt
         public override List<relationDescriptor> associatedTables { get { return null; } }
         public override string databaseName { get { return "projekte"; } }

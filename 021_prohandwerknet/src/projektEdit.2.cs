@@ -244,7 +244,7 @@ namespace pro.handwerk.net
                     // The save info is captured before removal, while the picture's file name and
                     // full-resolution image are still at hand. The delete is carried out later
                     // from bildInfo.
-                    var _binfo = new BildInfo.BildSaveInfo("", b.Datei, "delete", b.FullResImage, b);
+                    var _binfo = new Klassen.BildInfo.BildSaveInfo("", b.Datei, "delete", b.FullResImage, b);
                     projekt.Bilder.removeItem(b);
                     bildInfo.Add(_binfo);
                 }

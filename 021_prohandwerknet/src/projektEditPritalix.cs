@@ -206,7 +206,7 @@ namespace pro.handwerk.net
         /// </summary>
         public bool canNotClose => this.projekt.isModified;
 
-        private List<BildInfo.BildSaveInfo> bildInfo = new List<BildInfo.BildSaveInfo>();
+        private List<Klassen.BildInfo.BildSaveInfo> bildInfo = new List<Klassen.BildInfo.BildSaveInfo>();
         private MonitoringList<Beleg> listBelege = new MonitoringList<Beleg>();
 
         public projektEditPritalix()
