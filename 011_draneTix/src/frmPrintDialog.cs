@@ -33,6 +33,10 @@ namespace draneTix
         public SectionDocument _sectionDoc;
         public int anzahlSeiten;
         private bool enablePostservice = false;
+        /// <summary>
+        /// Set by the caller before the dialog is shown; the postal-service button is hidden otherwise.
+        /// </summary>
+        public bool showPostserviceButton = false;
 
         private sr_beleg report;
         private sr_beleg_linien reportLiniert;
@@ -42,7 +46,7 @@ namespace draneTix
         private sr_Bestellung reportBestellung;
         private sr_Mahnung reportMahnung;
         private sr_formularMain reportFormular;
-        private sr_BelegListe reportListe;
+        private SectionReport reportListe;
         private SEPAEinzug reportSepaeinzug;
         private SEPAAnschreiben reportSepaAnschreiben;
         private sr_LagerListe reportLagerListe;
@@ -198,7 +202,7 @@ namespace draneTix
             #endregion
 
 
-            btnPostservice.Visible = false;
+            btnPostservice.Visible = showPostserviceButton;
             try
             {
                 #region init
@@ -510,6 +514,8 @@ namespace draneTix
                         _initReportFormular();
                         break;
                     case "BELEG_LISTE":
+                    case "BELEG_LISTE_MANUELL":
+                    case "PRITALIX_ZUSAMMENFASSUNG":
                         _initReportBelegListe();
                         break;
                     case "SEPAEINZUG":
@@ -616,7 +622,9 @@ namespace draneTix
         {
             if (_ds != null)
             {
-                    reportListe = new sr_BelegListe(_ds);
+                    if (PrintJobSettings.Report.ToUpper() == "BELEG_LISTE_MANUELL") reportListe = new sr_BelegListe_manuell(_ds);
+                    else if (PrintJobSettings.Report.ToUpper() == "PRITALIX_ZUSAMMENFASSUNG") reportListe = new sr_Pritalix_Zusammenfassung(_ds);
+                    else reportListe = new sr_BelegListe(_ds);
 
                     if (!string.IsNullOrEmpty(_printerName))
                     {

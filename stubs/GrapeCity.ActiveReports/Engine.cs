@@ -176,8 +176,8 @@ namespace GrapeCity.ActiveReports
 
         /// <summary>
         /// The next record. A table's rows are read by the engine; a data reader too, unless the report
-        /// has a FetchData handler, which then reads on its own and clears EOF for each record it gives.
-        /// Without data and handler the report has one record.
+        /// has a FetchData handler, which then reads on its own and clears EOF for each record it gives (a handler
+        /// that never sets EOF gives one record). Without data and handler the report has one record.
         /// </summary>
         bool Fetch()
         {
@@ -199,8 +199,9 @@ namespace GrapeCity.ActiveReports
             if (report.HasFetchData)
             {
                 args.EOF = true;
+                args.Set = false;
                 report.OnFetchData(args);
-                return !args.EOF;
+                return args.Set ? !args.EOF : next++ == 0;
             }
             return next++ == 0;
         }

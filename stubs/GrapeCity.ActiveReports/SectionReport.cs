@@ -16,7 +16,10 @@ namespace GrapeCity.ActiveReports
 
         public class FetchEventArgs : EventArgs
         {
-            public bool EOF { get; set; }
+            bool eof;
+            /// <summary>Whether a handler set EOF: an unbound handler that never does gives one record.</summary>
+            internal bool Set;
+            public bool EOF { get { return eof; } set { eof = value; Set = true; } }
         }
 
         public event EventHandler DataInitialize;

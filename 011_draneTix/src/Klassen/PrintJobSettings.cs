@@ -72,6 +72,13 @@ namespace draneTix.Klassen
         public static bool usePostservice = false;                  //Postbrief onlineservice
         public static bool Tel_Mail_Ausdruck = false;
 		public static bool AusschreibungOhnePreise = false;
+		public static bool BlankoAngebot = false;
+		public static bool LegierungszuschlagExtra = false;
+		public static bool Firmenname_aus = false;
+		public static bool Umsatzsteuerid = false;
+		public static bool MailAufAusdruck = false;
+		public static bool Rappen = false;
+		public static bool isPritalixZusammenfassung = false;      //Jahreszusammenfassung PRITALIX wird gedruckt
 
 	}
 }

@@ -170,8 +170,8 @@ namespace draneTix.Reports
             {
               txtFreieBelegnr.Visible = true;
               lblKennung.Visible = true;
-              // Requires a "freieBelgenr" column when freieBelegNr is set.
-              txtFreieBelegnr.Text = aktempfRow["freieBelgenr"].ToString();
+              // Requires a "freieBelegNr" column when freieBelegNr is set.
+              txtFreieBelegnr.Text = aktempfRow["freieBelegNr"].ToString();
             }
             else
             {

@@ -181,7 +181,7 @@ namespace draneTix.Reports
             this.lblBelegnr.Name = "lblBelegnr";
             this.lblBelegnr.Style = "color: Black; font-family: Arial; font-size: 8.25pt; vertical-align: middle; dd" +
                 "o-char-set: 0";
-            this.lblBelegnr.Text = "BELEG_NR2";
+            this.lblBelegnr.Text = "BELEG_NR";
             this.lblBelegnr.Top = 1.894F;
             this.lblBelegnr.Width = 1.043F;
             // 
@@ -194,7 +194,7 @@ namespace draneTix.Reports
             this.lblDatum.Name = "lblDatum";
             this.lblDatum.Style = "color: Black; font-family: Arial; font-size: 8.25pt; vertical-align: middle; dd" +
                 "o-char-set: 0";
-            this.lblDatum.Text = "DATUM2";
+            this.lblDatum.Text = "DATUM";
             this.lblDatum.Top = 2.097F;
             this.lblDatum.Width = 1.043F;
             // 

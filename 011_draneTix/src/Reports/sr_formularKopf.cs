@@ -1,4 +1,3 @@
-using global::draneTix.Controllers;
 using global::GrapeCity.ActiveReports;
 using global::GrapeCity.ActiveReports.Document.Section;
 using global::GrapeCity.ActiveReports.SectionReportModel;
