@@ -98,7 +98,7 @@ namespace draneTix.Reports.Formulare.Fuß
 			this.detail = new Detail { Height = 3.3F, Name = "detail" };
 			this.pageFooter = new PageFooter { Height = 0F, Name = "pageFooter" };
 			var steuerelemente = new System.Collections.Generic.List<ARControl>();
-			steuerelemente.Add(new Label { Name = "label6", Text = "Sanierung mit Edelstahl-Innenrohr", Left = 0.03779483F, Top = 0.009842753F, Width = 2.5F, Height = 0.1377953F, Style = "font-family: Calibri; font-size: 6.75pt; font-weight: bold; text-decoration: underline; ddo-char-set: 0" });
+			steuerelemente.Add(new Label { Name = "label6", Text = "Sanierung mit Edelstahl-Innenrohr", Left = 0.03779483F, Top = 0.009842753F, Width = 3.5F, Height = 0.1377953F, Style = "font-family: Calibri; font-size: 6.75pt; font-weight: bold; text-decoration: underline; ddo-char-set: 0" });
 			steuerelemente.Add(new Label { Name = "label7", Text = "Durchmesser", Left = 3.654724F, Top = 0.009842753F, Width = 0.7F, Height = 0.1377953F, Style = _style });
 			this.txtDurchmesser = new TextBox { Name = "txtDurchmesser", Left = 4.4F, Top = 0.009842753F, Width = 1F, Height = 0.1377953F, Style = _style };
 			steuerelemente.Add(this.txtDurchmesser);
