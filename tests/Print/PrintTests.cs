@@ -5,12 +5,17 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using draneTix;
 using draneTix.Klassen;
 using Xunit;
+
+// libgdiplus (text through Pango) is not safe across threads: the print dialog builds its report on a
+// background worker while forms paint, so no other test class may draw at the same time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests.Print
 {
@@ -112,7 +117,7 @@ namespace Tests.Print
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
                 {
-                    boxen += string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + "\n";
+                    boxen += f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) + "\n";
                     f.Close();
                 }
             };

@@ -158,10 +158,10 @@ namespace draneTix.Reports
             ///Preiserfassung Ausblenden, wenn Bau-Report nicht mit preisen erstellt werden soll
             if (PrintJobSettings.AusdruckOhnePreise == true)
             {
-                // Only when AusdruckOhnePreise is already set. An order arrives as "BESTELLUNG"
-                // plus the caller's translated print word, so only its start is compared. These
-                // reports then drop the grand and section totals.
-                if ((PrintJobSettings.Report == "LIEFERSCHEIN") || (PrintJobSettings.Report.ToUpper().StartsWith("BESTELLUNG")) || (PrintJobSettings.Report == "LAGERENTNAHME"))
+                // Only when AusdruckOhnePreise is already set. An order arrives as "BESTELLUNG" plus
+                // the caller's print word (e.g. "BESTELLUNGDruck") and is compared ignoring case, as
+                // the dialog does. These reports then drop the grand and section totals.
+                if ((PrintJobSettings.Report == "LIEFERSCHEIN") || (PrintJobSettings.Report.ToUpper() == "BESTELLUNGDRUCK") || (PrintJobSettings.Report == "LAGERENTNAHME"))
                 {
                     this.gfEmpfaenger.Visible = false;
                     this.gfAbschnitt.Visible = false;

@@ -46,7 +46,7 @@ namespace draneTix.Reports
 			// total and the section sums completely.
 			if (Klassen.PrintJobSettings.AusdruckOhnePreise)
 			{
-				if (Klassen.PrintJobSettings.Report == "LIEFERSCHEIN" || Klassen.PrintJobSettings.Report.ToUpper().StartsWith("BESTELLUNG") || Klassen.PrintJobSettings.Report == "LAGERENTNAHME")
+				if (Klassen.PrintJobSettings.Report == "LIEFERSCHEIN" || Klassen.PrintJobSettings.Report.ToUpper() == "BESTELLUNGDRUCK" || Klassen.PrintJobSettings.Report == "LAGERENTNAHME")
 				{
                     gfEmpfaenger.Visible = false;
                     gfAbschnitt.Visible = false;					

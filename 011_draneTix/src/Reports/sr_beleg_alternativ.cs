@@ -43,7 +43,7 @@ namespace draneTix.Reports
             // grand-total and section-total footers. Other document types keep those footers.
             if (PrintJobSettings.AusdruckOhnePreise)
             {
-                if (PrintJobSettings.Report == "LIEFERSCHEIN" || PrintJobSettings.Report.ToUpper().StartsWith("BESTELLUNG") || PrintJobSettings.Report == "LAGERENTNAHME")
+                if (PrintJobSettings.Report == "LIEFERSCHEIN" || PrintJobSettings.Report.ToUpper() == "BESTELLUNGDRUCK" || PrintJobSettings.Report == "LAGERENTNAHME")
                 {
                     gfEmpfaenger.Visible = false;
                     gfAbschnitt.Visible = false;

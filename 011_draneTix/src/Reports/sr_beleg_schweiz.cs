@@ -44,7 +44,7 @@ namespace draneTix.Reports
             // grand-total footer and the section footers are hidden entirely.
             if (draneTix.Klassen.PrintJobSettings.AusdruckOhnePreise)
             {
-                if (draneTix.Klassen.PrintJobSettings.Report == "LIEFERSCHEIN" || draneTix.Klassen.PrintJobSettings.Report.ToUpper().StartsWith("BESTELLUNG") || draneTix.Klassen.PrintJobSettings.Report == "LAGERENTNAHME")
+                if (draneTix.Klassen.PrintJobSettings.Report == "LIEFERSCHEIN" || draneTix.Klassen.PrintJobSettings.Report.ToUpper() == "BESTELLUNGDRUCK" || draneTix.Klassen.PrintJobSettings.Report == "LAGERENTNAHME")
                 {
                     this.gfEmpfaenger.Visible = false;
                     this.gfAbschnitt.Visible = false;
