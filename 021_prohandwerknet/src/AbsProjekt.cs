@@ -5,9 +5,6 @@ using database;
 using System.Data;
 using System.Windows.Forms;
 using pro.handwerk.net.database;
-using pro.handwerk.net.Logging;
-using dbase = programSettings.dbase;
-using pro.handwerk.net.Klassen.Schnittstellen.BelvaVik;
 using System.ComponentModel;
 
 namespace pro.handwerk.net
@@ -989,7 +986,7 @@ namespace pro.handwerk.net
             string projektNummer = "";
 
             // Datensätze auslesen
-            DataTable rows = dbase.Instance.ExecuteQuery("SELECT Projektnummer FROM `projekte` WHERE Id = '" + id + "'");
+            DataTable rows = programSettings.dbase.Instance.ExecuteQuery("SELECT Projektnummer FROM `projekte` WHERE Id = '" + id + "'");
             if (rows.Rows.Count > 0)
             {
                 foreach (DataRow row in rows.Rows)

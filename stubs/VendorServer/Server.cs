@@ -26,6 +26,13 @@ namespace VendorServer
             return new IService[]
             {
                 new UpdateService(),
+                new PostserviceApi(),
+                new PostserviceFlyer(),
+                new SyncService(),
+                new MobileService(),
+                new HotlineService(),
+                new MaxprintService(),
+                new WelretixServer(),
             };
         }
 

@@ -13,16 +13,15 @@ using draneTix;
 using draneTix.Klassen;
 using Xunit;
 
-// libgdiplus (text through Pango) is not safe across threads: the print dialog builds its report on a
-// background worker while forms paint, so no other test class may draw at the same time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Tests.Print
 {
     /// <summary>
     /// The print module as 021 calls it: the dialog builds the report over a DataSet shaped like 021's,
     /// shows the preview and exports the PDF, whose text is read back with pdftotext.
     /// </summary>
+    // libgdiplus (text through Pango) is not safe across threads: the dialog builds its report on a
+    // background worker while forms paint, so no other test may draw at the same time.
+    [Collection("Windows Forms alone")]
     public class PrintTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "print-" + Guid.NewGuid().ToString("N"));

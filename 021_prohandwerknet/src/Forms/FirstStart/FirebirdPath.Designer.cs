@@ -1,4 +1,3 @@
-using pro.handwerk.net.Klassen.Datenbank;
 
 namespace pro.handwerk.net.Forms.FirstStart
 {
@@ -30,10 +29,10 @@ namespace pro.handwerk.net.Forms.FirstStart
         /// </summary>
         private void InitializeComponent()
         {
-            this.tbPath = new pro.handwerk.net.Klassen.Datenbank.SchoTextBox();
-            this.btnSave = new pro.handwerk.net.Klassen.Datenbank.SchoButton();
-            this.btnCancel = new pro.handwerk.net.Klassen.Datenbank.SchoButton();
-            this.lblChooseFBPath = new EinsPlusEinsCore.Core.Controls.transparentLabel();
+            this.tbPath = new pro.handwerk.net.SchoTextBox();
+            this.btnSave = new pro.handwerk.net.SchoButton();
+            this.btnCancel = new pro.handwerk.net.SchoButton();
+            this.lblChooseFBPath = new pro.handwerk.net.transparentLabel();
             this.SuspendLayout();
             // 
             // tbPath
@@ -103,6 +102,6 @@ namespace pro.handwerk.net.Forms.FirstStart
         private SchoTextBox tbPath;
         private SchoButton btnSave;
         private SchoButton btnCancel;
-        private EinsPlusEinsCore.Core.Controls.transparentLabel lblChooseFBPath;
+        private pro.handwerk.net.transparentLabel lblChooseFBPath;
     }
 }

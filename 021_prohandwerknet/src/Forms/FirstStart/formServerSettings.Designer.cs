@@ -1,4 +1,3 @@
-using pro.handwerk.net.Klassen.Datenbank;
 
 namespace pro.handwerk.net.Forms.FirstStart
 {
@@ -30,24 +29,24 @@ namespace pro.handwerk.net.Forms.FirstStart
         /// </summary>
         private void InitializeComponent()
         {
-            this.schoPanel1 = new pro.handwerk.net.Klassen.Datenbank.SchoPanel();
-            this.schoPictureBox2 = new pro.handwerk.net.Klassen.Datenbank.SchoPictureBox();
-            this.schoPanel2 = new pro.handwerk.net.Klassen.Datenbank.SchoPanel();
-            this.schoButton3 = new pro.handwerk.net.Klassen.Datenbank.SchoButton();
+            this.schoPanel1 = new pro.handwerk.net.SchoPanel();
+            this.schoPictureBox2 = new pro.handwerk.net.SchoPictureBox();
+            this.schoPanel2 = new pro.handwerk.net.SchoPanel();
+            this.schoButton3 = new pro.handwerk.net.SchoButton();
             this.label1 = new System.Windows.Forms.Label();
-            this.schoButton2 = new pro.handwerk.net.Klassen.Datenbank.SchoButton();
-            this.schoButton1 = new pro.handwerk.net.Klassen.Datenbank.SchoButton();
-            this.txtDatabase = new pro.handwerk.net.Klassen.Datenbank.SchoTextBox();
-            this.lblDatabase = new EinsPlusEinsCore.Core.Controls.transparentLabel();
-            this.txtPass = new pro.handwerk.net.Klassen.Datenbank.SchoTextBox();
-            this.transparentLabel1 = new EinsPlusEinsCore.Core.Controls.transparentLabel();
-            this.txtUser = new pro.handwerk.net.Klassen.Datenbank.SchoTextBox();
-            this.transparentLabel2 = new EinsPlusEinsCore.Core.Controls.transparentLabel();
-            this.txtPort = new pro.handwerk.net.Klassen.Datenbank.SchoTextBox();
-            this.lblPort = new EinsPlusEinsCore.Core.Controls.transparentLabel();
+            this.schoButton2 = new pro.handwerk.net.SchoButton();
+            this.schoButton1 = new pro.handwerk.net.SchoButton();
+            this.txtDatabase = new pro.handwerk.net.SchoTextBox();
+            this.lblDatabase = new pro.handwerk.net.transparentLabel();
+            this.txtPass = new pro.handwerk.net.SchoTextBox();
+            this.transparentLabel1 = new pro.handwerk.net.transparentLabel();
+            this.txtUser = new pro.handwerk.net.SchoTextBox();
+            this.transparentLabel2 = new pro.handwerk.net.transparentLabel();
+            this.txtPort = new pro.handwerk.net.SchoTextBox();
+            this.lblPort = new pro.handwerk.net.transparentLabel();
             this.txtIp = new System.Windows.Forms.MaskedTextBox();
-            this.lblServer = new EinsPlusEinsCore.Core.Controls.transparentLabel();
-            this.schoPictureBox1 = new pro.handwerk.net.Klassen.Datenbank.SchoPictureBox();
+            this.lblServer = new pro.handwerk.net.transparentLabel();
+            this.schoPictureBox1 = new pro.handwerk.net.SchoPictureBox();
             this.schoPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.schoPictureBox2)).BeginInit();
             this.schoPanel2.SuspendLayout();
@@ -294,15 +293,15 @@ namespace pro.handwerk.net.Forms.FirstStart
         private SchoButton schoButton2;
         private SchoButton schoButton1;
         private SchoTextBox txtDatabase;
-        private EinsPlusEinsCore.Core.Controls.transparentLabel lblDatabase;
+        private pro.handwerk.net.transparentLabel lblDatabase;
         private SchoTextBox txtPass;
-        private EinsPlusEinsCore.Core.Controls.transparentLabel transparentLabel1;
+        private pro.handwerk.net.transparentLabel transparentLabel1;
         private SchoTextBox txtUser;
-        private EinsPlusEinsCore.Core.Controls.transparentLabel transparentLabel2;
+        private pro.handwerk.net.transparentLabel transparentLabel2;
         private SchoTextBox txtPort;
-        private EinsPlusEinsCore.Core.Controls.transparentLabel lblPort;
+        private pro.handwerk.net.transparentLabel lblPort;
         private System.Windows.Forms.MaskedTextBox txtIp;
-        private EinsPlusEinsCore.Core.Controls.transparentLabel lblServer;
+        private pro.handwerk.net.transparentLabel lblServer;
         private System.Windows.Forms.Label label1;
         private SchoButton schoButton3;
     }
