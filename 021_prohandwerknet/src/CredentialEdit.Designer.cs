@@ -42,30 +42,30 @@ namespace pro.handwerk.net
             // 
             this.lblUser.Location = new System.Drawing.Point(12, 40);
             this.lblUser.Name = "lblUser";
-            this.lblUser.Size = new System.Drawing.Size(120, 20);
+            this.lblUser.Size = new System.Drawing.Size(128, 20);
             this.lblUser.TabIndex = 1;
             this.lblUser.Text = "BENUTZERNAME";
             // 
             // txtUser
             // 
-            this.txtUser.Location = new System.Drawing.Point(138, 37);
+            this.txtUser.Location = new System.Drawing.Point(140, 37);
             this.txtUser.Name = "txtUser";
-            this.txtUser.Size = new System.Drawing.Size(150, 20);
+            this.txtUser.Size = new System.Drawing.Size(148, 20);
             this.txtUser.TabIndex = 2;
             // 
             // lblPass
             // 
             this.lblPass.Location = new System.Drawing.Point(12, 66);
             this.lblPass.Name = "lblPass";
-            this.lblPass.Size = new System.Drawing.Size(120, 20);
+            this.lblPass.Size = new System.Drawing.Size(128, 20);
             this.lblPass.TabIndex = 3;
             this.lblPass.Text = "PASSWORT";
             // 
             // txtPass
             // 
-            this.txtPass.Location = new System.Drawing.Point(138, 63);
+            this.txtPass.Location = new System.Drawing.Point(140, 63);
             this.txtPass.Name = "txtPass";
-            this.txtPass.Size = new System.Drawing.Size(150, 20);
+            this.txtPass.Size = new System.Drawing.Size(148, 20);
             this.txtPass.TabIndex = 4;
             this.txtPass.PasswordChar = '*';
             // 
@@ -73,15 +73,15 @@ namespace pro.handwerk.net
             // 
             this.lblPass2.Location = new System.Drawing.Point(12, 92);
             this.lblPass2.Name = "lblPass2";
-            this.lblPass2.Size = new System.Drawing.Size(120, 20);
+            this.lblPass2.Size = new System.Drawing.Size(128, 20);
             this.lblPass2.TabIndex = 5;
             this.lblPass2.Text = "PASSWORT_WIEDERHOLEN";
             // 
             // txtPass2
             // 
-            this.txtPass2.Location = new System.Drawing.Point(138, 89);
+            this.txtPass2.Location = new System.Drawing.Point(140, 89);
             this.txtPass2.Name = "txtPass2";
-            this.txtPass2.Size = new System.Drawing.Size(150, 20);
+            this.txtPass2.Size = new System.Drawing.Size(148, 20);
             this.txtPass2.TabIndex = 6;
             this.txtPass2.PasswordChar = '*';
             // 
