@@ -132,6 +132,18 @@ namespace pro.handwerk.net
     {
         Basic = 0,
         Professional = 1,
+        Scio = 2,
+    }
+
+    /// <summary>
+    /// Firm editions; compared by name with programSettings.firmenVersion.
+    /// </summary>
+    public enum SchoIntFirma
+    {
+        CH,
+        PELDAFEN,
+        PELNELIX,
+        PRITALIX,
     }
 
     public enum Wandabstaende

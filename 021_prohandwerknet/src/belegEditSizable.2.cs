@@ -81,8 +81,8 @@ namespace pro.handwerk.net
 		private void fillZahlarten()
 		{
 			// The handler is detached while the data source is replaced. Binding the source would
-			// otherwise fire SelectedIndexChanged for the first entry.
-			this.cmbZahlart.SelectedIndexChanged -= this.cmbZahlart_SelectedIndexChanged;
+			// otherwise fire SelectedValueChanged for the first entry.
+			this.cmbZahlart.SelectedValueChanged -= this.cmbZahlart_SelectedValueChanged;
 			this.cmbZahlart.ValueMember = "ZahlartName";
 			this.cmbZahlart.DisplayMember = "ZahlartDisplay";
 			DataTable dataTable = new DataTable();
@@ -99,7 +99,7 @@ namespace pro.handwerk.net
 				dataTable.Rows.Add(values);
 			}
 			this.cmbZahlart.DataSource = dataTable;
-			this.cmbZahlart.SelectedIndexChanged += this.cmbZahlart_SelectedIndexChanged;
+			this.cmbZahlart.SelectedValueChanged += this.cmbZahlart_SelectedValueChanged;
 		}
 
 		private void fillBelegarten()

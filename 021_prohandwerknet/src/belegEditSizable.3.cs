@@ -139,7 +139,7 @@ namespace pro.handwerk.net
                                 b.isModified = true;
                                 save(b);
                                 belegEditSizable control = new belegEditSizable(b);
-                                formHelper.openForm("", (List<queryList>)null, (SchoUserControl)null, (ISchoUserControlCopyable)control, false, false, false);
+                                formHelper.openForm("", (Form)null, (windowInfo)null, (ISchoUserControlCopyable)control, false, false, false);
                             }
                         }
                     }
@@ -224,7 +224,7 @@ namespace pro.handwerk.net
                             if (beleg.BelegArtAsEnum != Belegarten.LAGERENTNAHME)
                             {
                                 belegEditSizable control = new belegEditSizable(beleg);
-                                formHelper.openForm("", (List<queryList>)null, (SchoUserControl)null, (ISchoUserControlCopyable)control, false, false, false);
+                                formHelper.openForm("", (Form)null, (windowInfo)null, (ISchoUserControlCopyable)control, false, false, false);
                             }
                         }
                         // If there are several withdrawal documents, the Id of the last one is
@@ -266,6 +266,37 @@ namespace pro.handwerk.net
         private void btnSave_Click(object sender, EventArgs e)
         {
             doSave();
+        }
+
+        private void btnLagerkorrektur_Click(object sender, EventArgs e)
+        {
+            if (beleg.LagerKorrektur)
+                MessageBox.Show(Language.getString("LAGERBESTAND_BEREITS_KORRIGIERT"), "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            else
+                korrekturLager();
+        }
+
+        /// <summary>
+        /// Books the document's articles back into stock (LagerEingang) and marks the document as
+        /// corrected.
+        /// </summary>
+        private void korrekturLager()
+        {
+            Forms.Belege.LagerEingang lagerEingang = new Forms.Belege.LagerEingang(beleg);
+            lagerEingang.StartPosition = FormStartPosition.CenterScreen;
+            if (lagerEingang.ShowDialog() != DialogResult.OK)
+                return;
+            foreach (Lagerverlauf dbObj in lagerEingang.verlaeufe)
+                SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<Lagerverlauf>((queryInfo)null, dbObj, "", (object)null, false, ""), true);
+            if (lagerEingang.sqls.Count > 0)
+                programSettings.dbase.Instance.ExecuteNonQuery(lagerEingang.sqls, true);
+            beleg.LagerKorrektur = true;
+            save(beleg);
+        }
+
+        private void FrmFaktor_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            KundenFaktor = ((Forms.frmEditKundenfaktor)sender).Faktor;
         }
 
 

@@ -19,13 +19,8 @@ using SEPALastschrift;
 
 namespace pro.handwerk.net
 {
-	public class belegEditSizable : SchoUserControl, ISchoUserControl, ISchoUserControlCopyable, ISchoUserControlReturnId
+	public partial class belegEditSizable : SchoUserControl, ISchoUserControl, ISchoUserControlCopyable, ISchoUserControlReturnId
 	{
-		private Beleg beleg = null;
-		private long kundenId = 0;
-		private transparentLabel lblAnrede;
-		private JalrolorRichText rtbFuss;
-		private JalrolorRichText rtbKopf;
 
 		private DataSet InitDataset()
 		{

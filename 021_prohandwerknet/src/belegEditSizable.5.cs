@@ -389,7 +389,7 @@ namespace pro.handwerk.net
             // AusfuehrungsDatum text. A null string gives DateTime.MinValue. BelegNr is passed
             // both as reference and as purpose.
             return (lih.addLastschrift(beleg.BelegNr, k.Kundennummer, Convert.ToDateTime(b.MandatsDatum), b.Iban, b.Bic, k.Name, "", beleg.BelegNr,
-                beleg.belegDatumAsDateTime, Convert.ToDateTime(beleg.AusfuehrungsDatum), beleg.Gesamtpreis_brutto));
+                beleg.belegDatumAsDateTime, Convert.ToDateTime(beleg.AusfuehrungsDatum), (double)beleg.Gesamtpreis_brutto));
         }
 
         private void Timer_Tick(object sender, EventArgs e)
@@ -715,7 +715,6 @@ namespace pro.handwerk.net
             return con.ShowDialog();
         }
 
-        private static GENESISKundennummer knr;
 
         private void btnShowKunde_Click(object sender, EventArgs e)
         {
@@ -731,7 +730,7 @@ namespace pro.handwerk.net
             if (beleg.KundenId != 0)
             {
                 personEdit edit = new personEdit(beleg.KundenId);
-                pro.handwerk.net.Klassen.Basis.formHelper.openForm("", null, null, edit, false, false, false);
+                formHelper.openForm("", null, null, edit, false, false, false);
             }
             else
             {
@@ -886,7 +885,6 @@ namespace pro.handwerk.net
             MessageBox.Show(Language.getString(text));
         }
 
-        public static belegHelper beleghelper = new belegHelper();
 
         private void erstelleBestellung()
         {

@@ -23,7 +23,6 @@ namespace pro.handwerk.net
     {
         #region private members
 
-        public static belegHelper beleghelper;
 
         #endregion
 

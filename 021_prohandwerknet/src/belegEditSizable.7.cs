@@ -1,5 +1,6 @@
 #region using
 
+using database;
 using pro.handwerk.net.Controls;
 using pro.handwerk.net.database;
 using pro.handwerk.net.Forms;
@@ -11,6 +12,7 @@ using pro.handwerk.net.Klassen.Schnittstellen.GENESIS;
 using pro.handwerk.net.Klassen.Settings;
 using s2industries.ZUGFeRD;
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -71,7 +73,7 @@ namespace pro.handwerk.net
             // receives null for them.
             if (this.beleg.ProjekteId > 0) projekt = AbsProjekt.db_load<AbsProjekt>(this.beleg.ProjekteId);
             if (this.beleg.KundenId > 0) kunde = Kunden.db_load<Kunden>(this.beleg.KundenId);
-            var form = new frmGaebAuswahl(projekt, kunde, this.beleg);
+            var form = new frmGaebAuswahl(projekt, kunde, this.beleg, false);
             form.ShowDialog();
         }
 
@@ -851,10 +853,6 @@ namespace pro.handwerk.net
             updateRtf((JalrolorRichText)rtbKopf);
         }
 
-        /// <summary>
-        /// The knr.
-        /// </summary>
-        private static GENESISKundennummer knr;
 
         /// <summary>
         /// The write file in genesis db.
@@ -1157,6 +1155,129 @@ namespace pro.handwerk.net
                 this.ControlRemoved += this.View_ControlRemoved;
                 this.Controls.Add(blobRenderControl);
                 blobRenderControl.BringToFront();
+            }
+        }
+
+        /// <summary>
+        /// Runs when the category overlay is removed from this control. A non-numeric returnKat
+        /// shows an error. A value of 0 or less changes nothing.
+        /// </summary>
+        void View_ControlRemoved(object sender, ControlEventArgs e)
+        {
+            if (e.Control is kategorieView)
+            {
+                long katalogKatId = 0;
+                if(!long.TryParse(((kategorieView)e.Control).returnKat, out katalogKatId))
+                {
+                    MessageBox.Show(Language.getString("FEHLER_BEIM_UMWANDELN"));
+                }
+                else
+                {
+                    if (katalogKatId > 0)
+                    {
+                        // The conversion applies only to the section that is currently active.
+                        belegGruppeEdit curBelegEdit = getAktiveBelegGruppe();
+                        if (curBelegEdit != null)
+                        {
+                            changeAbschnitt(ref curBelegEdit, this.artikelListe.gewaehlterKatalog, katalogKatId);
+                        }
+                    }
+                }
+                this.ControlRemoved -= View_ControlRemoved;
+            }
+        }
+
+        private void changeAbschnitt(ref belegGruppeEdit curBelegEdit, long _katalogId, long KatId)
+        {
+            if (_katalogId != 0)
+            {
+                try
+                {
+                    // Each catalogue has its own tables, named "<catalogue id>_<table name>".
+                    DataTable dt = SchoDatabaseObjekt.loadQuery("SELECT Name, Beschreibung FROM `" + _katalogId.ToString() + "_" + SchoDatabaseObjekt.construct<Kategorie>(true).databaseName + "` WHERE Id=" + KatId.ToString());
+
+                    if (dt.Rows.Count > 0)
+                    {
+                        // The category code is left-padded to three digits, so "7" becomes "007".
+                        // PadLeft never shortens, so a longer code changes the length of the
+                        // middle segment.
+                        string katName = dt.Rows[0]["Beschreibung"].ToString().PadLeft(3, '0');
+                        string bezeichnung = dt.Rows[0]["Name"].ToString();
+
+
+                        List<String> artikelQueryList = new List<string>();
+                        Dictionary<BelegPosition, string> positionsDict = new Dictionary<BelegPosition, string>();
+                        string artnr = "";
+                        foreach (BelegPosition pos in curBelegEdit.BelegGruppe.BelegPositionen.getListe())
+                        {
+                            // Rebuilds the article number for the target category. The first four
+                            // characters are kept, characters 4 to 6 are replaced by the
+                            // three-digit category code, and everything from index 7 on is kept.
+                            // For example, "ABCD012XY" with code "005" becomes "ABCD005XY". Any
+                            // number shorter than seven characters throws here, before any
+                            // position has been changed, and the catch below shows the message.
+                            // Quotes are doubled and the value is wrapped in single quotes so the
+                            // same string works in the SQL IN list and in DataTable.Select.
+                            artnr = "'" + (pos.ArtikelNr.Substring(0, 4) + katName + pos.ArtikelNr.Substring(7)).Replace("'", "''") + "'";
+                            positionsDict.Add(pos, artnr);
+                        }
+
+                        if (positionsDict.Keys.Count > 0)
+                        {
+                            foreach (KeyValuePair<BelegPosition, string> test in positionsDict)
+                            {
+                                if (!string.IsNullOrEmpty(test.Value))
+                                {
+                                    artikelQueryList.Add(test.Value);
+                                }
+                            }
+                            DataTable tempTable = SchoDatabaseObjekt.loadQuery("SELECT * FROM `" + this.artikelListe.gewaehlterKatalog + "_" + SchoDatabaseObjekt.construct<Artikel>(true).databaseName + "`" +
+                                " WHERE ArtikelNr IN(" + String.Join(",", artikelQueryList.ToArray()) + ")");
+                            if (tempTable.Rows.Count > 0)
+                            {
+                                Artikel tempArtikel = null;
+                                foreach (KeyValuePair<BelegPosition, string> test in positionsDict)
+                                {
+                                    DataRow[] artikelName = tempTable.Select("ArtikelNr=" + test.Value);
+                                    if (artikelName.Length > 0)
+                                    {
+                                        // Each matched position is replaced by a new one built
+                                        // from the catalogue article. Only quantity, sort order
+                                        // and both discounts are carried over. Positions with no
+                                        // matching article stay as they are.
+                                        curBelegEdit.BelegGruppe.BelegPositionen.removeItem(test.Key);
+                                        tempArtikel = new Artikel(artikelName[0]);
+
+                                        BelegPosition newPosition = SchoDatabaseObjekt.construct<BelegPosition>(true);
+                                        newPosition.FromArtikel(tempArtikel);
+                                        newPosition.Menge = test.Key.Menge;
+                                        newPosition.BelegSortierung = test.Key.BelegSortierung;
+                                        newPosition.Rabatt = test.Key.Rabatt;
+                                        newPosition.ZusatzRabatt = test.Key.ZusatzRabatt;
+
+                                        curBelegEdit.BelegGruppe.BelegPositionen.addItem(newPosition, true);
+                                    }
+                                }
+
+                                // The section is renamed only when the catalogue query returned
+                                // articles, and only when the category has a name.
+                                if (!string.IsNullOrEmpty(bezeichnung))
+                                {
+                                    curBelegEdit.BelegGruppe.Bezeichnung = bezeichnung;
+                                }
+                            }else
+                            {
+                                MessageBox.Show(Language.getString("KEINE_ARTIKEL_UMGEWANDELT"), Language.getString("HINWEIS"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            }
+                        }
+
+                    }
+                }
+                catch (Exception e1)
+                {
+                    MessageBox.Show(e1.Message);
+                }
+
             }
         }
     }

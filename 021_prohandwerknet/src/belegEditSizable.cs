@@ -50,7 +50,6 @@ namespace pro.handwerk.net
         private Action doAction;
 
         private AbsProjekt projekt;
-        private static GENESISKundennummer knr;
         private String myIdentifier = "";
 
         private string strGenesisKnr = "";

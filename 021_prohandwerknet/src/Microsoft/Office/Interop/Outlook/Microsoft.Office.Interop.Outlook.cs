@@ -74,5 +74,33 @@ namespace Microsoft.Office.Interop.Outlook
         string To { [DispId(0xe04), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0xe04), MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.BStr), In] set; }
     }
 
+    /// <summary>
+    /// One attachment of a mail; no member is used.
+    /// </summary>
+    [ComImport, TypeIdentifier, Guid("00063007-0000-0000-C000-000000000046")]
+    public interface Attachment
+    {
+    }
 
+    [ComImport, TypeIdentifier, Guid("00063034-0000-0000-C000-000000000046")]
+    public interface MailItem : _MailItem
+    {
+    }
+
+    /// <summary>
+    /// Outlook's application object; new Application() starts Outlook through its CLSID.
+    /// CreateItem returns the new item late bound.
+    /// </summary>
+    [ComImport, Guid("00063001-0000-0000-C000-000000000046"), CoClass(typeof(ApplicationClass))]
+    public interface Application
+    {
+        [DispId(0x10a), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        dynamic CreateItem([In] OlItemType ItemType);
+    }
+
+    [ComImport, Guid("0006F03A-0000-0000-C000-000000000046")]
+    public class ApplicationClass
+    {
+    }
 }
