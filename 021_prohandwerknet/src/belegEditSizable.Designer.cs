@@ -699,7 +699,7 @@ namespace pro.handwerk.net
             this.tpBelegdatum.Padding = new System.Windows.Forms.Padding(3);
             this.tpBelegdatum.Size = new System.Drawing.Size(139, 29);
             this.tpBelegdatum.TabIndex = 2;
-            this.tpBelegdatum.Text = "TAB_DATUM";
+            this.tpBelegdatum.Text = "DATUM";
             this.tpBelegdatum.UseVisualStyleBackColor = true;
             // 
             // dtpBelegDatum
@@ -1124,7 +1124,7 @@ namespace pro.handwerk.net
             this.tpBelegOptionen.Padding = new System.Windows.Forms.Padding(3);
             this.tpBelegOptionen.Size = new System.Drawing.Size(394, 165);
             this.tpBelegOptionen.TabIndex = 8;
-            this.tpBelegOptionen.Text = "MIT_OPTIONEN";
+            this.tpBelegOptionen.Text = "BELEGOPTIONEN";
             this.tpBelegOptionen.UseVisualStyleBackColor = true;
             // 
             // chxLiefernMontieren

@@ -157,6 +157,33 @@ namespace pro.handwerk.net
             }
         }
 
+        /// <summary>
+        /// Asks for the customer (kundenWahl) and opens the dialog for him; nothing happens when
+        /// the search is left without a choice.
+        /// </summary>
+        public static void oeffnenFuerKunde(Form owner)
+        {
+            kundenWahl wahl = new kundenWahl();
+            wahl.Dock = DockStyle.Fill;
+            using (Form auswahl = new Form())
+            {
+                auswahl.Text = Language.getString("KUNDE");
+                auswahl.Size = new System.Drawing.Size(640, 420);
+                auswahl.StartPosition = FormStartPosition.CenterParent;
+                auswahl.ShowIcon = false;
+                auswahl.Controls.Add(wahl);
+                auswahl.ControlRemoved += (s, e) => auswahl.Close();
+                auswahl.ShowDialog(owner);
+            }
+            if (wahl.kundenid > 0)
+            {
+                using (frmPrinthelper frm = new frmPrinthelper(global::database.SchoDatabaseObjekt.db_load<pro.handwerk.net.database.Kunden>(wahl.kundenid)))
+                {
+                    frm.ShowDialog(owner);
+                }
+            }
+        }
+
         private void btnDiscard_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -23,6 +23,8 @@ namespace pro.handwerk.net
         {
             InitializeComponent();
             this.Text = programSettings.programmname + " " + programSettings.Version + (programSettings.demo ? " - DEMO" : "") + " - " + programSettings.Instance.BenutzerName;
+            menuBelegeTop.DropDownItems.Add("BELEGLISTE_DRUCKEN", null, (s, e) => new Forms.Tools.frmDateSelect(true, new System.Collections.Generic.List<long>()).ShowDialog(this));
+            menuBelegeTop.DropDownItems.Add("SEPA_ANSCHREIBEN", null, (s, e) => frmPrinthelper.oeffnenFuerKunde(this));
             foreach (ToolStripItem item in menuMain.Items)
             {
                 uebersetzen(item);
