@@ -175,6 +175,14 @@ namespace pro.handwerk.net
                     programSettings.checkLizenz();
                     var res = programSettings.Instance.DatabaseOpen;
                     programSettings.fillTableToObject();
+                    // The Postservice (letters by post, 012) works in the folder the settings name.
+                    if (programSettings.PostServiceAktiv && !string.IsNullOrEmpty(Konfiguration.Instance.PfadPostserviceDB))
+                    {
+                        programData firma = FirmenStamm.Instance.ProgramData;
+                        programSettings.Instance.postservice = new TelvaLio.DexPostservice();
+                        if (!programSettings.Instance.postservice.Initialize(Konfiguration.Instance.PfadPostserviceDB, firma.Name, firma.Kundennummer, "", ""))
+                            programSettings.Instance.postservice = null;
+                    }
                     // The exit handler is only registered after a successful login, so that the
                     // logged-in flag is reset only for a user who actually logged in.
                     Application.ApplicationExit += new EventHandler(Application_ApplicationExit);

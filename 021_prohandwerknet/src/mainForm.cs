@@ -25,6 +25,7 @@ namespace pro.handwerk.net
             this.Text = programSettings.programmname + " " + programSettings.Version + (programSettings.demo ? " - DEMO" : "") + " - " + programSettings.Instance.BenutzerName;
             menuBelegeTop.DropDownItems.Add("BELEGLISTE_DRUCKEN", null, (s, e) => new Forms.Tools.frmDateSelect(true, new System.Collections.Generic.List<long>()).ShowDialog(this));
             menuBelegeTop.DropDownItems.Add("SEPA_ANSCHREIBEN", null, (s, e) => frmPrinthelper.oeffnenFuerKunde(this));
+            menuExtras.DropDownItems.Insert(1, new ToolStripMenuItem("POSTSERVICE", null, (s, e) => { if (programSettings.Instance.postservice != null) programSettings.Instance.postservice.ShowMainForm(); else MessageBox.Show("Postservice nicht initialisert. Bitte Programmeinstellungen prüfen."); }));
             foreach (ToolStripItem item in menuMain.Items)
             {
                 uebersetzen(item);
