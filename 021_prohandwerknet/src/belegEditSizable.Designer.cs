@@ -468,7 +468,6 @@ namespace pro.handwerk.net
             // 
             this.chxFestpreis.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.mainBindingSource, "Festpreis", true));
             this.chxFestpreis.Location = new System.Drawing.Point(582, 24);
-            this.chxFestpreis.CheckStateChanged += new System.EventHandler(this.checkBox1_CheckStateChanged);
             this.chxFestpreis.Name = "chxFestpreis";
             this.chxFestpreis.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.chxFestpreis.Size = new System.Drawing.Size(140, 17);
