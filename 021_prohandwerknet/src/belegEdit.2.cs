@@ -154,7 +154,7 @@ namespace pro.handwerk.net
         private void save(Beleg toSave) {
             //Mitarbeiter von der Konfiguration holen
 
-            if (programSettings.firmenVersion == FirmenVersion.CH.ToString()) {
+            if (programSettings.firmenVersion == SchoIntFirma.CH.ToString()) {
                 if (string.IsNullOrEmpty(beleg.Bearbeiter)) {
                     beleg.Bearbeiter = "";
                 }
@@ -270,7 +270,7 @@ namespace pro.handwerk.net
                     toSave, "",
                     null, false, ""
                 ), true);
-                Helper.ObjectHelper.setNewState(toSave);
+                ObjectHelper.setNewState(toSave);
                 if ((this.Parent is TabPage))
                     ((TabPage)this.Parent).Text = getHeaderText();
                 else
@@ -364,7 +364,7 @@ namespace pro.handwerk.net
             // The object state is restored first, so the tabs below are built from the restored
             // sections. If no section is left, one empty section is created so the editor always
             // shows at least one tab.
-            Helper.ObjectHelper.resetState(beleg);
+            ObjectHelper.resetState(beleg);
 
 
             //Alle TabPages löschen
@@ -410,7 +410,7 @@ namespace pro.handwerk.net
             
 
             //Lagerajustage 
-            if (programSettings.firmenVersion != FirmenVersion.CH.ToString() && beleg.BelegArt=="AUFTRAGSBESTAETIGUNG" && beleg.Id == 0) {
+            if (programSettings.firmenVersion != SchoIntFirma.CH.ToString() && beleg.BelegArt=="AUFTRAGSBESTAETIGUNG" && beleg.Id == 0) {
                 LagerEntnahme lEntnahme = new LagerEntnahme(this.beleg);
                 lEntnahme.StartPosition = FormStartPosition.CenterScreen;
                 if (lEntnahme.ShowDialog() == DialogResult.Cancel) {
@@ -446,7 +446,7 @@ namespace pro.handwerk.net
             // further order is saved and opened in its own editor.
             if (beleg.BelegArtAsEnum == Belegarten.BESTELLUNG && beleg.Id == 0) {
 
-                if (programSettings.firmenVersion == FirmenVersion.CH.ToString()) {
+                if (programSettings.firmenVersion == SchoIntFirma.CH.ToString()) {
                     this.save(beleg);
                 }
                 else {

@@ -21,8 +21,6 @@ namespace pro.handwerk.net
 {
 	public partial class belegEdit : SchoUserControl, ISchoUserControl, ISchoUserControlCopyable, ISchoUserControlReturnId
   {
-    public static belegHelper beleghelper;
-    private static GENESISKundennummer knr;
 
 
     /// <summary>

@@ -25,7 +25,6 @@ namespace pro.handwerk.net
 {
     public partial class belegEdit : SchoUserControl, ISchoUserControl, ISchoUserControlCopyable, ISchoUserControlReturnId
     {
-        public static belegHelper beleghelper;
 
         /// <summary>
         /// Only documents of type BESTELLUNG can be ordered online, and only after they have been

@@ -24,7 +24,6 @@ using pro.handwerk.net.Controls;
 using pro.handwerk.net.database;
 using System.Drawing.Printing;
 using System.Xml.XPath;
-using System.Windows.Forms.Search;
 using CaldeTra;
 
 
@@ -457,11 +456,6 @@ namespace pro.handwerk.net
             updateRtf(rtbKopf);
         }
 
-        /// <summary>
-        /// This is shared by all belegEdit instances. The last call of setGenesisBelegDaten decides
-        /// which customer number writeFileInGenesisDB uses.
-        /// </summary>
-        static pro.handwerk.net.Klassen.Schnittstellen.GENESIS.GENESISKundennummer knr = null;
 
         /// <summary>
         /// Writes a row for the given file into the Schrift table of the GENESIS database. This

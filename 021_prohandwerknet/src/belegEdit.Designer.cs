@@ -23,8 +23,8 @@ namespace pro.handwerk.net
             this.chxOhnePreise = new System.Windows.Forms.CheckBox();
             this.mainBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.checkBox3 = new System.Windows.Forms.CheckBox();
-            this.jalrolorTextBox5 = new SchoTextBox();
-            this.jalrolorTextBox4 = new SchoTextBox();
+            this.schoTextBox5 = new SchoTextBox();
+            this.schoTextBox4 = new SchoTextBox();
             this.checkBox2 = new System.Windows.Forms.CheckBox();
             this.btnDrucken = new SchoButton();
             this.btnDelete = new SchoPictureBox();
@@ -41,11 +41,11 @@ namespace pro.handwerk.net
             this.transparentLabel14 = new transparentLabel();
             this.middlePanel = new System.Windows.Forms.Panel();
             this.btnExpand = new SchoPictureBox();
-            this.jalrolorTabAbschnitte = new SchoTabControl();
+            this.schoTabAbschnitte = new SchoTabControl();
             this.topPanel = new System.Windows.Forms.Panel();
-            this.jalrolorPanel2 = new SchoPanel();
-            this.jalrolorPanel1 = new SchoPanel();
-            this.jalrolorTabControl1 = new SchoTabControl();
+            this.schoPanel2 = new SchoPanel();
+            this.schoPanel1 = new SchoPanel();
+            this.schoTabControl1 = new SchoTabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
             this.tabBelegnummern = new SchoTabControl();
@@ -59,16 +59,16 @@ namespace pro.handwerk.net
             this.transparentLabel1 = new transparentLabel();
             this.cmbBelegArt = new SchoCombobox();
             this.btnAddProjekt = new SchoButton();
-            this.jalrolorTextBox3 = new SchoTextBox();
+            this.schoTextBox3 = new SchoTextBox();
             this.transparentLabel13 = new transparentLabel();
-            this.jalrolorTextBox2 = new SchoTextBox();
+            this.schoTextBox2 = new SchoTextBox();
             this.transparentLabel12 = new transparentLabel();
             this.btnOpenKunde = new SchoButton();
             this.btnKundeWaehlen = new SchoButton();
             this.transparentLabel11 = new transparentLabel();
             this.txtBelegjahr = new SchoTextBox();
             this.transparentLabel9 = new transparentLabel();
-            this.jalrolorTextBox1 = new SchoTextBox();
+            this.schoTextBox1 = new SchoTextBox();
             this.tabControlBeleg = new SchoTabControl();
             this.tbAktion = new System.Windows.Forms.TabPage();
             this.btnChangeAbschnitt = new SchoButton();
@@ -77,33 +77,33 @@ namespace pro.handwerk.net
             this.btnFrachtkosten = new SchoButton();
             this.btnCopyBeleg = new SchoButton();
             this.btnPosEinfuegen = new SchoButton();
-            this.jalrolorButton10 = new SchoButton();
-            this.jalrolorButton6 = new SchoButton();
+            this.schoButton10 = new SchoButton();
+            this.schoButton6 = new SchoButton();
             this.btnAbschnittKopieren = new SchoButton();
             this.btnPosKopieren = new SchoButton();
             this.btnVorlageLaden = new SchoButton();
             this.tbKopf = new System.Windows.Forms.TabPage();
-            this.jalrolorPanel5 = new SchoPanel();
-            this.jalrolorPanel6 = new SchoPanel();
+            this.schoPanel5 = new SchoPanel();
+            this.schoPanel6 = new SchoPanel();
             this.btnDoItalicKopf = new System.Windows.Forms.Button();
             this.btnDoUnderlineKopf = new System.Windows.Forms.Button();
             this.UpDownSchriftgroesseKopf = new System.Windows.Forms.NumericUpDown();
             this.btnKopfColor = new System.Windows.Forms.Button();
             this.btnDoBoldKopf = new System.Windows.Forms.Button();
-            this.jalrolorPanel7 = new SchoPanel();
+            this.schoPanel7 = new SchoPanel();
             this.rtbKopf = new pro.handwerk.net.Controls.JalrolorRichText();
-            this.jalrolorButton1 = new SchoButton();
+            this.schoButton1 = new SchoButton();
             this.tbFuss = new System.Windows.Forms.TabPage();
-            this.jalrolorPanel3 = new SchoPanel();
-            this.jalrolorPanel4 = new SchoPanel();
+            this.schoPanel3 = new SchoPanel();
+            this.schoPanel4 = new SchoPanel();
             this.btnDoItalicFuss = new System.Windows.Forms.Button();
             this.btnDoUnderlineFuss = new System.Windows.Forms.Button();
             this.UpDownSchriftgroesseFuss = new System.Windows.Forms.NumericUpDown();
             this.btnFussColor = new System.Windows.Forms.Button();
             this.btnDoBoldFuss = new System.Windows.Forms.Button();
-            this.jalrolorPanel8 = new SchoPanel();
+            this.schoPanel8 = new SchoPanel();
             this.rtbFuss = new pro.handwerk.net.Controls.JalrolorRichText();
-            this.jalrolorButton2 = new SchoButton();
+            this.schoButton2 = new SchoButton();
             this.tbRechnEmpfaenger = new System.Windows.Forms.TabPage();
             this.txtOrt = new ortplzbox.plzbox();
             this.txtZusatz = new SchoTextBox();
@@ -123,7 +123,7 @@ namespace pro.handwerk.net
             this.tbStandort = new System.Windows.Forms.TabPage();
             this.txtAnschrift3 = new ortplzbox.plzbox();
             this.transparentLabel21 = new transparentLabel();
-            this.jalrolorTextBox10 = new SchoTextBox();
+            this.schoTextBox10 = new SchoTextBox();
             this.transparentLabel5 = new transparentLabel();
             this.txtAnschrift2 = new SchoTextBox();
             this.transparentLabel7 = new transparentLabel();
@@ -133,13 +133,13 @@ namespace pro.handwerk.net
             this.tbLieferanschrift = new System.Windows.Forms.TabPage();
             this.txtLieferanschriftZeile3 = new ortplzbox.plzbox();
             this.transparentLabel20 = new transparentLabel();
-            this.jalrolorTextBox9 = new SchoTextBox();
+            this.schoTextBox9 = new SchoTextBox();
             this.transparentLabel17 = new transparentLabel();
-            this.jalrolorTextBox6 = new SchoTextBox();
+            this.schoTextBox6 = new SchoTextBox();
             this.transparentLabel18 = new transparentLabel();
-            this.jalrolorTextBox7 = new SchoTextBox();
+            this.schoTextBox7 = new SchoTextBox();
             this.transparentLabel19 = new transparentLabel();
-            this.jalrolorPictureBox1 = new SchoPictureBox();
+            this.schoPictureBox1 = new SchoPictureBox();
             this.tbIMPEXP = new System.Windows.Forms.TabPage();
             this.btnBestellen = new SchoButton();
             this.btnSendMail = new SchoButton();
@@ -160,9 +160,9 @@ namespace pro.handwerk.net
             this.middlePanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.btnExpand)).BeginInit();
             this.topPanel.SuspendLayout();
-            this.jalrolorPanel2.SuspendLayout();
-            this.jalrolorPanel1.SuspendLayout();
-            this.jalrolorTabControl1.SuspendLayout();
+            this.schoPanel2.SuspendLayout();
+            this.schoPanel1.SuspendLayout();
+            this.schoTabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
             this.tabBelegnummern.SuspendLayout();
             this.tpBelegnr.SuspendLayout();
@@ -170,21 +170,21 @@ namespace pro.handwerk.net
             this.tabControlBeleg.SuspendLayout();
             this.tbAktion.SuspendLayout();
             this.tbKopf.SuspendLayout();
-            this.jalrolorPanel5.SuspendLayout();
-            this.jalrolorPanel6.SuspendLayout();
+            this.schoPanel5.SuspendLayout();
+            this.schoPanel6.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.UpDownSchriftgroesseKopf)).BeginInit();
-            this.jalrolorPanel7.SuspendLayout();
+            this.schoPanel7.SuspendLayout();
             this.tbFuss.SuspendLayout();
-            this.jalrolorPanel3.SuspendLayout();
-            this.jalrolorPanel4.SuspendLayout();
+            this.schoPanel3.SuspendLayout();
+            this.schoPanel4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.UpDownSchriftgroesseFuss)).BeginInit();
-            this.jalrolorPanel8.SuspendLayout();
+            this.schoPanel8.SuspendLayout();
             this.tbRechnEmpfaenger.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.selectRechnungsempfaenger)).BeginInit();
             this.tbStandort.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.selectStandort)).BeginInit();
             this.tbLieferanschrift.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.jalrolorPictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.schoPictureBox1)).BeginInit();
             this.tbIMPEXP.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.belegGruppeBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.belegPositionBindingSource)).BeginInit();
@@ -302,8 +302,8 @@ namespace pro.handwerk.net
             this.bottomPanel.Controls.Add(this.label1);
             this.bottomPanel.Controls.Add(this.chxOhnePreise);
             this.bottomPanel.Controls.Add(this.checkBox3);
-            this.bottomPanel.Controls.Add(this.jalrolorTextBox5);
-            this.bottomPanel.Controls.Add(this.jalrolorTextBox4);
+            this.bottomPanel.Controls.Add(this.schoTextBox5);
+            this.bottomPanel.Controls.Add(this.schoTextBox4);
             this.bottomPanel.Controls.Add(this.checkBox2);
             this.bottomPanel.Controls.Add(this.btnDrucken);
             this.bottomPanel.Controls.Add(this.btnDelete);
@@ -362,31 +362,31 @@ namespace pro.handwerk.net
             this.checkBox3.Text = "BELEG_OHNERABATTANZEIGE";
             this.checkBox3.UseVisualStyleBackColor = true;
             // 
-            // jalrolorTextBox5
+            // schoTextBox5
             // 
-            this.jalrolorTextBox5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.jalrolorTextBox5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.jalrolorTextBox5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Errechnet_NettoEnd", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
-            this.jalrolorTextBox5.Location = new System.Drawing.Point(279, 28);
-            this.jalrolorTextBox5.Name = "jalrolorTextBox5";
-            this.jalrolorTextBox5.ReadOnly = true;
-            this.jalrolorTextBox5.Size = new System.Drawing.Size(76, 20);
-            this.jalrolorTextBox5.TabIndex = 81;
-            this.jalrolorTextBox5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.jalrolorTextBox5.UACAffected = true;
+            this.schoTextBox5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.schoTextBox5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.schoTextBox5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Errechnet_NettoEnd", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.schoTextBox5.Location = new System.Drawing.Point(279, 28);
+            this.schoTextBox5.Name = "schoTextBox5";
+            this.schoTextBox5.ReadOnly = true;
+            this.schoTextBox5.Size = new System.Drawing.Size(76, 20);
+            this.schoTextBox5.TabIndex = 81;
+            this.schoTextBox5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.schoTextBox5.UACAffected = true;
             // 
-            // jalrolorTextBox4
+            // schoTextBox4
             // 
-            this.jalrolorTextBox4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.jalrolorTextBox4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.jalrolorTextBox4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Errechnet_BelegRabatt", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
-            this.jalrolorTextBox4.Location = new System.Drawing.Point(194, 28);
-            this.jalrolorTextBox4.Name = "jalrolorTextBox4";
-            this.jalrolorTextBox4.ReadOnly = true;
-            this.jalrolorTextBox4.Size = new System.Drawing.Size(76, 20);
-            this.jalrolorTextBox4.TabIndex = 79;
-            this.jalrolorTextBox4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.jalrolorTextBox4.UACAffected = true;
+            this.schoTextBox4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.schoTextBox4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.schoTextBox4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Errechnet_BelegRabatt", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.schoTextBox4.Location = new System.Drawing.Point(194, 28);
+            this.schoTextBox4.Name = "schoTextBox4";
+            this.schoTextBox4.ReadOnly = true;
+            this.schoTextBox4.Size = new System.Drawing.Size(76, 20);
+            this.schoTextBox4.TabIndex = 79;
+            this.schoTextBox4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.schoTextBox4.UACAffected = true;
             // 
             // checkBox2
             // 
@@ -533,7 +533,7 @@ namespace pro.handwerk.net
             this.btnSave.Text = "SPEICHERN";
             this.btnSave.UACAffected = true;
             this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.Click += new System.EventHandler(this.jalrolorButton1_Click);
+            this.btnSave.Click += new System.EventHandler(this.schoButton1_Click);
             // 
             // txtNettoGesamt
             // 
@@ -559,7 +559,7 @@ namespace pro.handwerk.net
             this.btnDiscard.Text = "VERWERFEN";
             this.btnDiscard.UACAffected = true;
             this.btnDiscard.UseVisualStyleBackColor = true;
-            this.btnDiscard.Click += new System.EventHandler(this.jalrolorButton2_Click);
+            this.btnDiscard.Click += new System.EventHandler(this.schoButton2_Click);
             // 
             // transparentLabel14
             // 
@@ -579,7 +579,7 @@ namespace pro.handwerk.net
             // 
             this.middlePanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             this.middlePanel.Controls.Add(this.btnExpand);
-            this.middlePanel.Controls.Add(this.jalrolorTabAbschnitte);
+            this.middlePanel.Controls.Add(this.schoTabAbschnitte);
             this.middlePanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.middlePanel.Location = new System.Drawing.Point(3, 203);
             this.middlePanel.Name = "middlePanel";
@@ -602,24 +602,24 @@ namespace pro.handwerk.net
             this.btnExpand.UACAffected = true;
             this.btnExpand.Click += new System.EventHandler(this.btnExpand_Click);
             // 
-            // jalrolorTabAbschnitte
+            // schoTabAbschnitte
             // 
-            this.jalrolorTabAbschnitte.AllowDrop = true;
-            this.jalrolorTabAbschnitte.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.schoTabAbschnitte.AllowDrop = true;
+            this.schoTabAbschnitte.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.jalrolorTabAbschnitte.closeAble = false;
-            this.jalrolorTabAbschnitte.Location = new System.Drawing.Point(7, 22);
-            this.jalrolorTabAbschnitte.Name = "jalrolorTabAbschnitte";
-            this.jalrolorTabAbschnitte.SelectedIndex = 0;
-            this.jalrolorTabAbschnitte.Size = new System.Drawing.Size(718, 252);
-            this.jalrolorTabAbschnitte.TabIndex = 0;
-            this.jalrolorTabAbschnitte.translate = false;
-            this.jalrolorTabAbschnitte.DragDrop += new System.Windows.Forms.DragEventHandler(this.jalrolorTabAbschnitte_DragDrop);
+            this.schoTabAbschnitte.closeAble = false;
+            this.schoTabAbschnitte.Location = new System.Drawing.Point(7, 22);
+            this.schoTabAbschnitte.Name = "schoTabAbschnitte";
+            this.schoTabAbschnitte.SelectedIndex = 0;
+            this.schoTabAbschnitte.Size = new System.Drawing.Size(718, 252);
+            this.schoTabAbschnitte.TabIndex = 0;
+            this.schoTabAbschnitte.translate = false;
+            this.schoTabAbschnitte.DragDrop += new System.Windows.Forms.DragEventHandler(this.schoTabAbschnitte_DragDrop);
             // 
             // topPanel
             // 
-            this.topPanel.Controls.Add(this.jalrolorPanel2);
+            this.topPanel.Controls.Add(this.schoPanel2);
             this.topPanel.Controls.Add(this.tabControlBeleg);
             this.topPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.topPanel.Location = new System.Drawing.Point(3, 3);
@@ -627,55 +627,55 @@ namespace pro.handwerk.net
             this.topPanel.Size = new System.Drawing.Size(728, 194);
             this.topPanel.TabIndex = 0;
             // 
-            // jalrolorPanel2
+            // schoPanel2
             // 
-            this.jalrolorPanel2.BackColor = System.Drawing.Color.Silver;
-            this.jalrolorPanel2.Controls.Add(this.jalrolorPanel1);
-            this.jalrolorPanel2.Location = new System.Drawing.Point(5, 0);
-            this.jalrolorPanel2.Name = "jalrolorPanel2";
-            this.jalrolorPanel2.Padding = new System.Windows.Forms.Padding(1, 1, 1, 1);
-            this.jalrolorPanel2.Size = new System.Drawing.Size(311, 191);
-            this.jalrolorPanel2.TabIndex = 0;
-            this.jalrolorPanel2.UACAffected = true;
+            this.schoPanel2.BackColor = System.Drawing.Color.Silver;
+            this.schoPanel2.Controls.Add(this.schoPanel1);
+            this.schoPanel2.Location = new System.Drawing.Point(5, 0);
+            this.schoPanel2.Name = "schoPanel2";
+            this.schoPanel2.Padding = new System.Windows.Forms.Padding(1, 1, 1, 1);
+            this.schoPanel2.Size = new System.Drawing.Size(311, 191);
+            this.schoPanel2.TabIndex = 0;
+            this.schoPanel2.UACAffected = true;
             // 
-            // jalrolorPanel1
+            // schoPanel1
             // 
-            this.jalrolorPanel1.BackColor = System.Drawing.Color.White;
-            this.jalrolorPanel1.Controls.Add(this.jalrolorTabControl1);
-            this.jalrolorPanel1.Controls.Add(this.tabBelegnummern);
-            this.jalrolorPanel1.Controls.Add(this.transparentLabel16);
-            this.jalrolorPanel1.Controls.Add(this.transparentLabel15);
-            this.jalrolorPanel1.Controls.Add(this.btnProjektAnzeigen);
-            this.jalrolorPanel1.Controls.Add(this.transparentLabel1);
-            this.jalrolorPanel1.Controls.Add(this.cmbBelegArt);
-            this.jalrolorPanel1.Controls.Add(this.btnAddProjekt);
-            this.jalrolorPanel1.Controls.Add(this.jalrolorTextBox3);
-            this.jalrolorPanel1.Controls.Add(this.transparentLabel13);
-            this.jalrolorPanel1.Controls.Add(this.jalrolorTextBox2);
-            this.jalrolorPanel1.Controls.Add(this.transparentLabel12);
-            this.jalrolorPanel1.Controls.Add(this.btnOpenKunde);
-            this.jalrolorPanel1.Controls.Add(this.btnKundeWaehlen);
-            this.jalrolorPanel1.Controls.Add(this.transparentLabel11);
-            this.jalrolorPanel1.Controls.Add(this.txtBelegjahr);
-            this.jalrolorPanel1.Controls.Add(this.transparentLabel9);
-            this.jalrolorPanel1.Controls.Add(this.jalrolorTextBox1);
-            this.jalrolorPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.jalrolorPanel1.Location = new System.Drawing.Point(1, 1);
-            this.jalrolorPanel1.Name = "jalrolorPanel1";
-            this.jalrolorPanel1.Size = new System.Drawing.Size(309, 189);
-            this.jalrolorPanel1.TabIndex = 1;
-            this.jalrolorPanel1.UACAffected = true;
+            this.schoPanel1.BackColor = System.Drawing.Color.White;
+            this.schoPanel1.Controls.Add(this.schoTabControl1);
+            this.schoPanel1.Controls.Add(this.tabBelegnummern);
+            this.schoPanel1.Controls.Add(this.transparentLabel16);
+            this.schoPanel1.Controls.Add(this.transparentLabel15);
+            this.schoPanel1.Controls.Add(this.btnProjektAnzeigen);
+            this.schoPanel1.Controls.Add(this.transparentLabel1);
+            this.schoPanel1.Controls.Add(this.cmbBelegArt);
+            this.schoPanel1.Controls.Add(this.btnAddProjekt);
+            this.schoPanel1.Controls.Add(this.schoTextBox3);
+            this.schoPanel1.Controls.Add(this.transparentLabel13);
+            this.schoPanel1.Controls.Add(this.schoTextBox2);
+            this.schoPanel1.Controls.Add(this.transparentLabel12);
+            this.schoPanel1.Controls.Add(this.btnOpenKunde);
+            this.schoPanel1.Controls.Add(this.btnKundeWaehlen);
+            this.schoPanel1.Controls.Add(this.transparentLabel11);
+            this.schoPanel1.Controls.Add(this.txtBelegjahr);
+            this.schoPanel1.Controls.Add(this.transparentLabel9);
+            this.schoPanel1.Controls.Add(this.schoTextBox1);
+            this.schoPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.schoPanel1.Location = new System.Drawing.Point(1, 1);
+            this.schoPanel1.Name = "schoPanel1";
+            this.schoPanel1.Size = new System.Drawing.Size(309, 189);
+            this.schoPanel1.TabIndex = 1;
+            this.schoPanel1.UACAffected = true;
             // 
-            // jalrolorTabControl1
+            // schoTabControl1
             // 
-            this.jalrolorTabControl1.closeAble = false;
-            this.jalrolorTabControl1.Controls.Add(this.tabPage1);
-            this.jalrolorTabControl1.Location = new System.Drawing.Point(161, 2);
-            this.jalrolorTabControl1.Name = "jalrolorTabControl1";
-            this.jalrolorTabControl1.SelectedIndex = 0;
-            this.jalrolorTabControl1.Size = new System.Drawing.Size(147, 55);
-            this.jalrolorTabControl1.TabIndex = 91;
-            this.jalrolorTabControl1.translate = true;
+            this.schoTabControl1.closeAble = false;
+            this.schoTabControl1.Controls.Add(this.tabPage1);
+            this.schoTabControl1.Location = new System.Drawing.Point(161, 2);
+            this.schoTabControl1.Name = "schoTabControl1";
+            this.schoTabControl1.SelectedIndex = 0;
+            this.schoTabControl1.Size = new System.Drawing.Size(147, 55);
+            this.schoTabControl1.TabIndex = 91;
+            this.schoTabControl1.translate = true;
             // 
             // tabPage1
             // 
@@ -830,18 +830,18 @@ namespace pro.handwerk.net
             this.languageTooltip1.SetToolTip(this.btnAddProjekt, "BELEG_PRJ_ADD");
             this.btnAddProjekt.UACAffected = true;
             this.btnAddProjekt.UseVisualStyleBackColor = true;
-            this.btnAddProjekt.Click += new System.EventHandler(this.jalrolorButton4_Click);
+            this.btnAddProjekt.Click += new System.EventHandler(this.schoButton4_Click);
             // 
-            // jalrolorTextBox3
+            // schoTextBox3
             // 
-            this.jalrolorTextBox3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.jalrolorTextBox3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Rabatt", true));
-            this.jalrolorTextBox3.Location = new System.Drawing.Point(83, 118);
-            this.jalrolorTextBox3.Name = "jalrolorTextBox3";
-            this.jalrolorTextBox3.Size = new System.Drawing.Size(65, 20);
-            this.jalrolorTextBox3.TabIndex = 33;
-            this.jalrolorTextBox3.UACAffected = true;
-            this.jalrolorTextBox3.Validating += new System.ComponentModel.CancelEventHandler(this.jalrolorTextBox3_Validating);
+            this.schoTextBox3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.schoTextBox3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Rabatt", true));
+            this.schoTextBox3.Location = new System.Drawing.Point(83, 118);
+            this.schoTextBox3.Name = "schoTextBox3";
+            this.schoTextBox3.Size = new System.Drawing.Size(65, 20);
+            this.schoTextBox3.TabIndex = 33;
+            this.schoTextBox3.UACAffected = true;
+            this.schoTextBox3.Validating += new System.ComponentModel.CancelEventHandler(this.schoTextBox3_Validating);
             // 
             // transparentLabel13
             // 
@@ -856,15 +856,15 @@ namespace pro.handwerk.net
             this.transparentLabel13.Text = "BELEG_LIEFERZEIT";
             this.transparentLabel13.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
             // 
-            // jalrolorTextBox2
+            // schoTextBox2
             // 
-            this.jalrolorTextBox2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.jalrolorTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Lieferzeit", true));
-            this.jalrolorTextBox2.Location = new System.Drawing.Point(9, 118);
-            this.jalrolorTextBox2.Name = "jalrolorTextBox2";
-            this.jalrolorTextBox2.Size = new System.Drawing.Size(65, 20);
-            this.jalrolorTextBox2.TabIndex = 29;
-            this.jalrolorTextBox2.UACAffected = true;
+            this.schoTextBox2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.schoTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Lieferzeit", true));
+            this.schoTextBox2.Location = new System.Drawing.Point(9, 118);
+            this.schoTextBox2.Name = "schoTextBox2";
+            this.schoTextBox2.Size = new System.Drawing.Size(65, 20);
+            this.schoTextBox2.TabIndex = 29;
+            this.schoTextBox2.UACAffected = true;
             // 
             // transparentLabel12
             // 
@@ -946,16 +946,16 @@ namespace pro.handwerk.net
             this.transparentLabel9.Text = "BELEG_BEARBEITER";
             this.transparentLabel9.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
             // 
-            // jalrolorTextBox1
+            // schoTextBox1
             // 
-            this.jalrolorTextBox1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.jalrolorTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Bearbeiter", true));
-            this.jalrolorTextBox1.Location = new System.Drawing.Point(160, 75);
-            this.jalrolorTextBox1.Name = "jalrolorTextBox1";
-            this.jalrolorTextBox1.Size = new System.Drawing.Size(139, 20);
-            this.jalrolorTextBox1.TabIndex = 28;
-            this.jalrolorTextBox1.UACAffected = true;
-            this.jalrolorTextBox1.Leave += new System.EventHandler(this.jalrolorTextBox1_Leave);
+            this.schoTextBox1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.schoTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Bearbeiter", true));
+            this.schoTextBox1.Location = new System.Drawing.Point(160, 75);
+            this.schoTextBox1.Name = "schoTextBox1";
+            this.schoTextBox1.Size = new System.Drawing.Size(139, 20);
+            this.schoTextBox1.TabIndex = 28;
+            this.schoTextBox1.UACAffected = true;
+            this.schoTextBox1.Leave += new System.EventHandler(this.schoTextBox1_Leave);
             // 
             // tabControlBeleg
             // 
@@ -984,8 +984,8 @@ namespace pro.handwerk.net
             this.tbAktion.Controls.Add(this.btnFrachtkosten);
             this.tbAktion.Controls.Add(this.btnCopyBeleg);
             this.tbAktion.Controls.Add(this.btnPosEinfuegen);
-            this.tbAktion.Controls.Add(this.jalrolorButton10);
-            this.tbAktion.Controls.Add(this.jalrolorButton6);
+            this.tbAktion.Controls.Add(this.schoButton10);
+            this.tbAktion.Controls.Add(this.schoButton6);
             this.tbAktion.Controls.Add(this.btnAbschnittKopieren);
             this.tbAktion.Controls.Add(this.btnPosKopieren);
             this.tbAktion.Controls.Add(this.btnVorlageLaden);
@@ -1060,7 +1060,7 @@ namespace pro.handwerk.net
             this.btnCopyBeleg.Text = "BELEG_KOPIEREN";
             this.btnCopyBeleg.UACAffected = true;
             this.btnCopyBeleg.UseVisualStyleBackColor = true;
-            this.btnCopyBeleg.Click += new System.EventHandler(this.jalrolorButton3_Click);
+            this.btnCopyBeleg.Click += new System.EventHandler(this.schoButton3_Click);
             // 
             // btnPosEinfuegen
             // 
@@ -1075,29 +1075,29 @@ namespace pro.handwerk.net
             this.btnPosEinfuegen.UseVisualStyleBackColor = true;
             this.btnPosEinfuegen.Click += new System.EventHandler(this.btnPosEinfuegen_Click);
             // 
-            // jalrolorButton10
+            // schoButton10
             // 
-            this.jalrolorButton10.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.jalrolorButton10.Location = new System.Drawing.Point(11, 32);
-            this.jalrolorButton10.Name = "jalrolorButton10";
-            this.jalrolorButton10.Size = new System.Drawing.Size(182, 22);
-            this.jalrolorButton10.TabIndex = 88;
-            this.jalrolorButton10.Text = "RABATTE";
-            this.jalrolorButton10.UACAffected = true;
-            this.jalrolorButton10.UseVisualStyleBackColor = true;
-            this.jalrolorButton10.Click += new System.EventHandler(this.jalrolorButton10_Click);
+            this.schoButton10.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.schoButton10.Location = new System.Drawing.Point(11, 32);
+            this.schoButton10.Name = "schoButton10";
+            this.schoButton10.Size = new System.Drawing.Size(182, 22);
+            this.schoButton10.TabIndex = 88;
+            this.schoButton10.Text = "RABATTE";
+            this.schoButton10.UACAffected = true;
+            this.schoButton10.UseVisualStyleBackColor = true;
+            this.schoButton10.Click += new System.EventHandler(this.schoButton10_Click);
             // 
-            // jalrolorButton6
+            // schoButton6
             // 
-            this.jalrolorButton6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.jalrolorButton6.Location = new System.Drawing.Point(11, 59);
-            this.jalrolorButton6.Name = "jalrolorButton6";
-            this.jalrolorButton6.Size = new System.Drawing.Size(182, 22);
-            this.jalrolorButton6.TabIndex = 85;
-            this.jalrolorButton6.Text = "MWST";
-            this.jalrolorButton6.UACAffected = true;
-            this.jalrolorButton6.UseVisualStyleBackColor = true;
-            this.jalrolorButton6.Click += new System.EventHandler(this.jalrolorButton6_Click);
+            this.schoButton6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.schoButton6.Location = new System.Drawing.Point(11, 59);
+            this.schoButton6.Name = "schoButton6";
+            this.schoButton6.Size = new System.Drawing.Size(182, 22);
+            this.schoButton6.TabIndex = 85;
+            this.schoButton6.Text = "MWST";
+            this.schoButton6.UACAffected = true;
+            this.schoButton6.UseVisualStyleBackColor = true;
+            this.schoButton6.Click += new System.EventHandler(this.schoButton6_Click);
             // 
             // btnAbschnittKopieren
             // 
@@ -1139,7 +1139,7 @@ namespace pro.handwerk.net
             // 
             // tbKopf
             // 
-            this.tbKopf.Controls.Add(this.jalrolorPanel5);
+            this.tbKopf.Controls.Add(this.schoPanel5);
             this.tbKopf.Location = new System.Drawing.Point(4, 22);
             this.tbKopf.Name = "tbKopf";
             this.tbKopf.Size = new System.Drawing.Size(394, 165);
@@ -1147,35 +1147,35 @@ namespace pro.handwerk.net
             this.tbKopf.Text = "KOPF";
             this.tbKopf.UseVisualStyleBackColor = true;
             // 
-            // jalrolorPanel5
+            // schoPanel5
             // 
-            this.jalrolorPanel5.BackColor = System.Drawing.Color.Gray;
-            this.jalrolorPanel5.Controls.Add(this.jalrolorPanel6);
-            this.jalrolorPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.jalrolorPanel5.Location = new System.Drawing.Point(0, 0);
-            this.jalrolorPanel5.Name = "jalrolorPanel5";
-            this.jalrolorPanel5.Size = new System.Drawing.Size(394, 165);
-            this.jalrolorPanel5.TabIndex = 1;
-            this.jalrolorPanel5.UACAffected = true;
+            this.schoPanel5.BackColor = System.Drawing.Color.Gray;
+            this.schoPanel5.Controls.Add(this.schoPanel6);
+            this.schoPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.schoPanel5.Location = new System.Drawing.Point(0, 0);
+            this.schoPanel5.Name = "schoPanel5";
+            this.schoPanel5.Size = new System.Drawing.Size(394, 165);
+            this.schoPanel5.TabIndex = 1;
+            this.schoPanel5.UACAffected = true;
             // 
-            // jalrolorPanel6
+            // schoPanel6
             // 
-            this.jalrolorPanel6.BackColor = System.Drawing.Color.White;
-            this.jalrolorPanel6.Controls.Add(this.btnDoItalicKopf);
-            this.jalrolorPanel6.Controls.Add(this.btnDoUnderlineKopf);
-            this.jalrolorPanel6.Controls.Add(this.UpDownSchriftgroesseKopf);
-            this.jalrolorPanel6.Controls.Add(this.btnKopfColor);
-            this.jalrolorPanel6.Controls.Add(this.btnDoBoldKopf);
-            this.jalrolorPanel6.Controls.Add(this.jalrolorPanel7);
-            this.jalrolorPanel6.Controls.Add(this.jalrolorButton1);
-            this.jalrolorPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.jalrolorPanel6.Location = new System.Drawing.Point(0, 0);
-            this.jalrolorPanel6.Name = "jalrolorPanel6";
-            this.jalrolorPanel6.Padding = new System.Windows.Forms.Padding(10);
-            this.jalrolorPanel6.Size = new System.Drawing.Size(394, 165);
-            this.jalrolorPanel6.TabIndex = 0;
-            this.jalrolorPanel6.UACAffected = true;
-            this.jalrolorPanel6.Paint += new System.Windows.Forms.PaintEventHandler(this.jalrolorPanel6_Paint);
+            this.schoPanel6.BackColor = System.Drawing.Color.White;
+            this.schoPanel6.Controls.Add(this.btnDoItalicKopf);
+            this.schoPanel6.Controls.Add(this.btnDoUnderlineKopf);
+            this.schoPanel6.Controls.Add(this.UpDownSchriftgroesseKopf);
+            this.schoPanel6.Controls.Add(this.btnKopfColor);
+            this.schoPanel6.Controls.Add(this.btnDoBoldKopf);
+            this.schoPanel6.Controls.Add(this.schoPanel7);
+            this.schoPanel6.Controls.Add(this.schoButton1);
+            this.schoPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.schoPanel6.Location = new System.Drawing.Point(0, 0);
+            this.schoPanel6.Name = "schoPanel6";
+            this.schoPanel6.Padding = new System.Windows.Forms.Padding(10);
+            this.schoPanel6.Size = new System.Drawing.Size(394, 165);
+            this.schoPanel6.TabIndex = 0;
+            this.schoPanel6.UACAffected = true;
+            this.schoPanel6.Paint += new System.Windows.Forms.PaintEventHandler(this.schoPanel6_Paint);
             // 
             // btnDoItalicKopf
             // 
@@ -1239,17 +1239,17 @@ namespace pro.handwerk.net
             this.btnDoBoldKopf.UseVisualStyleBackColor = true;
             this.btnDoBoldKopf.Click += new System.EventHandler(this.button1_Click);
             // 
-            // jalrolorPanel7
+            // schoPanel7
             // 
-            this.jalrolorPanel7.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.schoPanel7.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left)));
-            this.jalrolorPanel7.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.jalrolorPanel7.Controls.Add(this.rtbKopf);
-            this.jalrolorPanel7.Location = new System.Drawing.Point(3, 33);
-            this.jalrolorPanel7.Name = "jalrolorPanel7";
-            this.jalrolorPanel7.Size = new System.Drawing.Size(382, 129);
-            this.jalrolorPanel7.TabIndex = 27;
-            this.jalrolorPanel7.UACAffected = true;
+            this.schoPanel7.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.schoPanel7.Controls.Add(this.rtbKopf);
+            this.schoPanel7.Location = new System.Drawing.Point(3, 33);
+            this.schoPanel7.Name = "schoPanel7";
+            this.schoPanel7.Size = new System.Drawing.Size(382, 129);
+            this.schoPanel7.TabIndex = 27;
+            this.schoPanel7.UACAffected = true;
             // 
             // rtbKopf
             // 
@@ -1265,21 +1265,21 @@ namespace pro.handwerk.net
             this.rtbKopf.TabIndex = 1;
             this.rtbKopf.Text = "";
             // 
-            // jalrolorButton1
+            // schoButton1
             // 
-            this.jalrolorButton1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.jalrolorButton1.Location = new System.Drawing.Point(218, 8);
-            this.jalrolorButton1.Name = "jalrolorButton1";
-            this.jalrolorButton1.Size = new System.Drawing.Size(167, 23);
-            this.jalrolorButton1.TabIndex = 2;
-            this.jalrolorButton1.Text = "TEXTBAUSTEIN";
-            this.jalrolorButton1.UACAffected = true;
-            this.jalrolorButton1.UseVisualStyleBackColor = true;
-            this.jalrolorButton1.Click += new System.EventHandler(this.jalrolorButton1_Click_1);
+            this.schoButton1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.schoButton1.Location = new System.Drawing.Point(218, 8);
+            this.schoButton1.Name = "schoButton1";
+            this.schoButton1.Size = new System.Drawing.Size(167, 23);
+            this.schoButton1.TabIndex = 2;
+            this.schoButton1.Text = "TEXTBAUSTEIN";
+            this.schoButton1.UACAffected = true;
+            this.schoButton1.UseVisualStyleBackColor = true;
+            this.schoButton1.Click += new System.EventHandler(this.schoButton1_Click_1);
             // 
             // tbFuss
             // 
-            this.tbFuss.Controls.Add(this.jalrolorPanel3);
+            this.tbFuss.Controls.Add(this.schoPanel3);
             this.tbFuss.Location = new System.Drawing.Point(4, 22);
             this.tbFuss.Name = "tbFuss";
             this.tbFuss.Size = new System.Drawing.Size(394, 165);
@@ -1287,34 +1287,34 @@ namespace pro.handwerk.net
             this.tbFuss.Text = "FUSS";
             this.tbFuss.UseVisualStyleBackColor = true;
             // 
-            // jalrolorPanel3
+            // schoPanel3
             // 
-            this.jalrolorPanel3.BackColor = System.Drawing.Color.Gray;
-            this.jalrolorPanel3.Controls.Add(this.jalrolorPanel4);
-            this.jalrolorPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.jalrolorPanel3.Location = new System.Drawing.Point(0, 0);
-            this.jalrolorPanel3.Name = "jalrolorPanel3";
-            this.jalrolorPanel3.Size = new System.Drawing.Size(394, 165);
-            this.jalrolorPanel3.TabIndex = 0;
-            this.jalrolorPanel3.UACAffected = true;
+            this.schoPanel3.BackColor = System.Drawing.Color.Gray;
+            this.schoPanel3.Controls.Add(this.schoPanel4);
+            this.schoPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.schoPanel3.Location = new System.Drawing.Point(0, 0);
+            this.schoPanel3.Name = "schoPanel3";
+            this.schoPanel3.Size = new System.Drawing.Size(394, 165);
+            this.schoPanel3.TabIndex = 0;
+            this.schoPanel3.UACAffected = true;
             // 
-            // jalrolorPanel4
+            // schoPanel4
             // 
-            this.jalrolorPanel4.BackColor = System.Drawing.Color.White;
-            this.jalrolorPanel4.Controls.Add(this.btnDoItalicFuss);
-            this.jalrolorPanel4.Controls.Add(this.btnDoUnderlineFuss);
-            this.jalrolorPanel4.Controls.Add(this.UpDownSchriftgroesseFuss);
-            this.jalrolorPanel4.Controls.Add(this.btnFussColor);
-            this.jalrolorPanel4.Controls.Add(this.btnDoBoldFuss);
-            this.jalrolorPanel4.Controls.Add(this.jalrolorPanel8);
-            this.jalrolorPanel4.Controls.Add(this.jalrolorButton2);
-            this.jalrolorPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.jalrolorPanel4.Location = new System.Drawing.Point(0, 0);
-            this.jalrolorPanel4.Name = "jalrolorPanel4";
-            this.jalrolorPanel4.Padding = new System.Windows.Forms.Padding(10);
-            this.jalrolorPanel4.Size = new System.Drawing.Size(394, 165);
-            this.jalrolorPanel4.TabIndex = 0;
-            this.jalrolorPanel4.UACAffected = true;
+            this.schoPanel4.BackColor = System.Drawing.Color.White;
+            this.schoPanel4.Controls.Add(this.btnDoItalicFuss);
+            this.schoPanel4.Controls.Add(this.btnDoUnderlineFuss);
+            this.schoPanel4.Controls.Add(this.UpDownSchriftgroesseFuss);
+            this.schoPanel4.Controls.Add(this.btnFussColor);
+            this.schoPanel4.Controls.Add(this.btnDoBoldFuss);
+            this.schoPanel4.Controls.Add(this.schoPanel8);
+            this.schoPanel4.Controls.Add(this.schoButton2);
+            this.schoPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.schoPanel4.Location = new System.Drawing.Point(0, 0);
+            this.schoPanel4.Name = "schoPanel4";
+            this.schoPanel4.Padding = new System.Windows.Forms.Padding(10);
+            this.schoPanel4.Size = new System.Drawing.Size(394, 165);
+            this.schoPanel4.TabIndex = 0;
+            this.schoPanel4.UACAffected = true;
             // 
             // btnDoItalicFuss
             // 
@@ -1378,17 +1378,17 @@ namespace pro.handwerk.net
             this.btnDoBoldFuss.UseVisualStyleBackColor = true;
             this.btnDoBoldFuss.Click += new System.EventHandler(this.button4_Click);
             // 
-            // jalrolorPanel8
+            // schoPanel8
             // 
-            this.jalrolorPanel8.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.schoPanel8.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left)));
-            this.jalrolorPanel8.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.jalrolorPanel8.Controls.Add(this.rtbFuss);
-            this.jalrolorPanel8.Location = new System.Drawing.Point(3, 33);
-            this.jalrolorPanel8.Name = "jalrolorPanel8";
-            this.jalrolorPanel8.Size = new System.Drawing.Size(382, 129);
-            this.jalrolorPanel8.TabIndex = 28;
-            this.jalrolorPanel8.UACAffected = true;
+            this.schoPanel8.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.schoPanel8.Controls.Add(this.rtbFuss);
+            this.schoPanel8.Location = new System.Drawing.Point(3, 33);
+            this.schoPanel8.Name = "schoPanel8";
+            this.schoPanel8.Size = new System.Drawing.Size(382, 129);
+            this.schoPanel8.TabIndex = 28;
+            this.schoPanel8.UACAffected = true;
             // 
             // rtbFuss
             // 
@@ -1404,17 +1404,17 @@ namespace pro.handwerk.net
             this.rtbFuss.TabIndex = 1;
             this.rtbFuss.Text = "";
             // 
-            // jalrolorButton2
+            // schoButton2
             // 
-            this.jalrolorButton2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.jalrolorButton2.Location = new System.Drawing.Point(218, 8);
-            this.jalrolorButton2.Name = "jalrolorButton2";
-            this.jalrolorButton2.Size = new System.Drawing.Size(167, 23);
-            this.jalrolorButton2.TabIndex = 3;
-            this.jalrolorButton2.Text = "TEXTBAUSTEIN";
-            this.jalrolorButton2.UACAffected = true;
-            this.jalrolorButton2.UseVisualStyleBackColor = true;
-            this.jalrolorButton2.Click += new System.EventHandler(this.jalrolorButton2_Click_1);
+            this.schoButton2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.schoButton2.Location = new System.Drawing.Point(218, 8);
+            this.schoButton2.Name = "schoButton2";
+            this.schoButton2.Size = new System.Drawing.Size(167, 23);
+            this.schoButton2.TabIndex = 3;
+            this.schoButton2.Text = "TEXTBAUSTEIN";
+            this.schoButton2.UACAffected = true;
+            this.schoButton2.UseVisualStyleBackColor = true;
+            this.schoButton2.Click += new System.EventHandler(this.schoButton2_Click_1);
             // 
             // tbRechnEmpfaenger
             // 
@@ -1632,7 +1632,7 @@ namespace pro.handwerk.net
             // 
             this.tbStandort.Controls.Add(this.txtAnschrift3);
             this.tbStandort.Controls.Add(this.transparentLabel21);
-            this.tbStandort.Controls.Add(this.jalrolorTextBox10);
+            this.tbStandort.Controls.Add(this.schoTextBox10);
             this.tbStandort.Controls.Add(this.transparentLabel5);
             this.tbStandort.Controls.Add(this.txtAnschrift2);
             this.tbStandort.Controls.Add(this.transparentLabel7);
@@ -1671,17 +1671,17 @@ namespace pro.handwerk.net
             this.transparentLabel21.Text = "LAND";
             this.transparentLabel21.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
             // 
-            // jalrolorTextBox10
+            // schoTextBox10
             // 
-            this.jalrolorTextBox10.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.schoTextBox10.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.jalrolorTextBox10.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.jalrolorTextBox10.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Standort_Zeile4", true));
-            this.jalrolorTextBox10.Location = new System.Drawing.Point(113, 95);
-            this.jalrolorTextBox10.Name = "jalrolorTextBox10";
-            this.jalrolorTextBox10.Size = new System.Drawing.Size(269, 20);
-            this.jalrolorTextBox10.TabIndex = 14;
-            this.jalrolorTextBox10.UACAffected = true;
+            this.schoTextBox10.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.schoTextBox10.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Standort_Zeile4", true));
+            this.schoTextBox10.Location = new System.Drawing.Point(113, 95);
+            this.schoTextBox10.Name = "schoTextBox10";
+            this.schoTextBox10.Size = new System.Drawing.Size(269, 20);
+            this.schoTextBox10.TabIndex = 14;
+            this.schoTextBox10.UACAffected = true;
             // 
             // transparentLabel5
             // 
@@ -1766,13 +1766,13 @@ namespace pro.handwerk.net
             // 
             this.tbLieferanschrift.Controls.Add(this.txtLieferanschriftZeile3);
             this.tbLieferanschrift.Controls.Add(this.transparentLabel20);
-            this.tbLieferanschrift.Controls.Add(this.jalrolorTextBox9);
+            this.tbLieferanschrift.Controls.Add(this.schoTextBox9);
             this.tbLieferanschrift.Controls.Add(this.transparentLabel17);
-            this.tbLieferanschrift.Controls.Add(this.jalrolorTextBox6);
+            this.tbLieferanschrift.Controls.Add(this.schoTextBox6);
             this.tbLieferanschrift.Controls.Add(this.transparentLabel18);
-            this.tbLieferanschrift.Controls.Add(this.jalrolorTextBox7);
+            this.tbLieferanschrift.Controls.Add(this.schoTextBox7);
             this.tbLieferanschrift.Controls.Add(this.transparentLabel19);
-            this.tbLieferanschrift.Controls.Add(this.jalrolorPictureBox1);
+            this.tbLieferanschrift.Controls.Add(this.schoPictureBox1);
             this.tbLieferanschrift.Location = new System.Drawing.Point(4, 22);
             this.tbLieferanschrift.Name = "tbLieferanschrift";
             this.tbLieferanschrift.Size = new System.Drawing.Size(394, 165);
@@ -1804,17 +1804,17 @@ namespace pro.handwerk.net
             this.transparentLabel20.Text = "LAND";
             this.transparentLabel20.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
             // 
-            // jalrolorTextBox9
+            // schoTextBox9
             // 
-            this.jalrolorTextBox9.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.schoTextBox9.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.jalrolorTextBox9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.jalrolorTextBox9.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Lieferanschrift4", true));
-            this.jalrolorTextBox9.Location = new System.Drawing.Point(113, 95);
-            this.jalrolorTextBox9.Name = "jalrolorTextBox9";
-            this.jalrolorTextBox9.Size = new System.Drawing.Size(269, 20);
-            this.jalrolorTextBox9.TabIndex = 52;
-            this.jalrolorTextBox9.UACAffected = true;
+            this.schoTextBox9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.schoTextBox9.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Lieferanschrift4", true));
+            this.schoTextBox9.Location = new System.Drawing.Point(113, 95);
+            this.schoTextBox9.Name = "schoTextBox9";
+            this.schoTextBox9.Size = new System.Drawing.Size(269, 20);
+            this.schoTextBox9.TabIndex = 52;
+            this.schoTextBox9.UACAffected = true;
             // 
             // transparentLabel17
             // 
@@ -1829,17 +1829,17 @@ namespace pro.handwerk.net
             this.transparentLabel17.Text = "ADR_NAME";
             this.transparentLabel17.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
             // 
-            // jalrolorTextBox6
+            // schoTextBox6
             // 
-            this.jalrolorTextBox6.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.schoTextBox6.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.jalrolorTextBox6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.jalrolorTextBox6.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Lieferanschrift2", true));
-            this.jalrolorTextBox6.Location = new System.Drawing.Point(113, 42);
-            this.jalrolorTextBox6.Name = "jalrolorTextBox6";
-            this.jalrolorTextBox6.Size = new System.Drawing.Size(269, 20);
-            this.jalrolorTextBox6.TabIndex = 50;
-            this.jalrolorTextBox6.UACAffected = true;
+            this.schoTextBox6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.schoTextBox6.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Lieferanschrift2", true));
+            this.schoTextBox6.Location = new System.Drawing.Point(113, 42);
+            this.schoTextBox6.Name = "schoTextBox6";
+            this.schoTextBox6.Size = new System.Drawing.Size(269, 20);
+            this.schoTextBox6.TabIndex = 50;
+            this.schoTextBox6.UACAffected = true;
             // 
             // transparentLabel18
             // 
@@ -1854,17 +1854,17 @@ namespace pro.handwerk.net
             this.transparentLabel18.Text = "PLZ_ORT";
             this.transparentLabel18.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
             // 
-            // jalrolorTextBox7
+            // schoTextBox7
             // 
-            this.jalrolorTextBox7.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.schoTextBox7.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.jalrolorTextBox7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.jalrolorTextBox7.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Lieferanschrift1", true));
-            this.jalrolorTextBox7.Location = new System.Drawing.Point(113, 16);
-            this.jalrolorTextBox7.Name = "jalrolorTextBox7";
-            this.jalrolorTextBox7.Size = new System.Drawing.Size(209, 20);
-            this.jalrolorTextBox7.TabIndex = 49;
-            this.jalrolorTextBox7.UACAffected = true;
+            this.schoTextBox7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.schoTextBox7.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Lieferanschrift1", true));
+            this.schoTextBox7.Location = new System.Drawing.Point(113, 16);
+            this.schoTextBox7.Name = "schoTextBox7";
+            this.schoTextBox7.Size = new System.Drawing.Size(209, 20);
+            this.schoTextBox7.TabIndex = 49;
+            this.schoTextBox7.UACAffected = true;
             // 
             // transparentLabel19
             // 
@@ -1879,21 +1879,21 @@ namespace pro.handwerk.net
             this.transparentLabel19.Text = "ADR_STRASSE";
             this.transparentLabel19.TextRenderingHint = ((System.Drawing.Text.TextRenderingHint)(System.Drawing.Text.TextRenderingHint.AntiAlias));
             // 
-            // jalrolorPictureBox1
+            // schoPictureBox1
             // 
-            this.jalrolorPictureBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.jalrolorPictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.jalrolorPictureBox1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.jalrolorPictureBox1.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.jalrolorPictureBox1.Image = Grafik.import_person;
-            this.jalrolorPictureBox1.Location = new System.Drawing.Point(340, 6);
-            this.jalrolorPictureBox1.Name = "jalrolorPictureBox1";
-            this.jalrolorPictureBox1.Size = new System.Drawing.Size(42, 30);
-            this.jalrolorPictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
-            this.jalrolorPictureBox1.TabIndex = 55;
-            this.jalrolorPictureBox1.TabStop = false;
-            this.jalrolorPictureBox1.UACAffected = true;
-            this.jalrolorPictureBox1.Click += new System.EventHandler(this.jalrolorPictureBox1_Click);
+            this.schoPictureBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.schoPictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.schoPictureBox1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.schoPictureBox1.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.schoPictureBox1.Image = Grafik.import_person;
+            this.schoPictureBox1.Location = new System.Drawing.Point(340, 6);
+            this.schoPictureBox1.Name = "schoPictureBox1";
+            this.schoPictureBox1.Size = new System.Drawing.Size(42, 30);
+            this.schoPictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.schoPictureBox1.TabIndex = 55;
+            this.schoPictureBox1.TabStop = false;
+            this.schoPictureBox1.UACAffected = true;
+            this.schoPictureBox1.Click += new System.EventHandler(this.schoPictureBox1_Click);
             // 
             // tbIMPEXP
             // 
@@ -2002,10 +2002,10 @@ namespace pro.handwerk.net
             this.middlePanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.btnExpand)).EndInit();
             this.topPanel.ResumeLayout(false);
-            this.jalrolorPanel2.ResumeLayout(false);
-            this.jalrolorPanel1.ResumeLayout(false);
-            this.jalrolorPanel1.PerformLayout();
-            this.jalrolorTabControl1.ResumeLayout(false);
+            this.schoPanel2.ResumeLayout(false);
+            this.schoPanel1.ResumeLayout(false);
+            this.schoPanel1.PerformLayout();
+            this.schoTabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabBelegnummern.ResumeLayout(false);
             this.tpBelegnr.ResumeLayout(false);
@@ -2013,15 +2013,15 @@ namespace pro.handwerk.net
             this.tabControlBeleg.ResumeLayout(false);
             this.tbAktion.ResumeLayout(false);
             this.tbKopf.ResumeLayout(false);
-            this.jalrolorPanel5.ResumeLayout(false);
-            this.jalrolorPanel6.ResumeLayout(false);
+            this.schoPanel5.ResumeLayout(false);
+            this.schoPanel6.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.UpDownSchriftgroesseKopf)).EndInit();
-            this.jalrolorPanel7.ResumeLayout(false);
+            this.schoPanel7.ResumeLayout(false);
             this.tbFuss.ResumeLayout(false);
-            this.jalrolorPanel3.ResumeLayout(false);
-            this.jalrolorPanel4.ResumeLayout(false);
+            this.schoPanel3.ResumeLayout(false);
+            this.schoPanel4.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.UpDownSchriftgroesseFuss)).EndInit();
-            this.jalrolorPanel8.ResumeLayout(false);
+            this.schoPanel8.ResumeLayout(false);
             this.tbRechnEmpfaenger.ResumeLayout(false);
             this.tbRechnEmpfaenger.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.selectRechnungsempfaenger)).EndInit();
@@ -2030,7 +2030,7 @@ namespace pro.handwerk.net
             ((System.ComponentModel.ISupportInitialize)(this.selectStandort)).EndInit();
             this.tbLieferanschrift.ResumeLayout(false);
             this.tbLieferanschrift.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.jalrolorPictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.schoPictureBox1)).EndInit();
             this.tbIMPEXP.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.belegGruppeBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.belegPositionBindingSource)).EndInit();

@@ -43,7 +43,6 @@ namespace pro.handwerk.net
 
         public artikelListeScrollen artikelListe;
 
-        private static pro.handwerk.net.Klassen.Schnittstellen.GENESIS.GENESISKundennummer knr;
 
         private pro.handwerk.net.database.Kunden kunde;
 

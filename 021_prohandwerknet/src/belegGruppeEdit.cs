@@ -339,7 +339,7 @@ namespace pro.handwerk.net
                     {
                         if (!string.IsNullOrEmpty(p.Positionsvergleich))
                         {
-                            if (p.Positionsvergleich == Klassen.Settings.BelegPositionVergleich.GLEICH.ToString())
+                            if (p.Positionsvergleich == BelegPositionVergleich.GLEICH.ToString())
                             {
                                 // The row is located by BelegSortierung - 1, so this assumes the
                                 // sort numbers match the grid order starting at 1. An index
@@ -347,15 +347,15 @@ namespace pro.handwerk.net
                                 // leaving the remaining rows unstyled.
                                 dgvBelegposition.Rows[(int)p.BelegSortierung - 1].Cells["colEinzelNetto"].Style.BackColor = programSettings.Instance.colorGleich;
                             }
-                            else if (p.Positionsvergleich == Klassen.Settings.BelegPositionVergleich.MEHR.ToString())
+                            else if (p.Positionsvergleich == BelegPositionVergleich.MEHR.ToString())
                             {
                                 dgvBelegposition.Rows[(int)p.BelegSortierung - 1].Cells["colEinzelNetto"].Style.BackColor = programSettings.Instance.colorMehr;
                             }
-                            else if (p.Positionsvergleich == Klassen.Settings.BelegPositionVergleich.NICHT_VORHANDEN.ToString())
+                            else if (p.Positionsvergleich == BelegPositionVergleich.NICHT_VORHANDEN.ToString())
                             {
                                 dgvBelegposition.Rows[(int)p.BelegSortierung - 1].Cells["colEinzelNetto"].Style.BackColor = programSettings.Instance.colorNicht_Vorhanden;
                             }
-                            else if (p.Positionsvergleich == Klassen.Settings.BelegPositionVergleich.WENIGER.ToString())
+                            else if (p.Positionsvergleich == BelegPositionVergleich.WENIGER.ToString())
                             {
                                 dgvBelegposition.Rows[(int)p.BelegSortierung - 1].Cells["colEinzelNetto"].Style.BackColor = programSettings.Instance.colorWeniger;
                             }
@@ -1229,12 +1229,12 @@ namespace pro.handwerk.net
                     {
                         return;
                     }
-                    if (p.Positionsvergleich == Klassen.Settings.BelegPositionVergleich.GLEICH.ToString())
+                    if (p.Positionsvergleich == BelegPositionVergleich.GLEICH.ToString())
                     {
                         txt = "Der Preis entspricht den eigenen Gebühren.";
                         lblPosInfo.BackColor = programSettings.Instance.colorGleich;
                     }
-                    else if (p.Positionsvergleich == Klassen.Settings.BelegPositionVergleich.NICHT_VORHANDEN.ToString())
+                    else if (p.Positionsvergleich == BelegPositionVergleich.NICHT_VORHANDEN.ToString())
                     {
                         txt = string.Format("Die Gebühr {0} ist nicht im aktuellen Leistungskatalog hinterlegt", p.ArtikelNr);
                         lblPosInfo.BackColor = programSettings.Instance.colorNicht_Vorhanden;
@@ -1244,12 +1244,12 @@ namespace pro.handwerk.net
                         // Catalog price = Uvp_preis × AWFaktor × the position's Faktor, rounded to
                         // two places away from zero. For example, 40 × 1.2 × 1.1 = 52.80.
                         decimal preis = Math.Round((programSettings.LeistungskatalogPritalix[p.ArtikelNr].Uvp_preis * FirmenStamm.Instance.ProgramData.AWFaktor * p.Faktor), 2, MidpointRounding.AwayFromZero);
-                        if (p.Positionsvergleich == Klassen.Settings.BelegPositionVergleich.WENIGER.ToString())
+                        if (p.Positionsvergleich == BelegPositionVergleich.WENIGER.ToString())
                         {
                             lblPosInfo.BackColor = programSettings.Instance.colorWeniger;
                             txt = string.Format("Betrag zu gering: Preis lt. Leistungskatalog inklusive Zuschlag von {0}: {1} Euro", p.Faktor, preis.ToString());
                         }
-                        if (p.Positionsvergleich == Klassen.Settings.BelegPositionVergleich.MEHR.ToString())
+                        if (p.Positionsvergleich == BelegPositionVergleich.MEHR.ToString())
                         {
                             lblPosInfo.BackColor = programSettings.Instance.colorMehr;
                             txt = string.Format("Betrag zu hoch: Preis lt. Leistungskatalog inklusive Zuschlag von {0}: {1} Euro", p.Faktor, preis.ToString());

@@ -14,15 +14,15 @@ namespace pro.handwerk.net.Forms.Belege
     public partial class LagerEntnahme : Form
     {
         public Dictionary<string, LagerInfo> Liste;
-        Belege.Beleg beleg;
+        Beleg beleg;
         float margin = 1;
         float startLoc;
 
         public List<global::database.queryList> sqls = new List<global::database.queryList>();
         public List<database.Lagerverlauf> verlaeufe = new List<database.Lagerverlauf>();
-        public List<Belege.Beleg> belege = new List<Beleg>();
+        public List<Beleg> belege = new List<Beleg>();
 
-        public LagerEntnahme(Belege.Beleg _beleg)
+        public LagerEntnahme(Beleg _beleg)
         {
             InitializeComponent();
             this.beleg = _beleg;
@@ -253,9 +253,9 @@ namespace pro.handwerk.net.Forms.Belege
             Dictionary<string, LagerInfo> entnahmeDict = new Dictionary<string, LagerInfo>();
             Dictionary<string, LagerInfo> zusatzbestellDict = new Dictionary<string, LagerInfo>();
             belegHelper bh = new belegHelper();
-            Belege.Beleg entnahme;
-            Belege.Beleg bestellung;
-            Belege.Beleg zusatzbestellung;
+            Beleg entnahme;
+            Beleg bestellung;
+            Beleg zusatzbestellung;
             int cntBestellung = 0;
             int cntEntnahme = 0;
             int cntZusatzBestellung = 0;
@@ -313,7 +313,7 @@ namespace pro.handwerk.net.Forms.Belege
                 foreach (BelegGruppe bg in entnahme.BelegGruppen.getListe())
                 {
                     List<BelegPosition> toRemove = new List<BelegPosition>();
-                    foreach (Belege.BelegPosition bp in bg.BelegPositionen.getListe())
+                    foreach (BelegPosition bp in bg.BelegPositionen.getListe())
                     {
                         if (entnahmeDict.ContainsKey(bp.ArtikelNr + programSettings.DatenbankTrenner + bp.KatalogId))
                         {
@@ -327,7 +327,7 @@ namespace pro.handwerk.net.Forms.Belege
                     // list is not changed while it is being enumerated.
                     if (toRemove.Count > 0)
                     {
-                        foreach (Belege.BelegPosition bp in toRemove)
+                        foreach (BelegPosition bp in toRemove)
                         {
                             bg.BelegPositionen.removeItemSilent(bp);
                         }
@@ -345,7 +345,7 @@ namespace pro.handwerk.net.Forms.Belege
                 foreach (BelegGruppe bg in bestellung.BelegGruppen.getListe())
                 {
                     List<BelegPosition> toRemove = new List<BelegPosition>();
-                    foreach (Belege.BelegPosition bp in bg.BelegPositionen.getListe())
+                    foreach (BelegPosition bp in bg.BelegPositionen.getListe())
                     {
                         if (bestellDict.ContainsKey(bp.ArtikelNr + programSettings.DatenbankTrenner + bp.KatalogId))
                         {
@@ -367,7 +367,7 @@ namespace pro.handwerk.net.Forms.Belege
                     }
                     if (toRemove.Count > 0)
                     {
-                        foreach (Belege.BelegPosition bp in toRemove)
+                        foreach (BelegPosition bp in toRemove)
                         {
                             bg.BelegPositionen.removeItemSilent(bp);
                         }
@@ -387,7 +387,7 @@ namespace pro.handwerk.net.Forms.Belege
                 foreach (BelegGruppe bg in zusatzbestellung.BelegGruppen.getListe())
                 {
                     List<BelegPosition> toRemove = new List<BelegPosition>();
-                    foreach (Belege.BelegPosition bp in bg.BelegPositionen.getListe())
+                    foreach (BelegPosition bp in bg.BelegPositionen.getListe())
                     {
                         if (zusatzbestellDict.ContainsKey(bp.ArtikelNr + programSettings.DatenbankTrenner + bp.KatalogId))
                         {
@@ -408,7 +408,7 @@ namespace pro.handwerk.net.Forms.Belege
                     }
                     if (toRemove.Count > 0)
                     {
-                        foreach (Belege.BelegPosition bp in toRemove)
+                        foreach (BelegPosition bp in toRemove)
                         {
                             bg.BelegPositionen.removeItemSilent(bp);
                         }
@@ -426,7 +426,7 @@ namespace pro.handwerk.net.Forms.Belege
             return (value ?? "").Replace("\\", "\\\\").Replace("'", "''").Replace("\0", "\\0");
         }
 
-        private void resetBelegLager(ref Belege.Beleg beleg)
+        private void resetBelegLager(ref Beleg beleg)
         {
             beleg.Lieferzeit = "";
             beleg.MitText = false;
@@ -440,7 +440,7 @@ namespace pro.handwerk.net.Forms.Belege
         /// Clears customer, project, recipient, addresses, payment data and number, so the
         /// additional order carries only the positions and a fresh date and author.
         /// </summary>
-        private void resetBelegForZusatzBestellung(ref Belege.Beleg beleg)
+        private void resetBelegForZusatzBestellung(ref Beleg beleg)
         {
             beleg.ProjekteId = 0;
             beleg.KundenId = 0;
