@@ -97,12 +97,30 @@ namespace pro.handwerk.net
         private CheckBox chxLZ_ZusatzAktiv;
         private CheckBox chxOnlyListenPreis;
 
+        /// <summary>
+        /// The document editor this section sits in: belegEditSizable or the older belegEdit.
+        /// </summary>
+        private Control hostEditor
+        {
+            get
+            {
+                Control c = this.Parent;
+                while (c != null && !(c is belegEditSizable) && !(c is belegEdit))
+                    c = c.Parent;
+                return c;
+            }
+        }
+
+        private artikelListeScrollen hostArtikelListe
+        {
+            get { return hostEditor is belegEdit ? ((belegEdit)hostEditor).artikelListe : ((belegEditSizable)hostEditor).artikelListe; }
+        }
+
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // Key handling is passed to the belegEditSizable seven Parent levels up. The control
-            // must sit exactly that deep under such a form, or the cast throws on every key press.
-            // The same chain is read for the catalog and category selection in the handlers below.
-            return ((belegEditSizable)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).getCommandKey(ref msg, keyData);
+            // Key handling is passed to the document editor that hosts this section. The same
+            // editor gives the catalog and category selection in the handlers below.
+            return hostEditor is belegEdit ? ((belegEdit)hostEditor).getCommandKey(ref msg, keyData) : ((belegEditSizable)hostEditor).getCommandKey(ref msg, keyData);
         }
 
         public belegGruppeEdit(BelegGruppe belegGr)
@@ -516,7 +534,7 @@ namespace pro.handwerk.net
                         BelegPosition pos = dgvBelegposition.CurrentRow.DataBoundItem as BelegPosition;
                         if (pos != null)
                         {
-                            Artikel a = getArtikelByNummer(dgvBelegposition.CurrentCell.Value.ToString(), ((belegEditSizable)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).artikelListe.gewaehlterKatalog);
+                            Artikel a = getArtikelByNummer(dgvBelegposition.CurrentCell.Value.ToString(), hostArtikelListe.gewaehlterKatalog);
 
                             // A known article number fills the line from the catalog, resets Menge
                             // to 1 and sets GesamtPreis to the list price. An unknown or cleared
@@ -542,9 +560,9 @@ namespace pro.handwerk.net
                                     pos.Einheit = "Stk.";
                                 }
 
-                                long katalogid = ((belegEditSizable)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).artikelListe.gewaehlterKatalog;
-                                long kategorieid = ((belegEditSizable)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).artikelListe.gewaehlteKategorieId;
-                                long katParentid = ((belegEditSizable)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).artikelListe.gewaehlteParentKatId;
+                                long katalogid = hostArtikelListe.gewaehlterKatalog;
+                                long kategorieid = hostArtikelListe.gewaehlteKategorieId;
+                                long katParentid = hostArtikelListe.gewaehlteParentKatId;
 
                                 //Artikel Kategoriepreis
                                 string strRabatt = "SELECT b.Rabatt1,b.Rabatt2,c.ParentId FROM `" + katalogid.ToString() + programSettings.DatenbankTrenner + "artikel_kategorien` AS a LEFT JOIN `" + katalogid.ToString() + programSettings.DatenbankTrenner + "kategoriekundenrabatt` AS b ON a.KategorieId = b. KategorieId LEFT JOIN `" + katalogid.ToString() + programSettings.DatenbankTrenner + "kategorien` AS c ON a.KategorieId = c.Id WHERE a.Artikel_ID = '" + escapeSql(pos.Artikel_ID) + "' AND b.KundenId='" + this.kundenid.ToString() + "' AND a.KategorieId ='" + katParentid.ToString() + "' ORDER BY ParentId LIMIT 0,1";
@@ -768,7 +786,7 @@ namespace pro.handwerk.net
             {
                 if (pos != null)
                 {
-                    long katalogid = ((belegEditSizable)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).artikelListe.gewaehlterKatalog;
+                    long katalogid = hostArtikelListe.gewaehlterKatalog;
                     // Commits pending edits in bound controls before the position list and the
                     // group texts are read.
                     this.Validate();
@@ -779,8 +797,8 @@ namespace pro.handwerk.net
                     // this group.
                     pos.BelegGruppeId = 0;
                     pos.Id = 0;
-                    long kategorieid = ((belegEditSizable)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).artikelListe.gewaehlteKategorieId;
-                    long katParentid = ((belegEditSizable)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).artikelListe.gewaehlteParentKatId;
+                    long kategorieid = hostArtikelListe.gewaehlteKategorieId;
+                    long katParentid = hostArtikelListe.gewaehlteParentKatId;
 
                     if (katalogid > 0)
                     {
@@ -1300,7 +1318,7 @@ namespace pro.handwerk.net
                         {
                             this.schoPanel2.Visible = false;
                             //ArtikelBild suchen und in pos bild einsetzen
-                            Artikel a = getArtikelByNummer(p.ArtikelNr, ((belegEditSizable)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).artikelListe.gewaehlterKatalog);
+                            Artikel a = getArtikelByNummer(p.ArtikelNr, hostArtikelListe.gewaehlterKatalog);
 
                             if (a != null)
                             {

@@ -22,6 +22,8 @@ namespace pro.handwerk.net
         public mainForm()
         {
             InitializeComponent();
+            menuBelegeTop.DropDownItems.Add("BELEG_ALT", null, (s, e) => formHelper.openForm("", this, null, new belegEdit()));
+            menuBelegeTop.DropDownItems.Add("STANDARDBELEGTEXTE", null, (s, e) => formHelper.openForm("", this, null, new Forms.Belege.StandardBelegTexte()));
             this.Text = programSettings.programmname + " " + programSettings.Version + (programSettings.demo ? " - DEMO" : "") + " - " + programSettings.Instance.BenutzerName;
             foreach (ToolStripItem item in menuMain.Items)
             {

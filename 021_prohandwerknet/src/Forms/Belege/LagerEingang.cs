@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using database;
+using Garsalia.Utilities.Forms;
 using pro.handwerk.net.Klassen.Belege;
 
 namespace pro.handwerk.net.Forms.Belege
