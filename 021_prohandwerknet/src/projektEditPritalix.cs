@@ -1,6 +1,5 @@
 #pragma warning disable 1591 // no xml doc!
 using database;
-using global::Garsalia.License.Serial;
 using ortplzbox;
 using pro.handwerk.net.database;
 using pro.handwerk.net.Forms.CALBELORSuche;
@@ -189,6 +188,8 @@ namespace pro.handwerk.net
         private transparentLabel transparentLabel3;
         private SchoTextBox txtLieferant;
 
+        public delegate void changesHappen();
+
         public event projektEditPritalix.changesHappen ChangesHappen;
 
         public void OnChangesHappen()
@@ -205,7 +206,7 @@ namespace pro.handwerk.net
         /// </summary>
         public bool canNotClose => this.projekt.isModified;
 
-        private List<BildInfo.BildSaveInfo> bildInfo = new List<BildInfo.BildSaveInfo>();
+        private List<Klassen.BildInfo.BildSaveInfo> bildInfo = new List<Klassen.BildInfo.BildSaveInfo>();
         private MonitoringList<Beleg> listBelege = new MonitoringList<Beleg>();
 
         public projektEditPritalix()
