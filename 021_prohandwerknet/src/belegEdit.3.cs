@@ -464,7 +464,7 @@ namespace pro.handwerk.net
           {
             // A false result means no GENESIS customer number, so a different message is shown
             // than when the file is missing.
-            if (this.writeFileInGenesisDB(((frmPrintDialog)sender).fullFilename))
+            if (writeFileInGenesisDB(((frmPrintDialog)sender).fullFilename))
             {
               MessageBox.Show(Language.getString("DATEI_ERFOLGREICH_GESPEICHERT"), "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
