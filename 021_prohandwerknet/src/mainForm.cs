@@ -22,6 +22,8 @@ namespace pro.handwerk.net
         public mainForm()
         {
             InitializeComponent();
+            menuBelegeTop.DropDownItems.Add("BELEG_ALT", null, (s, e) => formHelper.openForm("", this, null, new belegEdit()));
+            menuBelegeTop.DropDownItems.Add("STANDARDBELEGTEXTE", null, (s, e) => formHelper.openForm("", this, null, new Forms.Belege.StandardBelegTexte()));
             this.Text = programSettings.programmname + " " + programSettings.Version + (programSettings.demo ? " - DEMO" : "") + " - " + programSettings.Instance.BenutzerName;
             menuBelegeTop.DropDownItems.Add("BELEGLISTE_DRUCKEN", null, (s, e) => new Forms.Tools.frmDateSelect(true, new System.Collections.Generic.List<long>()).ShowDialog(this));
             menuBelegeTop.DropDownItems.Add("SEPA_ANSCHREIBEN", null, (s, e) => frmPrinthelper.oeffnenFuerKunde(this));
