@@ -80,6 +80,14 @@ namespace pro.handwerk.net
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 string fileName = ofd.FileName;
+                // A ZUGFeRD PDF carries the invoice XML as an attachment; it is read from a copy in the temp folder.
+                if (fileName.ToUpper().EndsWith(".PDF"))
+                {
+                    string xml = ZugFerdHelper.readXMLfromPferd(fileName, ".XML");
+                    if (xml.Length == 0) return;
+                    fileName = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(fileName) + ".xml");
+                    File.WriteAllText(fileName, xml);
+                }
                 this.importDoc = XHelper.getFromXML(fileName);
                 if (this.importDoc != null)
                 {

@@ -22,6 +22,10 @@ namespace pro.handwerk.net
         public mainForm()
         {
             InitializeComponent();
+            // Projekte: Übersicht; PRITALIX: Import aus GartaTiaESS und Jahreswechsel der Rechnungsverwaltung
+            menuProjekteTop.DropDownItems.Add("UEBERSICHT", null, (s, e) => formHelper.openForm("", this, null, new Forms.Uebersicht.Uebersicht()));
+            if (programSettings.firmenVersion == "PRITALIX") menuProjekteTop.DropDownItems.Add("IMPORT_PRITALIX", null, (s, e) => new Forms.Import.frmPritalix().ShowDialog(this));
+            if (programSettings.firmenVersion == "PRITALIX") menuProjekteTop.DropDownItems.Add("JAHRESWECHSEL", null, (s, e) => Pritalix_Helper.Jahreswechsel());
             this.Text = programSettings.programmname + " " + programSettings.Version + (programSettings.demo ? " - DEMO" : "") + " - " + programSettings.Instance.BenutzerName;
             foreach (ToolStripItem item in menuMain.Items)
             {

@@ -203,6 +203,11 @@ namespace pro.handwerk.net
             initAll();
         }
 
+        // formManager restores a window through a constructor taking only the saved string.
+        public projektEdit(string loadFrom) : this(loadFrom, false)
+        {
+        }
+
         /// <summary>
         /// When loadFrom is not a number, initAll is never called and projekt stays null.
         /// </summary>

@@ -227,6 +227,11 @@ namespace pro.handwerk.net
             this.initAll();
         }
 
+        // formManager restores a window through a constructor taking only the saved string.
+        public projektEditPritalix(string loadFrom) : this(loadFrom, false)
+        {
+        }
+
         public projektEditPritalix(string loadFrom, bool _maximized = false)
         {
             this.InitializeComponent();
