@@ -24,6 +24,10 @@ namespace pro.handwerk.net
             InitializeComponent();
             menuBelegeTop.DropDownItems.Add("BELEG_ALT", null, (s, e) => formHelper.openForm("", this, null, new belegEdit()));
             menuBelegeTop.DropDownItems.Add("STANDARDBELEGTEXTE", null, (s, e) => formHelper.openForm("", this, null, new Forms.Belege.StandardBelegTexte()));
+            // Projekte: Übersicht; PRITALIX: Import aus GartaTiaESS und Jahreswechsel der Rechnungsverwaltung
+            menuProjekteTop.DropDownItems.Add("UEBERSICHT", null, (s, e) => formHelper.openForm("", this, null, new Forms.Uebersicht.Uebersicht()));
+            if (programSettings.firmenVersion == "PRITALIX") menuProjekteTop.DropDownItems.Add("IMPORT_PRITALIX", null, (s, e) => new Forms.Import.frmPritalix().ShowDialog(this));
+            if (programSettings.firmenVersion == "PRITALIX") menuProjekteTop.DropDownItems.Add("JAHRESWECHSEL", null, (s, e) => Pritalix_Helper.Jahreswechsel());
             this.Text = programSettings.programmname + " " + programSettings.Version + (programSettings.demo ? " - DEMO" : "") + " - " + programSettings.Instance.BenutzerName;
             menuBelegeTop.DropDownItems.Add("BELEGLISTE_DRUCKEN", null, (s, e) => new Forms.Tools.frmDateSelect(true, new System.Collections.Generic.List<long>()).ShowDialog(this));
             menuBelegeTop.DropDownItems.Add("SEPA_ANSCHREIBEN", null, (s, e) => frmPrinthelper.oeffnenFuerKunde(this));
