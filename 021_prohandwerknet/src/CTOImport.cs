@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using database;
 using pro.handwerk.net.Klassen.Helper;
+using pro.handwerk.net.database;
 
 namespace pro.handwerk.net
 {

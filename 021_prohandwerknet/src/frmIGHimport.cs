@@ -716,7 +716,7 @@ namespace pro.handwerk.net
 
                         for (int i = 0; i < aListe.Count; i++)
                         {
-                            aListe[i].Dispose();
+                            aListe[i].disposing();
                         }
                         aListe.Clear();
                         aListe = null;

@@ -1,5 +1,5 @@
 using database;
-using GrapeCity.ActiveReports;
+using Garsalia.Utilities.Forms;
 using imageHelper;
 using Newtonsoft.Json;
 using pro.handwerk.net.Controls;

@@ -141,7 +141,7 @@ namespace pro.handwerk.net
         {
             // Person updates do not reload the list. Raising personenName lets bound rows show the
             // changed names.
-            if (e.UpdateType == databaseUpdateTypes.update || e.UpdateType == databaseUpdateTypes.updateWithoutholdInBuffer)
+            if (e.UpdateType == databaseUpdateTypes.UPDATE)
             {
                 if (e.DatabaseName == SchoDatabaseObjekt.construct<Person>(true).databaseName)
                 {
