@@ -22,6 +22,15 @@ namespace pro.handwerk.net
         public mainForm()
         {
             InitializeComponent();
+            // Catalogues and imports (S4): forms that nothing else opens.
+            menuArtikelTop.DropDownItems.Add("PRODUKT_ASSISTENT", null, (s, e) => new frmWizard().ShowDialog(this));
+            menuArtikelTop.DropDownItems.Add("KATALOG_NEU", null, (s, e) => formHelper.openForm("", this, null, new katalogEdit()));
+            menuArtikelTop.DropDownItems.Add("KATALOGE_HERUNTERLADEN", null, (s, e) => Klassen.Helper.KatalogHelper.katalogeHerunterladen(this));
+            menuArtikelTop.DropDownItems.Add("DATANORM_IMPORT", null, (s, e) => Klassen.Helper.KatalogHelper.importDatanorm(this));
+            menuArtikelTop.DropDownItems.Add("IGH_IMPORT", null, (s, e) => new frmIGHimport().ShowDialog(this));
+            menuArtikelTop.DropDownItems.Add("ARTIKELIMPORT", null, (s, e) => new frmArtikelimport().ShowDialog(this));
+            menuStammdaten.DropDownItems.Add("CTO_IMPORT", null, (s, e) => new Forms.Import.CTO.frmCTOImport().ShowDialog(this));
+            menuStammdaten.DropDownItems.Add("HOMER_IMPORT", null, (s, e) => new Forms.Import.Homer.frmHomerImport().ShowDialog(this));
             this.Text = programSettings.programmname + " " + programSettings.Version + (programSettings.demo ? " - DEMO" : "") + " - " + programSettings.Instance.BenutzerName;
             foreach (ToolStripItem item in menuMain.Items)
             {

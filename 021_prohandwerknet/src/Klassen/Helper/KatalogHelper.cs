@@ -1,8 +1,11 @@
 using pro.handwerk.net.database;
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using pro.handwerk.net.Forms.KatalogForms;
 
 namespace pro.handwerk.net.Klassen.Helper
 {
@@ -116,6 +119,104 @@ namespace pro.handwerk.net.Klassen.Helper
             }
 
             return vis;
+        }
+
+        /// <summary>
+        /// Asks for a DATANORM file and imports it as a catalogue of its own.
+        /// </summary>
+        public static void importDatanorm(IWin32Window owner)
+        {
+            using (OpenFileDialog ofd = new OpenFileDialog { Title = "DATANORM" })
+            {
+                if (ofd.ShowDialog(owner) == DialogResult.OK)
+                {
+                    int anzahl = importDatanorm(ofd.FileName);
+                    MessageBox.Show(owner, string.Format(Language.getString("DATANORM_IMPORTIERT"), anzahl), Language.getString("HINWEIS"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reads the articles of a DATANORM file (dataNorm) and stores them as a new catalogue with
+        /// a supplier of the same name, the file name. Returns the number of articles; a file
+        /// without articles creates nothing.
+        /// </summary>
+        public static int importDatanorm(string pfad)
+        {
+            FindBindingList<ImportArtikel> liste = new dataNorm().ImportArtikel(pfad, false, "", "", "");
+            if (liste.Count == 0) return 0;
+
+            string name = Path.GetFileNameWithoutExtension(pfad);
+            Lieferant lieferant = new Lieferant { Name = name };
+            global::database.SchoDatabaseObjekt.db_save(global::database.SchoDatabaseObjekt.db_saveObject<Lieferant>(null, lieferant), true);
+            Kataloge katalog = new Kataloge { KatalogName = name, LieferantName = name, LieferantId = lieferant.Id, Version = "1.00" };
+            global::database.SchoDatabaseObjekt.db_save(global::database.SchoDatabaseObjekt.db_saveObject<Kataloge>(null, katalog), true);
+            createDatabases(katalog.Id);
+
+            List<Artikel> artikel = new List<Artikel>();
+            foreach (ImportArtikel ia in liste)
+            {
+                decimal vk, ek;
+                double mwst;
+                decimal.TryParse(ia.VkPreis, out vk);
+                decimal.TryParse(ia.EkPreis, out ek);
+                if (!double.TryParse(ia.Mwst, out mwst)) mwst = 19;
+                artikel.Add(new Artikel
+                {
+                    ArtikelNr = ia.ArtikelNr,
+                    Artikel_ID = katalog.Id.ToString() + "-" + ia.ArtikelNr,
+                    Bezeichnung = (ia.Beschreibung ?? "").Replace("\r", " "),
+                    Einheit_artikel = ia.Einheit,
+                    Uvp_preis = vk,
+                    Ek_preis = ek,
+                    Mwsatz = mwst,
+                    Matchcode = ia.Match,
+                    Rabattfaehig = true,
+                    Aufnahmedatum = DateTime.Now,
+                    KatalogId = katalog.Id,
+                    LieferantId = lieferant.Id
+                });
+            }
+            global::database.queryGenerator qg = new global::database.queryGenerator(typeof(Artikel));
+            qg.databaseName = katalog.Id.ToString() + programSettings.DatenbankTrenner + global::database.SchoDatabaseObjekt.construct<Artikel>(true).databaseName;
+            global::database.queryInfo qi = new global::database.queryInfo();
+            qi.addQueryType(typeof(Artikel), qg);
+            global::database.SchoDatabaseObjekt.db_save(global::database.SchoDatabaseObjekt.db_saveObjectList<Artikel>(qi, artikel), true);
+            return artikel.Count;
+        }
+
+        /// <summary>
+        /// Lets the user pick the suppliers whose catalogues are downloaded (frmKatalogAuswahl) and
+        /// opens the download for each; a supplier not yet known here is created with its web id.
+        /// </summary>
+        public static void katalogeHerunterladen(IWin32Window owner)
+        {
+            List<int> webIds;
+            using (frmKatalogAuswahl auswahl = new frmKatalogAuswahl())
+            {
+                auswahl.ShowDialog(owner);
+                webIds = new List<int>(auswahl.listeLieferantWebid);
+            }
+            foreach (int webId in webIds)
+            {
+                System.Data.DataTable dt = global::database.SchoDatabaseObjekt.loadQuery("SELECT Id FROM `lieferanten` WHERE WebId = @webId",
+                    new List<global::database.databaseParameter> { new global::database.databaseParameter("@webId", (long)webId) });
+                long lokal;
+                if (dt.Rows.Count > 0)
+                {
+                    lokal = Convert.ToInt64(dt.Rows[0]["Id"]);
+                }
+                else
+                {
+                    Lieferant lieferant = new Lieferant { Name = Language.getString("LIEFERANT") + " " + webId, WebId = webId };
+                    global::database.SchoDatabaseObjekt.db_save(global::database.SchoDatabaseObjekt.db_saveObject<Lieferant>(null, lieferant), true);
+                    lokal = lieferant.Id;
+                }
+                using (KatalogDownload download = new KatalogDownload(lokal, webId))
+                {
+                    download.ShowDialog(owner);
+                }
+            }
         }
     }
 }

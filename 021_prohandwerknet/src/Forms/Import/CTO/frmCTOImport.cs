@@ -50,6 +50,7 @@ namespace pro.handwerk.net.Forms.Import.CTO
 
         private void bw_DoWork(object sender, DoWorkEventArgs e)
         {
+            _importer.startImport(bw, fileAdressen);
         }
         /// <summary>
         /// A negative percentage switches the bar to marquee mode. Otherwise Value must lie within

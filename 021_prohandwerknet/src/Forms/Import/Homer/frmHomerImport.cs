@@ -44,13 +44,13 @@ namespace pro.handwerk.net.Forms.Import.Homer
 
                 bIsRunning = true;
 
-                bw.RunWorkerAsync();
+                bw.RunWorkerAsync(argumente);
             }
         }
 
         private void bw_DoWork(object sender, DoWorkEventArgs e)
         {
-
+            insertData((List<object>)e.Argument);
         }
 
         private void insertData(List<object> argumente)
@@ -79,6 +79,7 @@ namespace pro.handwerk.net.Forms.Import.Homer
 
                 if (personen.Count > 0)
                 {
+                    List<Kunden> kunden = new List<Kunden>();
                     int i = 0;
                     foreach (Person p in personen)
                     {
@@ -122,7 +123,15 @@ namespace pro.handwerk.net.Forms.Import.Homer
                         }
 
                         k.Matchcode = p.optionalerMatch;
+
+                        // Each customer gets its person as the address and all are saved together.
+                        personBezeichnungKunde b = new personBezeichnungKunde();
+                        b.PersonObjekt = p;
+                        k.AdressBezeichnungen.addItem(b, true, false);
+                        kunden.Add(k);
+                        i++;
                     }
+                    global::database.SchoDatabaseObjekt.db_save(global::database.SchoDatabaseObjekt.db_saveObjectList<Kunden>(null, kunden, "", null), true);
 
                 }
 
@@ -159,6 +168,11 @@ namespace pro.handwerk.net.Forms.Import.Homer
                 this.lblStatus.Text = text;
             }
 
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
 
         private void frmHomerImport_FormClosing(object sender, FormClosingEventArgs e)
@@ -221,6 +235,7 @@ namespace pro.handwerk.net.Forms.Import.Homer
             this.btnCancel.Text = "ABBRECHEN";
             this.btnCancel.UACAffected = true;
             this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             // 
             // lblStatus
             // 
