@@ -66,7 +66,7 @@ namespace pro.handwerk.net.Forms.KatalogForms
 			this.java = new javaInteractKatalog();
 			this.webBrowser1.ObjectForScripting = this.java;
 			this.webBrowser1.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(this.webBrowser1_DocumentCompleted);
-			string filename = Application.StartupPath + "\\lib\\katalog.css";
+			string filename = Path.Combine(Application.StartupPath, "lib", "katalog.css");
 			if (File.Exists(filename))
 			{
 				this.css = File.ReadAllText(filename);
@@ -245,12 +245,14 @@ namespace pro.handwerk.net.Forms.KatalogForms
 		}
 		private void webBrowser1_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
 		{
-			this.addJavaScript(Application.StartupPath + "\\lib\\jquery.js");
-			this.addJavaScript(Application.StartupPath + "\\lib\\javakatalog.js");
+			this.addJavaScript(Path.Combine(Application.StartupPath, "lib", "jquery.js"));
+			this.addJavaScript(Path.Combine(Application.StartupPath, "lib", "javakatalog.js"));
 			this.loaded = true;
 		}
 		private void addJavaScript(string pfad)
 		{
+			// A missing script file is skipped, so DocumentCompleted still ends the wait in Load.
+			if (!File.Exists(pfad)) return;
 			string scriptCode = "";
 			scriptCode = File.ReadAllText(pfad);
 			HtmlElement head = this.webBrowser1.Document.GetElementsByTagName("head")[0];
