@@ -16,13 +16,19 @@ namespace VendorServer
         public byte[] Data;
         public string Text { get { return Encoding.UTF8.GetString(Data); } }
 
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<HttpListenerRequest, byte[]> gelesen = new System.Runtime.CompilerServices.ConditionalWeakTable<HttpListenerRequest, byte[]>();
+
+        /// <summary>The request body; kept, so that a service that leaves the request to the next one does not take it away.</summary>
         public static byte[] ReadBody(HttpListenerRequest request)
         {
-            using (var ms = new MemoryStream())
+            return gelesen.GetValue(request, r =>
             {
-                request.InputStream.CopyTo(ms);
-                return ms.ToArray();
-            }
+                using (var ms = new MemoryStream())
+                {
+                    r.InputStream.CopyTo(ms);
+                    return ms.ToArray();
+                }
+            });
         }
 
         public static List<Multipart> Parse(string contentType, byte[] body)
