@@ -97,7 +97,8 @@ namespace pro.handwerk.net
             }
             if (lieferant.PersonLieferant.getCount() == 0)
             {
-                neuePerson();
+                neuePerson().isModified = false;
+                lieferant.PersonLieferant.setModified(false);
                 lieferant.isModified = false;
             }
             lieferantBindingSource.DataSource = typeof(Lieferant);
@@ -116,12 +117,13 @@ namespace pro.handwerk.net
             pictureBox1.Image = status ? Grafik.indicator_red : Grafik.indicator_green;
         }
 
-        private void neuePerson()
+        private PersonBezeichnungLieferant neuePerson()
         {
             PersonBezeichnungLieferant b = new PersonBezeichnungLieferant();
             b.LieferantId = lieferant.Id;
             b.PersonObjekt = SchoDatabaseObjekt.construct<Person>(true);
             lieferant.PersonLieferant.addItem(b, true, false);
+            return b;
         }
 
         private void zeigePerson()

@@ -35,8 +35,8 @@ namespace pro.handwerk.net
 
         private void lieferantListe_Load(object sender, EventArgs e)
         {
-            MonitorActions.instance.InsertOrDeleteHappen += instance_InsertOrDeleteHappen;
             startSuche();
+            MonitorActions.instance.InsertOrDeleteHappen += instance_InsertOrDeleteHappen;
             this.pagingGridView1.fitRowsCountChanged += pagingGridView1_fitRowsCountChanged;
             OnShown(new EventArgs());
         }

@@ -97,7 +97,8 @@ namespace pro.handwerk.net.Forms.Personen
             // A customer always shows at least one person to type into.
             if (kunde.AdressBezeichnungen.getCount() == 0)
             {
-                neuePerson();
+                neuePerson().isModified = false;
+                kunde.AdressBezeichnungen.setModified(false);
                 kunde.isModified = false;
             }
             kundeBindingSource.DataSource = typeof(Kunden);
@@ -116,12 +117,13 @@ namespace pro.handwerk.net.Forms.Personen
             pictureBox1.Image = status ? Grafik.indicator_red : Grafik.indicator_green;
         }
 
-        private void neuePerson()
+        private personBezeichnungKunde neuePerson()
         {
             personBezeichnungKunde b = new personBezeichnungKunde();
             b.KundenId = kunde.Id;
             b.PersonObjekt = SchoDatabaseObjekt.construct<Person>(true);
             kunde.AdressBezeichnungen.addItem(b, true, false);
+            return b;
         }
 
         /// <summary>
