@@ -35,49 +35,49 @@ namespace pro.handwerk.net
             // colStatus
             // 
             this.colStatus.DataPropertyName = "aktStatus";
-            this.colStatus.HeaderText = "";
+            this.colStatus.HeaderText = "Leerstring";
             this.colStatus.Name = "colStatus";
             this.colStatus.Width = 30;
             // 
             // colDatum
             // 
             this.colDatum.DataPropertyName = "Datum";
-            this.colDatum.HeaderText = "DATUM";
+            this.colDatum.HeaderText = "Datum";
             this.colDatum.Name = "colDatum";
             this.colDatum.Width = 90;
             // 
             // colAktion
             // 
             this.colAktion.DataPropertyName = "AktionsText";
-            this.colAktion.HeaderText = "LAGER_AKTION";
+            this.colAktion.HeaderText = "Aktion";
             this.colAktion.Name = "colAktion";
             this.colAktion.Width = 90;
             // 
             // colZeile
             // 
             this.colZeile.DataPropertyName = "Zeile";
-            this.colZeile.HeaderText = "LAGER_GRUND";
+            this.colZeile.HeaderText = "Grund";
             this.colZeile.Name = "colZeile";
             this.colZeile.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             // 
             // colAnzahl
             // 
             this.colAnzahl.DataPropertyName = "Anzahl";
-            this.colAnzahl.HeaderText = "ANZAHL";
+            this.colAnzahl.HeaderText = "Menge";
             this.colAnzahl.Name = "colAnzahl";
             this.colAnzahl.Width = 70;
             // 
             // colPreis
             // 
             this.colPreis.DataPropertyName = "Preis";
-            this.colPreis.HeaderText = "PREIS";
+            this.colPreis.HeaderText = "Nettopreis";
             this.colPreis.Name = "colPreis";
             this.colPreis.Width = 80;
             // 
             // colMitarbeiter
             // 
             this.colMitarbeiter.DataPropertyName = "MitarbeiterName";
-            this.colMitarbeiter.HeaderText = "MITARBEITER";
+            this.colMitarbeiter.HeaderText = "Mitarbeiter";
             this.colMitarbeiter.Name = "colMitarbeiter";
             this.colMitarbeiter.Width = 150;
             // 
@@ -108,7 +108,7 @@ namespace pro.handwerk.net
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.dgvVerlauf);
             this.Controls.Add(this.lblBestand);
-            this.MinimumSize = new System.Drawing.Size(400, 200);
+            this.MinimumSize = new System.Drawing.Size(650, 355);
             this.Size = new System.Drawing.Size(650, 355);
             this.Load += new System.EventHandler(this.LagerVerlaufListe_Load);
             this.Name = "LagerVerlaufListe";

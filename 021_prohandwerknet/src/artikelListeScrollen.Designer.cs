@@ -103,49 +103,49 @@ namespace pro.handwerk.net
             // colArtikelNr
             // 
             this.colArtikelNr.DataPropertyName = "ArtikelNr";
-            this.colArtikelNr.HeaderText = "ARTIKELNR";
+            this.colArtikelNr.HeaderText = "ArtikelNr";
             this.colArtikelNr.Name = "colArtikelNr";
             this.colArtikelNr.Width = 100;
             // 
             // colBezeichnung
             // 
             this.colBezeichnung.DataPropertyName = "Bezeichnung";
-            this.colBezeichnung.HeaderText = "ARTIKEL_BEZEICHNUNG";
+            this.colBezeichnung.HeaderText = "Bezeichnung";
             this.colBezeichnung.Name = "colBezeichnung";
             this.colBezeichnung.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             // 
             // colEinheit
             // 
             this.colEinheit.DataPropertyName = "Einheit_artikel";
-            this.colEinheit.HeaderText = "ARTIKEL_EINHEITARTIKEL";
+            this.colEinheit.HeaderText = "Einheit";
             this.colEinheit.Name = "colEinheit";
             this.colEinheit.Width = 60;
             // 
             // colPreis
             // 
             this.colPreis.DataPropertyName = "Uvp_preis";
-            this.colPreis.HeaderText = "ARTIKEL_UVP";
+            this.colPreis.HeaderText = "Nettopreis";
             this.colPreis.Name = "colPreis";
             this.colPreis.Width = 80;
             // 
             // colLagerbestand
             // 
             this.colLagerbestand.DataPropertyName = "Lagerbestand";
-            this.colLagerbestand.HeaderText = "LAGER_LAGERBESTAND";
+            this.colLagerbestand.HeaderText = "Lagerbestand";
             this.colLagerbestand.Name = "colLagerbestand";
             this.colLagerbestand.Width = 80;
             // 
             // colMindestbestand
             // 
             this.colMindestbestand.DataPropertyName = "Mindestbestand";
-            this.colMindestbestand.HeaderText = "LAGER_MINDESTBESTAND";
+            this.colMindestbestand.HeaderText = "Mindestbestand";
             this.colMindestbestand.Name = "colMindestbestand";
             this.colMindestbestand.Width = 80;
             // 
             // colMeldebestand
             // 
             this.colMeldebestand.DataPropertyName = "Meldebestand";
-            this.colMeldebestand.HeaderText = "LAGER_MELDEBESTAND";
+            this.colMeldebestand.HeaderText = "Meldebestand";
             this.colMeldebestand.Name = "colMeldebestand";
             this.colMeldebestand.Width = 80;
             // 
@@ -235,7 +235,7 @@ namespace pro.handwerk.net
             this.Controls.Add(this.btnAdd);
             this.Controls.Add(this.btnEdit);
             this.Controls.Add(this.btnDelete);
-            this.MinimumSize = new System.Drawing.Size(600, 300);
+            this.MinimumSize = new System.Drawing.Size(900, 500);
             this.Size = new System.Drawing.Size(900, 500);
             this.Load += new System.EventHandler(this.artikelListeScrollen_Load);
             this.Name = "artikelListeScrollen";

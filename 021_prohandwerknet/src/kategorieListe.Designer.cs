@@ -101,7 +101,7 @@ namespace pro.handwerk.net
             this.Controls.Add(this.btnAdd);
             this.Controls.Add(this.btnEdit);
             this.Controls.Add(this.btnDelete);
-            this.MinimumSize = new System.Drawing.Size(300, 250);
+            this.MinimumSize = new System.Drawing.Size(455, 400);
             this.Size = new System.Drawing.Size(455, 400);
             this.Load += new System.EventHandler(this.kategorieListe_Load);
             this.Name = "kategorieListe";

@@ -87,28 +87,28 @@ namespace pro.handwerk.net
             // colKundennummer
             // 
             this.colKundennummer.DataPropertyName = "Kundennummer";
-            this.colKundennummer.HeaderText = "KUNDENNUMMER";
+            this.colKundennummer.HeaderText = "Kundennummer";
             this.colKundennummer.Name = "colKundennummer";
             this.colKundennummer.Width = 100;
             // 
             // colName
             // 
             this.colName.DataPropertyName = "Name";
-            this.colName.HeaderText = "KUNDE_NAME";
+            this.colName.HeaderText = "Name";
             this.colName.Name = "colName";
             this.colName.Width = 200;
             // 
             // colPersonen
             // 
             this.colPersonen.DataPropertyName = "personenName";
-            this.colPersonen.HeaderText = "PERSONEN_ADRESSEN";
+            this.colPersonen.HeaderText = "Personen";
             this.colPersonen.Name = "colPersonen";
             this.colPersonen.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             // 
             // colStrasse
             // 
             this.colStrasse.DataPropertyName = "personStrasse";
-            this.colStrasse.HeaderText = "ADR_STRASSE";
+            this.colStrasse.HeaderText = "Strasse";
             this.colStrasse.Name = "colStrasse";
             this.colStrasse.Width = 160;
             // 
@@ -245,7 +245,7 @@ namespace pro.handwerk.net
             this.Controls.Add(this.lblSeite);
             this.Controls.Add(this.btnNext);
             this.Controls.Add(this.btnLast);
-            this.MinimumSize = new System.Drawing.Size(500, 300);
+            this.MinimumSize = new System.Drawing.Size(800, 500);
             this.Size = new System.Drawing.Size(800, 500);
             this.Load += new System.EventHandler(this.kundenListe_Load);
             this.Name = "kundenListe";

@@ -20,7 +20,7 @@ namespace pro.handwerk.net
         private void InitializeComponent()
         {
             this.txtSuche = new SchoTextBox();
-            this.dgvKunden = new System.Windows.Forms.DataGridView();
+            this.dgvKunden = new pagingGridView();
             this.colKundennummer = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colPersonen = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -64,7 +64,7 @@ namespace pro.handwerk.net
             // colKundennummer
             // 
             this.colKundennummer.DataPropertyName = "Kundennummer";
-            this.colKundennummer.HeaderText = "Nr.";
+            this.colKundennummer.HeaderText = "Kundennummer";
             this.colKundennummer.Name = "colKundennummer";
             this.colKundennummer.Width = 70;
             // 
@@ -130,7 +130,7 @@ namespace pro.handwerk.net
         #endregion
 
         public SchoTextBox txtSuche;
-        private System.Windows.Forms.DataGridView dgvKunden;
+        private pagingGridView dgvKunden;
         private System.Windows.Forms.DataGridViewTextBoxColumn colKundennummer;
         private System.Windows.Forms.DataGridViewTextBoxColumn colName;
         private System.Windows.Forms.DataGridViewTextBoxColumn colPersonen;

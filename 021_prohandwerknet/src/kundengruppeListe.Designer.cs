@@ -22,7 +22,7 @@ namespace pro.handwerk.net
             this.components = new System.ComponentModel.Container();
             this.languageTooltip1 = new languageTooltip();
             this.colName = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvGruppen = new System.Windows.Forms.DataGridView();
+            this.dgvGruppen = new pagingGridView();
             this.btnAdd = new SchoPictureBox();
             this.btnDelete = new SchoPictureBox();
             this.btnSave = new SchoButton();
@@ -38,7 +38,7 @@ namespace pro.handwerk.net
             // colName
             // 
             this.colName.DataPropertyName = "Name";
-            this.colName.HeaderText = "KUNDENGRUPPEN";
+            this.colName.HeaderText = "Name";
             this.colName.Name = "colName";
             this.colName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             // 
@@ -114,7 +114,7 @@ namespace pro.handwerk.net
             this.Controls.Add(this.btnDelete);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnDiscard);
-            this.MinimumSize = new System.Drawing.Size(300, 200);
+            this.MinimumSize = new System.Drawing.Size(405, 345);
             this.Size = new System.Drawing.Size(405, 345);
             this.Load += new System.EventHandler(this.kundengruppeListe_Load);
             this.Name = "kundengruppeListe";
@@ -129,7 +129,7 @@ namespace pro.handwerk.net
 
         private languageTooltip languageTooltip1;
         private System.Windows.Forms.DataGridViewTextBoxColumn colName;
-        private System.Windows.Forms.DataGridView dgvGruppen;
+        private pagingGridView dgvGruppen;
         private SchoPictureBox btnAdd;
         private SchoPictureBox btnDelete;
         private SchoButton btnSave;

@@ -87,28 +87,28 @@ namespace pro.handwerk.net
             // colNummer
             // 
             this.colNummer.DataPropertyName = "Lieferantennummer";
-            this.colNummer.HeaderText = "LIEFERANT_NR";
+            this.colNummer.HeaderText = "Lieferantennr";
             this.colNummer.Name = "colNummer";
             this.colNummer.Width = 100;
             // 
             // colName
             // 
             this.colName.DataPropertyName = "Name";
-            this.colName.HeaderText = "LIEFERANT_NAME";
+            this.colName.HeaderText = "Name";
             this.colName.Name = "colName";
             this.colName.Width = 200;
             // 
             // colKurz
             // 
             this.colKurz.DataPropertyName = "Kurzbezeichnung";
-            this.colKurz.HeaderText = "DGV_KURZBEZEICHNUNG";
+            this.colKurz.HeaderText = "Kurzbezeichnung";
             this.colKurz.Name = "colKurz";
             this.colKurz.Width = 150;
             // 
             // colPersonen
             // 
             this.colPersonen.DataPropertyName = "personenName";
-            this.colPersonen.HeaderText = "PERSONEN_ADRESSEN";
+            this.colPersonen.HeaderText = "Personen";
             this.colPersonen.Name = "colPersonen";
             this.colPersonen.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             // 
@@ -245,7 +245,7 @@ namespace pro.handwerk.net
             this.Controls.Add(this.lblSeite);
             this.Controls.Add(this.btnNext);
             this.Controls.Add(this.btnLast);
-            this.MinimumSize = new System.Drawing.Size(500, 300);
+            this.MinimumSize = new System.Drawing.Size(800, 500);
             this.Size = new System.Drawing.Size(800, 500);
             this.Load += new System.EventHandler(this.lieferantListe_Load);
             this.Name = "lieferantListe";

@@ -20,7 +20,7 @@ namespace pro.handwerk.net
         private void InitializeComponent()
         {
             this.txtSuche = new SchoTextBox();
-            this.dgvLieferanten = new System.Windows.Forms.DataGridView();
+            this.dgvLieferanten = new pagingGridView();
             this.colNummer = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colKurz = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -64,7 +64,7 @@ namespace pro.handwerk.net
             // colNummer
             // 
             this.colNummer.DataPropertyName = "Lieferantennummer";
-            this.colNummer.HeaderText = "Nr.";
+            this.colNummer.HeaderText = "Lieferantennr";
             this.colNummer.Name = "colNummer";
             this.colNummer.Width = 70;
             // 
@@ -130,7 +130,7 @@ namespace pro.handwerk.net
         #endregion
 
         public SchoTextBox txtSuche;
-        private System.Windows.Forms.DataGridView dgvLieferanten;
+        private pagingGridView dgvLieferanten;
         private System.Windows.Forms.DataGridViewTextBoxColumn colNummer;
         private System.Windows.Forms.DataGridViewTextBoxColumn colName;
         private System.Windows.Forms.DataGridViewTextBoxColumn colKurz;

@@ -192,7 +192,7 @@ namespace pro.handwerk.net
             // info carries mitarbeiterNav, so the current page, page size and any search query and
             // parameters apply to this load.
             this.mitarbeiter = SchoDatabaseObjekt.db_load_list<Mitarbeiter>(this.info);
-            this.pagingGridView1.DataSource = typeof(Mitarbeiter);
+            this.pagingGridView1.DataSource = null;
             this.pagingGridView1.DataSource = this.mitarbeiter.getListe();
             this.updateLabel();
         }

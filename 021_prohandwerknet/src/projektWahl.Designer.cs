@@ -20,7 +20,7 @@ namespace pro.handwerk.net
         private void InitializeComponent()
         {
             this.txtSuche = new SchoTextBox();
-            this.dgvProjekte = new System.Windows.Forms.DataGridView();
+            this.dgvProjekte = new pagingGridView();
             this.colNummer = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colAnschrift = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -65,14 +65,14 @@ namespace pro.handwerk.net
             // colNummer
             // 
             this.colNummer.DataPropertyName = "ProjektNummer";
-            this.colNummer.HeaderText = "Nr.";
+            this.colNummer.HeaderText = "Projektnummer";
             this.colNummer.Name = "colNummer";
             this.colNummer.Width = 70;
             // 
             // colName
             // 
             this.colName.DataPropertyName = "ProjektName";
-            this.colName.HeaderText = "Projekt";
+            this.colName.HeaderText = "Projektname";
             this.colName.Name = "colName";
             this.colName.Width = 250;
             // 
@@ -137,7 +137,7 @@ namespace pro.handwerk.net
         #endregion
 
         public SchoTextBox txtSuche;
-        private System.Windows.Forms.DataGridView dgvProjekte;
+        private pagingGridView dgvProjekte;
         private System.Windows.Forms.DataGridViewTextBoxColumn colNummer;
         private System.Windows.Forms.DataGridViewTextBoxColumn colName;
         private System.Windows.Forms.DataGridViewTextBoxColumn colAnschrift;

@@ -41,28 +41,28 @@ namespace pro.handwerk.net.Forms
             // colBestellNr
             // 
             this.colBestellNr.DataPropertyName = "BestellNr";
-            this.colBestellNr.HeaderText = "BESTELLNUMMER";
+            this.colBestellNr.HeaderText = "Bestellnr";
             this.colBestellNr.Name = "colBestellNr";
             this.colBestellNr.Width = 120;
             // 
             // colDatum
             // 
             this.colDatum.DataPropertyName = "Datum";
-            this.colDatum.HeaderText = "DATUM";
+            this.colDatum.HeaderText = "Datum";
             this.colDatum.Name = "colDatum";
             this.colDatum.Width = 90;
             // 
             // colLieferant
             // 
             this.colLieferant.DataPropertyName = "Lieferant";
-            this.colLieferant.HeaderText = "LIEFERANT";
+            this.colLieferant.HeaderText = "Lieferant";
             this.colLieferant.Name = "colLieferant";
             this.colLieferant.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             // 
             // colSumme
             // 
             this.colSumme.DataPropertyName = "Summe";
-            this.colSumme.HeaderText = "SUMME_NETTO";
+            this.colSumme.HeaderText = "Summenetto";
             this.colSumme.Name = "colSumme";
             this.colSumme.Width = 100;
             // 
@@ -130,7 +130,7 @@ namespace pro.handwerk.net.Forms
             this.Controls.Add(this.btnEdit);
             this.Controls.Add(this.btnDelete);
             this.Controls.Add(this.btnRefresh);
-            this.MinimumSize = new System.Drawing.Size(400, 200);
+            this.MinimumSize = new System.Drawing.Size(645, 400);
             this.Size = new System.Drawing.Size(645, 400);
             this.Load += new System.EventHandler(this.BestellungenListe_Load);
             this.Name = "BestellungenListe";
