@@ -28,6 +28,15 @@ namespace pro.handwerk.net
             menuProjekteTop.DropDownItems.Add("UEBERSICHT", null, (s, e) => formHelper.openForm("", this, null, new Forms.Uebersicht.Uebersicht()));
             if (programSettings.firmenVersion == "PRITALIX") menuProjekteTop.DropDownItems.Add("IMPORT_PRITALIX", null, (s, e) => new Forms.Import.frmPritalix().ShowDialog(this));
             if (programSettings.firmenVersion == "PRITALIX") menuProjekteTop.DropDownItems.Add("JAHRESWECHSEL", null, (s, e) => Pritalix_Helper.Jahreswechsel());
+            // Catalogues and imports (S4): forms that nothing else opens.
+            menuArtikelTop.DropDownItems.Add("PRODUKT_ASSISTENT", null, (s, e) => new frmWizard().ShowDialog(this));
+            menuArtikelTop.DropDownItems.Add("KATALOG_NEU", null, (s, e) => formHelper.openForm("", this, null, new katalogEdit()));
+            menuArtikelTop.DropDownItems.Add("KATALOGE_HERUNTERLADEN", null, (s, e) => Klassen.Helper.KatalogHelper.katalogeHerunterladen(this));
+            menuArtikelTop.DropDownItems.Add("DATANORM_IMPORT", null, (s, e) => Klassen.Helper.KatalogHelper.importDatanorm(this));
+            menuArtikelTop.DropDownItems.Add("IGH_IMPORT", null, (s, e) => new frmIGHimport().ShowDialog(this));
+            menuArtikelTop.DropDownItems.Add("ARTIKELIMPORT", null, (s, e) => new frmArtikelimport().ShowDialog(this));
+            menuStammdaten.DropDownItems.Add("CTO_IMPORT", null, (s, e) => new Forms.Import.CTO.frmCTOImport().ShowDialog(this));
+            menuStammdaten.DropDownItems.Add("HOMER_IMPORT", null, (s, e) => new Forms.Import.Homer.frmHomerImport().ShowDialog(this));
             this.Text = programSettings.programmname + " " + programSettings.Version + (programSettings.demo ? " - DEMO" : "") + " - " + programSettings.Instance.BenutzerName;
             menuBelegeTop.DropDownItems.Add("BELEGLISTE_DRUCKEN", null, (s, e) => new Forms.Tools.frmDateSelect(true, new System.Collections.Generic.List<long>()).ShowDialog(this));
             menuBelegeTop.DropDownItems.Add("SEPA_ANSCHREIBEN", null, (s, e) => frmPrinthelper.oeffnenFuerKunde(this));

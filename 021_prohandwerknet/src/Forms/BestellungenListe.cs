@@ -1,67 +1,89 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 using database;
-using pro.handwerk.net.Klassen.Settings;
-using pro.handwerk.net.database;
-using pro.handwerk.net;
+using pro.handwerk.net.Controls;
 
 namespace pro.handwerk.net.Forms
 {
     /// <summary>
-    /// The orders put on the order list (BestellungenHelper), newest first. Opened by name through formHelper.openForm("orders").
+    /// The supplier orders put on the order list (table bestellungen, filled by
+    /// BestellungenHelper.addBelegToBestellungen) with supplier and net sum of the order document.
+    /// A double click opens the document; an order can be taken off the list.
     /// </summary>
     public partial class BestellungenListe : SchoUserControl, ISchoUserControl
     {
         public BestellungenListe()
         {
             InitializeComponent();
-            foreach (DataGridViewColumn spalte in dgvListe.Columns)
-            {
-                spalte.HeaderText = Language.getString(spalte.HeaderText);
-            }
         }
+
+        #region ISchoUserControl Members
+        public string controlType() { return "orders"; }
+        public string datenZuControl() { return ""; }
+        public bool restoreWindowOnStartup() { return true; }
+        public programmTeile ProgrammTeil() { return programmTeile.Belege; }
+        public formOpenMode multiOpen() { return formOpenMode.Unique; }
+        public string getHeaderText() { return Language.getString("BESTELLUNGEN"); }
+        public string getHeaderWindowText() { return Language.getString("BESTELLUNGEN"); }
+        public void formIsClosing(object sender, FormClosingEventArgs e) { }
+        #endregion
 
         private void BestellungenListe_Load(object sender, EventArgs e)
         {
-            queryInfo qi = new queryInfo();
-            queryGenerator gen = new queryGenerator(typeof(Bestellungen), 0, "Id DESC");
-            qi.addQueryType(typeof(Bestellungen), gen);
-            dgvListe.DataSource = SchoDatabaseObjekt.db_load_list<Bestellungen>(qi, null, 1, 0, null).getListe();
-            this.OnShown(new EventArgs());
+            fillListe();
+            OnShown(new EventArgs());
         }
 
-        #region ISchoUserControl Member
-        public string controlType()
+        private void fillListe()
         {
-            return "orders";
+            dgvBestellungen.DataSource = SchoDatabaseObjekt.loadQuery(
+                "SELECT b.Id, b.BelegId, b.BestellNr, b.Datum, l.Name AS Lieferant, e.Gesamtpreis_netto AS Summe FROM `bestellungen` AS b" +
+                " LEFT JOIN `belege` AS e ON e.Id = b.BelegId LEFT JOIN `lieferanten` AS l ON l.Id = e.LieferantId ORDER BY b.Id DESC");
         }
-        public string datenZuControl()
+
+        private DataRowView getSelected()
         {
-            return "";
+            return dgvBestellungen.CurrentRow == null ? null : dgvBestellungen.CurrentRow.DataBoundItem as DataRowView;
         }
-        public bool restoreWindowOnStartup()
+
+        private void oeffnen()
         {
-            return true;
+            DataRowView r = getSelected();
+            if (r != null && !(r["BelegId"] is DBNull))
+            {
+                formHelper.openForm("", null, null, new belegEditSizable(Convert.ToInt64(r["BelegId"])));
+            }
         }
-        public programmTeile ProgrammTeil()
+
+        private void dgvBestellungen_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            return programmTeile.Belege;
+            if (e.RowIndex >= 0) oeffnen();
         }
-        public formOpenMode multiOpen()
+
+        private void btnEdit_Click(object sender, EventArgs e)
         {
-            return formOpenMode.Unique;
+            oeffnen();
         }
-        public string getHeaderText()
+
+        private void btnDelete_Click(object sender, EventArgs e)
         {
-            return Language.getString("BESTELLUNGEN");
+            DataRowView r = getSelected();
+            if (r == null) return;
+            confirmForm cf = new confirmForm(confirmIcon.Fragezeichen, confirmArt.Loeschen);
+            cf.setText(r["BestellNr"].ToString());
+            if (cf.ShowDialog() == DialogResult.OK)
+            {
+                programSettings.dbase.Instance.ExecuteNonQuery("DELETE FROM `bestellungen` WHERE Id = @id",
+                    new List<databaseParameter> { new databaseParameter("@id", Convert.ToInt64(r["Id"])) });
+                fillListe();
+            }
         }
-        public string getHeaderWindowText()
+
+        private void btnRefresh_Click(object sender, EventArgs e)
         {
-            return Language.getString("BESTELLUNGEN");
+            fillListe();
         }
-        public void formIsClosing(object sender, FormClosingEventArgs e)
-        {
-        }
-        #endregion
     }
 }
