@@ -40,7 +40,6 @@ namespace pro.handwerk.net
             this.menuLzEdit = new System.Windows.Forms.ToolStripMenuItem();
             this.menuSchiedel = new System.Windows.Forms.ToolStripMenuItem();
             this.menuBuchhaltungTop = new System.Windows.Forms.ToolStripMenuItem();
-            this.menuBuchungsliste = new System.Windows.Forms.ToolStripMenuItem();
             this.menuBuchhaltung = new System.Windows.Forms.ToolStripMenuItem();
             this.menuNummernkreise = new System.Windows.Forms.ToolStripMenuItem();
             this.menuExtras = new System.Windows.Forms.ToolStripMenuItem();
@@ -238,18 +237,10 @@ namespace pro.handwerk.net
             // menuBuchhaltungTop
             // 
             this.menuBuchhaltungTop.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.menuBuchungsliste,
             this.menuBuchhaltung,
             this.menuNummernkreise});
             this.menuBuchhaltungTop.Name = "menuBuchhaltungTop";
             this.menuBuchhaltungTop.Text = "BUCHHALTUNG";
-            // 
-            // menuBuchungsliste
-            // 
-            this.menuBuchungsliste.Name = "menuBuchungsliste";
-            this.menuBuchungsliste.Text = "BUCHUNGSLISTE";
-            this.menuBuchungsliste.Tag = "buchungsListe";
-            this.menuBuchungsliste.Click += new System.EventHandler(this.menuScreen_Click);
             // 
             // menuBuchhaltung
             // 
@@ -384,7 +375,6 @@ namespace pro.handwerk.net
         private System.Windows.Forms.ToolStripMenuItem menuLzEdit;
         private System.Windows.Forms.ToolStripMenuItem menuSchiedel;
         private System.Windows.Forms.ToolStripMenuItem menuBuchhaltungTop;
-        private System.Windows.Forms.ToolStripMenuItem menuBuchungsliste;
         private System.Windows.Forms.ToolStripMenuItem menuBuchhaltung;
         private System.Windows.Forms.ToolStripMenuItem menuNummernkreise;
         private System.Windows.Forms.ToolStripMenuItem menuExtras;

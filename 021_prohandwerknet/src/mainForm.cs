@@ -22,6 +22,16 @@ namespace pro.handwerk.net
         public mainForm()
         {
             InitializeComponent();
+            menuBuchhaltungTop.DropDownItems.Add(menuEintrag("LISTEN_UND_EXPORT", () => new Forms.Buchhaltung.frmExportwahl()));
+            menuBuchhaltungTop.DropDownItems.Add(menuEintrag("MAHNUNGEN", () => new Forms.Buchhaltung.frmMultiMahnung()));
+            menuBuchhaltungTop.DropDownItems.Add(menuEintrag("MAHNTEXTE", () => new Forms.Buchhaltung.mahnStufenEdit()));
+            menuBuchhaltungTop.DropDownItems.Add(menuEintrag("LASTSCHRIFTEN_AUSBUCHEN", () => new Forms.Buchhaltung.frmLSAusbuchen(Forms.Buchhaltung.frmLSAusbuchen.offeneLastschriften())));
+            menuBuchhaltungTop.DropDownItems.Add(menuEintrag("DEBITORENNR_FESTLEGEN", () => new Forms.Buchhaltung.frmSetDebitorenNr()));
+            menuExtras.DropDownItems.Insert(1, menuEintrag("EINSTELLUNGEN", () => new Forms.Settings.settingsMenu()));
+            menuExtras.DropDownItems.Insert(2, menuEintrag("EMAILVORLAGEN", () => new Forms.Tools.MailVorlagen()));
+            menuExtras.DropDownItems.Insert(3, menuEintrag("LIZENZ_AKTIVIEREN", () => new Forms.RegistrierungForms.FormRegistrierung()));
+            menuExtras.DropDownItems.Insert(4, menuEintrag("FORMLIZENZMANAGER", () => new Forms.RegistrierungForms.FormLizenzManager()));
+            menuExtras.DropDownItems.Insert(5, menuEintrag("RICHTEXT_TEST", () => new Forms.Tools.frmRichtexttest()));
             this.Text = programSettings.programmname + " " + programSettings.Version + (programSettings.demo ? " - DEMO" : "") + " - " + programSettings.Instance.BenutzerName;
             foreach (ToolStripItem item in menuMain.Items)
             {
@@ -30,6 +40,20 @@ namespace pro.handwerk.net
             pnlWindows.Visible = Konfiguration.Instance.FensterManager;
             statusTimer = new Timer() { Interval = 5000 };
             statusTimer.Tick += (s, e) => { statusTimer.Stop(); setStatus(""); };
+        }
+
+        /// <summary>
+        /// A menu entry for a screen or dialog that formHelper.getControlByName does not know: a
+        /// Form is shown as a dialog, a screen through formHelper.openForm.
+        /// </summary>
+        private ToolStripMenuItem menuEintrag(string textKey, Func<Control> neu)
+        {
+            return new ToolStripMenuItem(textKey, null, (s, e) =>
+            {
+                Control c = neu();
+                if (c is Form) ((Form)c).ShowDialog(this);
+                else formHelper.openForm("", this, null, c);
+            });
         }
 
         private static void uebersetzen(ToolStripItem item)

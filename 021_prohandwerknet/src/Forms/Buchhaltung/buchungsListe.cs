@@ -294,9 +294,10 @@ namespace pro.handwerk.net.Forms.Buchhaltung
             {
               // belegindex is the position within the current page's list, not within all results.
               // It stays -1 when no row is selected.
-              belegindex = listeBelege.getListe().IndexOf((pgvBelege.Rows[pgvBelege.SelectedRows[0].Index]).DataBoundItem as Beleg);
+              gewaehlterBeleg = (pgvBelege.Rows[pgvBelege.SelectedRows[0].Index]).DataBoundItem as Beleg;
+              belegindex = listeBelege.getListe().IndexOf(gewaehlterBeleg);
 
-              // Closing the hosting form ends the selection. The caller reads belegindex
+              // Closing the hosting form ends the selection. The caller reads gewaehlterBeleg
               // afterwards.
               FindForm().Close();
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using pro.handwerk.net.database;
+using pro.handwerk.net.Temp;
 
 namespace pro.handwerk.net.Forms.Buchhaltung
 {

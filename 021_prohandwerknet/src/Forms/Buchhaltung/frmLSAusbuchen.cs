@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
+using database;
 using pro.handwerk.net.database;
 
 namespace pro.handwerk.net.Forms.Buchhaltung
@@ -21,6 +23,17 @@ namespace pro.handwerk.net.Forms.Buchhaltung
             // Default marker for the created payments. The user can change it before confirming.
             txtKennzeichen.Text = "L";
             lastschriften = ls;
+        }
+
+        /// <summary>
+        /// The direct debits handed over for collection (Uebertragen) and not yet booked.
+        /// </summary>
+        public static List<Lastschrift> offeneLastschriften()
+        {
+            queryInfo info = new queryInfo();
+            info.addQueryType(typeof(Lastschrift), new queryGenerator(typeof(Lastschrift), 0, "", "", 1,
+                "SELECT * FROM `" + SchoDatabaseObjekt.construct<Lastschrift>(true).databaseName + "` WHERE Uebertragen = 1 AND Erledigt = 0"));
+            return SchoDatabaseObjekt.db_load_list<Lastschrift>(info).getListe().ToList();
         }
 
         private void btnOK_Click(object sender, EventArgs e)

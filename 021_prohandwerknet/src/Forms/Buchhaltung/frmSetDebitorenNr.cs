@@ -1,4 +1,10 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
+using database;
+using pro.handwerk.net.database;
 
 using pro.handwerk.net;
 
@@ -18,6 +24,48 @@ namespace pro.handwerk.net.Forms.Buchhaltung
         public frmSetDebitorenNr()
         {
             InitializeComponent();
+            Text = Language.getString("DEBITORENNR_FESTLEGEN");
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void btnNext_Click(object sender, EventArgs e)
+        {
+            long von, bis;
+            if (!long.TryParse(schoTextBox1.Text, out von) || !long.TryParse(schoTextBox2.Text, out bis) || von > bis)
+            {
+                MessageBox.Show(Language.getString("DEBITORENNR_BEREICH_FALSCH"));
+                return;
+            }
+            MessageBox.Show(string.Format(Language.getString("DEBITORENNR_VERGEBEN"), vergeben(von, bis)));
+            Close();
+        }
+
+        /// <summary>
+        /// Gives each customer without a debtor number the next free number of the range, in the
+        /// order of the customer numbers; numbers already given are skipped. Returns how many
+        /// customers got one.
+        /// </summary>
+        public int vergeben(long von, long bis)
+        {
+            string tabelle = SchoDatabaseObjekt.construct<Kunden>(true).databaseName;
+            HashSet<string> belegt = new HashSet<string>(SchoDatabaseObjekt.loadQuery("SELECT DebitorenNr FROM `" + tabelle + "` WHERE DebitorenNr <> ''")
+                .Rows.Cast<DataRow>().Select(r => r["DebitorenNr"].ToString()));
+            int anzahl = 0;
+            long nr = von;
+            foreach (DataRow row in SchoDatabaseObjekt.loadQuery("SELECT Id FROM `" + tabelle + "` WHERE DebitorenNr IS NULL OR DebitorenNr = '' ORDER BY Kundennummer, Id").Rows)
+            {
+                while (nr <= bis && belegt.Contains(nr.ToString())) nr++;
+                if (nr > bis) break;
+                Kunden kunde = SchoDatabaseObjekt.db_load<Kunden>(Convert.ToInt64(row["Id"]), 1);
+                kunde.DebitorenNr = (nr++).ToString();
+                SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<Kunden>(null, kunde, "", null, false, ""), true);
+                anzahl++;
+            }
+            return anzahl;
         }
 
         protected override void Dispose(bool disposing)
@@ -80,6 +128,7 @@ namespace pro.handwerk.net.Forms.Buchhaltung
             this.btnCancel.Text = "ABBRECHEN";
             this.btnCancel.UACAffected = true;
             this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnNext
             // 
@@ -91,6 +140,7 @@ namespace pro.handwerk.net.Forms.Buchhaltung
             this.btnNext.Text = "START";
             this.btnNext.UACAffected = true;
             this.btnNext.UseVisualStyleBackColor = true;
+            this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
             // 
             // schoTextBox2
             // 

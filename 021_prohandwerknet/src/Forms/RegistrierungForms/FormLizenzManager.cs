@@ -1,4 +1,5 @@
 using pro.handwerk.net.Forms.Tools;
+using Garsalia.Utilities.Forms;
 using System;
 using System.Windows.Forms;
 
@@ -179,8 +180,16 @@ namespace pro.handwerk.net.Forms.RegistrierungForms
 
                 }
 
+                /// <summary>
+                /// Shows the licence in force: demo mode without a valid key, otherwise name,
+                /// edition and users of the key.
+                /// </summary>
                 private void schoButton2_Click(object sender, EventArgs e)
                 {
+                    label1.Text = programSettings.demo ? Language.getString("LIZENZ_DEMO")
+                        : string.Format(Language.getString("LIZENZ_INFO"), programSettings.LizenzName, Language.getString("VERSIONTYPE_" + programSettings.versionType.ToString().ToUpper()), programSettings.maxUser);
+                    label1.BackColor = colorHelper.ConvertHexToColor(programSettings.demo ? "bc1212" : "8dbc12");
+                    label1.Visible = true;
                 }
             #endregion
             #region Combo
@@ -188,9 +197,9 @@ namespace pro.handwerk.net.Forms.RegistrierungForms
                 private void cmbVersionType_SelectedValueChanged(object sender, EventArgs e)
                 {
                     string res = ((Klassen.Helper.ComboboxItem)(cmbVersionType.SelectedItem)).Value.ToString();
-                    if (res == Language.getString("VERSIONTYPE_PROFESSIONAL"))
+                    if (res == VersionTypes.Professional.ToString())
                         numUser.Value = 3;
-                    else if (res == Language.getString("VERSIONTYPE_BASIC"))
+                    else if (res == VersionTypes.Basic.ToString())
                         numUser.Value = 1;
                 }
 

@@ -1,3 +1,4 @@
+using Garsalia.Utilities.Forms;
 using System;
 using System.IO;
 using System.Windows.Forms;

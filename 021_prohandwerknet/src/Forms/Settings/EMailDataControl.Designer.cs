@@ -32,11 +32,11 @@ namespace pro.handwerk.net.Forms.Settings
             this.schoGroupBox1 = new pro.handwerk.net.SchoGroupBox();
             this.chxSSL = new System.Windows.Forms.CheckBox();
             this.settingsBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.transparentLabel6 = new pro.handwerk.net.Forms.Settings.transparentLabel();
-            this.transparentLabel5 = new pro.handwerk.net.Forms.Settings.transparentLabel();
-            this.transparentLabel4 = new pro.handwerk.net.Forms.Settings.transparentLabel();
-            this.transparentLabel3 = new pro.handwerk.net.Forms.Settings.transparentLabel();
-            this.transparentLabel1 = new pro.handwerk.net.Forms.Settings.transparentLabel();
+            this.transparentLabel6 = new pro.handwerk.net.transparentLabel();
+            this.transparentLabel5 = new pro.handwerk.net.transparentLabel();
+            this.transparentLabel4 = new pro.handwerk.net.transparentLabel();
+            this.transparentLabel3 = new pro.handwerk.net.transparentLabel();
+            this.transparentLabel1 = new pro.handwerk.net.transparentLabel();
             this.txtPasswort = new pro.handwerk.net.SchoTextBox();
             this.txtBenutzername = new pro.handwerk.net.SchoTextBox();
             this.txtPort = new pro.handwerk.net.SchoTextBox();
@@ -45,7 +45,7 @@ namespace pro.handwerk.net.Forms.Settings
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.btnSpeichern = new pro.handwerk.net.SchoButton();
             this.btnAbbrechen = new pro.handwerk.net.SchoButton();
-            this.languageTooltip1 = new pro.handwerk.net.Forms.Settings.languageTooltip();
+            this.languageTooltip1 = new pro.handwerk.net.languageTooltip();
             this.schoGroupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.settingsBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();

@@ -27,12 +27,11 @@ namespace pro.handwerk.net.Forms.Settings
                     this.save();
                 }
 
-                // Here Cancel discards the edits and returns false, the same as Abort. Only OK and
-                // any other result return true.
+                // Cancel discards the edits and lets the page be left; only Abort keeps it.
                 if (erg1 == DialogResult.Cancel)
                 {
                     ObjectHelper.resetState(data);
-                    return false;
+                    return true;
                 }
 
                 if (erg1 == DialogResult.Abort)

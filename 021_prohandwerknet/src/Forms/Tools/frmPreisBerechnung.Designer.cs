@@ -35,7 +35,7 @@ namespace pro.handwerk.net.Forms.Tools
             this.btnCancel = new pro.handwerk.net.SchoButton();
             this.chxPreisFertig = new System.Windows.Forms.CheckBox();
             this.bindingSourceKalkulation = new System.Windows.Forms.BindingSource(this.components);
-            this.transparentLabel15 = new pro.handwerk.net.Forms.Controls.transparentLabel();
+            this.transparentLabel15 = new pro.handwerk.net.transparentLabel();
             this.txtPreisErrechnet = new pro.handwerk.net.SchoTextBox();
             this.jalrolorGroupBox2 = new pro.handwerk.net.SchoGroupBox();
             this.label6 = new System.Windows.Forms.Label();
@@ -45,10 +45,10 @@ namespace pro.handwerk.net.Forms.Tools
             this.txtRedFaktor = new pro.handwerk.net.SchoTextBox();
             this.txtSollerloes = new pro.handwerk.net.SchoTextBox();
             this.txtInstZeit = new pro.handwerk.net.SchoTextBox();
-            this.transparentLabel8 = new pro.handwerk.net.Forms.Controls.transparentLabel();
-            this.transparentLabel7 = new pro.handwerk.net.Forms.Controls.transparentLabel();
-            this.transparentLabel6 = new pro.handwerk.net.Forms.Controls.transparentLabel();
-            this.transparentLabel5 = new pro.handwerk.net.Forms.Controls.transparentLabel();
+            this.transparentLabel8 = new pro.handwerk.net.transparentLabel();
+            this.transparentLabel7 = new pro.handwerk.net.transparentLabel();
+            this.transparentLabel6 = new pro.handwerk.net.transparentLabel();
+            this.transparentLabel5 = new pro.handwerk.net.transparentLabel();
             this.jalrolorGroupBox1 = new pro.handwerk.net.SchoGroupBox();
             this.label5 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
@@ -57,11 +57,11 @@ namespace pro.handwerk.net.Forms.Tools
             this.txtVKFaktor = new pro.handwerk.net.SchoTextBox();
             this.txtEKFaktor = new pro.handwerk.net.SchoTextBox();
             this.txtKatalogPreis = new pro.handwerk.net.SchoTextBox();
-            this.transparentLabel4 = new pro.handwerk.net.Forms.Controls.transparentLabel();
-            this.transparentLabel3 = new pro.handwerk.net.Forms.Controls.transparentLabel();
-            this.transparentLabel2 = new pro.handwerk.net.Forms.Controls.transparentLabel();
-            this.transparentLabel1 = new pro.handwerk.net.Forms.Controls.transparentLabel();
-            this.languageTooltip1 = new pro.handwerk.net.Forms.Controls.languageTooltip();
+            this.transparentLabel4 = new pro.handwerk.net.transparentLabel();
+            this.transparentLabel3 = new pro.handwerk.net.transparentLabel();
+            this.transparentLabel2 = new pro.handwerk.net.transparentLabel();
+            this.transparentLabel1 = new pro.handwerk.net.transparentLabel();
+            this.languageTooltip1 = new pro.handwerk.net.languageTooltip();
             this.jalrolorPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceKalkulation)).BeginInit();
             this.jalrolorGroupBox2.SuspendLayout();
@@ -461,24 +461,24 @@ namespace pro.handwerk.net.Forms.Tools
 
         private pro.handwerk.net.SchoPanel jalrolorPanel1;
         private pro.handwerk.net.SchoGroupBox jalrolorGroupBox2;
-        private Controls.transparentLabel transparentLabel8;
-        private Controls.transparentLabel transparentLabel7;
-        private Controls.transparentLabel transparentLabel6;
-        private Controls.transparentLabel transparentLabel5;
+        private transparentLabel transparentLabel8;
+        private transparentLabel transparentLabel7;
+        private transparentLabel transparentLabel6;
+        private transparentLabel transparentLabel5;
         private pro.handwerk.net.SchoGroupBox jalrolorGroupBox1;
         private pro.handwerk.net.SchoTextBox txtMatVPbrutto;
         private pro.handwerk.net.SchoTextBox txtVKFaktor;
         private pro.handwerk.net.SchoTextBox txtEKFaktor;
         private pro.handwerk.net.SchoTextBox txtKatalogPreis;
-        private Controls.transparentLabel transparentLabel4;
-        private Controls.transparentLabel transparentLabel3;
-        private Controls.transparentLabel transparentLabel2;
-        private Controls.transparentLabel transparentLabel1;
+        private transparentLabel transparentLabel4;
+        private transparentLabel transparentLabel3;
+        private transparentLabel transparentLabel2;
+        private transparentLabel transparentLabel1;
         private pro.handwerk.net.SchoTextBox txtInstVPbrutto;
         private pro.handwerk.net.SchoTextBox txtRedFaktor;
         private pro.handwerk.net.SchoTextBox txtSollerloes;
         private pro.handwerk.net.SchoTextBox txtInstZeit;
-        private Controls.transparentLabel transparentLabel15;
+        private transparentLabel transparentLabel15;
         private pro.handwerk.net.SchoTextBox txtPreisErrechnet;
         private System.Windows.Forms.CheckBox chxPreisFertig;
         private pro.handwerk.net.SchoButton btnUebernehmen;
@@ -490,6 +490,6 @@ namespace pro.handwerk.net.Forms.Tools
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.BindingSource bindingSourceKalkulation;
-        private Controls.languageTooltip languageTooltip1;
+        private languageTooltip languageTooltip1;
     }
 }

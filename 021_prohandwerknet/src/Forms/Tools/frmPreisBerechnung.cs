@@ -68,10 +68,29 @@ namespace pro.handwerk.net.Forms.Tools
             // Removing first keeps exactly one subscription if _Init runs again.
             this.kalk.modifyStatusChanged -= this.kalk_modifyStatusChanged;
             this.kalk.modifyStatusChanged += this.kalk_modifyStatusChanged;
+            this.kalk.PropertyChanged -= this.kalk_PropertyChanged;
+            this.kalk.PropertyChanged += this.kalk_PropertyChanged;
         }
 
         void kalk_modifyStatusChanged(object sender, bool status)
         {
+        }
+
+        /// <summary>
+        /// The results follow the inputs as the form shows them: material = catalogue price x EK
+        /// factor x VK factor, installation = time x target revenue x reduction factor, and the unit
+        /// price is their sum. A unit price typed in stays until an input changes.
+        /// </summary>
+        void kalk_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "Vp_brutto_material" || e.PropertyName == "Vp_brutto_installation" || e.PropertyName == "Einheitspreis"
+                || e.PropertyName == "Preis_berechnet" || e.PropertyName == "Id" || e.PropertyName == "Beleg_pos_id")
+            {
+                return;
+            }
+            this.kalk.Vp_brutto_material = Math.Round(this.kalk.Katalogpreis * this.kalk.Ek_faktor * this.kalk.Vk_faktor, 2);
+            this.kalk.Vp_brutto_installation = Math.Round(this.kalk.Inst_zeit * this.kalk.Soll_erloes * this.kalk.Red_faktor, 2);
+            this.kalk.Einheitspreis = this.kalk.Vp_brutto_material + this.kalk.Vp_brutto_installation;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
