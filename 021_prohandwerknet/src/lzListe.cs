@@ -74,7 +74,6 @@ namespace pro.handwerk.net
             if (w != null && MessageBox.Show(Language.getString("FRAGE_DATENSATZ_LOESCHEN"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_delete<Werkstoff>(null, w, "", null, false, ""), true);
-                laden();
             }
         }
 
