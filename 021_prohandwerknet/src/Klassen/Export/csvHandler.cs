@@ -41,10 +41,11 @@ namespace pro.handwerk.net.Klassen.Export
                             if (!Convert.IsDBNull(dr[i]))
                             {
                                 string value = dr[i].ToString();
-                                // Only a comma triggers quoting. For example, 1,5 becomes "1,5".
-                                if (value.Contains(','))
+                                // A comma, the separator or a quote triggers quoting, with inner quotes
+                                // doubled. For example, 1,5 becomes "1,5".
+                                if (value.IndexOfAny(new[] { ',', ';', '"' }) >= 0)
                                 {
-                                    value = String.Format("\"{0}\"", value);
+                                    value = String.Format("\"{0}\"", value.Replace("\"", "\"\""));
                                     sw.Write(value);
                                 }
                                 else
