@@ -121,7 +121,7 @@ namespace pro.handwerk.net.database
         /// </summary>
         public string naechsteNummer()
         {
-            if (Akt > Bis || Bis == 0 || Von == 0) return "";
+            if (Naechste > Bis || Bis == 0 || Von == 0) return "";
             return platzhalter(VorZeichen) + Naechste + platzhalter(Anhang);
         }
 

@@ -203,8 +203,8 @@ namespace pro.handwerk.net.Forms.Tools
 
         /// <summary>
         /// Builds the next number without storing it; only setAktuelleBelegNummer writes Akt back.
-        /// Returns "" when no range exists for the type and year, and "ueber" when Akt is past Bis
-        /// or Von or Bis is 0.
+        /// Returns "" when no range exists for the type and year, and "ueber" when the next number
+        /// would be past Bis or Von or Bis is 0.
         /// </summary>
         public static string getBelegNummer(string belegart, string belegJahr, NrKreise kr = null)
         {
@@ -221,7 +221,7 @@ namespace pro.handwerk.net.Forms.Tools
             {
                 return "";
             }
-            if (kreis.Akt > kreis.Bis || kreis.Bis == 0 || kreis.Von  == 0)
+            if (kreis.Naechste > kreis.Bis || kreis.Bis == 0 || kreis.Von  == 0)
             {
                 return "ueber";
             }
