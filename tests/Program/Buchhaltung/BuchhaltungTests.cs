@@ -96,7 +96,7 @@ namespace Tests.Program.Buchhaltung
                 f.Show();
                 Application.DoEvents();
                 test();
-                f.Close();
+                if (!f.IsDisposed) f.Close();
             }
         }
 
@@ -154,6 +154,227 @@ namespace Tests.Program.Buchhaltung
                 Assert.False(bezahlt());
                 Assert.Equal(119m, Sql("SELECT Betrag FROM Zahlungseingaenge").Rows.Cast<DataRow>().Sum(z => Convert.ToDecimal(z["Betrag"])));
             }, DialogResult.Yes);
+        }
+
+        [Fact]
+        public void DatevExportBuchtRechnungenMitDebitorUndZahlungenAufDasZahlkonto()
+        {
+            Oeffne();
+            Kunden alt = SchoDatabaseObjekt.construct<Kunden>(true);
+            alt.Name = "Alt";
+            alt.DebitorenNr = "10000";
+            Speichere(alt);
+            Kunden k = SchoDatabaseObjekt.construct<Kunden>(true);
+            k.Name = "Meier";
+            Speichere(k);
+            Assert.Equal(1, new frmSetDebitorenNr().vergeben(10000, 10010));
+            Beleg r = Rechnung("R-1", "05.03.2024", 119m, kundenId: k.Id);
+            Rechnung("R-2", "05.04.2024", 50m, kundenId: k.Id);
+            Zahlung(r, 119m, "20.03.2024");
+            programData d = programData.getprogramData();
+            d.Beraternr = "1234";
+            d.Mandantnr = "56";
+            d.Gegenkonto = "8400";
+            d.Zahlkonto = "1200";
+            d.BeginnWirtschaftsjahr = "01.01.2024";
+            d.SollVersteuerung = d.UseDebitorenKonto = true;
+            Func<string[]> export = () => File.ReadAllLines(new pro.handwerk.net.Temp.ExportDatev(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), d).exportieren(), Encoding.GetEncoding(1252));
+
+            string[] z = export();
+            Assert.StartsWith("\"EXTF\";700;21;\"Buchungsstapel\";12;", z[0]);
+            Assert.Contains(";1234;56;20240101;4;20240301;20240331;", z[0]);
+            Assert.Equal(new[] { "119,00;\"S\";\"EUR\";;;;10001;8400;\"\";0503;\"R-1\";\"\";;\"Meier\"",
+                "119,00;\"S\";\"EUR\";;;;1200;10001;\"\";2003;\"R-1\";\"\";;\"Meier\"" }, z.Skip(2));
+            d.SollVersteuerung = false;
+            Assert.Equal(new[] { "119,00;\"S\";\"EUR\";;;;1200;8400;\"\";2003;\"R-1\";\"\";;\"Meier\"" }, export().Skip(2));
+        }
+
+        [Fact]
+        public void CsvExportSchreibtKopfUndZeilenMitTrennzeichenInAnfuehrungszeichen()
+        {
+            string datei = Path.GetTempFileName();
+            var t = new DataTable();
+            t.Columns.Add("Name");
+            t.Columns.Add("Betrag");
+            t.Columns.Add("Notiz");
+            t.Rows.Add("Müller; Söhne", "1,5", DBNull.Value);
+            t.Rows.Add("Sagt \"ja\"", "2", "x");
+            Assert.True(pro.handwerk.net.Klassen.Export.csvHandler.ToCSV(t, datei));
+            Assert.Equal(new[] { "Name;Betrag;Notiz", "\"Müller; Söhne\";\"1,5\";", "\"Sagt \"\"ja\"\"\";2;x" }, File.ReadAllLines(datei, Encoding.UTF8));
+        }
+
+        [Fact]
+        public void MahnlaufMahntOffeneRechnungenDerAuswahlStufeFuerStufe()
+        {
+            Oeffne();
+            new mahnStufenEdit().checkMahntexte();
+            programSettings.dbase.Instance.ExecuteNonQuery("UPDATE mahnStufen SET Text = '#Anrede, bitte zahlen Sie #Gesamtbetrag bis #Zahlungsfrist.' WHERE Mahnstufe = 1");
+            Beleg r = Rechnung("R-1", "01.03.2024", 119m);
+            Zahlung(r, 19m, "10.03.2024");
+            Rechnung("R-2", "01.01.2024", 50m);
+            Beleg bezahlt = Rechnung("R-3", "02.03.2024", 80m);
+            bezahlt.Bezahlt = true;
+            Speichere(bezahlt);
+            var f = new frmMultiMahnung();
+            Zeige(f, () =>
+            {
+                ((DateTimePicker)C(f, "dateTimePicker1")).Value = new DateTime(2024, 3, 1);
+                ((DateTimePicker)C(f, "dateTimePicker2")).Value = new DateTime(2024, 3, 31);
+                ((RadioButton)C(f, "radioButton1")).Checked = true;
+                ((RadioButton)C(f, "radioButton3")).Checked = true;
+                Assert.Equal(1, f.mahnlauf());
+                Mahnung m = frmMultiMahnung.mahnungenZu(r.Id).Single();
+                Assert.Equal(1, m.Mahnstufe);
+                Assert.Equal("Herr Meier, bitte zahlen Sie 100,00 bis " + DateTime.Today.AddDays(14).ToShortDateString() + ".", m.Text);
+                // The interval of level 1 has not run out yet.
+                Assert.Equal(0, f.mahnlauf());
+                ((RadioButton)C(f, "radioButton5")).Checked = true;
+                Assert.Equal(1, f.mahnlauf());
+                Assert.Equal(new[] { 1, 2 }, frmMultiMahnung.mahnungenZu(r.Id).Select(x => x.Mahnstufe));
+                Assert.Equal(5m, frmMultiMahnung.mahnungenZu(r.Id).Sum(x => x.Mahnbetrag));
+                Assert.Equal(1, f.stornieren());
+                Assert.Equal(new[] { 1 }, frmMultiMahnung.mahnungenZu(r.Id).Select(x => x.Mahnstufe));
+            });
+        }
+
+        [Fact]
+        public void LastschriftenAusbuchenBuchtZahlungUndSchliesstDieRechnung()
+        {
+            Oeffne();
+            Beleg r = Rechnung("R-1", "01.03.2024", 119m);
+            Speichere(new Lastschrift { Beleg_ID = r.Id, Uebertragen = true });
+            Speichere(new Lastschrift { Beleg_ID = Rechnung("R-2", "01.03.2024", 60m).Id });
+            List<Lastschrift> offen = frmLSAusbuchen.offeneLastschriften();
+            Assert.Equal(new[] { r.Id }, offen.Select(l => l.Beleg_ID));
+            var f = new frmLSAusbuchen(offen);
+            Zeige(f, () =>
+            {
+                C(f, "txtKennzeichen").Text = "LS";
+                Klicke(f, "btnOK");
+            }, DialogResult.Yes);
+            Assert.True(SchoDatabaseObjekt.db_load<Beleg>(r.Id, 1).Bezahlt);
+            DataRow z = Sql("SELECT * FROM Zahlungseingaenge").Rows.Cast<DataRow>().Single();
+            Assert.Equal(119m, Convert.ToDecimal(z["Betrag"]));
+            Assert.Equal("LS", z["Kennzeichen"]);
+            Assert.Empty(frmLSAusbuchen.offeneLastschriften());
+        }
+
+        [Fact]
+        public void EinstellungsseitenSpeichernUndLadenUeberDasEinstellungsmenue()
+        {
+            Oeffne();
+            var menu = new pro.handwerk.net.Forms.Settings.settingsMenu();
+            Zeige(menu, () =>
+            {
+                var seiten = (ListBox)C(menu, "lstSeiten");
+                seiten.SelectedIndex = 2;
+                Application.DoEvents();
+                var mandant = (TextBox)C(menu, "txtWebId");
+                mandant.Text = "4711";
+                mandant.DataBindings[0].WriteValue();
+                Klicke(menu, "btnSpeichern");
+                Assert.Equal("4711", programData.getprogramData().Mandantnr);
+                seiten.SelectedIndex = 1;
+                Application.DoEvents();
+                seiten.SelectedIndex = 2;
+                Application.DoEvents();
+                Assert.Equal("4711", C(menu, "txtWebId").Text);
+            });
+        }
+
+        [Fact]
+        public void NummernkreisVergibtNummernBisZumEndeDesBereichs()
+        {
+            Oeffne();
+            Speichere(new NrKreise { KreisName = "RECHNUNG", BelegJahr = 2024, Von = 1000, Bis = 1001, Erhoehung = 1, VorZeichen = "R#BY-" });
+            Assert.Equal("R2024-1000", pro.handwerk.net.Forms.Tools.NummernKreise.getBelegNummer("RECHNUNG", "2024"));
+            pro.handwerk.net.Forms.Tools.NummernKreise.setAktuelleBelegNummer("RECHNUNG", 1000, 2024);
+            Assert.Equal("R2024-1001", pro.handwerk.net.Forms.Tools.NummernKreise.getBelegNummer("RECHNUNG", "2024"));
+            pro.handwerk.net.Forms.Tools.NummernKreise.setAktuelleBelegNummer("RECHNUNG", 1001, 2024);
+            Assert.Equal("ueber", pro.handwerk.net.Forms.Tools.NummernKreise.getBelegNummer("RECHNUNG", "2024"));
+            Assert.Equal("", pro.handwerk.net.Forms.Tools.NummernKreise.getBelegNummer("RECHNUNG", "2025"));
+        }
+
+        [Fact]
+        public void MailvorlagenLegenDieStandardvorlageAnUndSpeichernSie()
+        {
+            Oeffne();
+            var vorlagen = new pro.handwerk.net.Forms.Tools.MailVorlagen();
+            Zeige(vorlagen, () => Klicke(vorlagen, "btnSave"));
+            DataRow v = Sql("SELECT * FROM mailvorlagen").Rows.Cast<DataRow>().Single();
+            Assert.Equal(Language.getString("STD_MAIL_NAME"), v["Name"]);
+            Assert.True(Convert.ToBoolean(v["Standard"]));
+        }
+
+        [Fact]
+        public void PreisberechnungErrechnetDenEinheitspreisUndSpeichertIhn()
+        {
+            Oeffne();
+            BelegPosition pos = SchoDatabaseObjekt.construct<BelegPosition>(true);
+            pos.EinzelPreis = 100m;
+            var f = new pro.handwerk.net.Forms.Tools.frmPreisBerechnung(pos);
+            Zeige(f, () =>
+            {
+                foreach (var eingabe in new[] { new[] { "txtEKFaktor", "0,8" }, new[] { "txtVKFaktor", "1,5" }, new[] { "txtInstZeit", "2" }, new[] { "txtSollerloes", "45" }, new[] { "txtRedFaktor", "0,9" } })
+                {
+                    C(f, eingabe[0]).Text = eingabe[1];
+                    C(f, eingabe[0]).DataBindings[0].WriteValue();
+                }
+                Assert.Equal("201,00", C(f, "txtPreisErrechnet").Text);
+                Klicke(f, "btnUebernehmen");
+            });
+            Assert.Equal(201m, f.neuerPreis);
+            Assert.Equal(201m, Convert.ToDecimal(Sql("SELECT Einheitspreis FROM belegpos_kalkulation").Rows[0][0]));
+        }
+
+        [Fact]
+        public void OhneGueltigenSchluesselZeigtDerLizenzmanagerDenDemomodus()
+        {
+            string ordner = Oeffne();
+            programSettings.demo = true;
+            File.WriteAllText(Path.Combine(ordner, "handwerk.keyx"), "kein gültiger Schlüssel");
+            Assert.False(programSettings.checkLizenz());
+            Assert.True(programSettings.demo);
+            var f = new pro.handwerk.net.Forms.RegistrierungForms.FormLizenzManager();
+            Zeige(f, () =>
+            {
+                Klicke(f, "schoButton2");
+                Assert.Equal(Language.getString("LIZENZ_DEMO"), C(f, "label1").Text);
+            });
+        }
+
+        [Fact]
+        public void SyncExportiertDieDatenUndImportiertDieAuftraegeDesDienstes()
+        {
+            Oeffne();
+            programData d = programData.getprogramData();
+            d.WebId = 4711;
+            d.Benutzer = "sync";
+            d.Passwort = "geheim";
+            Speichere(d);
+            Kunden k = SchoDatabaseObjekt.construct<Kunden>(true);
+            k.Name = "Meier";
+            Speichere(k);
+            string daten = Path.Combine(Path.GetTempPath(), "syncdienst" + Guid.NewGuid().ToString("N"));
+            using (new VendorServer.Server(80, daten))
+            {
+                var sync = new pro.handwerk.net.Forms.Sync.syncForm();
+                var export = System.Threading.Tasks.Task.Run(() => sync.exportieren());
+                Assert.True(export.Wait(60000) && export.Result);
+                using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipFile(Directory.GetFiles(Path.Combine(daten, "sync", "4711", "export")).Single()))
+                {
+                    Assert.Contains(zip.Cast<ICSharpCode.SharpZipLib.Zip.ZipEntry>(), e => e.Name.StartsWith("kunden"));
+                }
+                string url = "http://sync-service.example/api/v1/admin/4711/import/?username=sync&password=geheim";
+                new System.Net.WebClient().UploadString(url, "{\"table_name\":\"kunden\",\"values\":{\"Name\":\"Vom Handy\"}}");
+                Assert.Equal(1, sync.importieren());
+                Assert.Equal(0, sync.importieren());
+                Assert.Equal("[]", new System.Net.WebClient().DownloadString(url));
+            }
+            DataRow neu = Sql("SELECT * FROM kunden WHERE Name = 'Vom Handy'").Rows.Cast<DataRow>().Single();
+            DataRow eintrag = Sql("SELECT * FROM onlineauftraege").Rows.Cast<DataRow>().Single();
+            Assert.Equal(Convert.ToInt64(neu["Id"]), Convert.ToInt64(eintrag["Insert_Id"]));
+            Assert.Equal("kunden", eintrag["Tabelle"]);
         }
     }
 }
