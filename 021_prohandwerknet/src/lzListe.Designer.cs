@@ -17,70 +17,119 @@ namespace pro.handwerk.net
 
         private void InitializeComponent()
         {
-            this.dgvListe = new System.Windows.Forms.DataGridView();
+            this.pnButtons = new SchoPanel();
+            this.btnNeu = new SchoButton();
+            this.btnBearbeiten = new SchoButton();
+            this.btnLoeschen = new SchoButton();
+            this.dgvWerkstoffe = new System.Windows.Forms.DataGridView();
             this.colWerkstoffNr = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colBeschreibung = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colFaktor = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvListe)).BeginInit();
+            this.pnButtons.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvWerkstoffe)).BeginInit();
             this.SuspendLayout();
             // 
-            // dgvListe
+            // pnButtons
             // 
-            this.dgvListe.AllowUserToAddRows = false;
-            this.dgvListe.AllowUserToDeleteRows = false;
-            this.dgvListe.AutoGenerateColumns = false;
-            this.dgvListe.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dgvListe.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.pnButtons.Controls.Add(this.btnNeu);
+            this.pnButtons.Controls.Add(this.btnBearbeiten);
+            this.pnButtons.Controls.Add(this.btnLoeschen);
+            this.pnButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnButtons.Location = new System.Drawing.Point(0, 320);
+            this.pnButtons.Name = "pnButtons";
+            this.pnButtons.Size = new System.Drawing.Size(480, 40);
+            this.pnButtons.TabIndex = 1;
+            // 
+            // btnNeu
+            // 
+            this.btnNeu.Location = new System.Drawing.Point(6, 8);
+            this.btnNeu.Name = "btnNeu";
+            this.btnNeu.Size = new System.Drawing.Size(110, 25);
+            this.btnNeu.TabIndex = 0;
+            this.btnNeu.Text = "NEU";
+            this.btnNeu.UACAffected = true;
+            this.btnNeu.Click += new System.EventHandler(this.btnNeu_Click);
+            // 
+            // btnBearbeiten
+            // 
+            this.btnBearbeiten.Location = new System.Drawing.Point(122, 8);
+            this.btnBearbeiten.Name = "btnBearbeiten";
+            this.btnBearbeiten.Size = new System.Drawing.Size(110, 25);
+            this.btnBearbeiten.TabIndex = 1;
+            this.btnBearbeiten.Text = "BEARBEITEN";
+            this.btnBearbeiten.Click += new System.EventHandler(this.btnBearbeiten_Click);
+            // 
+            // btnLoeschen
+            // 
+            this.btnLoeschen.Location = new System.Drawing.Point(238, 8);
+            this.btnLoeschen.Name = "btnLoeschen";
+            this.btnLoeschen.Size = new System.Drawing.Size(110, 25);
+            this.btnLoeschen.TabIndex = 2;
+            this.btnLoeschen.Text = "LOESCHEN";
+            this.btnLoeschen.UACAffected = true;
+            this.btnLoeschen.Click += new System.EventHandler(this.btnLoeschen_Click);
+            // 
+            // dgvWerkstoffe
+            // 
+            this.dgvWerkstoffe.AllowUserToAddRows = false;
+            this.dgvWerkstoffe.AllowUserToDeleteRows = false;
+            this.dgvWerkstoffe.AutoGenerateColumns = false;
+            this.dgvWerkstoffe.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvWerkstoffe.BackgroundColor = System.Drawing.Color.White;
+            this.dgvWerkstoffe.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.colWerkstoffNr,
             this.colBeschreibung,
             this.colFaktor});
-            this.dgvListe.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvListe.Location = new System.Drawing.Point(0, 0);
-            this.dgvListe.Name = "dgvListe";
-            this.dgvListe.ReadOnly = true;
-            this.dgvListe.RowHeadersVisible = false;
-            this.dgvListe.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvListe.Size = new System.Drawing.Size(600, 400);
-            this.dgvListe.TabIndex = 0;
+            this.dgvWerkstoffe.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvWerkstoffe.MultiSelect = false;
+            this.dgvWerkstoffe.Name = "dgvWerkstoffe";
+            this.dgvWerkstoffe.ReadOnly = true;
+            this.dgvWerkstoffe.RowHeadersVisible = false;
+            this.dgvWerkstoffe.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvWerkstoffe.TabIndex = 0;
+            this.dgvWerkstoffe.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvWerkstoffe_CellDoubleClick);
             // 
             // colWerkstoffNr
             // 
             this.colWerkstoffNr.DataPropertyName = "WerkstoffNr";
-            this.colWerkstoffNr.HeaderText = "WERKSTOFFNR";
+            this.colWerkstoffNr.HeaderText = "WERKSTOFF";
             this.colWerkstoffNr.Name = "colWerkstoffNr";
-            this.colWerkstoffNr.ReadOnly = true;
             // 
             // colBeschreibung
             // 
             this.colBeschreibung.DataPropertyName = "Beschreibung";
             this.colBeschreibung.HeaderText = "BESCHREIBUNG";
             this.colBeschreibung.Name = "colBeschreibung";
-            this.colBeschreibung.ReadOnly = true;
+            this.colBeschreibung.FillWeight = 200F;
             // 
             // colFaktor
             // 
             this.colFaktor.DataPropertyName = "Faktor";
+            this.colFaktor.DefaultCellStyle.Format = "N2";
             this.colFaktor.HeaderText = "FAKTOR";
             this.colFaktor.Name = "colFaktor";
-            this.colFaktor.ReadOnly = true;
             // 
             // lzListe
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.dgvListe);
-            this.MinimumSize = new System.Drawing.Size(400, 300);
+            this.Controls.Add(this.dgvWerkstoffe);
+            this.Controls.Add(this.pnButtons);
+            this.MinimumSize = new System.Drawing.Size(480, 360);
             this.Name = "lzListe";
-            this.Size = new System.Drawing.Size(600, 400);
+            this.Size = new System.Drawing.Size(480, 360);
             this.Load += new System.EventHandler(this.lzListe_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.dgvListe)).EndInit();
+            this.pnButtons.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvWerkstoffe)).EndInit();
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private System.Windows.Forms.DataGridView dgvListe;
+        private SchoPanel pnButtons;
+        private SchoButton btnNeu;
+        private SchoButton btnBearbeiten;
+        private SchoButton btnLoeschen;
+        private System.Windows.Forms.DataGridView dgvWerkstoffe;
         private System.Windows.Forms.DataGridViewTextBoxColumn colWerkstoffNr;
         private System.Windows.Forms.DataGridViewTextBoxColumn colBeschreibung;
         private System.Windows.Forms.DataGridViewTextBoxColumn colFaktor;
