@@ -45,7 +45,7 @@ namespace Reports
         /// Runs any SQL against the given file and returns the filled table, or null after showing
         /// the error, so callers must check for null.
         /// </summary>
-        public DataTable getDataTable(string dbPath, string dbFile, string sql)
+        public virtual DataTable getDataTable(string dbPath, string dbFile, string sql)
         {
             try
             {

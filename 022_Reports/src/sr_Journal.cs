@@ -40,14 +40,19 @@ namespace Reports
             this.tbxJournalVom.Text = "Journal vom " + dt.ToShortDateString();
             this.tbxZeitraum.Text = "Buchungen vom " + _inDatumStart.ToShortDateString() + " bis " + _inDatumEnde.ToShortDateString();
 
+            // Data handed in as DataSource before Run() stands for the Access query.
+            if (this.DataSource != null)
+            {
+                return;
+            }
+
             try
             {
                 string strDbPath = Settings.DbPath;
-                // The Jet 4.0 provider needs a 32-bit process. A backslash is inserted between
-                // DbPath and DbFilename.
+                // The Jet 4.0 provider needs a 32-bit process.
                 conn = new System.Data.OleDb.OleDbConnection(
                             @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" +
-                                strDbPath + "\\" + Settings.DbFilename);
+                                System.IO.Path.Combine(strDbPath, Settings.DbFilename));
                 System.Data.OleDb.OleDbCommand cmd =
                     new System.Data.OleDb.OleDbCommand(Settings.DbSelect, conn);
 
@@ -71,7 +76,7 @@ namespace Reports
 		{
             // Closing the connection also ends the reader bound as data source, so this must not
             // run before all rows are read.
-            conn.Close();
+            conn?.Close();
 		}
 
 		protected override void Dispose(bool disposing)

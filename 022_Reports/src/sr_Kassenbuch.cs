@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data.Common;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
+using System.IO;
 using System.Windows.Forms;
 
 using GrapeCity.ActiveReports;
@@ -38,7 +40,7 @@ namespace Reports
     private string inSortierschluessel = "M";
 
     static OleDbConnection conn;
-    static OleDbDataReader reader;
+    static DbDataReader reader;
 
     private GrapeCity.ActiveReports.SectionReportModel.PageHeader pageHeader;
     private GrapeCity.ActiveReports.SectionReportModel.Detail detail;
@@ -100,8 +102,15 @@ namespace Reports
         tbxZeitraum.Value = Settings.headerBody;
       }
 
+      // A data reader handed in as DataSource before Run() stands for the Access query.
+      reader = DataSource as DbDataReader;
+      if (reader != null)
+      {
+        return;
+      }
+
       string directory = Settings.DbPath;
-      conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + directory + "\\" + Settings.DbFilename);
+      conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(directory, Settings.DbFilename));
       OleDbCommand selectCommand = new OleDbCommand(Settings.DbSelect, conn);
       
       // On failure the report still runs but without a data source; DataInitialize will then show
@@ -133,7 +142,7 @@ namespace Reports
         }
 
         Fields.Add("SaldoTotal");
-        Fields.Add("Ust");
+        Fields.Add("USt");
         Fields.Add("posBetrag");
         Fields.Add("negBetrag");
 
@@ -188,9 +197,7 @@ namespace Reports
           }
 
           // Extracts the VAT contained in a gross amount, as a positive value for income and
-          // expense alike: Betrag 119 at Steuer 19 gives 119*19/119 = 19. The field is added as
-          // "Ust" but read here as "USt", so this lookup depends on field names matching without
-          // regard to case.
+          // expense alike: Betrag 119 at Steuer 19 gives 119*19/119 = 19.
           Fields["USt"].Value = Math.Abs((Convert.ToDouble(Fields["Betrag"].Value) * Convert.ToDouble(Fields["Steuer"].Value)) / (Convert.ToDouble(Fields["Steuer"].Value) + 100));
 
           eArgs.EOF = false;
@@ -233,7 +240,7 @@ namespace Reports
     private void sr_Kassenbuch_ReportEnd(object sender, EventArgs e)
     {
       // Closes the connection that was opened in ReportStart.
-      conn.Close();
+      conn?.Close();
     }
 
     private void pageHeader_Format(object sender, EventArgs e)

@@ -35,7 +35,7 @@ namespace Reports
 	    private List<PDFListe> listPDFListe;
 		private List<PDFRgListe> listPDFRgListe;
 	    private int listIndex = -1;
-	    private bool printingWithPostservice;
+	    public bool printingWithPostservice;
         private string postboxKennung = "RECHNUNG";
         public string DocInfoStart = string.Concat("DEXH_", Settings.DexKundenID, "_",
                                                    DateTime.Now.ToString("yyyyMMddHHmmss"));

@@ -32,7 +32,7 @@ namespace Reports
 			" (Kehr- und Überprüfungsordnung - KÜO) vom 16.06.2009 (BGBl.S.292), zuletzt geändert am 08.04.2013 (BGBl. I S. 760))";
 		readonly string cAnh2013Header = "(laut Kehr- und Überprüfungsordnung des Landes Sachsen-Anhalt - " +
 			"KÜO LSA vom 17. Mai 2013(GVBl-LSA Nr.14/2013))";
-		private bool printingWithPostservice;
+		public bool printingWithPostservice;
 
 		private int listIndex = -1;
 		private string postboxKennung = "RECHNUNG";

@@ -2,7 +2,9 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using System;
+using System.Data.Common;
 using System.Data.OleDb;
+using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -16,7 +18,7 @@ namespace Reports
         /// </summary>
         private static OleDbConnection conn;
 
-        private static OleDbDataReader _FibuDataReader;
+        private static DbDataReader _FibuDataReader;
 
         // Initial Buchungsdatum
         static DateTime _inDatumStart 	= new DateTime(2011, 1, 1);
@@ -35,8 +37,15 @@ namespace Reports
             tbxJournalVom.Text       = "Übersicht vom  " + ausgabeDatum.ToShortDateString();
             tbxZeitraum.Text         = "Buchungszeitraum " + _inDatumStart.ToShortDateString() + " bis " + _inDatumEnde.ToShortDateString();
 
+            // A data reader handed in as DataSource before Run() stands for the Access query.
+            _FibuDataReader = DataSource as DbDataReader;
+            if (_FibuDataReader != null)
+            {
+                return;
+            }
+
             string path              = Settings.DbPath;
-            conn                     = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + path + "\\" + Settings.DbFilename);
+            conn                     = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(path, Settings.DbFilename));
             OleDbCommand SelectFibu	 = new OleDbCommand(Settings.DbSelect, conn);
 
             try
@@ -210,7 +219,7 @@ namespace Reports
         // Close data connection
         private void sr_kontensaldenuebersicht_ReportEnd(object sender, EventArgs e)
         {
-            conn.Close();
+            conn?.Close();
         }
         protected override void Dispose(bool disposing)
         {
