@@ -13,7 +13,6 @@ namespace Reports
     /// </summary>
     public class sr_Buchhaltungsliste : GrapeCity.ActiveReports.SectionReport
     {
-        private ReportHeader reportHeader;
         private PageHeader pageHeader;
         private Detail detail;
         private PageFooter pageFooter;
@@ -65,7 +64,6 @@ namespace Reports
         #region ActiveReport Designer generated code
         private void InitializeComponent()
         {
-            this.reportHeader = new ReportHeader();
             this.pageHeader = new PageHeader();
             this.detail = new Detail();
             this.pageFooter = new PageFooter();
@@ -98,11 +96,6 @@ namespace Reports
             this.tbxSummeOpBetrag = new TextBox();
             ((ISupportInitialize)(this)).BeginInit();
             // 
-            // reportHeader
-            // 
-            this.reportHeader.Height = 0F;
-            this.reportHeader.Name = "reportHeader";
-            // 
             // pageHeader
             // 
             this.pageHeader.Controls.AddRange(new ARControl[] {
@@ -130,7 +123,7 @@ namespace Reports
             this.shpTitel.LineWeight = 0F;
             this.shpTitel.Name = "shpTitel";
             this.shpTitel.Top = 0F;
-            this.shpTitel.Width = 7.834646F;
+            this.shpTitel.Width = 7.480315F;
             // 
             // tbxTitel
             // 
@@ -140,7 +133,7 @@ namespace Reports
             this.tbxTitel.Style = "color: White; font-size: 14pt; font-weight: bold; text-align: center";
             this.tbxTitel.Text = "Buchhaltungsliste";
             this.tbxTitel.Top = 0.1181102F;
-            this.tbxTitel.Width = 7.598426F;
+            this.tbxTitel.Width = 7.244095F;
             // 
             // tbxKopfName
             // 
@@ -150,17 +143,17 @@ namespace Reports
             this.tbxKopfName.Style = "font-weight: bold; text-align: left";
             this.tbxKopfName.Text = null;
             this.tbxKopfName.Top = 0.511811F;
-            this.tbxKopfName.Width = 3.917323F;
+            this.tbxKopfName.Width = 3.740158F;
             // 
             // tbxDatum
             // 
             this.tbxDatum.Height = 0.2F;
-            this.tbxDatum.Left = 3.917323F;
+            this.tbxDatum.Left = 3.740158F;
             this.tbxDatum.Name = "tbxDatum";
             this.tbxDatum.Style = "font-size: 9pt; text-align: right";
             this.tbxDatum.Text = null;
             this.tbxDatum.Top = 0.511811F;
-            this.tbxDatum.Width = 3.799213F;
+            this.tbxDatum.Width = 3.622047F;
             // 
             // shpSpalten
             // 
@@ -170,7 +163,7 @@ namespace Reports
             this.shpSpalten.LineWeight = 0F;
             this.shpSpalten.Name = "shpSpalten";
             this.shpSpalten.Top = 0.7874016F;
-            this.shpSpalten.Width = 7.834646F;
+            this.shpSpalten.Width = 7.480315F;
             // 
             // lblRgNr
             // 
@@ -210,12 +203,12 @@ namespace Reports
             this.lblName.Style = "color: White; font-size: 9pt; font-weight: bold";
             this.lblName.Text = "Name";
             this.lblName.Top = 0.8070866F;
-            this.lblName.Width = 1.968504F;
+            this.lblName.Width = 1.614173F;
             // 
             // lblBrutto
             // 
             this.lblBrutto.Height = 0.2F;
-            this.lblBrutto.Left = 4.527559F;
+            this.lblBrutto.Left = 4.173228F;
             this.lblBrutto.Name = "lblBrutto";
             this.lblBrutto.Style = "color: White; font-size: 9pt; font-weight: bold; text-align: right";
             this.lblBrutto.Text = "Brutto";
@@ -225,7 +218,7 @@ namespace Reports
             // lblZahlungseingang
             // 
             this.lblZahlungseingang.Height = 0.2F;
-            this.lblZahlungseingang.Left = 5.433071F;
+            this.lblZahlungseingang.Left = 5.07874F;
             this.lblZahlungseingang.Name = "lblZahlungseingang";
             this.lblZahlungseingang.Style = "color: White; font-size: 9pt; font-weight: bold; text-align: right";
             this.lblZahlungseingang.Text = "Eingang";
@@ -235,7 +228,7 @@ namespace Reports
             // lblOpBetrag
             // 
             this.lblOpBetrag.Height = 0.2F;
-            this.lblOpBetrag.Left = 6.338583F;
+            this.lblOpBetrag.Left = 5.984252F;
             this.lblOpBetrag.Name = "lblOpBetrag";
             this.lblOpBetrag.Style = "color: White; font-size: 9pt; font-weight: bold; text-align: right";
             this.lblOpBetrag.Text = "Offen";
@@ -245,7 +238,7 @@ namespace Reports
             // lblMahnstufe
             // 
             this.lblMahnstufe.Height = 0.2F;
-            this.lblMahnstufe.Left = 7.244095F;
+            this.lblMahnstufe.Left = 6.889764F;
             this.lblMahnstufe.Name = "lblMahnstufe";
             this.lblMahnstufe.Style = "color: White; font-size: 9pt; font-weight: bold; text-align: right";
             this.lblMahnstufe.Text = "Mahnst.";
@@ -309,13 +302,13 @@ namespace Reports
             this.tbxName.Style = "font-size: 9pt";
             this.tbxName.Text = null;
             this.tbxName.Top = 0F;
-            this.tbxName.Width = 1.968504F;
+            this.tbxName.Width = 1.614173F;
             // 
             // tbxBrutto
             // 
             this.tbxBrutto.DataField = "Brutto";
             this.tbxBrutto.Height = 0.1968504F;
-            this.tbxBrutto.Left = 4.527559F;
+            this.tbxBrutto.Left = 4.173228F;
             this.tbxBrutto.Name = "tbxBrutto";
             this.tbxBrutto.OutputFormat = "#,##0.00";
             this.tbxBrutto.Style = "font-size: 9pt; text-align: right";
@@ -327,7 +320,7 @@ namespace Reports
             // 
             this.tbxZahlungseingang.DataField = "Zahlungseingang";
             this.tbxZahlungseingang.Height = 0.1968504F;
-            this.tbxZahlungseingang.Left = 5.433071F;
+            this.tbxZahlungseingang.Left = 5.07874F;
             this.tbxZahlungseingang.Name = "tbxZahlungseingang";
             this.tbxZahlungseingang.OutputFormat = "#,##0.00";
             this.tbxZahlungseingang.Style = "font-size: 9pt; text-align: right";
@@ -339,7 +332,7 @@ namespace Reports
             // 
             this.tbxOpBetrag.DataField = "OpBetrag";
             this.tbxOpBetrag.Height = 0.1968504F;
-            this.tbxOpBetrag.Left = 6.338583F;
+            this.tbxOpBetrag.Left = 5.984252F;
             this.tbxOpBetrag.Name = "tbxOpBetrag";
             this.tbxOpBetrag.OutputFormat = "#,##0.00";
             this.tbxOpBetrag.Style = "font-size: 9pt; text-align: right";
@@ -351,7 +344,7 @@ namespace Reports
             // 
             this.tbxMahnstufe.DataField = "Mahnstufe";
             this.tbxMahnstufe.Height = 0.1968504F;
-            this.tbxMahnstufe.Left = 7.244095F;
+            this.tbxMahnstufe.Left = 6.889764F;
             this.tbxMahnstufe.Name = "tbxMahnstufe";
             this.tbxMahnstufe.Style = "font-size: 9pt; text-align: right";
             this.tbxMahnstufe.Text = null;
@@ -369,7 +362,7 @@ namespace Reports
             // 
             this.tbxSeite.FormatString = "Seite {PageNumber} von {PageCount}";
             this.tbxSeite.Height = 0.2F;
-            this.tbxSeite.Left = 5.866142F;
+            this.tbxSeite.Left = 5.511811F;
             this.tbxSeite.Name = "tbxSeite";
             this.tbxSeite.Style = "color: DimGray; font-size: 8pt; text-align: right";
             this.tbxSeite.Top = 0.03937008F;
@@ -399,7 +392,7 @@ namespace Reports
             // 
             this.tbxSummeBrutto.DataField = "Brutto";
             this.tbxSummeBrutto.Height = 0.1968504F;
-            this.tbxSummeBrutto.Left = 4.527559F;
+            this.tbxSummeBrutto.Left = 4.173228F;
             this.tbxSummeBrutto.Name = "tbxSummeBrutto";
             this.tbxSummeBrutto.OutputFormat = "#,##0.00";
             this.tbxSummeBrutto.Style = "font-size: 9pt; font-weight: bold; text-align: right";
@@ -412,7 +405,7 @@ namespace Reports
             // 
             this.tbxSummeZahlungseingang.DataField = "Zahlungseingang";
             this.tbxSummeZahlungseingang.Height = 0.1968504F;
-            this.tbxSummeZahlungseingang.Left = 5.433071F;
+            this.tbxSummeZahlungseingang.Left = 5.07874F;
             this.tbxSummeZahlungseingang.Name = "tbxSummeZahlungseingang";
             this.tbxSummeZahlungseingang.OutputFormat = "#,##0.00";
             this.tbxSummeZahlungseingang.Style = "font-size: 9pt; font-weight: bold; text-align: right";
@@ -425,7 +418,7 @@ namespace Reports
             // 
             this.tbxSummeOpBetrag.DataField = "OpBetrag";
             this.tbxSummeOpBetrag.Height = 0.1968504F;
-            this.tbxSummeOpBetrag.Left = 6.338583F;
+            this.tbxSummeOpBetrag.Left = 5.984252F;
             this.tbxSummeOpBetrag.Name = "tbxSummeOpBetrag";
             this.tbxSummeOpBetrag.OutputFormat = "#,##0.00";
             this.tbxSummeOpBetrag.Style = "font-size: 9pt; font-weight: bold; text-align: right";
@@ -440,8 +433,7 @@ namespace Reports
             this.PageSettings.Margins.Left = 0.3937008F;
             this.PageSettings.Margins.Right = 0.3937008F;
             this.PageSettings.Margins.Top = 0.3937008F;
-            this.PrintWidth = 7.834646F;
-            this.Sections.Add(this.reportHeader);
+            this.PrintWidth = 7.480315F;
             this.Sections.Add(this.pageHeader);
             this.Sections.Add(this.detail);
             this.Sections.Add(this.pageFooter);

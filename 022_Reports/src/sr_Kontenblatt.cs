@@ -13,7 +13,6 @@ namespace Reports
     /// </summary>
     public class sr_Kontenblatt : GrapeCity.ActiveReports.SectionReport
     {
-        private ReportHeader reportHeader;
         private PageHeader pageHeader;
         protected GroupHeader ghKonto;
         private Detail detail;
@@ -80,7 +79,6 @@ namespace Reports
         #region ActiveReport Designer generated code
         private void InitializeComponent()
         {
-            this.reportHeader = new ReportHeader();
             this.pageHeader = new PageHeader();
             this.ghKonto = new GroupHeader();
             this.detail = new Detail();
@@ -117,11 +115,6 @@ namespace Reports
             this.tbxSummeHaben = new TextBox();
             ((ISupportInitialize)(this)).BeginInit();
             // 
-            // reportHeader
-            // 
-            this.reportHeader.Height = 0F;
-            this.reportHeader.Name = "reportHeader";
-            // 
             // pageHeader
             // 
             this.pageHeader.Controls.AddRange(new ARControl[] {
@@ -147,7 +140,7 @@ namespace Reports
             this.shpTitel.LineWeight = 0F;
             this.shpTitel.Name = "shpTitel";
             this.shpTitel.Top = 0F;
-            this.shpTitel.Width = 7.913386F;
+            this.shpTitel.Width = 7.480315F;
             // 
             // tbxTitel
             // 
@@ -157,7 +150,7 @@ namespace Reports
             this.tbxTitel.Style = "color: White; font-size: 14pt; font-weight: bold; text-align: center";
             this.tbxTitel.Text = "Kontenblatt";
             this.tbxTitel.Top = 0.1181102F;
-            this.tbxTitel.Width = 7.677166F;
+            this.tbxTitel.Width = 7.244095F;
             // 
             // tbxKopfName
             // 
@@ -167,17 +160,17 @@ namespace Reports
             this.tbxKopfName.Style = "font-weight: bold; text-align: left";
             this.tbxKopfName.Text = null;
             this.tbxKopfName.Top = 0.511811F;
-            this.tbxKopfName.Width = 3.956693F;
+            this.tbxKopfName.Width = 3.740158F;
             // 
             // tbxDatum
             // 
             this.tbxDatum.Height = 0.2F;
-            this.tbxDatum.Left = 3.956693F;
+            this.tbxDatum.Left = 3.740158F;
             this.tbxDatum.Name = "tbxDatum";
             this.tbxDatum.Style = "font-size: 9pt; text-align: right";
             this.tbxDatum.Text = null;
             this.tbxDatum.Top = 0.511811F;
-            this.tbxDatum.Width = 3.838583F;
+            this.tbxDatum.Width = 3.622047F;
             // 
             // shpSpalten
             // 
@@ -187,7 +180,7 @@ namespace Reports
             this.shpSpalten.LineWeight = 0F;
             this.shpSpalten.Name = "shpSpalten";
             this.shpSpalten.Top = 0.7874016F;
-            this.shpSpalten.Width = 7.913386F;
+            this.shpSpalten.Width = 7.480315F;
             // 
             // lblBeDat
             // 
@@ -217,22 +210,22 @@ namespace Reports
             this.lblVorgang.Style = "color: White; font-size: 9pt; font-weight: bold";
             this.lblVorgang.Text = "Buchungstext";
             this.lblVorgang.Top = 0.8070866F;
-            this.lblVorgang.Width = 2.559055F;
+            this.lblVorgang.Width = 2.165354F;
             // 
             // lblGegenKto
             // 
             this.lblGegenKto.Height = 0.2F;
-            this.lblGegenKto.Left = 4.527559F;
+            this.lblGegenKto.Left = 4.133858F;
             this.lblGegenKto.Name = "lblGegenKto";
             this.lblGegenKto.Style = "color: White; font-size: 9pt; font-weight: bold";
             this.lblGegenKto.Text = "Gegenkonto";
             this.lblGegenKto.Top = 0.8070866F;
-            this.lblGegenKto.Width = 1.023622F;
+            this.lblGegenKto.Width = 0.984252F;
             // 
             // lblSoll
             // 
             this.lblSoll.Height = 0.2F;
-            this.lblSoll.Left = 5.551181F;
+            this.lblSoll.Left = 5.11811F;
             this.lblSoll.Name = "lblSoll";
             this.lblSoll.Style = "color: White; font-size: 9pt; font-weight: bold; text-align: right";
             this.lblSoll.Text = "Soll";
@@ -242,7 +235,7 @@ namespace Reports
             // lblHaben
             // 
             this.lblHaben.Height = 0.2F;
-            this.lblHaben.Left = 6.732283F;
+            this.lblHaben.Left = 6.299212F;
             this.lblHaben.Name = "lblHaben";
             this.lblHaben.Style = "color: White; font-size: 9pt; font-weight: bold; text-align: right";
             this.lblHaben.Text = "Haben";
@@ -324,24 +317,24 @@ namespace Reports
             this.tbxVorgang.Style = "font-size: 9pt";
             this.tbxVorgang.Text = null;
             this.tbxVorgang.Top = 0F;
-            this.tbxVorgang.Width = 2.559055F;
+            this.tbxVorgang.Width = 2.165354F;
             // 
             // tbxGegenKto
             // 
             this.tbxGegenKto.DataField = "GegenKto";
             this.tbxGegenKto.Height = 0.1968504F;
-            this.tbxGegenKto.Left = 4.527559F;
+            this.tbxGegenKto.Left = 4.133858F;
             this.tbxGegenKto.Name = "tbxGegenKto";
             this.tbxGegenKto.Style = "font-size: 9pt";
             this.tbxGegenKto.Text = null;
             this.tbxGegenKto.Top = 0F;
-            this.tbxGegenKto.Width = 1.023622F;
+            this.tbxGegenKto.Width = 0.984252F;
             // 
             // tbxSoll
             // 
             this.tbxSoll.DataField = "Soll";
             this.tbxSoll.Height = 0.1968504F;
-            this.tbxSoll.Left = 5.551181F;
+            this.tbxSoll.Left = 5.11811F;
             this.tbxSoll.Name = "tbxSoll";
             this.tbxSoll.OutputFormat = "#,##0.00";
             this.tbxSoll.Style = "font-size: 9pt; text-align: right";
@@ -353,7 +346,7 @@ namespace Reports
             // 
             this.tbxHaben.DataField = "Haben";
             this.tbxHaben.Height = 0.1968504F;
-            this.tbxHaben.Left = 6.732283F;
+            this.tbxHaben.Left = 6.299212F;
             this.tbxHaben.Name = "tbxHaben";
             this.tbxHaben.OutputFormat = "#,##0.00";
             this.tbxHaben.Style = "font-size: 9pt; text-align: right";
@@ -408,7 +401,7 @@ namespace Reports
             // 
             this.tbxKontoSoll.DataField = "Soll";
             this.tbxKontoSoll.Height = 0.1968504F;
-            this.tbxKontoSoll.Left = 5.551181F;
+            this.tbxKontoSoll.Left = 5.11811F;
             this.tbxKontoSoll.Name = "tbxKontoSoll";
             this.tbxKontoSoll.OutputFormat = "#,##0.00";
             this.tbxKontoSoll.Style = "font-size: 9pt; font-weight: bold; text-align: right";
@@ -422,7 +415,7 @@ namespace Reports
             // 
             this.tbxKontoHaben.DataField = "Haben";
             this.tbxKontoHaben.Height = 0.1968504F;
-            this.tbxKontoHaben.Left = 6.732283F;
+            this.tbxKontoHaben.Left = 6.299212F;
             this.tbxKontoHaben.Name = "tbxKontoHaben";
             this.tbxKontoHaben.OutputFormat = "#,##0.00";
             this.tbxKontoHaben.Style = "font-size: 9pt; font-weight: bold; text-align: right";
@@ -443,7 +436,7 @@ namespace Reports
             // 
             this.tbxSeite.FormatString = "Seite {PageNumber} von {PageCount}";
             this.tbxSeite.Height = 0.2F;
-            this.tbxSeite.Left = 5.944882F;
+            this.tbxSeite.Left = 5.511811F;
             this.tbxSeite.Name = "tbxSeite";
             this.tbxSeite.Style = "color: DimGray; font-size: 8pt; text-align: right";
             this.tbxSeite.Top = 0.03937008F;
@@ -472,7 +465,7 @@ namespace Reports
             // 
             this.tbxSummeSoll.DataField = "Soll";
             this.tbxSummeSoll.Height = 0.1968504F;
-            this.tbxSummeSoll.Left = 5.551181F;
+            this.tbxSummeSoll.Left = 5.11811F;
             this.tbxSummeSoll.Name = "tbxSummeSoll";
             this.tbxSummeSoll.OutputFormat = "#,##0.00";
             this.tbxSummeSoll.Style = "font-size: 9pt; font-weight: bold; text-align: right";
@@ -485,7 +478,7 @@ namespace Reports
             // 
             this.tbxSummeHaben.DataField = "Haben";
             this.tbxSummeHaben.Height = 0.1968504F;
-            this.tbxSummeHaben.Left = 6.732283F;
+            this.tbxSummeHaben.Left = 6.299212F;
             this.tbxSummeHaben.Name = "tbxSummeHaben";
             this.tbxSummeHaben.OutputFormat = "#,##0.00";
             this.tbxSummeHaben.Style = "font-size: 9pt; font-weight: bold; text-align: right";
@@ -500,8 +493,7 @@ namespace Reports
             this.PageSettings.Margins.Left = 0.3937008F;
             this.PageSettings.Margins.Right = 0.3937008F;
             this.PageSettings.Margins.Top = 0.3937008F;
-            this.PrintWidth = 7.913386F;
-            this.Sections.Add(this.reportHeader);
+            this.PrintWidth = 7.480315F;
             this.Sections.Add(this.pageHeader);
             this.Sections.Add(this.ghKonto);
             this.Sections.Add(this.detail);

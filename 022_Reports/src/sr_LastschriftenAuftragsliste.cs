@@ -13,7 +13,6 @@ namespace Reports
     /// </summary>
     public class sr_LastschriftenAuftragsliste : GrapeCity.ActiveReports.SectionReport
     {
-        private ReportHeader reportHeader;
         private PageHeader pageHeader;
         private Detail detail;
         private PageFooter pageFooter;
@@ -61,7 +60,6 @@ namespace Reports
         #region ActiveReport Designer generated code
         private void InitializeComponent()
         {
-            this.reportHeader = new ReportHeader();
             this.pageHeader = new PageHeader();
             this.detail = new Detail();
             this.pageFooter = new PageFooter();
@@ -90,11 +88,6 @@ namespace Reports
             this.tbxSummeSumme = new TextBox();
             ((ISupportInitialize)(this)).BeginInit();
             // 
-            // reportHeader
-            // 
-            this.reportHeader.Height = 0F;
-            this.reportHeader.Name = "reportHeader";
-            // 
             // pageHeader
             // 
             this.pageHeader.Controls.AddRange(new ARControl[] {
@@ -121,7 +114,7 @@ namespace Reports
             this.shpTitel.LineWeight = 0F;
             this.shpTitel.Name = "shpTitel";
             this.shpTitel.Top = 0F;
-            this.shpTitel.Width = 7.913386F;
+            this.shpTitel.Width = 7.480315F;
             // 
             // tbxTitel
             // 
@@ -131,7 +124,7 @@ namespace Reports
             this.tbxTitel.Style = "color: White; font-size: 14pt; font-weight: bold; text-align: center";
             this.tbxTitel.Text = "Lastschriftaufträge";
             this.tbxTitel.Top = 0.1181102F;
-            this.tbxTitel.Width = 7.677166F;
+            this.tbxTitel.Width = 7.244095F;
             // 
             // tbxKopfName
             // 
@@ -141,17 +134,17 @@ namespace Reports
             this.tbxKopfName.Style = "font-weight: bold; text-align: left";
             this.tbxKopfName.Text = null;
             this.tbxKopfName.Top = 0.511811F;
-            this.tbxKopfName.Width = 3.956693F;
+            this.tbxKopfName.Width = 3.740158F;
             // 
             // tbxDatum
             // 
             this.tbxDatum.Height = 0.2F;
-            this.tbxDatum.Left = 3.956693F;
+            this.tbxDatum.Left = 3.740158F;
             this.tbxDatum.Name = "tbxDatum";
             this.tbxDatum.Style = "font-size: 9pt; text-align: right";
             this.tbxDatum.Text = null;
             this.tbxDatum.Top = 0.511811F;
-            this.tbxDatum.Width = 3.838583F;
+            this.tbxDatum.Width = 3.622047F;
             // 
             // shpSpalten
             // 
@@ -161,7 +154,7 @@ namespace Reports
             this.shpSpalten.LineWeight = 0F;
             this.shpSpalten.Name = "shpSpalten";
             this.shpSpalten.Top = 0.7874016F;
-            this.shpSpalten.Width = 7.913386F;
+            this.shpSpalten.Width = 7.480315F;
             // 
             // lblAuftragId
             // 
@@ -211,22 +204,22 @@ namespace Reports
             this.lblGlaeubigername.Style = "color: White; font-size: 9pt; font-weight: bold";
             this.lblGlaeubigername.Text = "Gläubiger";
             this.lblGlaeubigername.Top = 0.8070866F;
-            this.lblGlaeubigername.Width = 2.165354F;
+            this.lblGlaeubigername.Width = 1.968504F;
             // 
             // lblXMLName
             // 
             this.lblXMLName.Height = 0.2F;
-            this.lblXMLName.Left = 5.19685F;
+            this.lblXMLName.Left = 5F;
             this.lblXMLName.Name = "lblXMLName";
             this.lblXMLName.Style = "color: White; font-size: 9pt; font-weight: bold";
             this.lblXMLName.Text = "Datei";
             this.lblXMLName.Top = 0.8070866F;
-            this.lblXMLName.Width = 1.692913F;
+            this.lblXMLName.Width = 1.456693F;
             // 
             // lblSumme
             // 
             this.lblSumme.Height = 0.2F;
-            this.lblSumme.Left = 6.889763F;
+            this.lblSumme.Left = 6.456693F;
             this.lblSumme.Name = "lblSumme";
             this.lblSumme.Style = "color: White; font-size: 9pt; font-weight: bold; text-align: right";
             this.lblSumme.Text = "Summe";
@@ -301,24 +294,24 @@ namespace Reports
             this.tbxGlaeubigername.Style = "font-size: 9pt";
             this.tbxGlaeubigername.Text = null;
             this.tbxGlaeubigername.Top = 0F;
-            this.tbxGlaeubigername.Width = 2.165354F;
+            this.tbxGlaeubigername.Width = 1.968504F;
             // 
             // tbxXMLName
             // 
             this.tbxXMLName.DataField = "XMLName";
             this.tbxXMLName.Height = 0.1968504F;
-            this.tbxXMLName.Left = 5.19685F;
+            this.tbxXMLName.Left = 5F;
             this.tbxXMLName.Name = "tbxXMLName";
             this.tbxXMLName.Style = "font-size: 9pt";
             this.tbxXMLName.Text = null;
             this.tbxXMLName.Top = 0F;
-            this.tbxXMLName.Width = 1.692913F;
+            this.tbxXMLName.Width = 1.456693F;
             // 
             // tbxSumme
             // 
             this.tbxSumme.DataField = "Summe";
             this.tbxSumme.Height = 0.1968504F;
-            this.tbxSumme.Left = 6.889763F;
+            this.tbxSumme.Left = 6.456693F;
             this.tbxSumme.Name = "tbxSumme";
             this.tbxSumme.OutputFormat = "#,##0.00";
             this.tbxSumme.Style = "font-size: 9pt; text-align: right";
@@ -337,7 +330,7 @@ namespace Reports
             // 
             this.tbxSeite.FormatString = "Seite {PageNumber} von {PageCount}";
             this.tbxSeite.Height = 0.2F;
-            this.tbxSeite.Left = 5.944882F;
+            this.tbxSeite.Left = 5.511811F;
             this.tbxSeite.Name = "tbxSeite";
             this.tbxSeite.Style = "color: DimGray; font-size: 8pt; text-align: right";
             this.tbxSeite.Top = 0.03937008F;
@@ -365,7 +358,7 @@ namespace Reports
             // 
             this.tbxSummeSumme.DataField = "Summe";
             this.tbxSummeSumme.Height = 0.1968504F;
-            this.tbxSummeSumme.Left = 6.889763F;
+            this.tbxSummeSumme.Left = 6.456693F;
             this.tbxSummeSumme.Name = "tbxSummeSumme";
             this.tbxSummeSumme.OutputFormat = "#,##0.00";
             this.tbxSummeSumme.Style = "font-size: 9pt; font-weight: bold; text-align: right";
@@ -380,8 +373,7 @@ namespace Reports
             this.PageSettings.Margins.Left = 0.3937008F;
             this.PageSettings.Margins.Right = 0.3937008F;
             this.PageSettings.Margins.Top = 0.3937008F;
-            this.PrintWidth = 7.913386F;
-            this.Sections.Add(this.reportHeader);
+            this.PrintWidth = 7.480315F;
             this.Sections.Add(this.pageHeader);
             this.Sections.Add(this.detail);
             this.Sections.Add(this.pageFooter);

@@ -13,7 +13,6 @@ namespace Reports
     /// </summary>
     public class sr_Onlineliste : GrapeCity.ActiveReports.SectionReport
     {
-        private ReportHeader reportHeader;
         private PageHeader pageHeader;
         private Detail detail;
         private PageFooter pageFooter;
@@ -64,7 +63,6 @@ namespace Reports
         #region ActiveReport Designer generated code
         private void InitializeComponent()
         {
-            this.reportHeader = new ReportHeader();
             this.pageHeader = new PageHeader();
             this.detail = new Detail();
             this.pageFooter = new PageFooter();
@@ -91,11 +89,6 @@ namespace Reports
             this.tbxSummeBetrag = new TextBox();
             ((ISupportInitialize)(this)).BeginInit();
             // 
-            // reportHeader
-            // 
-            this.reportHeader.Height = 0F;
-            this.reportHeader.Name = "reportHeader";
-            // 
             // pageHeader
             // 
             this.pageHeader.Controls.AddRange(new ARControl[] {
@@ -121,7 +114,7 @@ namespace Reports
             this.shpTitel.LineWeight = 0F;
             this.shpTitel.Name = "shpTitel";
             this.shpTitel.Top = 0F;
-            this.shpTitel.Width = 8.661417F;
+            this.shpTitel.Width = 7.480315F;
             // 
             // tbxTitel
             // 
@@ -131,7 +124,7 @@ namespace Reports
             this.tbxTitel.Style = "color: White; font-size: 14pt; font-weight: bold; text-align: center";
             this.tbxTitel.Text = "Onlineliste";
             this.tbxTitel.Top = 0.1181102F;
-            this.tbxTitel.Width = 8.425197F;
+            this.tbxTitel.Width = 7.244095F;
             // 
             // tbxKopfName
             // 
@@ -141,17 +134,17 @@ namespace Reports
             this.tbxKopfName.Style = "font-weight: bold; text-align: left";
             this.tbxKopfName.Text = null;
             this.tbxKopfName.Top = 0.511811F;
-            this.tbxKopfName.Width = 4.330709F;
+            this.tbxKopfName.Width = 3.740158F;
             // 
             // tbxDatum
             // 
             this.tbxDatum.Height = 0.2F;
-            this.tbxDatum.Left = 4.330709F;
+            this.tbxDatum.Left = 3.740158F;
             this.tbxDatum.Name = "tbxDatum";
             this.tbxDatum.Style = "font-size: 9pt; text-align: right";
             this.tbxDatum.Text = null;
             this.tbxDatum.Top = 0.511811F;
-            this.tbxDatum.Width = 4.212598F;
+            this.tbxDatum.Width = 3.622047F;
             // 
             // shpSpalten
             // 
@@ -161,7 +154,7 @@ namespace Reports
             this.shpSpalten.LineWeight = 0F;
             this.shpSpalten.Name = "shpSpalten";
             this.shpSpalten.Top = 0.7874016F;
-            this.shpSpalten.Width = 8.661417F;
+            this.shpSpalten.Width = 7.480315F;
             // 
             // lblBelegNr
             // 
@@ -191,22 +184,22 @@ namespace Reports
             this.lblVorgang.Style = "color: White; font-size: 9pt; font-weight: bold";
             this.lblVorgang.Text = "Buchungstext";
             this.lblVorgang.Top = 0.8070866F;
-            this.lblVorgang.Width = 3.543307F;
+            this.lblVorgang.Width = 2.559055F;
             // 
             // lblZahlKto
             // 
             this.lblZahlKto.Height = 0.2F;
-            this.lblZahlKto.Left = 5.511811F;
+            this.lblZahlKto.Left = 4.527559F;
             this.lblZahlKto.Name = "lblZahlKto";
             this.lblZahlKto.Style = "color: White; font-size: 9pt; font-weight: bold";
             this.lblZahlKto.Text = "Konto";
             this.lblZahlKto.Top = 0.8070866F;
-            this.lblZahlKto.Width = 0.984252F;
+            this.lblZahlKto.Width = 0.7874016F;
             // 
             // lblGegenKto
             // 
             this.lblGegenKto.Height = 0.2F;
-            this.lblGegenKto.Left = 6.496063F;
+            this.lblGegenKto.Left = 5.314961F;
             this.lblGegenKto.Name = "lblGegenKto";
             this.lblGegenKto.Style = "color: White; font-size: 9pt; font-weight: bold";
             this.lblGegenKto.Text = "Gegenkonto";
@@ -216,7 +209,7 @@ namespace Reports
             // lblBetrag
             // 
             this.lblBetrag.Height = 0.2F;
-            this.lblBetrag.Left = 7.480315F;
+            this.lblBetrag.Left = 6.299213F;
             this.lblBetrag.Name = "lblBetrag";
             this.lblBetrag.Style = "color: White; font-size: 9pt; font-weight: bold; text-align: right";
             this.lblBetrag.Text = "Betrag";
@@ -267,24 +260,24 @@ namespace Reports
             this.tbxVorgang.Style = "font-size: 9pt";
             this.tbxVorgang.Text = null;
             this.tbxVorgang.Top = 0F;
-            this.tbxVorgang.Width = 3.543307F;
+            this.tbxVorgang.Width = 2.559055F;
             // 
             // tbxZahlKto
             // 
             this.tbxZahlKto.DataField = "ZahlKto";
             this.tbxZahlKto.Height = 0.1968504F;
-            this.tbxZahlKto.Left = 5.511811F;
+            this.tbxZahlKto.Left = 4.527559F;
             this.tbxZahlKto.Name = "tbxZahlKto";
             this.tbxZahlKto.Style = "font-size: 9pt";
             this.tbxZahlKto.Text = null;
             this.tbxZahlKto.Top = 0F;
-            this.tbxZahlKto.Width = 0.984252F;
+            this.tbxZahlKto.Width = 0.7874016F;
             // 
             // tbxGegenKto
             // 
             this.tbxGegenKto.DataField = "GegenKto";
             this.tbxGegenKto.Height = 0.1968504F;
-            this.tbxGegenKto.Left = 6.496063F;
+            this.tbxGegenKto.Left = 5.314961F;
             this.tbxGegenKto.Name = "tbxGegenKto";
             this.tbxGegenKto.Style = "font-size: 9pt";
             this.tbxGegenKto.Text = null;
@@ -295,7 +288,7 @@ namespace Reports
             // 
             this.tbxBetrag.DataField = "Betrag";
             this.tbxBetrag.Height = 0.1968504F;
-            this.tbxBetrag.Left = 7.480315F;
+            this.tbxBetrag.Left = 6.299213F;
             this.tbxBetrag.Name = "tbxBetrag";
             this.tbxBetrag.OutputFormat = "#,##0.00";
             this.tbxBetrag.Style = "font-size: 9pt; text-align: right";
@@ -314,7 +307,7 @@ namespace Reports
             // 
             this.tbxSeite.FormatString = "Seite {PageNumber} von {PageCount}";
             this.tbxSeite.Height = 0.2F;
-            this.tbxSeite.Left = 6.692913F;
+            this.tbxSeite.Left = 5.511811F;
             this.tbxSeite.Name = "tbxSeite";
             this.tbxSeite.Style = "color: DimGray; font-size: 8pt; text-align: right";
             this.tbxSeite.Top = 0.03937008F;
@@ -342,7 +335,7 @@ namespace Reports
             // 
             this.tbxSummeBetrag.DataField = "Betrag";
             this.tbxSummeBetrag.Height = 0.1968504F;
-            this.tbxSummeBetrag.Left = 7.480315F;
+            this.tbxSummeBetrag.Left = 6.299213F;
             this.tbxSummeBetrag.Name = "tbxSummeBetrag";
             this.tbxSummeBetrag.OutputFormat = "#,##0.00";
             this.tbxSummeBetrag.Style = "font-size: 9pt; font-weight: bold; text-align: right";
@@ -357,8 +350,7 @@ namespace Reports
             this.PageSettings.Margins.Left = 0.3937008F;
             this.PageSettings.Margins.Right = 0.3937008F;
             this.PageSettings.Margins.Top = 0.3937008F;
-            this.PrintWidth = 8.661417F;
-            this.Sections.Add(this.reportHeader);
+            this.PrintWidth = 7.480315F;
             this.Sections.Add(this.pageHeader);
             this.Sections.Add(this.detail);
             this.Sections.Add(this.pageFooter);

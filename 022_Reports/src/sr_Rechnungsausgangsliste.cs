@@ -13,7 +13,6 @@ namespace Reports
     /// </summary>
     public class sr_Rechnungsausgangsliste : GrapeCity.ActiveReports.SectionReport
     {
-        private ReportHeader reportHeader;
         private PageHeader pageHeader;
         private Detail detail;
         private PageFooter pageFooter;
@@ -68,7 +67,6 @@ namespace Reports
         #region ActiveReport Designer generated code
         private void InitializeComponent()
         {
-            this.reportHeader = new ReportHeader();
             this.pageHeader = new PageHeader();
             this.detail = new Detail();
             this.pageFooter = new PageFooter();
@@ -99,11 +97,6 @@ namespace Reports
             this.tbxSummeBrutto = new TextBox();
             ((ISupportInitialize)(this)).BeginInit();
             // 
-            // reportHeader
-            // 
-            this.reportHeader.Height = 0F;
-            this.reportHeader.Name = "reportHeader";
-            // 
             // pageHeader
             // 
             this.pageHeader.Controls.AddRange(new ARControl[] {
@@ -130,7 +123,7 @@ namespace Reports
             this.shpTitel.LineWeight = 0F;
             this.shpTitel.Name = "shpTitel";
             this.shpTitel.Top = 0F;
-            this.shpTitel.Width = 8.031496F;
+            this.shpTitel.Width = 7.480315F;
             // 
             // tbxTitel
             // 
@@ -140,7 +133,7 @@ namespace Reports
             this.tbxTitel.Style = "color: White; font-size: 14pt; font-weight: bold; text-align: center";
             this.tbxTitel.Text = "Rechnungsausgangsliste";
             this.tbxTitel.Top = 0.1181102F;
-            this.tbxTitel.Width = 7.795276F;
+            this.tbxTitel.Width = 7.244095F;
             // 
             // tbxKopfName
             // 
@@ -150,17 +143,17 @@ namespace Reports
             this.tbxKopfName.Style = "font-weight: bold; text-align: left";
             this.tbxKopfName.Text = null;
             this.tbxKopfName.Top = 0.511811F;
-            this.tbxKopfName.Width = 4.015748F;
+            this.tbxKopfName.Width = 3.740158F;
             // 
             // tbxDatum
             // 
             this.tbxDatum.Height = 0.2F;
-            this.tbxDatum.Left = 4.015748F;
+            this.tbxDatum.Left = 3.740158F;
             this.tbxDatum.Name = "tbxDatum";
             this.tbxDatum.Style = "font-size: 9pt; text-align: right";
             this.tbxDatum.Text = null;
             this.tbxDatum.Top = 0.511811F;
-            this.tbxDatum.Width = 3.897638F;
+            this.tbxDatum.Width = 3.622047F;
             // 
             // shpSpalten
             // 
@@ -170,7 +163,7 @@ namespace Reports
             this.shpSpalten.LineWeight = 0F;
             this.shpSpalten.Name = "shpSpalten";
             this.shpSpalten.Top = 0.7874016F;
-            this.shpSpalten.Width = 8.031496F;
+            this.shpSpalten.Width = 7.480315F;
             // 
             // lblRgDatum
             // 
@@ -200,22 +193,22 @@ namespace Reports
             this.lblKdNr.Style = "color: White; font-size: 9pt; font-weight: bold";
             this.lblKdNr.Text = "Kunde";
             this.lblKdNr.Top = 0.8070866F;
-            this.lblKdNr.Width = 0.984252F;
+            this.lblKdNr.Width = 0.7874016F;
             // 
             // lblName
             // 
             this.lblName.Height = 0.2F;
-            this.lblName.Left = 2.834646F;
+            this.lblName.Left = 2.637795F;
             this.lblName.Name = "lblName";
             this.lblName.Style = "color: White; font-size: 9pt; font-weight: bold";
             this.lblName.Text = "Name";
             this.lblName.Top = 0.8070866F;
-            this.lblName.Width = 2.362205F;
+            this.lblName.Width = 2.007874F;
             // 
             // lblNetto
             // 
             this.lblNetto.Height = 0.2F;
-            this.lblNetto.Left = 5.196851F;
+            this.lblNetto.Left = 4.645669F;
             this.lblNetto.Name = "lblNetto";
             this.lblNetto.Style = "color: White; font-size: 9pt; font-weight: bold; text-align: right";
             this.lblNetto.Text = "Netto";
@@ -225,7 +218,7 @@ namespace Reports
             // lblMwst
             // 
             this.lblMwst.Height = 0.2F;
-            this.lblMwst.Left = 6.181103F;
+            this.lblMwst.Left = 5.629921F;
             this.lblMwst.Name = "lblMwst";
             this.lblMwst.Style = "color: White; font-size: 9pt; font-weight: bold; text-align: right";
             this.lblMwst.Text = "MwSt";
@@ -235,7 +228,7 @@ namespace Reports
             // lblBrutto
             // 
             this.lblBrutto.Height = 0.2F;
-            this.lblBrutto.Left = 7.047244F;
+            this.lblBrutto.Left = 6.496063F;
             this.lblBrutto.Name = "lblBrutto";
             this.lblBrutto.Style = "color: White; font-size: 9pt; font-weight: bold; text-align: right";
             this.lblBrutto.Text = "Brutto";
@@ -287,24 +280,24 @@ namespace Reports
             this.tbxKdNr.Style = "font-size: 9pt";
             this.tbxKdNr.Text = null;
             this.tbxKdNr.Top = 0F;
-            this.tbxKdNr.Width = 0.984252F;
+            this.tbxKdNr.Width = 0.7874016F;
             // 
             // tbxName
             // 
             this.tbxName.DataField = "Name";
             this.tbxName.Height = 0.1968504F;
-            this.tbxName.Left = 2.834646F;
+            this.tbxName.Left = 2.637795F;
             this.tbxName.Name = "tbxName";
             this.tbxName.Style = "font-size: 9pt";
             this.tbxName.Text = null;
             this.tbxName.Top = 0F;
-            this.tbxName.Width = 2.362205F;
+            this.tbxName.Width = 2.007874F;
             // 
             // tbxNetto
             // 
             this.tbxNetto.DataField = "Netto";
             this.tbxNetto.Height = 0.1968504F;
-            this.tbxNetto.Left = 5.196851F;
+            this.tbxNetto.Left = 4.645669F;
             this.tbxNetto.Name = "tbxNetto";
             this.tbxNetto.OutputFormat = "#,##0.00";
             this.tbxNetto.Style = "font-size: 9pt; text-align: right";
@@ -316,7 +309,7 @@ namespace Reports
             // 
             this.tbxMwst.DataField = "Mwst";
             this.tbxMwst.Height = 0.1968504F;
-            this.tbxMwst.Left = 6.181103F;
+            this.tbxMwst.Left = 5.629921F;
             this.tbxMwst.Name = "tbxMwst";
             this.tbxMwst.OutputFormat = "#,##0.00";
             this.tbxMwst.Style = "font-size: 9pt; text-align: right";
@@ -328,7 +321,7 @@ namespace Reports
             // 
             this.tbxBrutto.DataField = "Brutto";
             this.tbxBrutto.Height = 0.1968504F;
-            this.tbxBrutto.Left = 7.047244F;
+            this.tbxBrutto.Left = 6.496063F;
             this.tbxBrutto.Name = "tbxBrutto";
             this.tbxBrutto.OutputFormat = "#,##0.00";
             this.tbxBrutto.Style = "font-size: 9pt; text-align: right";
@@ -347,7 +340,7 @@ namespace Reports
             // 
             this.tbxSeite.FormatString = "Seite {PageNumber} von {PageCount}";
             this.tbxSeite.Height = 0.2F;
-            this.tbxSeite.Left = 6.062992F;
+            this.tbxSeite.Left = 5.511811F;
             this.tbxSeite.Name = "tbxSeite";
             this.tbxSeite.Style = "color: DimGray; font-size: 8pt; text-align: right";
             this.tbxSeite.Top = 0.03937008F;
@@ -377,7 +370,7 @@ namespace Reports
             // 
             this.tbxSummeNetto.DataField = "Netto";
             this.tbxSummeNetto.Height = 0.1968504F;
-            this.tbxSummeNetto.Left = 5.196851F;
+            this.tbxSummeNetto.Left = 4.645669F;
             this.tbxSummeNetto.Name = "tbxSummeNetto";
             this.tbxSummeNetto.OutputFormat = "#,##0.00";
             this.tbxSummeNetto.Style = "font-size: 9pt; font-weight: bold; text-align: right";
@@ -390,7 +383,7 @@ namespace Reports
             // 
             this.tbxSummeMwst.DataField = "Mwst";
             this.tbxSummeMwst.Height = 0.1968504F;
-            this.tbxSummeMwst.Left = 6.181103F;
+            this.tbxSummeMwst.Left = 5.629921F;
             this.tbxSummeMwst.Name = "tbxSummeMwst";
             this.tbxSummeMwst.OutputFormat = "#,##0.00";
             this.tbxSummeMwst.Style = "font-size: 9pt; font-weight: bold; text-align: right";
@@ -403,7 +396,7 @@ namespace Reports
             // 
             this.tbxSummeBrutto.DataField = "Brutto";
             this.tbxSummeBrutto.Height = 0.1968504F;
-            this.tbxSummeBrutto.Left = 7.047244F;
+            this.tbxSummeBrutto.Left = 6.496063F;
             this.tbxSummeBrutto.Name = "tbxSummeBrutto";
             this.tbxSummeBrutto.OutputFormat = "#,##0.00";
             this.tbxSummeBrutto.Style = "font-size: 9pt; font-weight: bold; text-align: right";
@@ -418,8 +411,7 @@ namespace Reports
             this.PageSettings.Margins.Left = 0.3937008F;
             this.PageSettings.Margins.Right = 0.3937008F;
             this.PageSettings.Margins.Top = 0.3937008F;
-            this.PrintWidth = 8.031496F;
-            this.Sections.Add(this.reportHeader);
+            this.PrintWidth = 7.480315F;
             this.Sections.Add(this.pageHeader);
             this.Sections.Add(this.detail);
             this.Sections.Add(this.pageFooter);
