@@ -716,7 +716,7 @@ namespace Reports
 			this.textBox4.Style = "font-size: 9pt; font-weight: bold; text-align: right; text-decoration: underline" +
     "; ddo-char-set: 1";
 			this.textBox4.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
-			this.textBox4.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
+			this.textBox4.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.None;
 			this.textBox4.Text = "textBox5";
 			this.textBox4.Top = 0.511811F;
 			this.textBox4.Width = 0.7086611F;
@@ -731,7 +731,7 @@ namespace Reports
 			this.textBox6.Style = "font-size: 9pt; font-weight: bold; text-align: right; text-decoration: underline" +
     "; ddo-char-set: 1";
 			this.textBox6.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
-			this.textBox6.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
+			this.textBox6.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.None;
 			this.textBox6.Text = "textBox5";
 			this.textBox6.Top = 0.511811F;
 			this.textBox6.Width = 0.7086611F;
@@ -803,7 +803,7 @@ namespace Reports
 			this.textBox10.Style = "font-size: 9pt; font-weight: bold; text-align: right; text-decoration: underline" +
     "; ddo-char-set: 1";
 			this.textBox10.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
-			this.textBox10.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
+			this.textBox10.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.None;
 			this.textBox10.Text = "textBox5";
 			this.textBox10.Top = 1.003937F;
 			this.textBox10.Width = 0.7086611F;
@@ -875,7 +875,7 @@ namespace Reports
 			this.textBox13.Style = "font-size: 9pt; font-weight: bold; text-align: right; text-decoration: underline" +
     "; ddo-char-set: 1";
 			this.textBox13.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
-			this.textBox13.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
+			this.textBox13.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.None;
 			this.textBox13.Text = "textBox5";
 			this.textBox13.Top = 1.003937F;
 			this.textBox13.Width = 0.7086611F;

@@ -98,13 +98,14 @@ namespace Tests.Reports
         {
             var t = Tabelle("KtoNr,Bezeichnung,Hauptkonto,EBSoll,EBHaben,Soll,Haben,GuV",
                 Z("", "Erlöse", "H", 0d, 0d, 0d, 0d, ""),
-                Z("8400", "Erlöse 19 % USt", "", 0d, 0d, 0d, 500d, "1"),
+                Z("8400", "Erlöse 19 % USt", "", 0d, 0d, 0d, 450d, "1"),
                 Z("1200", "Bank", "", 1000d, 0d, 500d, 200d, "3"));
             string text = Pdf(new sr_kontensaldenuebersicht { DataSource = t.CreateDataReader() });
             Assert.Contains("Erlöse 19 % USt", text);
             Assert.Contains("Erlös", text);
             Assert.Contains("1.300,00", text);    // 1000 + 500 - 200
             Assert.Contains("31.12.2024", text);  // period from Settings.headerBody
+            Assert.DoesNotContain("900,00", text);  // the GuV total is the revenue (450) once
         }
 
         [Fact]
