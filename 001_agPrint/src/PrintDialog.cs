@@ -20,6 +20,9 @@ using Reports.Classes;
 using Reports.Feuerbescheid;
 using elneDex.Klassen;
 using elneDex.Forms;
+using SEPALastschrift;
+using ReadRegistry = draneTix.Klassen.ReadRegistry;
+using frmViewer = draneTix.Forms.frmVorschau;
 
 namespace agPrint
 {
@@ -1008,6 +1011,7 @@ namespace agPrint
                 }
 
                 srRg.rtfTexte = rtfTexte;
+                srRg.printingWithPostservice = _printingWithPostservice;
                 srRg.PageSettings.Margins.Bottom = _marginBottom;
                 srRg.PageSettings.Margins.Left = _marginLeft;
                 srRg.PageSettings.Margins.Right = _marginRight;
@@ -1071,6 +1075,7 @@ namespace agPrint
                 }
 
                 srSgRg.rtfTexte = rtfTexte;
+                srSgRg.printingWithPostservice = _printingWithPostservice;
                 srSgRg.PageSettings.Margins.Bottom = _marginBottom;
                 srSgRg.PageSettings.Margins.Left = _marginLeft;
                 srSgRg.PageSettings.Margins.Right = _marginRight;

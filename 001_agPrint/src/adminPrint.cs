@@ -174,5 +174,22 @@ namespace agPrint
         {
             Settings.PrintTag = tag;
         }
+
+        /// <summary>
+        /// Name in the header of the bookkeeping lists (Kassenbuch, Journal).
+        /// </summary>
+        public void setHeaderName(string value)
+        {
+            Settings.headerName = value;
+        }
+
+        /// <summary>
+        /// Header of the bookkeeping lists: "name,x,yyyyMMdd,yyyyMMdd" (the account balances read the
+        /// period from it), else the period text of the Kassenbuch.
+        /// </summary>
+        public void setHeaderBody(string value)
+        {
+            Settings.headerBody = value;
+        }
     }
 }
