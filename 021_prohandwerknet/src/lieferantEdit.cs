@@ -101,6 +101,12 @@ namespace pro.handwerk.net
                 lieferant.PersonLieferant.setModified(false);
                 lieferant.isModified = false;
             }
+            leereTexte(lieferant);
+            foreach (var b in lieferant.PersonLieferant.getListe())
+            {
+                leereTexte(b);
+                leereTexte(b.PersonObjekt);
+            }
             lieferantBindingSource.DataSource = typeof(Lieferant);
             lieferantBindingSource.DataSource = lieferant;
             bezeichnungBindingSource.DataSource = typeof(PersonBezeichnungLieferant);
@@ -109,6 +115,21 @@ namespace pro.handwerk.net
             lieferant.modifyStatusChanged -= lieferant_modifyStatusChanged;
             lieferant.modifyStatusChanged += lieferant_modifyStatusChanged;
             lieferant_modifyStatusChanged(lieferant, lieferant.isModified);
+        }
+
+        /// <summary>
+        /// Mono validates every bound box when the window closes and writes "" for a text that is
+        /// null, which would count as a change; loaded texts therefore start as "".
+        /// </summary>
+        private static void leereTexte(SchoDatabaseObjekt o)
+        {
+            if (o == null) return;
+            foreach (System.Reflection.PropertyInfo p in o.GetType().GetProperties())
+            {
+                if (p.PropertyType == typeof(string) && p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && p.GetValue(o, null) == null)
+                    p.SetValue(o, "", null);
+            }
+            o.isModified = false;
         }
 
         private void lieferant_modifyStatusChanged(object sender, bool status)
@@ -122,6 +143,8 @@ namespace pro.handwerk.net
             PersonBezeichnungLieferant b = new PersonBezeichnungLieferant();
             b.LieferantId = lieferant.Id;
             b.PersonObjekt = SchoDatabaseObjekt.construct<Person>(true);
+            leereTexte(b.PersonObjekt);
+            leereTexte(b);
             lieferant.PersonLieferant.addItem(b, true, false);
             return b;
         }
@@ -189,6 +212,12 @@ namespace pro.handwerk.net
             SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<Lieferant>(null, lieferant));
             lieferantId = lieferant.Id;
             ObjectHelper.setNewState(lieferant);
+            // The persons hang on the links as objects saved first, not as a list, so they are marked
+            // saved here.
+            foreach (var b in lieferant.PersonLieferant.getListe())
+            {
+                if (b.PersonObjekt != null) SchoDatabaseObjekt.setNewObjectStatus(b.PersonObjekt);
+            }
             if (this.Parent is TabPage)
             {
                 ((TabPage)this.Parent).Text = this.getHeaderText();
