@@ -225,7 +225,7 @@ namespace pro.handwerk.net
             {
                 foreach (Artikel a in SchoDatabaseObjekt.db_load_list<Artikel>(qi, null, 1).getListe())
                 {
-                    artikel.addItem(a, false, true);
+                    artikel.addItem(a, false);
                 }
             }
             catch (Exception ex)
