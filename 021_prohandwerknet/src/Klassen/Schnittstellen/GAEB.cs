@@ -43,7 +43,7 @@ namespace pro.handwerk.net.Klassen.Schnittstellen
         {
             saetze = new List<string>();
             satz("00", "        90" + phase.ToString() + DateTime.Now.ToString("dd.MM.yy") + "  pro.handwerk.net");
-            satz("01", (beleg.BelegNr + " " + Language.getString(beleg.BelegArt)).Trim());
+            satz("01", (beleg.BelegNr + " " + Language.getString("BELEGART_" + (beleg.BelegArt ?? "").ToUpper())).Trim());
             satz("02", projekt != null ? projekt.ProjektName : "");
             satz("03", kunde != null ? kunde.Name : "");
             satz("08", "EUR");
