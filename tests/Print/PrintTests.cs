@@ -28,8 +28,22 @@ namespace Tests.Print
         readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
         string boxen = "";
 
+        /// <summary>
+        /// Under Mono the forms' own context posts to the thread that first used Windows Forms (another
+        /// test's): while the forms don't install theirs, the dialog's background worker reports back
+        /// through this thread's queue, which the dialog's own wait loop empties.
+        /// </summary>
+        sealed class DiesesThreads : SynchronizationContext
+        {
+            readonly Control ziel = new Control();
+            public DiesesThreads() { IntPtr handle = ziel.Handle; }
+            public override void Post(SendOrPostCallback d, object state) { ziel.BeginInvoke(d, state); }
+        }
+
         public PrintTests()
         {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(new DiesesThreads());
             Directory.CreateDirectory(dir);
             // A German workstation: the reports format dates and amounts in the user's culture.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
@@ -46,6 +60,8 @@ namespace Tests.Print
         public void Dispose()
         {
             Thread.CurrentThread.CurrentCulture = culture;
+            WindowsFormsSynchronizationContext.AutoInstall = true;
+            SynchronizationContext.SetSynchronizationContext(null);
             Directory.Delete(dir, true);
         }
 
