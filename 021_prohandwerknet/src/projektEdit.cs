@@ -169,6 +169,8 @@ namespace pro.handwerk.net
             }
         }
 
+        public delegate void changesHappen();
+
         public event changesHappen ChangesHappen;
         public void OnChangesHappen()
         {
@@ -199,6 +201,11 @@ namespace pro.handwerk.net
             }
 
             initAll();
+        }
+
+        // formManager restores a window through a constructor taking only the saved string.
+        public projektEdit(string loadFrom) : this(loadFrom, false)
+        {
         }
 
         /// <summary>
