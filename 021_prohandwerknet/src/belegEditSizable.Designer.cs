@@ -20,7 +20,6 @@ namespace pro.handwerk.net
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.splitter = new System.Windows.Forms.SplitContainer();
             this.timer = new System.Windows.Forms.Timer(this.components);
             this.tpZahlungsfrist = new System.Windows.Forms.TabPage();
             this.dtpZahlungsfrist = new System.Windows.Forms.DateTimePicker();
@@ -221,9 +220,6 @@ namespace pro.handwerk.net
             this.tbIMPEXP.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.belegGruppeBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.belegPositionBindingSource)).BeginInit();
-            this.splitter.Panel1.SuspendLayout();
-            this.splitter.Panel2.SuspendLayout();
-            this.splitter.SuspendLayout();
             this.tabPage1.SuspendLayout();
             this.tpBelegOptionen.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.btnPelnelixMail)).BeginInit();
@@ -231,7 +227,9 @@ namespace pro.handwerk.net
             // 
             // pnlArtikel
             // 
-            this.pnlArtikel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlArtikel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
             this.pnlArtikel.Location = new System.Drawing.Point(731, 3);
             this.pnlArtikel.Name = "pnlArtikel";
             this.pnlArtikel.Size = new System.Drawing.Size(493, 564);
@@ -254,7 +252,8 @@ namespace pro.handwerk.net
             // 
             // tableLayoutPanel1
             // 
-            this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
             this.tableLayoutPanel1.ColumnCount = 1;
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel1.Controls.Add(this.bottomPanel, 0, 2);
@@ -265,7 +264,7 @@ namespace pro.handwerk.net
             this.tableLayoutPanel1.RowCount = 3;
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 200F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 95F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
             this.tableLayoutPanel1.Size = new System.Drawing.Size(734, 563);
@@ -296,9 +295,9 @@ namespace pro.handwerk.net
             this.bottomPanel.Controls.Add(this.btnDiscard);
             this.bottomPanel.Controls.Add(this.transparentLabel14);
             this.bottomPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.bottomPanel.Location = new System.Drawing.Point(3, 486);
+            this.bottomPanel.Location = new System.Drawing.Point(3, 471);
             this.bottomPanel.Name = "bottomPanel";
-            this.bottomPanel.Size = new System.Drawing.Size(728, 74);
+            this.bottomPanel.Size = new System.Drawing.Size(728, 89);
             this.bottomPanel.TabIndex = 2;
             // 
             // label1
@@ -328,7 +327,7 @@ namespace pro.handwerk.net
             // 
             this.chxBlankoAngebot.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.mainBindingSource, "BlankoAngebot", true));
             this.chxBlankoAngebot.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.chxBlankoAngebot.Location = new System.Drawing.Point(437, 46);
+            this.chxBlankoAngebot.Location = new System.Drawing.Point(437, 45);
             this.chxBlankoAngebot.Name = "chxBlankoAngebot";
             this.chxBlankoAngebot.Size = new System.Drawing.Size(139, 17);
             this.chxBlankoAngebot.TabIndex = 84;
@@ -338,9 +337,9 @@ namespace pro.handwerk.net
             // btnPelnelixMail
             // 
             this.btnPelnelixMail.Image = Grafik.symbNote;
-            this.btnPelnelixMail.Location = new System.Drawing.Point(591, 44);
+            this.btnPelnelixMail.Location = new System.Drawing.Point(582, 44);
             this.btnPelnelixMail.Name = "btnPelnelixMail";
-            this.btnPelnelixMail.Size = new System.Drawing.Size(24, 24);
+            this.btnPelnelixMail.Size = new System.Drawing.Size(20, 20);
             this.btnPelnelixMail.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.btnPelnelixMail.TabStop = false;
             this.btnPelnelixMail.UACAffected = true;
@@ -350,7 +349,7 @@ namespace pro.handwerk.net
             // 
             this.transparentLabel25.AutoSize = true;
             this.transparentLabel25.ClickThrough = false;
-            this.transparentLabel25.Location = new System.Drawing.Point(618, 49);
+            this.transparentLabel25.Location = new System.Drawing.Point(604, 47);
             this.transparentLabel25.Name = "transparentLabel25";
             this.transparentLabel25.NoTranslate = false;
             this.transparentLabel25.OverWriteEnabled = false;
@@ -414,7 +413,7 @@ namespace pro.handwerk.net
             // 
             this.btnDrucken.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnDrucken.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.btnDrucken.Location = new System.Drawing.Point(391, 49);
+            this.btnDrucken.Location = new System.Drawing.Point(391, 64);
             this.btnDrucken.Name = "btnDrucken";
             this.btnDrucken.Size = new System.Drawing.Size(106, 23);
             this.btnDrucken.TabIndex = 77;
@@ -537,7 +536,7 @@ namespace pro.handwerk.net
             // 
             this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSave.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.btnSave.Location = new System.Drawing.Point(613, 49);
+            this.btnSave.Location = new System.Drawing.Point(613, 64);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(110, 23);
             this.btnSave.TabIndex = 50;
@@ -563,7 +562,7 @@ namespace pro.handwerk.net
             // 
             this.btnDiscard.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDiscard.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.btnDiscard.Location = new System.Drawing.Point(500, 49);
+            this.btnDiscard.Location = new System.Drawing.Point(500, 64);
             this.btnDiscard.Name = "btnDiscard";
             this.btnDiscard.Size = new System.Drawing.Size(110, 23);
             this.btnDiscard.TabIndex = 49;
@@ -594,7 +593,7 @@ namespace pro.handwerk.net
             this.middlePanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.middlePanel.Location = new System.Drawing.Point(3, 203);
             this.middlePanel.Name = "middlePanel";
-            this.middlePanel.Size = new System.Drawing.Size(728, 277);
+            this.middlePanel.Size = new System.Drawing.Size(728, 262);
             this.middlePanel.TabIndex = 1;
             // 
             // btnExpand
@@ -2253,18 +2252,6 @@ namespace pro.handwerk.net
             this.btnExportXML.UseVisualStyleBackColor = true;
             this.btnExportXML.Click += new System.EventHandler(this.btnExportXML_Click);
             // 
-            // splitter
-            // 
-            this.splitter.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitter.Location = new System.Drawing.Point(0, 0);
-            this.splitter.Name = "splitter";
-            this.splitter.Panel1.Controls.Add(this.tableLayoutPanel1);
-            this.splitter.Panel1MinSize = 720;
-            this.splitter.Panel2.Controls.Add(this.pnlArtikel);
-            this.splitter.Size = new System.Drawing.Size(1227, 569);
-            this.splitter.SplitterDistance = 734;
-            this.splitter.TabIndex = 0;
-            // 
             // belegGruppeBindingSource
             // 
             this.belegGruppeBindingSource.DataSource = typeof(BelegGruppe);
@@ -2277,7 +2264,8 @@ namespace pro.handwerk.net
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.splitter);
+            this.Controls.Add(this.pnlArtikel);
+            this.Controls.Add(this.tableLayoutPanel1);
             this.DoubleBuffered = true;
             this.MinimumSize = new System.Drawing.Size(1000, 520);
             this.Name = "belegEditSizable";
@@ -2326,9 +2314,6 @@ namespace pro.handwerk.net
             this.tbIMPEXP.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.belegGruppeBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.belegPositionBindingSource)).EndInit();
-            this.splitter.Panel1.ResumeLayout(false);
-            this.splitter.Panel2.ResumeLayout(false);
-            this.splitter.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();
             this.tpBelegOptionen.ResumeLayout(false);
