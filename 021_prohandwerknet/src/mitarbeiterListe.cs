@@ -141,7 +141,7 @@ namespace pro.handwerk.net
         {
             // Person updates do not reload the list. Raising personenName lets bound rows show the
             // changed names.
-            if (e.UpdateType == databaseUpdateTypes.update || e.UpdateType == databaseUpdateTypes.updateWithoutholdInBuffer)
+            if (e.UpdateType == databaseUpdateTypes.UPDATE)
             {
                 if (e.DatabaseName == SchoDatabaseObjekt.construct<Person>(true).databaseName)
                 {
@@ -192,7 +192,7 @@ namespace pro.handwerk.net
             // info carries mitarbeiterNav, so the current page, page size and any search query and
             // parameters apply to this load.
             this.mitarbeiter = SchoDatabaseObjekt.db_load_list<Mitarbeiter>(this.info);
-            this.pagingGridView1.DataSource = typeof(Mitarbeiter);
+            this.pagingGridView1.DataSource = null;
             this.pagingGridView1.DataSource = this.mitarbeiter.getListe();
             this.updateLabel();
         }
