@@ -145,6 +145,7 @@ namespace pro.handwerk.net
         Basic = 0,
         Professional = 1,
         Scio = 2,
+        Trial = 3,
     }
 
     /// <summary>

@@ -5,7 +5,6 @@ using System.Data.SQLite;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using System.Windows.Forms.Calendar;
 
 using pro.handwerk.net.Klassen;
 using pro.handwerk.net.database;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using database;
 using pro.handwerk.net.Klassen;
 using pro.handwerk.net.Klassen.Settings;
-using System.Windows.Forms.Calendar;
 using pro.handwerk.net.Klassen.Helper;
 using pro.handwerk.net;
 using ICSharpCode.SharpZipLib.Zip;
