@@ -27,13 +27,13 @@ namespace pro.handwerk.net.Forms.SchiedelSupport
 
         public string kontakt()
         {
-            DataTable dt = SchoDatabaseObjekt.loadQuery("SELECT Id FROM `" + SchoDatabaseObjekt.construct<Lieferant>(true).databaseName + "` WHERE WebId = @WebId",
+            DataTable dt = SchoDatabaseObjekt.loadQuery("SELECT Id FROM `" + SchoDatabaseObjekt.construct<pro.handwerk.net.Lieferant>(true).databaseName + "` WHERE WebId = @WebId",
                 new List<databaseParameter> { new databaseParameter("@WebId", 1) });
             if (dt.Rows.Count == 0)
             {
                 return Language.getString("SCHIEDEL_KEIN_LIEFERANT");
             }
-            Lieferant l = SchoDatabaseObjekt.db_load<Lieferant>(Convert.ToInt64(dt.Rows[0]["Id"]), 3);
+            pro.handwerk.net.Lieferant l = SchoDatabaseObjekt.db_load<pro.handwerk.net.Lieferant>(Convert.ToInt64(dt.Rows[0]["Id"]), 3);
             StringBuilder sb = new StringBuilder();
             sb.AppendLine(l.Name);
             sb.AppendLine(l.Langtext);
