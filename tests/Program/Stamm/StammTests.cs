@@ -1,0 +1,442 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using database;
+using pro.handwerk.net;
+using pro.handwerk.net.database;
+using pro.handwerk.net.Forms.Personen;
+using pro.handwerk.net.Klassen.Helper;
+using pro.handwerk.net.Klassen.Schnittstellen;
+using pro.handwerk.net.Klassen.Settings;
+using Xunit;
+
+namespace Tests.Program.Stamm
+{
+    /// <summary>
+    /// Customers, suppliers, employees, articles, catalogues, stock, orders and imports of 021 on a
+    /// fresh SQLite database, through the screens as the program joins them. Dialogs are answered by
+    /// a timer as a user would.
+    /// </summary>
+    [Collection("021 Programm")]
+    public class StammTests
+    {
+        static void Oeffne()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            Language.UpdateLanguage("de-DE");
+            string ordner = Path.Combine(Path.GetTempPath(), "stamm" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(Path.Combine(ordner, "Data", "Config"));
+            programSettings.firmenVersion = "PELNELIX";
+            programSettings.Instance.strAppPath = ordner;
+            programSettings.dbase = new db();
+            programSettings.settings = new dbsettings { createDb = true, strAppPath = ordner, strDatabasePath = Path.Combine(ordner, "Data", "Db") + Path.DirectorySeparatorChar };
+            Konfiguration.Instance.NetworkMysql = false;
+            programSettings.dbase.createInstance(programSettings.settings);
+            programSettings.dbase.createInstance2(programSettings.settings);
+            sdb.theDatabase = programSettings.dbase;
+            typeof(Beleg).Assembly.GetType("pro.handwerk.net.Program").GetMethod("createDatabase").Invoke(null, null);
+            // The editors report "saved" in the main window's status line.
+            if (!(programSettings.Instance.mainForm is mainForm)) programSettings.Instance.mainForm = new mainForm();
+        }
+
+        static DataTable Sql(string sql)
+        {
+            return SchoDatabaseObjekt.loadQuery(sql);
+        }
+
+        static T Speichere<T>(T o, queryInfo qi = null)
+        {
+            SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<T>(qi, o), true);
+            return o;
+        }
+
+        /// <summary>
+        /// Shows the control in a form, runs the test and closes the form; message boxes and
+        /// confirmations are answered with OK meanwhile.
+        /// </summary>
+        static void Zeige(Control c, Action test)
+        {
+            using (Form f = new Form { Size = new System.Drawing.Size(1000, 700) })
+            using (var t = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                c.Dock = DockStyle.Fill;
+                f.Controls.Add(c);
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(o => o.GetType().Name == "MessageBoxForm" || o.GetType().Name == "confirmForm").ToList())
+                        box.DialogResult = DialogResult.OK;
+                };
+                t.Start();
+                f.Show();
+                Application.DoEvents();
+                test();
+                if (!f.IsDisposed) f.Close();
+            }
+        }
+
+        static Control C(Control f, string name)
+        {
+            return f.Controls.Find(name, true).Single();
+        }
+
+        static void Klicke(Control f, string name)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(C(f, name), new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>Types into a bound box and hands the text to the object, as leaving the box does.</summary>
+        static void Tippe(Control f, string name, string text)
+        {
+            Control box = C(f, name);
+            if (box is ortplzbox.plzbox) box = ((ortplzbox.plzbox)box).ortplztxtbox;
+            box.Text = text;
+            foreach (Binding b in box.DataBindings) b.WriteValue();
+        }
+
+        static object Rufe(object o, string methode, params object[] args)
+        {
+            return o.GetType().GetMethod(methode, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+        }
+
+        static int Zeilen(Control f, string grid)
+        {
+            return ((DataGridView)C(f, grid)).Rows.Count;
+        }
+
+        static Kunden Kunde(string name, params string[] vornamen)
+        {
+            Kunden k = SchoDatabaseObjekt.construct<Kunden>(true);
+            k.Name = name;
+            foreach (string v in vornamen)
+                k.AdressBezeichnungen.addItem(new personBezeichnungKunde { PersonObjekt = new Person { Vorname = v, Nachname = name, Ort = "Köln" } });
+            return Speichere(k);
+        }
+
+        static Kataloge Katalog(long lieferantId = 1)
+        {
+            Kataloge k = Speichere(new Kataloge { KatalogName = "Hauskatalog", Version = "1.00", LieferantId = lieferantId });
+            KatalogHelper.createDatabases(k.Id);
+            return k;
+        }
+
+        static queryInfo Tabelle<T>(long katalogId)
+        {
+            queryGenerator qg = new queryGenerator(typeof(T));
+            qg.databaseName = katalogId + programSettings.DatenbankTrenner + ((SchoDatabaseObjekt)Activator.CreateInstance(typeof(T))).databaseName;
+            queryInfo qi = new queryInfo();
+            qi.addQueryType(typeof(T), qg);
+            return qi;
+        }
+
+        static Artikel Artikel(Kataloge katalog, string nr, double bestand = 0, double mindest = 0)
+        {
+            return Speichere(new Artikel { ArtikelNr = nr, Artikel_ID = katalog.Id + "-" + nr, Bezeichnung = "Artikel " + nr, KatalogId = katalog.Id, LieferantId = katalog.LieferantId,
+                Lagerbestand = bestand, Mindestbestand = mindest, Mwsatz = 19, Uvp_preis = 10m, Aufnahmedatum = DateTime.Now }, Tabelle<Artikel>(katalog.Id));
+        }
+
+        [Fact]
+        public void NeuerKundeMitZweiPersonenBekommtDieNaechsteKundennummer()
+        {
+            Oeffne();
+            Speichere(new NrKreise { KreisName = "KUNDENNUMMER", BelegJahr = DateTime.Now.Year, Von = 100, Bis = 999, Erhoehung = 1, VorZeichen = "K" });
+            var edit = new personEdit();
+            Zeige(edit, () =>
+            {
+                Tippe(edit, "txtName", "Bäckerei Huber");
+                Tippe(edit, "txtVorname", "Anna");
+                Tippe(edit, "txtNachname", "Huber");
+                Tippe(edit, "txtPlz", "80331");
+                Klicke(edit, "btnPersonNeu");
+                Tippe(edit, "txtBezeichnung", "Filiale");
+                Tippe(edit, "txtVorname", "Bernd");
+                Klicke(edit, "btnSave");
+                Assert.False(edit.needSave);
+            });
+            Kunden k = Kunden.load(edit.primaryKeyOpen(), 99, null);
+            Assert.Equal("K100", k.Kundennummer);
+            Assert.Equal(new[] { "Anna", "Bernd" }, k.personenListe.Select(p => p.Vorname).ToArray());
+            Assert.Equal("80331", k.hauptAnsprechpartner.Plz);
+            Assert.Equal("Filiale", k.AdressBezeichnungen.getListe()[1].Bezeichnung);
+            Assert.Equal(100L, Convert.ToInt64(Sql("SELECT Akt FROM NummernKreise").Rows[0][0]));
+        }
+
+        [Fact]
+        public void KundenlisteUndKundenwahlFindenKundenUeberIhrePersonen()
+        {
+            Oeffne();
+            Kunde("Huber", "Anna", "Bernd");
+            Kunden meier = Kunde("Meier", "Carla");
+            var liste = new kundenListe();
+            Zeige(liste, () =>
+            {
+                Assert.Equal(2, Zeilen(liste, "pagingGridView1"));
+                Tippe(liste, "txtSuche", "carla");
+                Klicke(liste, "btnSearch");
+                Assert.Equal("Meier", ((Kunden)((DataGridView)C(liste, "pagingGridView1")).Rows[0].DataBoundItem).Name);
+                Assert.Equal(1, Zeilen(liste, "pagingGridView1"));
+            });
+            var wahl = new kundenWahl();
+            long gewaehlt = -1;
+            Zeige(new Panel(), () =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().Last();
+                f.ControlRemoved += (s, e) => gewaehlt = ((kundenWahl)e.Control).kundenid;
+                f.Controls.Add(wahl);
+                Application.DoEvents();
+                wahl.txtSuche.Text = "carla";
+                wahl.suchen();
+                Klicke(wahl, "btnOK");
+            });
+            Assert.Equal(meier.Id, gewaehlt);
+        }
+
+        [Fact]
+        public void KundengruppenWerdenInDerListeAngelegtUndGeloescht()
+        {
+            Oeffne();
+            var liste = new kundengruppeListe();
+            Zeige(liste, () =>
+            {
+                Klicke(liste, "btnAdd");
+                Klicke(liste, "btnAdd");
+                var grid = (DataGridView)C(liste, "dgvGruppen");
+                ((Kundengruppe)grid.Rows[1].DataBoundItem).Name = "Stammkunden";
+                Klicke(liste, "btnSave");
+                Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kundengruppen").Rows[0][0]));
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((Kundengruppe)r.DataBoundItem).Name == "Stammkunden").Cells[0];
+                Klicke(liste, "btnDelete");
+                Klicke(liste, "btnSave");
+            });
+            Assert.Equal("Neue Kundengruppe", Sql("SELECT Name FROM kundengruppen").Rows.Cast<DataRow>().Single()[0]);
+        }
+
+        [Fact]
+        public void LieferantMitAnsprechpartnerWirdAngelegtGelistetUndGewaehlt()
+        {
+            Oeffne();
+            var edit = new lieferantEdit(true);
+            Zeige(edit, () =>
+            {
+                Tippe(edit, "txtLieferantennummer", "L-100");
+                Tippe(edit, "txtName", "Sanitär Großhandel");
+                Tippe(edit, "txtNachname", "Meier");
+                Klicke(edit, "btnSave");
+            });
+            Assert.True(edit.lieferant.Id > 0);
+            Lieferant geladen = SchoDatabaseObjekt.db_load<Lieferant>(edit.lieferant.Id, 3);
+            Assert.Equal("L-100", geladen.Lieferantennummer);
+            Assert.Equal("Meier", geladen.hauptAnsprechpartner.Nachname);
+
+            var liste = new lieferantListe();
+            Zeige(liste, () =>
+            {
+                Tippe(liste, "txtSuche", "meier");
+                Klicke(liste, "btnSearch");
+                Assert.Equal(1, Zeilen(liste, "pagingGridView1"));
+            });
+            var wahl = new lieferantenWahl();
+            Zeige(wahl, () =>
+            {
+                wahl.txtSuche.Text = "groß";
+                wahl.suchen();
+                Klicke(wahl, "btnOK");
+            });
+            Assert.Equal(geladen.Id, wahl.lieferantenid);
+        }
+
+        [Fact]
+        public void MitarbeiterlisteSuchtUeberDenNamen()
+        {
+            Oeffne();
+            foreach (string name in new[] { "Anna", "Bernd" })
+            {
+                Mitarbeiter m = SchoDatabaseObjekt.construct<Mitarbeiter>(true);
+                m.benutzername = name.ToLower();
+                m.Personen.addItem(new Person { Vorname = name, Nachname = "Berg" });
+                Speichere(m);
+            }
+            var liste = new mitarbeiterListe();
+            Zeige(liste, () =>
+            {
+                Application.DoEvents();
+                Assert.Equal(2, Zeilen(liste, "pagingGridView1"));
+                Tippe(liste, "txtSuche", "Bernd");
+                Klicke(liste, "btnSearch");
+                Assert.Equal("bernd", ((Mitarbeiter)((DataGridView)C(liste, "pagingGridView1")).Rows[0].DataBoundItem).benutzername);
+            });
+        }
+
+        [Fact]
+        public void KategorienUndArtikelErscheinenImKatalogbaum()
+        {
+            Oeffne();
+            Kataloge katalog = Katalog(Speichere(new Lieferant { Name = "Großhandel" }).Id);
+            var rohre = new kategorieEdit(0, katalog.Id, 1);
+            Zeige(rohre, () => { Tippe(rohre, "txtName", "Rohre"); Klicke(rohre, "btnSave"); });
+            var kupfer = new kategorieEdit(0, katalog.Id, 1);
+            Zeige(kupfer, () =>
+            {
+                Tippe(kupfer, "txtName", "Kupferrohre");
+                ((ComboBox)C(kupfer, "cmbParent")).SelectedIndex = 1;
+                Rufe(kupfer, "cmbParent_SelectionChangeCommitted", null, EventArgs.Empty);
+                Klicke(kupfer, "btnSave");
+            });
+            Assert.Equal(rohre.returnKategorieId, kupfer.returnParentId);
+
+            var edit = new artikelEdit(katalog.LieferantId, katalog.Id);
+            Zeige(edit, () =>
+            {
+                Tippe(edit, "txtArtikelNr", "CU15");
+                Tippe(edit, "txtArtikelBez", "Kupferrohr 15 mm");
+                Rufe(edit, "save");
+                Rufe(edit, "setKategorie", kupfer.returnKategorieId, "Kupferrohre");
+            });
+            Artikel(katalog, "X1");
+
+            var liste = new artikelListeScrollen(katalog.Id) { isReady = true };
+            int uebernommen = 0;
+            liste.ArtikelUebernehmen += () => uebernommen += liste.pgvArtikel.SelectedRows.Count;
+            Zeige(liste, () =>
+            {
+                Assert.Equal(2, liste.pgvArtikel.Rows.Count);
+                var baum = (TreeView)C(liste, "tvKategorien");
+                baum.SelectedNode = baum.Nodes[0].Nodes[0].Nodes[0];
+                Assert.Equal("Kupferrohr 15 mm", ((Artikel)liste.pgvArtikel.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).Bezeichnung);
+                Assert.Equal(rohre.returnKategorieId, liste.gewaehlteParentKatId);
+                liste.pgvArtikel.Rows[0].Selected = true;
+                Klicke(liste, "btnUebernehmen");
+            });
+            Assert.Equal(1, uebernommen);
+
+            // A category with subcategories stays; one without goes with its article links.
+            var kategorien = new kategorieListe();
+            Zeige(kategorien, () =>
+            {
+                var baum = (TreeView)C(kategorien, "tv");
+                baum.SelectedNode = baum.Nodes[0];
+                Klicke(kategorien, "btnDelete");
+                baum.SelectedNode = baum.Nodes[0].Nodes[0];
+                Klicke(kategorien, "btnDelete");
+            });
+            Assert.Equal("Rohre", Sql("SELECT Name FROM `" + katalog.Id + "_kategorien`").Rows.Cast<DataRow>().Single()[0]);
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM `" + katalog.Id + "_artikel_kategorien`").Rows[0][0]));
+        }
+
+        [Fact]
+        public void KatalogWirdMitSeinenTabellenAngelegtUndDieMwStGeaendert()
+        {
+            Oeffne();
+            Lieferant l = Speichere(new Lieferant { Name = "Großhandel" });
+            var edit = new katalogEdit(0, l.Id);
+            Zeige(edit, () =>
+            {
+                Tippe(edit, "txtKatalogname", "Sanitär 2024");
+                Klicke(edit, "btnSpeichern");
+            });
+            Kataloge katalog = edit.katalog;
+            Assert.Equal("Sanitär 2024", Sql("SELECT KatalogName FROM kataloge WHERE LieferantId = " + l.Id).Rows[0][0]);
+            Artikel(katalog, "A1");
+            Zeige(new Panel(), () => Assert.True(KatalogHelper.updateMwStKatalog(katalog.Id, 7m)));
+            Assert.Equal(7.0, Convert.ToDouble(Sql("SELECT Mwsatz FROM `" + katalog.Id + "_artikel`").Rows[0][0]));
+        }
+
+        static void Buche(Artikel a, int art, string anzahl, int grund)
+        {
+            var buchung = new LagerEinAus(a);
+            Zeige(buchung, () =>
+            {
+                ((ComboBox)C(buchung, "cmbArt")).SelectedIndex = art;
+                ((ComboBox)C(buchung, "cmbGrund")).SelectedIndex = grund;
+                C(buchung, "txtAnzahl").Text = anzahl;
+                Klicke(buchung, "schoButton1");
+            });
+        }
+
+        [Fact]
+        public void LagerEingangUndEntnahmeFuehrenBestandVerlaufUndLagerliste()
+        {
+            Oeffne();
+            Kataloge katalog = Katalog();
+            Artikel a = Artikel(katalog, "CU15");
+            Artikel(katalog, "OHNE");
+            Buche(a, 0, "5", 2);
+            Buche(a, 1, "2", 0);
+            Assert.Equal(3.0, Convert.ToDouble(Sql("SELECT Lagerbestand FROM `" + katalog.Id + "_artikel` WHERE ArtikelNr = 'CU15'").Rows[0][0]));
+            Assert.Equal(new[] { "EINGANG|5|LAGEREINGANG", "AUSGANG|2|ENTNAHME" },
+                Sql("SELECT Aktion, Anzahl, Zeile FROM Lagerverlauf ORDER BY Id").Rows.Cast<DataRow>().Select(r => r[0] + "|" + Convert.ToInt32(r[1]) + "|" + r[2].ToString().ToUpper()).ToArray());
+
+            var verlauf = new LagerVerlaufListe(a);
+            Zeige(verlauf, () => Assert.Equal(2, Zeilen(verlauf, "dgvVerlauf")));
+            var lager = new artikelListeScrollen(true);
+            Zeige(lager, () => Assert.Equal("CU15", ((Artikel)lager.pgvArtikel.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).ArtikelNr));
+        }
+
+        [Fact]
+        public void BestellungKommtMitLieferantInDieBestellliste()
+        {
+            Oeffne();
+            Lieferant l = Speichere(new Lieferant { Name = "Großhandel" });
+            Beleg b = SchoDatabaseObjekt.construct<Beleg>(true);
+            b.BelegArt = "BESTELLUNG";
+            b.BelegNr = "B-1";
+            b.LieferantId = l.Id;
+            Speichere(b);
+            Assert.Equal("SUCCESS", programSettings.BestellHelper.addBelegToBestellungen(b.Id));
+            Assert.Equal("FAILED_ALREADY_IN", programSettings.BestellHelper.addBelegToBestellungen(b.Id));
+            var liste = new pro.handwerk.net.Forms.BestellungenListe();
+            Zeige(liste, () =>
+            {
+                var grid = (DataGridView)C(liste, "dgvBestellungen");
+                Assert.Equal("B-1|Großhandel", grid.Rows[0].Cells[0].Value + "|" + grid.Rows[0].Cells[2].Value);
+                Klicke(liste, "btnDelete");
+                Assert.Equal(0, grid.Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void DatanormDateienWerdenAlsEigenerKatalogImportiert()
+        {
+            Oeffne();
+            string ordner = programSettings.Instance.strAppPath;
+            string fest = Path.Combine(ordner, "Haendler.001"), v5 = Path.Combine(ordner, "Neu.001");
+            File.WriteAllText(fest, "V 050Datanorm\r\nA;N;CU15;00;Kupferrohr 15 mm;hart;1;0;m;1250;;;\r\nA;N;FIT22;00;Fitting 22 mm;;2;0;Stk;380;;;\r\n", Encoding.Default);
+            File.WriteAllText(v5, "V;050;Datanorm\r\nA;N;P1;Pumpe;Heizung;Stk;1;0;9900;;;;MATCH;;;;;;;;;;;;;;;;3\r\n", Encoding.Default);
+            Assert.Equal(2, KatalogHelper.importDatanorm(fest));
+            Assert.Equal(1, KatalogHelper.importDatanorm(v5));
+            Assert.Equal(new[] { "Haendler", "Neu" }, Sql("SELECT KatalogName FROM kataloge ORDER BY Id").Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
+            Assert.Equal(new[] { "CU15|12.5|0", "FIT22|0|3.8" }, Sql("SELECT ArtikelNr, Uvp_preis, Ek_preis FROM `1_artikel` ORDER BY Id").Rows.Cast<DataRow>()
+                .Select(r => r[0] + "|" + Convert.ToDecimal(r[1]).ToString(CultureInfo.InvariantCulture) + "|" + Convert.ToDecimal(r[2]).ToString(CultureInfo.InvariantCulture)).ToArray());
+            DataRow p = Sql("SELECT Bezeichnung, Mwsatz, Matchcode, Artikel_ID FROM `2_artikel`").Rows[0];
+            Assert.Equal("Pumpe Heizung|7|MATCH|2-P1", p[0] + "|" + Convert.ToDouble(p[1]) + "|" + p[2] + "|" + p[3]);
+        }
+
+        [Fact]
+        public void GaebExportSchreibtDasLeistungsverzeichnisMitPreisen()
+        {
+            Oeffne();
+            Beleg b = SchoDatabaseObjekt.construct<Beleg>(true);
+            b.BelegArt = "ANGEBOT";
+            b.BelegNr = "A-7";
+            BelegGruppe g = SchoDatabaseObjekt.construct<BelegGruppe>(true);
+            g.Bezeichnung = "Sanitär";
+            g.posListe.Add(new BelegPosition { Bezeichnung = "Kupferrohr 15 mm", Menge = 12.5m, Einheit = "m", EinzelPreis = 12.5m, GesamtPreis = 156.25m, Pos_Details = "hart" });
+            b.BelegGruppen.addItem(g);
+            var gaeb = new GAEB(null, new Kunden { Name = "Huber" }, b) { _bMitPreisen = true, _bmitLangtext = true };
+            string[] saetze = Encoding.GetEncoding("ISO-8859-1").GetString(gaeb.ExportD84()).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.All(saetze, s => Assert.Equal(80, s.Length));
+            Assert.Equal("00,01,02,03,08,11,12,21,22,25,26,31,99", string.Join(",", saetze.Select(s => s.Substring(0, 2))));
+            Assert.Equal("9084", saetze[0].Substring(10, 4));
+            Assert.Equal("01.0010  N 00000012500m   ", saetze[7].Substring(2, 26));
+            Assert.Equal("01.0010  00000001250000000015625", saetze[8].Substring(2, 32).TrimEnd());
+            Assert.Equal("Huber", saetze[3].Substring(2).Trim().Substring(0, 5));
+            Assert.Equal("000013", saetze[12].Substring(74));
+        }
+    }
+}
