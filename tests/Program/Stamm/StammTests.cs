@@ -347,6 +347,48 @@ namespace Tests.Program.Stamm
             Assert.Equal(7.0, Convert.ToDouble(Sql("SELECT Mwsatz FROM `" + katalog.Id + "_artikel`").Rows[0][0]));
         }
 
+        static T Offen<T>() where T : Control
+        {
+            return Application.OpenForms.Cast<Form>().Select(f => f.Controls.OfType<T>().FirstOrDefault()).FirstOrDefault(c => c != null);
+        }
+
+        [Fact]
+        public void ProduktassistentFuehrtVomLieferantenZurKategorie()
+        {
+            Oeffne();
+            Lieferant l = Speichere(new Lieferant { Name = "Großhandel" });
+            using (var wizard = new frmWizard())
+            {
+                Zeige(new Panel(), () =>
+                {
+                    wizard.Show();
+                    Klicke(wizard, "btnSearchLieferant");
+                    var wahl = wizard.Controls.OfType<lieferantenWahl>().Single();
+                    wahl.txtSuche.Text = "groß";
+                    wahl.suchen();
+                    Klicke(wahl, "btnOK");
+                    Assert.True(C(wizard, "picKatalog").Enabled);
+
+                    Klicke(wizard, "picKatalog");
+                    var katalog = Offen<katalogEdit>();
+                    Tippe(katalog, "txtKatalogname", "Eigenbau");
+                    Klicke(katalog, "btnSpeichern");
+                    katalog.FindForm().Close();
+                    Application.DoEvents();
+                    Assert.True(C(wizard, "picKategorie").Enabled);
+
+                    Klicke(wizard, "picKategorie");
+                    var kategorie = Offen<kategorieEdit>();
+                    Tippe(kategorie, "txtName", "Abgas");
+                    Klicke(kategorie, "btnSave");
+                    Application.DoEvents();
+                    Assert.True(C(wizard, "picArtikel").Enabled);
+                });
+            }
+            Assert.Equal("Eigenbau|" + l.Id, Sql("SELECT KatalogName, LieferantId FROM kataloge").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).Single());
+            Assert.Equal("Abgas", Sql("SELECT Name FROM `1_kategorien`").Rows[0][0]);
+        }
+
         static void Buche(Artikel a, int art, string anzahl, int grund)
         {
             var buchung = new LagerEinAus(a);
@@ -415,6 +457,38 @@ namespace Tests.Program.Stamm
                 .Select(r => r[0] + "|" + Convert.ToDecimal(r[1]).ToString(CultureInfo.InvariantCulture) + "|" + Convert.ToDecimal(r[2]).ToString(CultureInfo.InvariantCulture)).ToArray());
             DataRow p = Sql("SELECT Bezeichnung, Mwsatz, Matchcode, Artikel_ID FROM `2_artikel`").Rows[0];
             Assert.Equal("Pumpe Heizung|7|MATCH|2-P1", p[0] + "|" + Convert.ToDouble(p[1]) + "|" + p[2] + "|" + p[3]);
+        }
+
+        [Fact]
+        public void IghKatalogWirdMitLieferantKategorienUndArtikelnImportiert()
+        {
+            Oeffne();
+            string datei = Path.Combine(programSettings.Instance.strAppPath, "igh.xml");
+            File.WriteAllText(datei, "<IGH><Firma><Firma_Text>Kamin AG</Firma_Text></Firma>"
+                + "<Adresse><ADR_KONTAKT>Berg</ADR_KONTAKT><ADR_Ort>Bern</ADR_Ort></Adresse>"
+                + "<Katalog><Txt_Katalog>Abgas</Txt_Katalog><Versions_Jahr>2024</Versions_Jahr><Versions_Nr>3</Versions_Nr><Dat_Valid_Von>2024-01-01</Dat_Valid_Von></Katalog>"
+                + "<Register_Element_1><Register_Element_1_Id>7</Register_Element_1_Id><Txt>Rohre</Txt></Register_Element_1>"
+                + "<Element_2><Element_2_Id>3</Element_2_Id><Register_Element_1_Id>7</Register_Element_1_Id><Txt>DN 100</Txt></Element_2>"
+                + "<Element2_Nr><Element2_Nr_Text>R100</Element2_Nr_Text><Element_2_Id>3</Element_2_Id></Element2_Nr>"
+                + "<Artikel><Artikel_Id>1</Artikel_Id><Art_Nr_Anbieter>R100</Art_Nr_Anbieter><Art_Txt_Kurz>Rohr 100</Art_Txt_Kurz></Artikel></IGH>");
+            var ds = new DataSet();
+            ds.ReadXml(datei);
+            using (var import = new frmIGHimport())
+            {
+                Zeige(new Panel(), () =>
+                {
+                    import.Show();
+                    import.GetType().GetField("_dsXml", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(import, ds);
+                    Assert.True((bool)Rufe(import, "GetAndReadKatalog"));
+                    Rufe(import, "_InsertKatalog", new System.Collections.Generic.List<object> { ds });
+                });
+            }
+            Lieferant l = SchoDatabaseObjekt.db_load<Lieferant>(1, 3);
+            Assert.Equal("Kamin AG|Berg", l.Name + "|" + l.hauptAnsprechpartner.Nachname);
+            Assert.Equal("Kamin AG - Abgas - 2024|3.00", Sql("SELECT KatalogName, Version FROM kataloge").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).Single());
+            Assert.Equal(new[] { "Rohre|0", "DN 100|1" }, Sql("SELECT Name, ParentId FROM `1_kategorien` ORDER BY Id").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).ToArray());
+            Assert.Equal("1-R100|Rohr 100", Sql("SELECT Artikel_ID, Bezeichnung FROM `1_artikel`").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).Single());
+            Assert.Equal(new[] { 1L, 2L }, Sql("SELECT KategorieId FROM `1_artikel_kategorien` ORDER BY KategorieId").Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])).ToArray());
         }
 
         [Fact]
