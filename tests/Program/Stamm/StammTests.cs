@@ -42,7 +42,7 @@ namespace Tests.Program.Stamm
             sdb.theDatabase = programSettings.dbase;
             typeof(Beleg).Assembly.GetType("pro.handwerk.net.Program").GetMethod("createDatabase").Invoke(null, null);
             // The editors report "saved" in the main window's status line.
-            if (!(programSettings.Instance.mainForm is mainForm)) programSettings.Instance.mainForm = new mainForm();
+            if (!(programSettings.Instance.mainForm is mainForm) || ((mainForm)programSettings.Instance.mainForm).IsDisposed) programSettings.Instance.mainForm = new mainForm();
         }
 
         static DataTable Sql(string sql)
@@ -489,6 +489,60 @@ namespace Tests.Program.Stamm
             Assert.Equal(new[] { "Rohre|0", "DN 100|1" }, Sql("SELECT Name, ParentId FROM `1_kategorien` ORDER BY Id").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).ToArray());
             Assert.Equal("1-R100|Rohr 100", Sql("SELECT Artikel_ID, Bezeichnung FROM `1_artikel`").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).Single());
             Assert.Equal(new[] { 1L, 2L }, Sql("SELECT KategorieId FROM `1_artikel_kategorien` ORDER BY KategorieId").Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])).ToArray());
+        }
+
+        static object Feld(object o, string name)
+        {
+            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        static void Warte(Func<bool> fertig)
+        {
+            DateTime bis = DateTime.Now.AddSeconds(30);
+            while (!fertig() && DateTime.Now < bis) { Application.DoEvents(); Thread.Sleep(20); }
+            Assert.True(fertig());
+        }
+
+        [Fact]
+        public void KatalogWirdVomDienstHeruntergeladenUndEingespielt()
+        {
+            Oeffne();
+            string daten = Path.Combine(programSettings.Instance.strAppPath, "dienst");
+            Directory.CreateDirectory(Path.Combine(daten, "kataloge", "6"));
+            File.WriteAllText(Path.Combine(daten, "kataloge", "6", "kataloge.csv"), "77;Sanitär Online;2.0\n");
+            using (var con = new System.Data.SQLite.SQLiteConnection("Data Source=" + Path.Combine(daten, "kataloge", "6", "77.sqlite")))
+            {
+                con.Open();
+                new System.Data.SQLite.SQLiteCommand("CREATE TABLE artikel (Id INTEGER, ArtikelNr TEXT, Bezeichnung TEXT, Uvp_preis NUMERIC);"
+                    + "INSERT INTO artikel VALUES (1, 'P1', 'Pumpe', 99.5), (2, 'P2', 'Ventil', 12);"
+                    + "CREATE TABLE kategorien (Id INTEGER, ParentId INTEGER, Name TEXT); INSERT INTO kategorien VALUES (1, 0, 'Heizung');", con).ExecuteNonQuery();
+            }
+            var frei = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            frei.Start();
+            int port = ((System.Net.IPEndPoint)frei.LocalEndpoint).Port;
+            frei.Stop();
+            Uri vorher = programSettings.updateUri;
+            using (new VendorServer.Server(port, daten))
+            {
+                programSettings.updateUri = new Uri("http://127.0.0.1:" + port + "/schnittstelle.php");
+                Lieferant l = Speichere(new Lieferant { Name = "Großhandel", WebId = 6 });
+                var download = new pro.handwerk.net.Forms.KatalogForms.KatalogDownload(l.Id, 6);
+                Zeige(new Panel(), () =>
+                {
+                    download.Show();
+                    Warte(() => ((System.Collections.IList)Feld(download, "katalogeListe")).Count == 1);
+                    // The page's checkboxes choose the catalogues; the choice goes to the download as they would hand it on.
+                    ((System.Collections.Generic.List<string>)Feld(download, "downloads")).Add("77");
+                    Rufe(download, "DoUpdate", Feld(download, "downloads"));
+                    Warte(() => Sql("SELECT COUNT(*) FROM kataloge").Rows[0][0].ToString() == "1" && !(bool)Feld(download, "dbUpdateRunning"));
+                    download.Close();
+                });
+            }
+            programSettings.updateUri = vorher;
+            DataRow k = Sql("SELECT Id, KatalogName, Version, WebId FROM kataloge").Rows[0];
+            Assert.Equal("Sanitär Online|2.0|77", k[1] + "|" + k[2] + "|" + k[3]);
+            Assert.Equal(new[] { "P1|Pumpe", "P2|Ventil" }, Sql("SELECT ArtikelNr, Bezeichnung FROM `" + k[0] + "_artikel` ORDER BY ArtikelNr").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).ToArray());
+            Assert.Equal("Heizung", Sql("SELECT Name FROM `" + k[0] + "_kategorien`").Rows[0][0]);
         }
 
         [Fact]

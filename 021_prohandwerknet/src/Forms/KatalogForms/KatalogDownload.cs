@@ -109,7 +109,10 @@ namespace pro.handwerk.net.Forms.KatalogForms
 				this.schoPictureBox1.Image = Properties.Resources.logo_pritalix;
 			}
 			this.DisplayHtml("<div class=\"loading\"></div><br/><div align=\"center\">" + Language.getString("KATALOG_UPDATES") + "</div>");
-			while (!this.loaded)
+			// A browser that never completes the page (Mono has no engine for it) must not hold the
+			// window forever, so the wait ends after five seconds.
+			DateTime bis = DateTime.Now.AddSeconds(5);
+			while (!this.loaded && DateTime.Now < bis)
 			{
 				Application.DoEvents();
 			}
