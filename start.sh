@@ -10,6 +10,8 @@ start_sftp
 add_hosts
 start_vendorserver
 export MONO_IOMAP=all
+# The program works in the German culture (dates, amounts), whatever the shell has.
+export LANG=de_DE.UTF-8
 run=(mono)
 [ -n "$DISPLAY" ] || run=(xvfb-run -a mono)
 if [ "$1" = launcher ]; then
