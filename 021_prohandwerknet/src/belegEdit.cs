@@ -611,10 +611,10 @@ namespace pro.handwerk.net
                     {
                         this.setGenesisBelegDaten();
                     }
-                    loadBelegStandard();
-                    // New documents always start as ANGEBOT dated now. initAfterReset instead sets
-                    // the translated Language string.
+                    // New documents always start as ANGEBOT dated now, with the standard texts of
+                    // that type. initAfterReset instead sets the translated Language string.
                     beleg.BelegArt = "ANGEBOT";
+                    loadBelegStandard();
                     beleg.BelegDatum = System.DateTime.Now.ToString();
                     beleg.BelegJahr = System.DateTime.Now.Year;
 
