@@ -139,6 +139,114 @@ namespace Tests.Program.Belegformulare
             Assert.Equal("2 Wochen", Sql("SELECT Lieferzeit FROM belege WHERE Id = " + b.Id).Rows[0][0]);
         }
 
+        static void Ereignis(Control c, string methode)
+        {
+            typeof(Control).GetMethod(methode, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        [Fact]
+        public void FrachtMwstRabattUndZuschlagWirkenAufDenBeleg()
+        {
+            Oeffne();
+            Beleg b = NeuerBeleg("ANGEBOT", "A-1", "Meier", Position("X-1", 2, 100m), Position("X-2", 1, 50m));
+            b.BelegGruppen.getListe()[0].Zuschlag_aktiv = true;
+            Speichere(b);
+            var edit = new belegEdit(b.Id);
+            Zeige(edit, () =>
+            {
+                Beleg beleg = Feld<Beleg>(edit, "beleg");
+                BelegGruppe g = beleg.BelegGruppen.getListe()[0];
+                Klicke(edit, "btnFrachtkosten");
+                BelegPosition fracht = g.BelegPositionen.getListe().Single(p => p.ArtikelNr == "FRACHT");
+                Assert.Equal(25m, fracht.EinzelPreis);
+                Assert.False(fracht.Rabattfaehig);
+
+                Klicke(edit, "schoButton6");
+                Assert.All(g.BelegPositionen.getListe(), p => Assert.Equal(7m, p.Steuersatz));
+
+                Klicke(edit, "schoButton10");
+                Assert.Equal(10m, g.Rabatt);
+
+                Klicke(edit, "btnZuschlag");
+                Assert.Equal(5m, beleg.Zuschlag);
+                Assert.Equal(Math.Round(g.Abschnitts_Summe_Netto * 0.05m, 2), beleg.zuschlagBerechnet);
+            }, d =>
+            {
+                switch (d.Name)
+                {
+                    case "frmFrachtkosten":
+                        C(d, "txtFrachtkosten").Text = "25,00";
+                        Klicke(d, "btnSave");
+                        break;
+                    case "frmMwst":
+                        ((CheckBox)C(d, "chkAllePos")).Checked = true;
+                        C(d, "schoTextBox1").Text = "7";
+                        Klicke(d, "btnSave");
+                        break;
+                    case "frmRabattAbschnitte":
+                        ((CheckBox)C(d, "chkAlle")).Checked = true;
+                        ((CheckBox)C(d, "chkRabatt")).Checked = true;
+                        C(d, "schoTextBox1").Text = "10";
+                        Klicke(d, "btnSave");
+                        break;
+                    case "frmZuschlag":
+                        C(d, "txtFaktor").Text = "5";
+                        Ereignis(C(d, "txtFaktor"), "OnLeave");
+                        Klicke(d, "btnSave");
+                        break;
+                }
+            });
+        }
+
+        static long Lagerartikel(string nr, double bestand)
+        {
+            Kataloge katalog = Speichere(new Kataloge { KatalogName = "Eigener", Version = "1" });
+            KatalogHelper.createDatabases(katalog.Id);
+            queryInfo qi = new queryInfo();
+            queryGenerator gen = new queryGenerator(typeof(Artikel), 0, "", "", 1);
+            gen.databaseName = katalog.Id + programSettings.DatenbankTrenner + new Artikel().databaseName;
+            qi.addQueryType(typeof(Artikel), gen);
+            Artikel art = SchoDatabaseObjekt.construct<Artikel>(true);
+            art.ArtikelNr = art.Artikel_ID = nr;
+            art.KatalogId = katalog.Id;
+            art.Bezeichnung = "Rohr";
+            art.Lagerbestand = bestand;
+            art.Mindestbestand = 2;
+            SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<Artikel>(qi, art), true);
+            foreach (Belegarten art2 in new[] { Belegarten.LAGERENTNAHME, Belegarten.BESTELLUNG, Belegarten.AUFTRAGSBESTAETIGUNG, Belegarten.GUTSCHRIFT })
+                Speichere(new NrKreise { KreisName = art2.ToString(), BelegJahr = DateTime.Now.Year, Von = 1, Bis = 999, Erhoehung = 1 });
+            return katalog.Id;
+        }
+
+        static double Bestand(long katalog, string nr)
+        {
+            return Convert.ToDouble(Sql("SELECT Lagerbestand FROM `" + katalog + "_artikel` WHERE ArtikelNr = '" + nr + "'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void AuftragsbestaetigungEntnimmtUndGutschriftBuchtZurueck()
+        {
+            Oeffne();
+            long katalog = Lagerartikel("A-1", 10);
+            var edit = new belegEdit();
+            Beleg ab = Feld<Beleg>(edit, "beleg");
+            ab.BelegArt = "AUFTRAGSBESTAETIGUNG";
+            ab.BelegGruppen.getListe()[0].BelegPositionen.addItem(Position("A-1", 3, 20m, katalog), true);
+            Zeige(edit, () => Klicke(edit, "btnSave"), d => { if (d.Name == "LagerEntnahme") Klicke(d, "schoButton2"); else if (d.Controls[0] is belegEdit) d.Close(); });
+            Assert.Equal(7, Bestand(katalog, "A-1"));
+            DataTable verlauf = Sql("SELECT a.Aktion, a.Anzahl, b.BelegArt FROM Lagerverlauf a JOIN belege b ON a.BelegId = b.Id");
+            Assert.Equal("AUSGANG", verlauf.Rows[0][0]);
+            Assert.Equal(3m, Convert.ToDecimal(verlauf.Rows[0][1]));
+            Assert.Equal("LAGERENTNAHME", verlauf.Rows[0][2]);
+
+            Beleg gutschrift = NeuerBeleg("GUTSCHRIFT", "G-1", "Meier", Position("A-1", 2, 20m, katalog));
+            var sizable = new belegEditSizable(gutschrift.Id);
+            Zeige(sizable, () => Klicke(sizable, "btnLagerkorrektur"), d => { if (d.Name == "LagerEingang") Klicke(d, "btnSave"); else d.DialogResult = DialogResult.Cancel; });
+            Assert.Equal(9, Bestand(katalog, "A-1"));
+            Assert.True(SchoDatabaseObjekt.db_load<Beleg>(gutschrift.Id, 1).LagerKorrektur);
+            Assert.Equal(2m, Convert.ToDecimal(Sql("SELECT Anzahl FROM Lagerverlauf WHERE Aktion = 'EINGANG'").Rows[0][0]));
+        }
+
         [Fact]
         public void BelegListeFiltertUndOeffnetDenBeleg()
         {
