@@ -718,6 +718,7 @@ namespace pro.handwerk.net
             this.tabControl.Controls.Add(this.tpTermine);
             this.tabControl.Controls.Add(this.tpSonstiges);
             this.tabControl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.tabControl.translate = false;
             this.tabControl.Location = new System.Drawing.Point(8, 316);
             this.tabControl.Name = "tabControl";
             this.tabControl.Size = new System.Drawing.Size(1066, 300);

@@ -419,9 +419,9 @@ namespace pro.handwerk.net
             // 
             // labelProjektzusatz
             // 
+            this.labelProjektzusatz.AutoSize = true;
             this.labelProjektzusatz.Location = new System.Drawing.Point(10, 24);
             this.labelProjektzusatz.Name = "labelProjektzusatz";
-            this.labelProjektzusatz.Size = new System.Drawing.Size(70, 13);
             this.labelProjektzusatz.TabIndex = 0;
             this.labelProjektzusatz.Text = "Zusatz";
             // 
@@ -435,9 +435,9 @@ namespace pro.handwerk.net
             // 
             // labelProjektstrasse
             // 
+            this.labelProjektstrasse.AutoSize = true;
             this.labelProjektstrasse.Location = new System.Drawing.Point(10, 50);
             this.labelProjektstrasse.Name = "labelProjektstrasse";
-            this.labelProjektstrasse.Size = new System.Drawing.Size(70, 13);
             this.labelProjektstrasse.TabIndex = 2;
             this.labelProjektstrasse.Text = "Straße";
             // 
@@ -451,9 +451,9 @@ namespace pro.handwerk.net
             // 
             // labelProjektort
             // 
+            this.labelProjektort.AutoSize = true;
             this.labelProjektort.Location = new System.Drawing.Point(10, 76);
             this.labelProjektort.Name = "labelProjektort";
-            this.labelProjektort.Size = new System.Drawing.Size(70, 13);
             this.labelProjektort.TabIndex = 4;
             this.labelProjektort.Text = "PLZ Ort";
             // 
@@ -503,16 +503,16 @@ namespace pro.handwerk.net
             this.transparentLabel2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.kundenBindingSource, "Name", true));
             this.transparentLabel2.Location = new System.Drawing.Point(10, 24);
             this.transparentLabel2.Name = "transparentLabel2";
-            this.transparentLabel2.Size = new System.Drawing.Size(230, 13);
+            this.transparentLabel2.Size = new System.Drawing.Size(180, 13);
             this.transparentLabel2.TabIndex = 0;
             // 
             // btnKundeWaehlen
             // 
             this.btnKundeWaehlen.UACAffected = true;
             this.btnKundeWaehlen.UseVisualStyleBackColor = true;
-            this.btnKundeWaehlen.Location = new System.Drawing.Point(246, 19);
+            this.btnKundeWaehlen.Location = new System.Drawing.Point(194, 19);
             this.btnKundeWaehlen.Name = "btnKundeWaehlen";
-            this.btnKundeWaehlen.Size = new System.Drawing.Size(50, 23);
+            this.btnKundeWaehlen.Size = new System.Drawing.Size(40, 23);
             this.btnKundeWaehlen.TabIndex = 1;
             this.btnKundeWaehlen.Text = "...";
             this.btnKundeWaehlen.Click += new System.EventHandler(this.btnKundeWaehlen_Click);
@@ -521,11 +521,11 @@ namespace pro.handwerk.net
             // 
             this.btnOpenKunde.UACAffected = true;
             this.btnOpenKunde.UseVisualStyleBackColor = true;
-            this.btnOpenKunde.Location = new System.Drawing.Point(300, 19);
+            this.btnOpenKunde.Location = new System.Drawing.Point(238, 19);
             this.btnOpenKunde.Name = "btnOpenKunde";
-            this.btnOpenKunde.Size = new System.Drawing.Size(50, 23);
+            this.btnOpenKunde.Size = new System.Drawing.Size(112, 23);
             this.btnOpenKunde.TabIndex = 2;
-            this.btnOpenKunde.Text = ">";
+            this.btnOpenKunde.Text = "KUNDE_ANZEIGEN";
             this.btnOpenKunde.Click += new System.EventHandler(this.btnOpenKunde_Click);
             // 
             // transparentLabel3
@@ -626,6 +626,7 @@ namespace pro.handwerk.net
             this.tabControl.Controls.Add(this.tpTermine);
             this.tabControl.Controls.Add(this.tpSonstiges);
             this.tabControl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.tabControl.translate = false;
             this.tabControl.Location = new System.Drawing.Point(8, 160);
             this.tabControl.Name = "tabControl";
             this.tabControl.Size = new System.Drawing.Size(1076, 458);
@@ -745,11 +746,11 @@ namespace pro.handwerk.net
             this.splitContainer1.Panel1.Controls.Add(this.panelDoubleBuffered8);
             this.splitContainer1.Panel2.Controls.Add(this.splitRight);
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer1.SplitterDistance = 620;
             this.splitContainer1.Location = new System.Drawing.Point(0, 0);
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer1.Size = new System.Drawing.Size(1068, 432);
             this.splitContainer1.TabIndex = 0;
+            this.splitContainer1.SplitterDistance = 620;
             // 
             // artikelNrDataGridViewTextBoxColumn
             // 
@@ -912,11 +913,12 @@ namespace pro.handwerk.net
             this.splitRight.Panel2.Controls.Add(this.btnCreateRechnung);
             this.splitRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitRight.Orientation = System.Windows.Forms.Orientation.Horizontal;
-            this.splitRight.SplitterDistance = 360;
+            this.splitRight.FixedPanel = System.Windows.Forms.FixedPanel.Panel2;
             this.splitRight.Location = new System.Drawing.Point(0, 0);
             this.splitRight.Name = "splitRight";
             this.splitRight.Size = new System.Drawing.Size(444, 432);
             this.splitRight.TabIndex = 0;
+            this.splitRight.SplitterDistance = 300;
             // 
             // tabLeistungsVerlauf
             // 
@@ -942,44 +944,48 @@ namespace pro.handwerk.net
             // 
             // btnRechnungImportieren
             // 
+            this.btnRechnungImportieren.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.btnRechnungImportieren.UACAffected = true;
             this.btnRechnungImportieren.UseVisualStyleBackColor = true;
             this.btnRechnungImportieren.Location = new System.Drawing.Point(6, 6);
             this.btnRechnungImportieren.Name = "btnRechnungImportieren";
-            this.btnRechnungImportieren.Size = new System.Drawing.Size(210, 23);
+            this.btnRechnungImportieren.Size = new System.Drawing.Size(432, 23);
             this.btnRechnungImportieren.TabIndex = 0;
             this.btnRechnungImportieren.Text = "EINGANGSRECHNUNG_IMPORTIEREN";
             this.btnRechnungImportieren.Click += new System.EventHandler(this.btnRechnungImportieren_Click);
             // 
             // btnLeistungenUebernehmen
             // 
+            this.btnLeistungenUebernehmen.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.btnLeistungenUebernehmen.UACAffected = true;
             this.btnLeistungenUebernehmen.UseVisualStyleBackColor = true;
-            this.btnLeistungenUebernehmen.Location = new System.Drawing.Point(222, 6);
+            this.btnLeistungenUebernehmen.Location = new System.Drawing.Point(6, 35);
             this.btnLeistungenUebernehmen.Name = "btnLeistungenUebernehmen";
-            this.btnLeistungenUebernehmen.Size = new System.Drawing.Size(210, 23);
+            this.btnLeistungenUebernehmen.Size = new System.Drawing.Size(432, 23);
             this.btnLeistungenUebernehmen.TabIndex = 1;
             this.btnLeistungenUebernehmen.Text = "LEISTUNGEN_UEBERNEHMEN";
             this.btnLeistungenUebernehmen.Click += new System.EventHandler(this.btnLeistungenUebernehmen_Click);
             // 
             // btnDeleteVerlauf
             // 
+            this.btnDeleteVerlauf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDeleteVerlauf.UACAffected = true;
             this.btnDeleteVerlauf.UseVisualStyleBackColor = true;
-            this.btnDeleteVerlauf.Location = new System.Drawing.Point(6, 35);
+            this.btnDeleteVerlauf.Location = new System.Drawing.Point(6, 64);
             this.btnDeleteVerlauf.Name = "btnDeleteVerlauf";
-            this.btnDeleteVerlauf.Size = new System.Drawing.Size(210, 23);
+            this.btnDeleteVerlauf.Size = new System.Drawing.Size(432, 23);
             this.btnDeleteVerlauf.TabIndex = 2;
             this.btnDeleteVerlauf.Text = "VERLAUF_LOESCHEN";
             this.btnDeleteVerlauf.Click += new System.EventHandler(this.btnDeleteVerlauf_Click);
             // 
             // btnCreateRechnung
             // 
+            this.btnCreateRechnung.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCreateRechnung.UACAffected = true;
             this.btnCreateRechnung.UseVisualStyleBackColor = true;
-            this.btnCreateRechnung.Location = new System.Drawing.Point(222, 35);
+            this.btnCreateRechnung.Location = new System.Drawing.Point(6, 93);
             this.btnCreateRechnung.Name = "btnCreateRechnung";
-            this.btnCreateRechnung.Size = new System.Drawing.Size(210, 23);
+            this.btnCreateRechnung.Size = new System.Drawing.Size(432, 23);
             this.btnCreateRechnung.TabIndex = 3;
             this.btnCreateRechnung.Text = "RECHNUNG_ERSTELLEN";
             this.btnCreateRechnung.Click += new System.EventHandler(this.btnCreateRechnung_Click);

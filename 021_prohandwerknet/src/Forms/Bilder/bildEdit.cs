@@ -405,7 +405,7 @@ namespace pro.handwerk.net.Forms.Bilder
             // dateTimePicker1
             // 
             this.dateTimePicker1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.dateTimePicker1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bildBindingSource, "Speicherdatum", true));
+            this.dateTimePicker1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bildBindingSource, "Speicherdatum", true));
             this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker1.Location = new System.Drawing.Point(121, 272);
             this.dateTimePicker1.Name = "dateTimePicker1";
