@@ -74,6 +74,8 @@ namespace Tests.Program.Projekt
                 f.Show();
                 Application.DoEvents();
                 test();
+                // As SchoForms does on closing: the screen lets go of the program's events.
+                if (c is ISchoUserControl) ((ISchoUserControl)c).formIsClosing(f, new FormClosingEventArgs(CloseReason.UserClosing, false));
                 if (!f.IsDisposed) f.Close();
             }
         }
@@ -150,6 +152,82 @@ namespace Tests.Program.Projekt
             });
             Assert.Equal("Kamin prüfen", Sql("SELECT Notiztext FROM notizen WHERE Projekt_id = " + p.Id).Rows[0][0]);
             Assert.Equal("Angebot", System.Text.Encoding.UTF8.GetString((byte[])Sql("SELECT FileData FROM dokumente WHERE Projekt_id = " + p.Id).Rows[0][0]));
+        }
+
+        static List<string> Zeilen(Control f, string grid)
+        {
+            return ((DataGridView)C(f, grid)).Rows.Cast<DataGridViewRow>().Select(r => ((AbsProjekt)r.DataBoundItem).ProjektName).ToList();
+        }
+
+        [Fact]
+        public void ProjektlisteZeigtProjekteUndSuchtNachName()
+        {
+            Oeffne();
+            Speichere(new AbsProjekt { ProjektName = "Heizung Meier", Status = "Neu", DatumObject = new DateTime(2024, 3, 1) });
+            Speichere(new AbsProjekt { ProjektName = "Dach Schulz", Status = "Geschlossen", DatumObject = new DateTime(2024, 3, 2) });
+            var liste = new pro.handwerk.net.Forms.Projekt.projektListe();
+            Zeige(liste, () =>
+            {
+                Assert.Equal(new[] { "Dach Schulz", "Heizung Meier" }, Zeilen(liste, "pagingGridView1"));
+                C(liste, "txtSuche").Text = "Meier";
+                Klicke(liste, "btnSearch");
+                Assert.Equal(new[] { "Heizung Meier" }, Zeilen(liste, "pagingGridView1"));
+            });
+        }
+
+        [Fact]
+        public void UebersichtZeigtOffeneProjekteUndDieTermineDerWoche()
+        {
+            Oeffne();
+            var offen = Speichere(new AbsProjekt { ProjektName = "Heizung Meier", Status = "Neu" });
+            Speichere(new AbsProjekt { ProjektName = "Dach Schulz", Status = "Geschlossen" });
+            var t = SchoDatabaseObjekt.construct<TerminAbs>(true);
+            t.Betreff = "Wartung";
+            t.ProjektId = offen.Id;
+            t.setNewDates(DateTime.Today.AddHours(9), DateTime.Today.AddHours(10));
+            Speichere(t);
+            var uebersicht = new pro.handwerk.net.Forms.Uebersicht.Uebersicht();
+            Zeige(uebersicht, () =>
+            {
+                Assert.Equal(new[] { "Heizung Meier" }, Zeilen(uebersicht, "pgvProjekte"));
+                var termine = (DataGridView)C(uebersicht, "pgvTermine");
+                Assert.Equal("Wartung", ((TerminAbs)termine.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).Betreff);
+            });
+        }
+
+        [Fact]
+        public void TerminplanerLegtTerminFuerDasProjektAnUndVerschiebtIhn()
+        {
+            Oeffne();
+            var p = Speichere(new AbsProjekt { ProjektName = "Heizung Meier", Anschrift2 = "Hauptstr. 5" });
+            DateTime montag = pro.handwerk.net.Klassen.Helper.datumHelper.GetFirstDayOfWeek(DateTime.Today);
+            // As the project editor opens it: through formHelper, in a window of its own.
+            formHelper.openForm("", null, null, new pro.handwerk.net.Forms.Termine.TerminPlaner(p, DateTime.Today));
+            var planer = Fenster<pro.handwerk.net.Forms.Termine.TerminPlaner>();
+            Zeige(new Form(), () =>
+            {
+                var woche = C(planer, "pnlWoche");
+                Func<int, double, System.Drawing.Point> stelle = (tag, stunde) => new System.Drawing.Point(
+                    44 + (int)((tag + 0.5) * (woche.ClientSize.Width - 44) / 7f), 24 + (int)((stunde - 6) * (woche.ClientSize.Height - 24) / 16f) + 2);
+                Action<string, System.Drawing.Point> maus = (ereignis, p0) => planer.GetType().GetMethod("pnlWoche_" + ereignis, BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(planer, new object[] { woche, new MouseEventArgs(MouseButtons.Left, 2, p0.X, p0.Y, 0) });
+                // Double-click on Tuesday 10:00: a new appointment of the project opens.
+                maus("MouseDoubleClick", stelle(1, 10));
+                var edit = Fenster<pro.handwerk.net.Forms.Termine.TerminEdit>();
+                Tippe(edit, "jalrolorTextBox1", "Wartung");
+                Klicke(edit, "jalrolorButton1");
+                DataRow t = Sql("SELECT * FROM termine").Rows.Cast<DataRow>().Single();
+                Assert.Equal(montag.AddDays(1).AddHours(10).ToString("yyyy-MM-dd HH:mm:ss"), t["StartTermin"]);
+                Assert.Equal(p.Id, Convert.ToInt64(t["ProjektId"]));
+                Assert.Equal("Hauptstr. 5", t["Anschrift2"]);
+                // Drag it to Thursday 14:00: it keeps its hour.
+                woche.Refresh();
+                maus("MouseDown", stelle(1, 10));
+                maus("MouseUp", stelle(3, 14));
+                Assert.Equal(montag.AddDays(3).AddHours(14).ToString("yyyy-MM-dd HH:mm:ss"), Sql("SELECT StartTermin FROM termine").Rows[0][0]);
+                Assert.Equal(montag.AddDays(3).AddHours(15).ToString("yyyy-MM-dd HH:mm:ss"), Sql("SELECT EndTermin FROM termine").Rows[0][0]);
+                planer.FindForm().Close();
+            });
         }
     }
 }
