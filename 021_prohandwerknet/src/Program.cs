@@ -175,6 +175,8 @@ namespace pro.handwerk.net
                     programSettings.checkLizenz();
                     var res = programSettings.Instance.DatabaseOpen;
                     programSettings.fillTableToObject();
+                    // PRITALIX: the service catalogue (short codes) the building editor and the imports look up.
+                    if (programSettings.firmenVersion == "PRITALIX") programSettings.fillLeistungskatalog_Pritalix();
                     // The Postservice (letters by post, 012) works in the folder the settings name.
                     if (programSettings.PostServiceAktiv && !string.IsNullOrEmpty(Konfiguration.Instance.PfadPostserviceDB))
                     {

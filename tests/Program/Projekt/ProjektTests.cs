@@ -60,7 +60,7 @@ namespace Tests.Program.Projekt
         /// Shows the control in a form as formHelper hosts it and runs the test; message boxes and
         /// confirmations that come up meanwhile are answered with antwort.
         /// </summary>
-        static void Zeige(Control c, Action test, DialogResult antwort = DialogResult.OK)
+        static void Zeige(Control c, Action test, DialogResult antwort = DialogResult.OK, Action<Form> bediene = null)
         {
             using (Form f = c as Form ?? new Form { Size = new System.Drawing.Size(1100, 720) })
             using (var t = new System.Windows.Forms.Timer { Interval = 200 })
@@ -69,6 +69,7 @@ namespace Tests.Program.Projekt
                 t.Tick += (s, e) =>
                 {
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(o => o.GetType().Name == "MessageBoxForm" || o is pro.handwerk.net.Controls.confirmForm).ToList()) box.DialogResult = antwort;
+                    if (bediene != null) foreach (Form o in Application.OpenForms.Cast<Form>().ToList()) bediene(o);
                 };
                 t.Start();
                 f.Show();
@@ -228,6 +229,101 @@ namespace Tests.Program.Projekt
                 Assert.Equal(montag.AddDays(3).AddHours(15).ToString("yyyy-MM-dd HH:mm:ss"), Sql("SELECT EndTermin FROM termine").Rows[0][0]);
                 planer.FindForm().Close();
             });
+        }
+
+        /// <summary>
+        /// An incoming invoice of the chimney sweep as dexXRechnung writes it: 2 x KS2 at 60.00
+        /// and 1 x AB at 24.00, 19 % VAT. As XRechnung XML, or as ZUGFeRD PDF with the XML inside.
+        /// </summary>
+        static string Eingangsrechnung(bool xRechnung)
+        {
+            string pdf = Path.Combine(Path.GetTempPath(), "er" + Guid.NewGuid().ToString("N") + ".pdf");
+            var doc = new iTextSharp.text.Document();
+            iTextSharp.text.pdf.PdfWriter.GetInstance(doc, new FileStream(pdf, FileMode.Create));
+            doc.Open();
+            doc.Add(new iTextSharp.text.Paragraph("Rechnung 4711"));
+            doc.Close();
+            Func<string, object[], DataRow> zeile = (spalten, werte) =>
+            {
+                var t = new DataTable();
+                for (int i = 0; i < werte.Length; i++) t.Columns.Add(spalten.Split(',')[i], werte[i].GetType());
+                return t.Rows.Add(werte);
+            };
+            DataTable pos = zeile("Nr,Pos,LLang,Anzahl,Betrag", new object[] { "4711", 1, "KS2", 2m, 120m }).Table;
+            pos.Rows.Add("4711", 2, "AB", 1m, 24m);
+            return new dexXRechnung.clsXRechnung().MakeZugFerdPDF(
+                zeile("Nr,CALBELORKopfId,MwstSatz", new object[] { "4711", -1, 19m }),
+                zeile("RgNr,RgDatum,Zahlungsfrist,SkontoProzent,SkontoDatum,Name,Strasse,Plz,OrtOhnePlz", new object[] { "4711", new DateTime(2024, 3, 15), new DateTime(1800, 1, 1), 0m, new DateTime(1800, 1, 1), "Kaminbau GmbH", "Am Markt 1", "12345", "Musterstadt" }),
+                pos, zeile("RgNr,LeitwegId", new object[] { "4711", "" }).Table,
+                zeile("Name,Strasse,Plz,OrtOhnePlz,EMail,IBAN,UStIdNr", new object[] { "Bezirk Nord", "Werkstr. 5", "54321", "Beispielort", "bsm@nord.example", "", "DE123456789" }),
+                "10001", pdf, xRechnung);
+        }
+
+        [Fact]
+        public void XRechnungWirdZumLeistungsverlaufMitAWNachEingangsfaktor()
+        {
+            Oeffne("PRITALIX");
+            programData d = programData.getprogramData();
+            d.AWFaktorEingang = 2m;
+            Speichere(d);
+            pro.handwerk.net.Klassen.Settings.FirmenStamm.Instance.fillData();
+
+            var rechnung = XHelper.getFromXML(Eingangsrechnung(true));
+            Assert.Equal("4711", rechnung.InvoiceNo);
+            List<Leistung> l = XHelper.createVerlaufFromXRechnung(rechnung, 42).Single(v => v.Key == new DateTime(2024, 3, 15).ToShortDateString()).Value;
+            Assert.Equal(new[] { "KS2", "AB" }, l.Select(x => x.ArtikelNr));
+            Assert.Equal(new[] { 2m, 1m }, l.Select(x => x.Anzahl));
+            Assert.Equal(new[] { 30m, 12m }, l.Select(x => x.AW));
+            Assert.Equal(new[] { 2, 1 }, l.Select(x => x.Durchfuehrung));
+            Assert.All(l, x => { Assert.Equal(19m, x.mwst); Assert.Equal(42L, x.ProjektId); Assert.True(x.IstVerlaufLeistung); });
+            Assert.Equal(new[] { 1, 2 }, l.Select(x => x.Sort));
+
+            // The ZUGFeRD PDF carries the same invoice as factur-x.xml.
+            string xml = ZugFerdHelper.readXMLfromPferd(Eingangsrechnung(false), "FACTUR-X.XML");
+            Assert.Contains("<ram:Name>KS2</ram:Name>", xml);
+        }
+
+        [Fact]
+        public void EingangsrechnungWirdInDieLiegenschaftImportiertUndAlsBelegAngelegt()
+        {
+            Oeffne("PRITALIX");
+            programData d = programData.getprogramData();
+            d.AWFaktorEingang = 2m;
+            Speichere(d);
+            pro.handwerk.net.Klassen.Settings.FirmenStamm.Instance.fillData();
+            Kunden k = SchoDatabaseObjekt.construct<Kunden>(true);
+            k.Name = "Hausverwaltung Nord";
+            Speichere(k);
+            Lieferant bsm = SchoDatabaseObjekt.construct<Lieferant>(true);
+            bsm.Name = "Bezirk Nord";
+            Speichere(bsm);
+            var p = Speichere(new AbsProjekt { ProjektName = "H1/001", KundenId = k.Id, lieferantId = bsm.Id, Anschrift2 = "Hauptstr. 5", Anschrift3 = "12345 Musterstadt" });
+            Speichere(new NrKreise { KreisName = "EINGANGSRECHNUNG", BelegJahr = 2024, Von = 1, Bis = 999, Erhoehung = 1, VorZeichen = "ER-" });
+
+            // As the building list hands over a dropped XRechnung: the editor imports it at once;
+            // the user checks the services and saves.
+            var edit = new projektEditPritalix(p.Id.ToString(), XHelper.getFromXML(Eingangsrechnung(true)), true);
+            Zeige(edit, () =>
+            {
+                var verlauf = (TabControl)C(edit, "tabLeistungsVerlauf");
+                Assert.Equal(new DateTime(2024, 3, 15).ToShortDateString() + " (4711)", verlauf.TabPages.Cast<TabPage>().Single().Text);
+            }, DialogResult.OK, f =>
+            {
+                if (f is pro.handwerk.net.Forms.Projekt.frmLeistungenErfassen && ((DataGridView)C(f, "dgvLeistungen")).Rows.Count >= 2)
+                    Klicke(f, "btnSpeichern");
+            });
+            DataRow lv = Sql("SELECT * FROM Leistungsverlauf").Rows.Cast<DataRow>().Single();
+            Assert.Equal("4711", lv["RechnungsNr"]);
+            Assert.Equal(p.Id, Convert.ToInt64(lv["ProjektId"]));
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM leistungen WHERE IstVerlaufLeistung = 1 AND ProjektId = " + p.Id).Rows[0][0]));
+            DataRow beleg = Sql("SELECT * FROM belege").Rows.Cast<DataRow>().Single();
+            Assert.Equal("EINGANGSRECHNUNG", beleg["BelegArt"]);
+            Assert.Equal("4711", beleg["freieBelegNr"]);
+            Assert.Equal("ER-1", beleg["BelegNr"]);
+            // AW back to euro with the incoming factor: the invoice's net 2 x 60.00 + 24.00.
+            Assert.Equal(144m, Convert.ToDecimal(beleg["Gesamtpreis_netto"]));
+            Assert.Equal(bsm.Id, Convert.ToInt64(beleg["LieferantId"]));
+            Assert.Equal(p.Id, Convert.ToInt64(beleg["ProjekteId"]));
         }
     }
 }
