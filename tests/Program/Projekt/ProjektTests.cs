@@ -1,0 +1,329 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using database;
+using pro.handwerk.net;
+using pro.handwerk.net.database;
+using pro.handwerk.net.Klassen.Settings;
+using Xunit;
+
+namespace Tests.Program.Projekt
+{
+    /// <summary>
+    /// The project jobs of 021 (editors, lists, dates, overview, PRITALIX services and e-invoice
+    /// import) on a fresh SQLite database, through the screens as the program joins them.
+    /// Message boxes and confirmations are answered by a timer as a user would.
+    /// </summary>
+    [Collection("021 Programm")]
+    public class ProjektTests
+    {
+        static readonly Type programm = typeof(Beleg).Assembly.GetType("pro.handwerk.net.Program");
+
+        static void Oeffne(string firma = "PELNELIX")
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            Language.UpdateLanguage("de-DE");
+            string ordner = Path.Combine(Path.GetTempPath(), "projekt" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(ordner);
+            programSettings.firmenVersion = firma;
+            programSettings.Instance.designMode = false;
+            programSettings.Instance.strAppPath = ordner;
+            programSettings.dbase = new db();
+            programSettings.settings = new dbsettings { createDb = true, strAppPath = ordner, strDatabasePath = Path.Combine(ordner, "Data", "Db") + Path.DirectorySeparatorChar };
+            Konfiguration.Instance.NetworkMysql = false;
+            programSettings.dbase.createInstance(programSettings.settings);
+            programSettings.dbase.createInstance2(programSettings.settings);
+            sdb.theDatabase = programSettings.dbase;
+            programm.GetMethod("createDatabase").Invoke(null, null);
+            // The screens report to the main window's status line.
+            if (programSettings.Instance.mainForm == null) programSettings.Instance.mainForm = new mainForm();
+        }
+
+        static DataTable Sql(string sql)
+        {
+            return SchoDatabaseObjekt.loadQuery(sql);
+        }
+
+        static T Speichere<T>(T o)
+        {
+            SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<T>(null, o), true);
+            return o;
+        }
+
+        /// <summary>
+        /// Shows the control in a form as formHelper hosts it and runs the test; message boxes and
+        /// confirmations that come up meanwhile are answered with antwort.
+        /// </summary>
+        static void Zeige(Control c, Action test, DialogResult antwort = DialogResult.OK, Action<Form> bediene = null)
+        {
+            using (Form f = c as Form ?? new Form { Size = new System.Drawing.Size(1100, 720) })
+            using (var t = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                if (f != c) { c.Dock = DockStyle.Fill; f.Controls.Add(c); }
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(o => o.GetType().Name == "MessageBoxForm" || o is pro.handwerk.net.Controls.confirmForm).ToList()) box.DialogResult = antwort;
+                    if (bediene != null) foreach (Form o in Application.OpenForms.Cast<Form>().ToList()) bediene(o);
+                };
+                t.Start();
+                f.Show();
+                Application.DoEvents();
+                test();
+                // As SchoForms does on closing: the screen lets go of the program's events.
+                if (c is ISchoUserControl) ((ISchoUserControl)c).formIsClosing(f, new FormClosingEventArgs(CloseReason.UserClosing, false));
+                if (!f.IsDisposed) f.Close();
+            }
+        }
+
+        static Control C(Control f, string name)
+        {
+            return f.Controls.Find(name, true).Single();
+        }
+
+        static void Klicke(Control f, string name)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(C(f, name), new object[] { EventArgs.Empty });
+        }
+
+        static void Tippe(Control f, string name, string text)
+        {
+            Control c = C(f, name);
+            c.Text = text;
+            c.DataBindings[0].WriteValue();
+        }
+
+        [Fact]
+        public void ProjektEditorSpeichertNeuesProjektMitNummerAusDemNummernkreis()
+        {
+            Oeffne();
+            Speichere(new NrKreise { KreisName = "PROJEKTNUMMER", BelegJahr = DateTime.Now.Year, Von = 100, Bis = 199, Erhoehung = 1, VorZeichen = "P-" });
+            var edit = new projektEdit();
+            Zeige(edit, () =>
+            {
+                Tippe(edit, "txtProjektname", "Heizung Meier");
+                Tippe(edit, "txtAnschrift2", "Hauptstr. 5");
+                Klicke(edit, "jalrolorButton1");
+            });
+            DataRow p = Sql("SELECT * FROM projekte").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Heizung Meier", p["ProjektName"]);
+            Assert.Equal("Hauptstr. 5", p["Anschrift2"]);
+            Assert.Equal("P-100", p["ProjektNummer"]);
+        }
+
+        /// <summary>
+        /// The window formHelper opened for a screen of the given type.
+        /// </summary>
+        static T Fenster<T>() where T : Control
+        {
+            Application.DoEvents();
+            return Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.Cast<Control>()).OfType<T>().Last();
+        }
+
+        static void Ziehe(Control ziel, string handler, string datei)
+        {
+            var daten = new DataObject(DataFormats.FileDrop, new[] { datei });
+            var e = new DragEventArgs(daten, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+            ziel.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ziel, new object[] { ziel, e });
+        }
+
+        [Fact]
+        public void ProjektNimmtNotizUndDokumentAufUndSpeichertSie()
+        {
+            Oeffne();
+            var p = Speichere(new AbsProjekt { ProjektName = "Dach", ProjektNummer = "P-1" });
+            string dok = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(dok, "Angebot");
+            var edit = new projektEdit(p.Id.ToString());
+            Zeige(edit, () =>
+            {
+                Klicke(edit, "btnAddNotiz");
+                var notiz = Fenster<notizEdit>();
+                Tippe(notiz, "txtNotiz", "Kamin prüfen");
+                Klicke(notiz, "schoButton1");
+                Ziehe(edit, "dropFile", dok);
+                Klicke(Fenster<pro.handwerk.net.Forms.Dokumente.DokumenteEdit>(), "btnSave");
+                Assert.Equal(1, ((DataGridView)C(edit, "dgvNotizen")).Rows.Count);
+                Klicke(edit, "jalrolorButton1");
+            });
+            Assert.Equal("Kamin prüfen", Sql("SELECT Notiztext FROM notizen WHERE Projekt_id = " + p.Id).Rows[0][0]);
+            Assert.Equal("Angebot", System.Text.Encoding.UTF8.GetString((byte[])Sql("SELECT FileData FROM dokumente WHERE Projekt_id = " + p.Id).Rows[0][0]));
+        }
+
+        static List<string> Zeilen(Control f, string grid)
+        {
+            return ((DataGridView)C(f, grid)).Rows.Cast<DataGridViewRow>().Select(r => ((AbsProjekt)r.DataBoundItem).ProjektName).ToList();
+        }
+
+        [Fact]
+        public void ProjektlisteZeigtProjekteUndSuchtNachName()
+        {
+            Oeffne();
+            Speichere(new AbsProjekt { ProjektName = "Heizung Meier", Status = "Neu", DatumObject = new DateTime(2024, 3, 1) });
+            Speichere(new AbsProjekt { ProjektName = "Dach Schulz", Status = "Geschlossen", DatumObject = new DateTime(2024, 3, 2) });
+            var liste = new pro.handwerk.net.Forms.Projekt.projektListe();
+            Zeige(liste, () =>
+            {
+                Assert.Equal(new[] { "Dach Schulz", "Heizung Meier" }, Zeilen(liste, "pagingGridView1"));
+                C(liste, "txtSuche").Text = "Meier";
+                Klicke(liste, "btnSearch");
+                Assert.Equal(new[] { "Heizung Meier" }, Zeilen(liste, "pagingGridView1"));
+            });
+        }
+
+        [Fact]
+        public void UebersichtZeigtOffeneProjekteUndDieTermineDerWoche()
+        {
+            Oeffne();
+            var offen = Speichere(new AbsProjekt { ProjektName = "Heizung Meier", Status = "Neu" });
+            Speichere(new AbsProjekt { ProjektName = "Dach Schulz", Status = "Geschlossen" });
+            var t = SchoDatabaseObjekt.construct<TerminAbs>(true);
+            t.Betreff = "Wartung";
+            t.ProjektId = offen.Id;
+            t.setNewDates(DateTime.Today.AddHours(9), DateTime.Today.AddHours(10));
+            Speichere(t);
+            var uebersicht = new pro.handwerk.net.Forms.Uebersicht.Uebersicht();
+            Zeige(uebersicht, () =>
+            {
+                Assert.Equal(new[] { "Heizung Meier" }, Zeilen(uebersicht, "pgvProjekte"));
+                var termine = (DataGridView)C(uebersicht, "pgvTermine");
+                Assert.Equal("Wartung", ((TerminAbs)termine.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).Betreff);
+            });
+        }
+
+        [Fact]
+        public void TerminplanerLegtTerminFuerDasProjektAnUndVerschiebtIhn()
+        {
+            Oeffne();
+            var p = Speichere(new AbsProjekt { ProjektName = "Heizung Meier", Anschrift2 = "Hauptstr. 5" });
+            DateTime montag = pro.handwerk.net.Klassen.Helper.datumHelper.GetFirstDayOfWeek(DateTime.Today);
+            // As the project editor opens it: through formHelper, in a window of its own.
+            formHelper.openForm("", null, null, new pro.handwerk.net.Forms.Termine.TerminPlaner(p, DateTime.Today));
+            var planer = Fenster<pro.handwerk.net.Forms.Termine.TerminPlaner>();
+            Zeige(new Form(), () =>
+            {
+                var woche = C(planer, "pnlWoche");
+                Func<int, double, System.Drawing.Point> stelle = (tag, stunde) => new System.Drawing.Point(
+                    44 + (int)((tag + 0.5) * (woche.ClientSize.Width - 44) / 7f), 24 + (int)((stunde - 6) * (woche.ClientSize.Height - 24) / 16f) + 2);
+                Action<string, System.Drawing.Point> maus = (ereignis, p0) => planer.GetType().GetMethod("pnlWoche_" + ereignis, BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(planer, new object[] { woche, new MouseEventArgs(MouseButtons.Left, 2, p0.X, p0.Y, 0) });
+                // Double-click on Tuesday 10:00: a new appointment of the project opens.
+                maus("MouseDoubleClick", stelle(1, 10));
+                var edit = Fenster<pro.handwerk.net.Forms.Termine.TerminEdit>();
+                Tippe(edit, "jalrolorTextBox1", "Wartung");
+                Klicke(edit, "jalrolorButton1");
+                DataRow t = Sql("SELECT * FROM termine").Rows.Cast<DataRow>().Single();
+                Assert.Equal(montag.AddDays(1).AddHours(10).ToString("yyyy-MM-dd HH:mm:ss"), t["StartTermin"]);
+                Assert.Equal(p.Id, Convert.ToInt64(t["ProjektId"]));
+                Assert.Equal("Hauptstr. 5", t["Anschrift2"]);
+                // Drag it to Thursday 14:00: it keeps its hour.
+                woche.Refresh();
+                maus("MouseDown", stelle(1, 10));
+                maus("MouseUp", stelle(3, 14));
+                Assert.Equal(montag.AddDays(3).AddHours(14).ToString("yyyy-MM-dd HH:mm:ss"), Sql("SELECT StartTermin FROM termine").Rows[0][0]);
+                Assert.Equal(montag.AddDays(3).AddHours(15).ToString("yyyy-MM-dd HH:mm:ss"), Sql("SELECT EndTermin FROM termine").Rows[0][0]);
+                planer.FindForm().Close();
+            });
+        }
+
+        /// <summary>
+        /// An incoming invoice of the chimney sweep as dexXRechnung writes it: 2 x KS2 at 60.00
+        /// and 1 x AB at 24.00, 19 % VAT. As XRechnung XML, or as ZUGFeRD PDF with the XML inside.
+        /// </summary>
+        static string Eingangsrechnung(bool xRechnung)
+        {
+            string pdf = Path.Combine(Path.GetTempPath(), "er" + Guid.NewGuid().ToString("N") + ".pdf");
+            var doc = new iTextSharp.text.Document();
+            iTextSharp.text.pdf.PdfWriter.GetInstance(doc, new FileStream(pdf, FileMode.Create));
+            doc.Open();
+            doc.Add(new iTextSharp.text.Paragraph("Rechnung 4711"));
+            doc.Close();
+            Func<string, object[], DataRow> zeile = (spalten, werte) =>
+            {
+                var t = new DataTable();
+                for (int i = 0; i < werte.Length; i++) t.Columns.Add(spalten.Split(',')[i], werte[i].GetType());
+                return t.Rows.Add(werte);
+            };
+            DataTable pos = zeile("Nr,Pos,LLang,Anzahl,Betrag", new object[] { "4711", 1, "KS2", 2m, 120m }).Table;
+            pos.Rows.Add("4711", 2, "AB", 1m, 24m);
+            return new dexXRechnung.clsXRechnung().MakeZugFerdPDF(
+                zeile("Nr,CALBELORKopfId,MwstSatz", new object[] { "4711", -1, 19m }),
+                zeile("RgNr,RgDatum,Zahlungsfrist,SkontoProzent,SkontoDatum,Name,Strasse,Plz,OrtOhnePlz", new object[] { "4711", new DateTime(2024, 3, 15), new DateTime(1800, 1, 1), 0m, new DateTime(1800, 1, 1), "Kaminbau GmbH", "Am Markt 1", "12345", "Musterstadt" }),
+                pos, zeile("RgNr,LeitwegId", new object[] { "4711", "" }).Table,
+                zeile("Name,Strasse,Plz,OrtOhnePlz,EMail,IBAN,UStIdNr", new object[] { "Bezirk Nord", "Werkstr. 5", "54321", "Beispielort", "bsm@nord.example", "", "DE123456789" }),
+                "10001", pdf, xRechnung);
+        }
+
+        [Fact]
+        public void XRechnungWirdZumLeistungsverlaufMitAWNachEingangsfaktor()
+        {
+            Oeffne("PRITALIX");
+            programData d = programData.getprogramData();
+            d.AWFaktorEingang = 2m;
+            Speichere(d);
+            pro.handwerk.net.Klassen.Settings.FirmenStamm.Instance.fillData();
+
+            var rechnung = XHelper.getFromXML(Eingangsrechnung(true));
+            Assert.Equal("4711", rechnung.InvoiceNo);
+            List<Leistung> l = XHelper.createVerlaufFromXRechnung(rechnung, 42).Single(v => v.Key == new DateTime(2024, 3, 15).ToShortDateString()).Value;
+            Assert.Equal(new[] { "KS2", "AB" }, l.Select(x => x.ArtikelNr));
+            Assert.Equal(new[] { 2m, 1m }, l.Select(x => x.Anzahl));
+            Assert.Equal(new[] { 30m, 12m }, l.Select(x => x.AW));
+            Assert.Equal(new[] { 2, 1 }, l.Select(x => x.Durchfuehrung));
+            Assert.All(l, x => { Assert.Equal(19m, x.mwst); Assert.Equal(42L, x.ProjektId); Assert.True(x.IstVerlaufLeistung); });
+            Assert.Equal(new[] { 1, 2 }, l.Select(x => x.Sort));
+
+            // The ZUGFeRD PDF carries the same invoice as factur-x.xml.
+            string xml = ZugFerdHelper.readXMLfromPferd(Eingangsrechnung(false), "FACTUR-X.XML");
+            Assert.Contains("<ram:Name>KS2</ram:Name>", xml);
+        }
+
+        [Fact]
+        public void EingangsrechnungWirdInDieLiegenschaftImportiertUndAlsBelegAngelegt()
+        {
+            Oeffne("PRITALIX");
+            programData d = programData.getprogramData();
+            d.AWFaktorEingang = 2m;
+            Speichere(d);
+            pro.handwerk.net.Klassen.Settings.FirmenStamm.Instance.fillData();
+            Kunden k = SchoDatabaseObjekt.construct<Kunden>(true);
+            k.Name = "Hausverwaltung Nord";
+            Speichere(k);
+            Lieferant bsm = SchoDatabaseObjekt.construct<Lieferant>(true);
+            bsm.Name = "Bezirk Nord";
+            Speichere(bsm);
+            var p = Speichere(new AbsProjekt { ProjektName = "H1/001", KundenId = k.Id, lieferantId = bsm.Id, Anschrift2 = "Hauptstr. 5", Anschrift3 = "12345 Musterstadt" });
+            Speichere(new NrKreise { KreisName = "EINGANGSRECHNUNG", BelegJahr = 2024, Von = 1, Bis = 999, Erhoehung = 1, VorZeichen = "ER-" });
+
+            // As the building list hands over a dropped XRechnung: the editor imports it at once;
+            // the user checks the services and saves.
+            var edit = new projektEditPritalix(p.Id.ToString(), XHelper.getFromXML(Eingangsrechnung(true)), true);
+            Zeige(edit, () =>
+            {
+                var verlauf = (TabControl)C(edit, "tabLeistungsVerlauf");
+                Assert.Equal(new DateTime(2024, 3, 15).ToShortDateString() + " (4711)", verlauf.TabPages.Cast<TabPage>().Single().Text);
+            }, DialogResult.OK, f =>
+            {
+                if (f is pro.handwerk.net.Forms.Projekt.frmLeistungenErfassen && ((DataGridView)C(f, "dgvLeistungen")).Rows.Count >= 2)
+                    Klicke(f, "btnSpeichern");
+            });
+            DataRow lv = Sql("SELECT * FROM Leistungsverlauf").Rows.Cast<DataRow>().Single();
+            Assert.Equal("4711", lv["RechnungsNr"]);
+            Assert.Equal(p.Id, Convert.ToInt64(lv["ProjektId"]));
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM leistungen WHERE IstVerlaufLeistung = 1 AND ProjektId = " + p.Id).Rows[0][0]));
+            DataRow beleg = Sql("SELECT * FROM belege").Rows.Cast<DataRow>().Single();
+            Assert.Equal("EINGANGSRECHNUNG", beleg["BelegArt"]);
+            Assert.Equal("4711", beleg["freieBelegNr"]);
+            Assert.Equal("ER-1", beleg["BelegNr"]);
+            // AW back to euro with the incoming factor: the invoice's net 2 x 60.00 + 24.00.
+            Assert.Equal(144m, Convert.ToDecimal(beleg["Gesamtpreis_netto"]));
+            Assert.Equal(bsm.Id, Convert.ToInt64(beleg["LieferantId"]));
+            Assert.Equal(p.Id, Convert.ToInt64(beleg["ProjekteId"]));
+        }
+    }
+}
