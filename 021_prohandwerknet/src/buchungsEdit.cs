@@ -72,6 +72,7 @@ namespace pro.handwerk.net
         {
             bool da = beleg != null;
             grpZahlungen.Enabled = grpMahnungen.Enabled = btnOffenePosten.Enabled = da;
+            dgvZahlungen.DataSource = null;
             dgvZahlungen.DataSource = da ? zahlungen.getListe() : null;
             dgvMahnungen.DataSource = null;
             dgvMahnungen.DataSource = da ? mahnungen : null;

@@ -30,8 +30,7 @@ namespace pro.handwerk.net
         public void laden()
         {
             queryInfo info = new queryInfo();
-            info.addQueryType(typeof(Werkstoff), new queryGenerator(typeof(Werkstoff), 0, "", "", 1,
-                "SELECT * FROM `" + SchoDatabaseObjekt.construct<Werkstoff>(true).databaseName + "` ORDER BY WerkstoffNr"));
+            info.addQueryType(typeof(Werkstoff), new queryGenerator(typeof(Werkstoff), 0, "WerkstoffNr"));
             werkstoffe = SchoDatabaseObjekt.db_load_list<Werkstoff>(info);
             dgvWerkstoffe.DataSource = null;
             dgvWerkstoffe.DataSource = werkstoffe.getListe();

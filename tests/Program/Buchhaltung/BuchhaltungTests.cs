@@ -43,6 +43,7 @@ namespace Tests.Program.Buchhaltung
             programSettings.dbase.createInstance2(programSettings.settings);
             sdb.theDatabase = programSettings.dbase;
             programm.GetMethod("createDatabase").Invoke(null, null);
+            programSettings.Instance.mainForm = new mainForm();
             return ordner;
         }
 

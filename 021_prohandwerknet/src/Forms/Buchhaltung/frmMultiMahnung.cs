@@ -168,8 +168,8 @@ namespace pro.handwerk.net.Forms.Buchhaltung
         public static List<Mahnung> mahnungenZu(long belegId)
         {
             queryInfo info = new queryInfo();
-            queryGenerator gen = new queryGenerator(typeof(Mahnung), 0, "", "", 1,
-                "SELECT * FROM `" + SchoDatabaseObjekt.construct<Mahnung>(true).databaseName + "` WHERE beleg_ID = @beleg_ID ORDER BY Mahnstufe");
+            queryGenerator gen = new queryGenerator(typeof(Mahnung), 0, "Mahnstufe", "", 1,
+                "SELECT * FROM `" + SchoDatabaseObjekt.construct<Mahnung>(true).databaseName + "` WHERE beleg_ID = @beleg_ID");
             gen.Parameters.Add(new global::database.databaseParameter("@beleg_ID", belegId));
             info.addQueryType(typeof(Mahnung), gen);
             return SchoDatabaseObjekt.db_load_list<Mahnung>(info).getListe().ToList();

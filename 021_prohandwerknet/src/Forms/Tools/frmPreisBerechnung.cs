@@ -91,6 +91,8 @@ namespace pro.handwerk.net.Forms.Tools
             this.kalk.Vp_brutto_material = Math.Round(this.kalk.Katalogpreis * this.kalk.Ek_faktor * this.kalk.Vk_faktor, 2);
             this.kalk.Vp_brutto_installation = Math.Round(this.kalk.Inst_zeit * this.kalk.Soll_erloes * this.kalk.Red_faktor, 2);
             this.kalk.Einheitspreis = this.kalk.Vp_brutto_material + this.kalk.Vp_brutto_installation;
+            // Mono's BindingSource does not pass the item's changes on to the boxes by itself.
+            this.bindingSourceKalkulation.ResetBindings(false);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
