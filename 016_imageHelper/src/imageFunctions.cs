@@ -27,8 +27,10 @@ namespace imageHelper
 
             Bitmap bitmap = new Bitmap(destWidth, destHeight, System.Drawing.Imaging.PixelFormat.Format32bppPArgb);
             // Copying the DPI keeps the printed size proportional to the source instead of taking
-            // the default resolution.
-            bitmap.SetResolution((float)horResolution, (float)verResolution);
+            // the default resolution. libgdiplus reports 0 DPI for pictures read back from bytes;
+            // those keep the default.
+            if (horResolution > 0 && verResolution > 0)
+                bitmap.SetResolution((float)horResolution, (float)verResolution);
 
             Graphics graph = Graphics.FromImage(bitmap);
             graph.Clear(Color.Transparent);
@@ -59,7 +61,8 @@ namespace imageHelper
             int destWidth = (int)(destHeight * aspectRatio);
 
             Bitmap bitmap = new Bitmap(destWidth, destHeight, System.Drawing.Imaging.PixelFormat.Format32bppPArgb);
-            bitmap.SetResolution((float)horResolution, (float)verResolution);
+            if (horResolution > 0 && verResolution > 0)
+                bitmap.SetResolution((float)horResolution, (float)verResolution);
 
             Graphics graph = Graphics.FromImage(bitmap);
             graph.Clear(Color.Transparent);
@@ -108,7 +111,8 @@ namespace imageHelper
 
             //New image
             Bitmap bitmap = new Bitmap(Width, Height, System.Drawing.Imaging.PixelFormat.Format32bppPArgb);
-            bitmap.SetResolution((float)imgPhoto.HorizontalResolution, (float)imgPhoto.VerticalResolution);
+            if (imgPhoto.HorizontalResolution > 0 && imgPhoto.VerticalResolution > 0)
+                bitmap.SetResolution((float)imgPhoto.HorizontalResolution, (float)imgPhoto.VerticalResolution);
             Graphics graph = Graphics.FromImage(bitmap);
 
             //stretch image to fit bounded dimensions

@@ -8,12 +8,11 @@ namespace Tests.CoreLibs
 {
     public class ImageTests
     {
-        // A picture as read from a file carries its resolution; a bare Bitmap under Mono has none.
-        static Bitmap Photo(int width, int height)
+        // A picture read back from bytes, as the program stores them: libgdiplus gives it 0 DPI.
+        static Image Photo(int width, int height)
         {
-            var img = new Bitmap(width, height);
-            img.SetResolution(96, 96);
-            return img;
+            using (var bmp = new Bitmap(width, height))
+                return imageFunctions.byteArrayToImage(imageFunctions.imageToByteArray(bmp));
         }
 
         [Fact]
