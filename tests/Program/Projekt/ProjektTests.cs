@@ -83,7 +83,7 @@ namespace Tests.Program.Projekt
 
         static Control C(Control f, string name)
         {
-            return f.Controls.Find(name, true).Single();
+            return f.Controls.Find(name, true).Distinct().Single();
         }
 
         static void Klicke(Control f, string name)
@@ -324,6 +324,86 @@ namespace Tests.Program.Projekt
             Assert.Equal(144m, Convert.ToDecimal(beleg["Gesamtpreis_netto"]));
             Assert.Equal(bsm.Id, Convert.ToInt64(beleg["LieferantId"]));
             Assert.Equal(p.Id, Convert.ToInt64(beleg["ProjekteId"]));
+        }
+
+        /// <summary>
+        /// A building of a customer (factor 1.5) with its district master as supplier, and the
+        /// service catalogue entry KS2 (two executions a year).
+        /// </summary>
+        static AbsProjekt Liegenschaft()
+        {
+            var katalog = Speichere(new Kataloge { KatalogName = "Leistungskatalog", Webid = 13 });
+            pro.handwerk.net.Klassen.Helper.KatalogHelper.createDatabases(katalog.Id);
+            SchoDatabaseObjekt.loadQuery("INSERT INTO `" + katalog.Id + "_artikel` (ArtikelNr, Matchcode, Bezeichnung, Uvp_preis) VALUES ('KS2', 'KS2', 'Kehren Schornstein', 30)");
+            programSettings.fillLeistungskatalog_Pritalix();
+            Kunden k = SchoDatabaseObjekt.construct<Kunden>(true);
+            k.Name = "Hausverwaltung Nord";
+            k.Faktor = 1.5m;
+            Speichere(k);
+            Lieferant bsm = SchoDatabaseObjekt.construct<Lieferant>(true);
+            bsm.Name = "Bezirk Nord";
+            Speichere(bsm);
+            return Speichere(new AbsProjekt { ProjektName = "H1/001", KundenId = k.Id, lieferantId = bsm.Id });
+        }
+
+        [Fact]
+        public void LiegenschaftErfasstLeistungPerKuerzelAusDemKatalog()
+        {
+            Oeffne("PRITALIX");
+            var p = Liegenschaft();
+            var edit = new projektEditPritalix(p.Id.ToString());
+            Zeige(edit, () =>
+            {
+                Klicke(edit, "btnAddLeistung");
+                var grid = (DataGridView)C(edit, "dgvLeistungen");
+                grid.CurrentCell = grid.Rows[0].Cells["artikelNrDataGridViewTextBoxColumn"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "ks2";
+                grid.EndEdit();
+                Assert.Equal("Gesamt AW: 30,00\nGesamt Euro: 45,00", C(edit, "lblSummeLeistungen").Text);
+                Klicke(edit, "btnSave");
+            });
+            DataRow l = Sql("SELECT * FROM leistungen").Rows.Cast<DataRow>().Single();
+            Assert.Equal("KS2", l["ArtikelNr"]);
+            Assert.Equal("Kehren Schornstein", l["Bezeichnung"]);
+            Assert.Equal(30m, Convert.ToDecimal(l["AW"]));
+            Assert.Equal(2L, Convert.ToInt64(l["Durchfuehrung"]));
+            Assert.Equal(0L, Convert.ToInt64(l["IstVerlaufLeistung"]));
+        }
+
+        [Fact]
+        public void RechnungAusDenLeistungenDerEingangsrechnungMitAusfuehrungsterminen()
+        {
+            Oeffne("PRITALIX");
+            var p = Liegenschaft();
+            Speichere(new NrKreise { KreisName = "RECHNUNG", BelegJahr = 2024, Von = 1, Bis = 999, Erhoehung = 1, VorZeichen = "R-" });
+            var lv = new Leistungsverlauf { ProjektId = p.Id, Datum = "15.03.2024", RechnungsNr = "4711", BelegJahr = 2024 };
+            lv.Ausfuehrungstermine.addItem(new Ausfuehrungstermin { DatumVerlauf = "12.03.2024" });
+            Speichere(lv);
+            Speichere(new Leistung { ProjektId = p.Id, IstVerlaufLeistung = true, DatumVerlauf = "15.03.2024", ArtikelNr = "KS2", Bezeichnung = "Kehren Schornstein", Anzahl = 2, AW = 30, Faktor = 1, Durchfuehrung = 2, Sort = 1 });
+            var edit = new projektEditPritalix(p.Id.ToString());
+            Zeige(edit, () =>
+            {
+                // Take the services of the incoming invoice into the building: all are selected.
+                Klicke(edit, "btnLeistungenUebernehmen");
+                var grid = (DataGridView)C(edit, "dgvLeistungen");
+                Assert.True((bool)grid.Rows[0].Cells["colBerechnen"].Value);
+                Klicke(edit, "btnCreateRechnung");
+                Klicke(Fenster<belegEditSizable>(), "btnSave");
+            }, DialogResult.Yes, f =>
+            {
+                if (f is pro.handwerk.net.Forms.Projekt.frmAusfuehrungstermine) Klicke(f, "btnOk");
+            });
+            DataRow r = Sql("SELECT * FROM belege").Rows.Cast<DataRow>().Single();
+            Assert.Equal("RECHNUNG", r["BelegArt"]);
+            Assert.Equal("R-1", r["BelegNr"]);
+            Assert.Equal("4711", r["freieBelegNr"]);
+            Assert.Contains("12.03.2024", r["ZusatzFeld2"].ToString());
+            DataRow pos = Sql("SELECT * FROM " + SchoDatabaseObjekt.construct<BelegPosition>(true).databaseName).Rows.Cast<DataRow>().Single();
+            Assert.Equal("KS2", pos["ArtikelNr"]);
+            Assert.Equal(2m, Convert.ToDecimal(pos["Menge"]));
+            Assert.Equal(30m, Convert.ToDecimal(pos["EinzelPreis"]));
+            Assert.Equal(1.5m, Convert.ToDecimal(pos["Faktor"]));
         }
     }
 }

@@ -14,7 +14,7 @@ namespace pro.handwerk.net.Forms.Projekt
         private System.Windows.Forms.DataGridViewTextBoxColumn colAW;
         private System.Windows.Forms.DataGridViewImageColumn colStatus;
         private System.Windows.Forms.DataGridViewTextBoxColumn colDatum;
-        private pagingGridView dgvLeistungen;
+        private pagingGridView dgvVerlaufLeistungen;
         private pagingGridView dgvTermine;
 
         /// <summary>
@@ -47,11 +47,11 @@ namespace pro.handwerk.net.Forms.Projekt
             this.colAW = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colStatus = new System.Windows.Forms.DataGridViewImageColumn();
             this.colDatum = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvLeistungen = new pagingGridView();
+            this.dgvVerlaufLeistungen = new pagingGridView();
             this.dgvTermine = new pagingGridView();
             ((System.ComponentModel.ISupportInitialize)(this.leistungenBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.termineBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvLeistungen)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvVerlaufLeistungen)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvTermine)).BeginInit();
             this.SuspendLayout();
             // 
@@ -107,32 +107,32 @@ namespace pro.handwerk.net.Forms.Projekt
             this.colDatum.HeaderText = "Datum";
             this.colDatum.Name = "colDatum";
             // 
-            // dgvLeistungen
+            // dgvVerlaufLeistungen
             // 
-            this.dgvLeistungen.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dgvVerlaufLeistungen.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
                         this.colArtikelNr,
                         this.colBezeichnung,
                         this.colAnzahl,
                         this.colFaktor,
                         this.colAW});
-            this.dgvLeistungen.AllowUserToAddRows = false;
-            this.dgvLeistungen.AllowUserToDeleteRows = false;
-            this.dgvLeistungen.AllowUserToResizeRows = false;
-            this.dgvLeistungen.AutoGenerateColumns = false;
-            this.dgvLeistungen.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dgvLeistungen.BackgroundColor = System.Drawing.SystemColors.Control;
-            this.dgvLeistungen.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dgvLeistungen.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            this.dgvLeistungen.DataSource = this.leistungenBindingSource;
-            this.dgvLeistungen.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvLeistungen.MultiSelect = false;
-            this.dgvLeistungen.ReadOnly = true;
-            this.dgvLeistungen.RowHeadersVisible = false;
-            this.dgvLeistungen.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvLeistungen.Name = "dgvLeistungen";
-            this.dgvLeistungen.TabIndex = 0;
-            this.dgvLeistungen.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dgvLeistungen_MouseDown);
-            this.dgvLeistungen.MouseMove += new System.Windows.Forms.MouseEventHandler(this.dgvLeistungen_MouseMove);
+            this.dgvVerlaufLeistungen.AllowUserToAddRows = false;
+            this.dgvVerlaufLeistungen.AllowUserToDeleteRows = false;
+            this.dgvVerlaufLeistungen.AllowUserToResizeRows = false;
+            this.dgvVerlaufLeistungen.AutoGenerateColumns = false;
+            this.dgvVerlaufLeistungen.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvVerlaufLeistungen.BackgroundColor = System.Drawing.SystemColors.Control;
+            this.dgvVerlaufLeistungen.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.dgvVerlaufLeistungen.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dgvVerlaufLeistungen.DataSource = this.leistungenBindingSource;
+            this.dgvVerlaufLeistungen.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvVerlaufLeistungen.MultiSelect = false;
+            this.dgvVerlaufLeistungen.ReadOnly = true;
+            this.dgvVerlaufLeistungen.RowHeadersVisible = false;
+            this.dgvVerlaufLeistungen.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvVerlaufLeistungen.Name = "dgvVerlaufLeistungen";
+            this.dgvVerlaufLeistungen.TabIndex = 0;
+            this.dgvVerlaufLeistungen.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dgvVerlaufLeistungen_MouseDown);
+            this.dgvVerlaufLeistungen.MouseMove += new System.Windows.Forms.MouseEventHandler(this.dgvVerlaufLeistungen_MouseMove);
             // 
             // dgvTermine
             // 
@@ -160,14 +160,14 @@ namespace pro.handwerk.net.Forms.Projekt
             // 
             // leistungsVergleichControl
             // 
-            this.Controls.Add(this.dgvLeistungen);
+            this.Controls.Add(this.dgvVerlaufLeistungen);
             this.Controls.Add(this.dgvTermine);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Size = new System.Drawing.Size(440, 300);
             this.Name = "leistungsVergleichControl";
             ((System.ComponentModel.ISupportInitialize)(this.leistungenBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.termineBindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvLeistungen)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvVerlaufLeistungen)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvTermine)).EndInit();
             this.ResumeLayout(false);
         }

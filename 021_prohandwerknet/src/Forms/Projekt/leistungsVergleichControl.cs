@@ -50,22 +50,22 @@ namespace pro.handwerk.net.Forms.Projekt
 
         private System.Drawing.Rectangle dragBox = System.Drawing.Rectangle.Empty;
 
-        private void dgvLeistungen_MouseDown(object sender, MouseEventArgs e)
+        private void dgvVerlaufLeistungen_MouseDown(object sender, MouseEventArgs e)
         {
             System.Drawing.Size d = SystemInformation.DragSize;
-            dragBox = dgvLeistungen.HitTest(e.X, e.Y).RowIndex >= 0
+            dragBox = dgvVerlaufLeistungen.HitTest(e.X, e.Y).RowIndex >= 0
                 ? new System.Drawing.Rectangle(e.X - d.Width / 2, e.Y - d.Height / 2, d.Width, d.Height)
                 : System.Drawing.Rectangle.Empty;
         }
 
-        private void dgvLeistungen_MouseMove(object sender, MouseEventArgs e)
+        private void dgvVerlaufLeistungen_MouseMove(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left && dragBox != System.Drawing.Rectangle.Empty && !dragBox.Contains(e.X, e.Y))
             {
-                Leistung l = dgvLeistungen.CurrentRow != null ? dgvLeistungen.CurrentRow.DataBoundItem as Leistung : null;
+                Leistung l = dgvVerlaufLeistungen.CurrentRow != null ? dgvVerlaufLeistungen.CurrentRow.DataBoundItem as Leistung : null;
                 dragBox = System.Drawing.Rectangle.Empty;
                 if (l != null)
-                    dgvLeistungen.DoDragDrop(l, DragDropEffects.Copy);
+                    dgvVerlaufLeistungen.DoDragDrop(l, DragDropEffects.Copy);
             }
         }
     }
