@@ -405,5 +405,43 @@ namespace Tests.Program.Projekt
             Assert.Equal(30m, Convert.ToDecimal(pos["EinzelPreis"]));
             Assert.Equal(1.5m, Convert.ToDecimal(pos["Faktor"]));
         }
+
+        [Fact]
+        public void BezirksmeisterSucheOrdnetDenLieferantenDerLiegenschaftZu()
+        {
+            Oeffne("PRITALIX");
+            var p = Liegenschaft();
+            p.lieferantId = 0;
+            p.Anschrift2 = "Hauptstr. 5";
+            p.Anschrift3 = "12345 Musterstadt";
+            Speichere(p);
+            Speichere(new CALBELOR { Vorname = "Hans", Nachname = "Kamin", Plz = "12345", Ort = "Musterstadt" });
+            Speichere(new CALBELOR { Vorname = "Otto", Nachname = "Russ", Plz = "99999", Ort = "Anderswo" });
+            Lieferant hans = SchoDatabaseObjekt.construct<Lieferant>(true);
+            hans.Name = "Hans Kamin";
+            Speichere(hans);
+            var edit = new projektEditPritalix(p.Id.ToString());
+            // Opening a building without supplier asks to determine it (Yes) through the district master search.
+            Zeige(edit, () => Assert.Equal("Hans Kamin", C(edit, "txtLieferant").Text), DialogResult.Yes, f =>
+            {
+                // The search lists the masters of the building's postcode and town; the user takes the one shown.
+                if (f is pro.handwerk.net.Forms.CALBELORSuche.calbelorSuche && ((DataGridView)C(f, "dgvCalbelor")).Rows.Count == 1)
+                    Klicke(f, "btnUebernehmen");
+            });
+            Assert.Equal(hans.Id, Convert.ToInt64(Sql("SELECT lieferantId FROM projekte WHERE Id = " + p.Id).Rows[0][0]));
+        }
+
+        [Fact]
+        public void JahreswechselSetztRechnungsverwaltungUndLieferantenstatistikZurueck()
+        {
+            Oeffne("PRITALIX");
+            var p = Liegenschaft();
+            Speichere(new Leistung { ProjektId = p.Id, ArtikelNr = "KS2", AW = 30, Durchfuehrung = 2, Rgv = 6 });
+            Speichere(new Leistung { ProjektId = p.Id, ArtikelNr = "KS2", AW = 30, Durchfuehrung = 2, Rgv = 6, IstVerlaufLeistung = true, DatumVerlauf = "15.03.2024" });
+            SchoDatabaseObjekt.loadQuery("UPDATE lieferanten SET StatistikGedruckt = 1");
+            Zeige(new Form(), () => Pritalix_Helper.Jahreswechsel(), DialogResult.Yes);
+            Assert.Equal(new[] { 0L, 6L }, Sql("SELECT Rgv FROM leistungen ORDER BY IstVerlaufLeistung").Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])));
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT MAX(StatistikGedruckt) FROM lieferanten").Rows[0][0]));
+        }
     }
 }
