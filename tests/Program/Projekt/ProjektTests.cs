@@ -42,7 +42,7 @@ namespace Tests.Program.Projekt
             sdb.theDatabase = programSettings.dbase;
             programm.GetMethod("createDatabase").Invoke(null, null);
             // The screens report to the main window's status line.
-            if (programSettings.Instance.mainForm == null) programSettings.Instance.mainForm = new mainForm();
+            if (!(programSettings.Instance.mainForm is Form) || ((Form)programSettings.Instance.mainForm).IsDisposed) programSettings.Instance.mainForm = new mainForm();
         }
 
         static DataTable Sql(string sql)
