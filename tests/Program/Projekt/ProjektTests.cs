@@ -42,7 +42,7 @@ namespace Tests.Program.Projekt
             sdb.theDatabase = programSettings.dbase;
             programm.GetMethod("createDatabase").Invoke(null, null);
             // The screens report to the main window's status line.
-            if (programSettings.Instance.mainForm == null) programSettings.Instance.mainForm = new mainForm();
+            if (!(programSettings.Instance.mainForm is Form) || ((Form)programSettings.Instance.mainForm).IsDisposed) programSettings.Instance.mainForm = new mainForm();
         }
 
         static DataTable Sql(string sql)
@@ -83,7 +83,7 @@ namespace Tests.Program.Projekt
 
         static Control C(Control f, string name)
         {
-            return f.Controls.Find(name, true).Single();
+            return f.Controls.Find(name, true).Distinct().Single();
         }
 
         static void Klicke(Control f, string name)
@@ -324,6 +324,124 @@ namespace Tests.Program.Projekt
             Assert.Equal(144m, Convert.ToDecimal(beleg["Gesamtpreis_netto"]));
             Assert.Equal(bsm.Id, Convert.ToInt64(beleg["LieferantId"]));
             Assert.Equal(p.Id, Convert.ToInt64(beleg["ProjekteId"]));
+        }
+
+        /// <summary>
+        /// A building of a customer (factor 1.5) with its district master as supplier, and the
+        /// service catalogue entry KS2 (two executions a year).
+        /// </summary>
+        static AbsProjekt Liegenschaft()
+        {
+            var katalog = Speichere(new Kataloge { KatalogName = "Leistungskatalog", Webid = 13 });
+            pro.handwerk.net.Klassen.Helper.KatalogHelper.createDatabases(katalog.Id);
+            SchoDatabaseObjekt.loadQuery("INSERT INTO `" + katalog.Id + "_artikel` (ArtikelNr, Matchcode, Bezeichnung, Uvp_preis) VALUES ('KS2', 'KS2', 'Kehren Schornstein', 30)");
+            programSettings.fillLeistungskatalog_Pritalix();
+            Kunden k = SchoDatabaseObjekt.construct<Kunden>(true);
+            k.Name = "Hausverwaltung Nord";
+            k.Faktor = 1.5m;
+            Speichere(k);
+            Lieferant bsm = SchoDatabaseObjekt.construct<Lieferant>(true);
+            bsm.Name = "Bezirk Nord";
+            Speichere(bsm);
+            return Speichere(new AbsProjekt { ProjektName = "H1/001", KundenId = k.Id, lieferantId = bsm.Id });
+        }
+
+        [Fact]
+        public void LiegenschaftErfasstLeistungPerKuerzelAusDemKatalog()
+        {
+            Oeffne("PRITALIX");
+            var p = Liegenschaft();
+            var edit = new projektEditPritalix(p.Id.ToString());
+            Zeige(edit, () =>
+            {
+                Klicke(edit, "btnAddLeistung");
+                var grid = (DataGridView)C(edit, "dgvLeistungen");
+                grid.CurrentCell = grid.Rows[0].Cells["artikelNrDataGridViewTextBoxColumn"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "ks2";
+                grid.EndEdit();
+                Assert.Equal("Gesamt AW: 30,00\nGesamt Euro: 45,00", C(edit, "lblSummeLeistungen").Text);
+                Klicke(edit, "btnSave");
+            });
+            DataRow l = Sql("SELECT * FROM leistungen").Rows.Cast<DataRow>().Single();
+            Assert.Equal("KS2", l["ArtikelNr"]);
+            Assert.Equal("Kehren Schornstein", l["Bezeichnung"]);
+            Assert.Equal(30m, Convert.ToDecimal(l["AW"]));
+            Assert.Equal(2L, Convert.ToInt64(l["Durchfuehrung"]));
+            Assert.Equal(0L, Convert.ToInt64(l["IstVerlaufLeistung"]));
+        }
+
+        [Fact]
+        public void RechnungAusDenLeistungenDerEingangsrechnungMitAusfuehrungsterminen()
+        {
+            Oeffne("PRITALIX");
+            var p = Liegenschaft();
+            Speichere(new NrKreise { KreisName = "RECHNUNG", BelegJahr = 2024, Von = 1, Bis = 999, Erhoehung = 1, VorZeichen = "R-" });
+            var lv = new Leistungsverlauf { ProjektId = p.Id, Datum = "15.03.2024", RechnungsNr = "4711", BelegJahr = 2024 };
+            lv.Ausfuehrungstermine.addItem(new Ausfuehrungstermin { DatumVerlauf = "12.03.2024" });
+            Speichere(lv);
+            Speichere(new Leistung { ProjektId = p.Id, IstVerlaufLeistung = true, DatumVerlauf = "15.03.2024", ArtikelNr = "KS2", Bezeichnung = "Kehren Schornstein", Anzahl = 2, AW = 30, Faktor = 1, Durchfuehrung = 2, Sort = 1 });
+            var edit = new projektEditPritalix(p.Id.ToString());
+            Zeige(edit, () =>
+            {
+                // Take the services of the incoming invoice into the building: all are selected.
+                Klicke(edit, "btnLeistungenUebernehmen");
+                var grid = (DataGridView)C(edit, "dgvLeistungen");
+                Assert.True((bool)grid.Rows[0].Cells["colBerechnen"].Value);
+                Klicke(edit, "btnCreateRechnung");
+                Klicke(Fenster<belegEditSizable>(), "btnSave");
+            }, DialogResult.Yes, f =>
+            {
+                if (f is pro.handwerk.net.Forms.Projekt.frmAusfuehrungstermine) Klicke(f, "btnOk");
+            });
+            DataRow r = Sql("SELECT * FROM belege").Rows.Cast<DataRow>().Single();
+            Assert.Equal("RECHNUNG", r["BelegArt"]);
+            Assert.Equal("R-1", r["BelegNr"]);
+            Assert.Equal("4711", r["freieBelegNr"]);
+            Assert.Contains("12.03.2024", r["ZusatzFeld2"].ToString());
+            DataRow pos = Sql("SELECT * FROM " + SchoDatabaseObjekt.construct<BelegPosition>(true).databaseName).Rows.Cast<DataRow>().Single();
+            Assert.Equal("KS2", pos["ArtikelNr"]);
+            Assert.Equal(2m, Convert.ToDecimal(pos["Menge"]));
+            Assert.Equal(30m, Convert.ToDecimal(pos["EinzelPreis"]));
+            Assert.Equal(1.5m, Convert.ToDecimal(pos["Faktor"]));
+        }
+
+        [Fact]
+        public void BezirksmeisterSucheOrdnetDenLieferantenDerLiegenschaftZu()
+        {
+            Oeffne("PRITALIX");
+            var p = Liegenschaft();
+            p.lieferantId = 0;
+            p.Anschrift2 = "Hauptstr. 5";
+            p.Anschrift3 = "12345 Musterstadt";
+            Speichere(p);
+            Speichere(new CALBELOR { Vorname = "Hans", Nachname = "Kamin", Plz = "12345", Ort = "Musterstadt" });
+            Speichere(new CALBELOR { Vorname = "Otto", Nachname = "Russ", Plz = "99999", Ort = "Anderswo" });
+            Lieferant hans = SchoDatabaseObjekt.construct<Lieferant>(true);
+            hans.Name = "Hans Kamin";
+            Speichere(hans);
+            var edit = new projektEditPritalix(p.Id.ToString());
+            // Opening a building without supplier asks to determine it (Yes) through the district master search.
+            Zeige(edit, () => Assert.Equal("Hans Kamin", C(edit, "txtLieferant").Text), DialogResult.Yes, f =>
+            {
+                // The search lists the masters of the building's postcode and town; the user takes the one shown.
+                if (f is pro.handwerk.net.Forms.CALBELORSuche.calbelorSuche && ((DataGridView)C(f, "dgvCalbelor")).Rows.Count == 1)
+                    Klicke(f, "btnUebernehmen");
+            });
+            Assert.Equal(hans.Id, Convert.ToInt64(Sql("SELECT lieferantId FROM projekte WHERE Id = " + p.Id).Rows[0][0]));
+        }
+
+        [Fact]
+        public void JahreswechselSetztRechnungsverwaltungUndLieferantenstatistikZurueck()
+        {
+            Oeffne("PRITALIX");
+            var p = Liegenschaft();
+            Speichere(new Leistung { ProjektId = p.Id, ArtikelNr = "KS2", AW = 30, Durchfuehrung = 2, Rgv = 6 });
+            Speichere(new Leistung { ProjektId = p.Id, ArtikelNr = "KS2", AW = 30, Durchfuehrung = 2, Rgv = 6, IstVerlaufLeistung = true, DatumVerlauf = "15.03.2024" });
+            SchoDatabaseObjekt.loadQuery("UPDATE lieferanten SET StatistikGedruckt = 1");
+            Zeige(new Form(), () => Pritalix_Helper.Jahreswechsel(), DialogResult.Yes);
+            Assert.Equal(new[] { 0L, 6L }, Sql("SELECT Rgv FROM leistungen ORDER BY IstVerlaufLeistung").Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])));
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT MAX(StatistikGedruckt) FROM lieferanten").Rows[0][0]));
         }
     }
 }
