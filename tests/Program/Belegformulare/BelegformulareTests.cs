@@ -43,7 +43,7 @@ namespace Tests.Program.Belegformulare
             programSettings.dbase.createInstance2(programSettings.settings);
             sdb.theDatabase = programSettings.dbase;
             programm.GetMethod("createDatabase").Invoke(null, null);
-            if (!(programSettings.Instance.mainForm is mainForm)) programSettings.Instance.mainForm = new mainForm();
+            if (!(programSettings.Instance.mainForm is mainForm m) || m.IsDisposed) programSettings.Instance.mainForm = new mainForm();
         }
 
         static DataTable Sql(string sql)
