@@ -154,6 +154,9 @@ namespace pro.handwerk.net
                 }
 
                 this.belegGruppeBindingSource.DataSource = this.belegGruppe;
+                // Ahead of the binding source, so it sees a new position before the grid does.
+                belegGruppe.posListe.ListChanged -= erstePosition_ListChanged;
+                belegGruppe.posListe.ListChanged += erstePosition_ListChanged;
                 this.belegPositionBindingSource.DataSource = this.belegGruppe.posListe;                
 
                 // Removing the handler before adding it keeps a repeated Load from subscribing
@@ -195,6 +198,20 @@ namespace pro.handwerk.net
             {
                 // Shown is raised in finally, so it happens even when setup above throws.
                 this.OnShown(new EventArgs());
+            }
+        }
+
+        /// <summary>
+        /// When the first position comes into an empty section from code (not typed into the new
+        /// row), Mono's grid moves its current cell onto the new row, adds a second, empty position
+        /// there and fails. The new row is taken away while that first position arrives.
+        /// </summary>
+        private void erstePosition_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemAdded && belegGruppe.posListe.Count == 1 && dgvBelegposition.Rows.Count == 1 && dgvBelegposition.Rows[0].IsNewRow && IsHandleCreated)
+            {
+                dgvBelegposition.AllowUserToAddRows = false;
+                BeginInvoke((Action)(() => dgvBelegposition.AllowUserToAddRows = true));
             }
         }
 

@@ -148,7 +148,8 @@ namespace Tests.Program.Belegformulare
         public void FrachtMwstRabattUndZuschlagWirkenAufDenBeleg()
         {
             Oeffne();
-            Beleg b = NeuerBeleg("ANGEBOT", "A-1", "Meier", Position("X-1", 2, 100m), Position("X-2", 1, 50m));
+            // The freight goes into the empty section, the other dialogs then act on it.
+            Beleg b = NeuerBeleg("ANGEBOT", "A-1", "Meier");
             b.BelegGruppen.getListe()[0].Zuschlag_aktiv = true;
             Speichere(b);
             var edit = new belegEdit(b.Id);
@@ -157,7 +158,8 @@ namespace Tests.Program.Belegformulare
                 Beleg beleg = Feld<Beleg>(edit, "beleg");
                 BelegGruppe g = beleg.BelegGruppen.getListe()[0];
                 Klicke(edit, "btnFrachtkosten");
-                BelegPosition fracht = g.BelegPositionen.getListe().Single(p => p.ArtikelNr == "FRACHT");
+                BelegPosition fracht = g.BelegPositionen.getListe().Single();
+                Assert.Equal("FRACHT", fracht.ArtikelNr);
                 Assert.Equal(25m, fracht.EinzelPreis);
                 Assert.False(fracht.Rabattfaehig);
 
