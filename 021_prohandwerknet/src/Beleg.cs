@@ -1282,7 +1282,7 @@ namespace pro.handwerk.net
             {
                 dt.Columns.Add(new DataColumn(pi.Name, Nullable.GetUnderlyingType(pi.PropertyType) ?? pi.PropertyType));
             }
-            foreach (string spalte in new[] { "mwstLabels", "mwstBetraege", "summenText", "AbbuchungstextOben", "AbbuchungstextUnten" })
+            foreach (string spalte in new[] { "mwstLabels", "mwstBetraege", "summenText", "AbbuchungstextOben", "AbbuchungstextUnten", "awAusweisung", "terminAusweisung" })
             {
                 dt.Columns.Add(new DataColumn(spalte, typeof(string)));
             }

@@ -130,9 +130,13 @@ namespace pro.handwerk.net
                 printDialog.FormClosing += new FormClosingEventHandler(printDialog_FormClosing);
                 printDialog.ShowDialog();
                 // The settings and postservice handlers are detached once the modal dialog
-                // returns. The FormClosing handler detaches itself, then disposes the dialog.
+                // returns, and the dialog is disposed. The FormClosing handler only detaches
+                // itself: the dialog also closes itself from inside its own events (export for the
+                // Postservice), where disposing it would pull the form from under the running
+                // handler.
                 printDialog.OnSettingsClicked -= printDialog_OnSettingsClicked;
                 printDialog.OnPostserviceClicked -= printDialog_OnPostserviceClicked;
+                printDialog.Dispose();
             }
             else
             {
@@ -295,7 +299,6 @@ namespace pro.handwerk.net
                 ((frmPrintDialog)sender).FormClosing -= new FormClosingEventHandler(printDialog_FormClosing);
                 ((frmPrintDialog)sender).OnSettingsClicked -= printDialog_OnSettingsClicked;
                 ((frmPrintDialog)sender).OnPostserviceClicked -= printDialog_OnPostserviceClicked;
-                ((frmPrintDialog)sender).Dispose();
                 sender = null;
 
                 // Reset last, after all saves triggered by the dialog, so closing the editor does

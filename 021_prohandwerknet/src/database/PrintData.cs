@@ -247,7 +247,7 @@ namespace pro.handwerk.net.database
 				_bildFuss = value;
 			}
 		}
-		string _fusstext1;
+		string _fusstext1 = "";
 		[dbAttribute()]
 		public string Fusstext1
 		{
@@ -265,7 +265,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext2;
+		string _fusstext2 = "";
 		[dbAttribute()]
 		public string Fusstext2
 		{
@@ -280,7 +280,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext3;
+		string _fusstext3 = "";
 		[dbAttribute()]
 		public string Fusstext3
 		{
@@ -295,7 +295,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext4;
+		string _fusstext4 = "";
 		[dbAttribute()]
 		public string Fusstext4
 		{
@@ -310,7 +310,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext5;
+		string _fusstext5 = "";
 		[dbAttribute()]
 		public string Fusstext5
 		{
@@ -325,7 +325,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext6;
+		string _fusstext6 = "";
 		[dbAttribute()]
 		public string Fusstext6
 		{
@@ -340,7 +340,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext7;
+		string _fusstext7 = "";
 		[dbAttribute()]
 		public string Fusstext7
 		{
@@ -355,7 +355,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext8;
+		string _fusstext8 = "";
 		[dbAttribute()]
 		public string Fusstext8
 		{
@@ -370,7 +370,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext9;
+		string _fusstext9 = "";
 		[dbAttribute()]
 		public string Fusstext9
 		{
@@ -385,7 +385,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext10;
+		string _fusstext10 = "";
 		[dbAttribute()]
 		public string Fusstext10
 		{
@@ -400,7 +400,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext11;
+		string _fusstext11 = "";
 		[dbAttribute()]
 		public string Fusstext11
 		{
@@ -415,7 +415,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext12;
+		string _fusstext12 = "";
 		[dbAttribute()]
 		public string Fusstext12
 		{
@@ -430,7 +430,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext13;
+		string _fusstext13 = "";
 		[dbAttribute()]
 		public string Fusstext13
 		{
@@ -445,7 +445,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext14;
+		string _fusstext14 = "";
 		[dbAttribute()]
 		public string Fusstext14
 		{
@@ -460,7 +460,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext15;
+		string _fusstext15 = "";
 		[dbAttribute()]
 		public string Fusstext15
 		{
@@ -475,7 +475,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext16;
+		string _fusstext16 = "";
 		[dbAttribute()]
 		public string Fusstext16
 		{
@@ -490,7 +490,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext17;
+		string _fusstext17 = "";
 		[dbAttribute()]
 		public string Fusstext17
 		{
@@ -505,7 +505,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext18;
+		string _fusstext18 = "";
 		[dbAttribute()]
 		public string Fusstext18
 		{
@@ -520,7 +520,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext19;
+		string _fusstext19 = "";
 		[dbAttribute()]
 		public string Fusstext19
 		{
@@ -535,7 +535,7 @@ namespace pro.handwerk.net.database
 			}
 		}
 
-		string _fusstext20;
+		string _fusstext20 = "";
 		[dbAttribute()]
 		public string Fusstext20
 		{

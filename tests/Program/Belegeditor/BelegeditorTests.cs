@@ -46,6 +46,7 @@ namespace Tests.Program.Belegeditor
             programSettings.dbase = new db();
             programSettings.settings = new dbsettings { createDb = true, strAppPath = ordner, strDatabasePath = Path.Combine(ordner, "Data", "Db") + Path.DirectorySeparatorChar };
             Konfiguration.Instance.NetworkMysql = false;
+            Konfiguration.Instance.usePostservice = false;
             programSettings.dbase.createInstance(programSettings.settings);
             programSettings.dbase.createInstance2(programSettings.settings);
             sdb.theDatabase = programSettings.dbase;
@@ -71,7 +72,12 @@ namespace Tests.Program.Belegeditor
                     else if (antworten.ContainsKey(name))
                     {
                         gesehen.Add(f);
-                        f.BeginInvoke((Action)(() => { try { antworten[name](f); } catch (OperationCanceledException) { } }));
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            try { antworten[name](f); }
+                            catch (OperationCanceledException) { }
+                            catch (Exception ex) { meldungen.Add(ex.ToString()); f.Close(); }
+                        }));
                     }
                 }
             };
@@ -187,6 +193,87 @@ namespace Tests.Program.Belegeditor
             Assert.Contains("119,00", text);
             // Printed without booking: the invoice stays open.
             Assert.False(Convert.ToBoolean(Sql("SELECT Gebucht FROM `belege`").Rows[0][0]));
+        }
+
+        static int FreierPort()
+        {
+            var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        [Fact]
+        public void MailSendetDenBelegAlsPdfAnDenEmpfaenger()
+        {
+            int smtp = FreierPort();
+            using (var server = new VendorServer.Server(FreierPort(), Path.Combine(ordner, "server"), smtp))
+            {
+                programSettings.Instance.MitarbeiterEmail = "buero@handwerk.example";
+                programSettings.Instance.Mitarbeiter_Mail_Servername = "127.0.0.1";
+                programSettings.Instance.Mitarbeiter_Mail_Port = smtp.ToString();
+                programSettings.Instance.Mitarbeiter_Mail_Benutzername = "buero";
+                programSettings.Instance.Mitarbeiter_Mail_Passwort = "geheim";
+                Konfiguration.Instance.useMapi = false;
+                belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
+                bool gesendet = false;
+                antworten["frmSendMail"] = f =>
+                {
+                    var export = f.Controls.Find("btnExport", true).Single();
+                    if (!gesendet)
+                    {
+                        f.Controls.Find("txtMailadresse", true).Single().Text = "karl@kunde.example";
+                        ((CheckBox)f.Controls.Find("cbAcro", true).Single()).Checked = true;
+                        gesendet = true;
+                        ((Button)export).PerformClick();
+                    }
+                    else if (export.Enabled)
+                    {
+                        f.Close();
+                        return;
+                    }
+                    gesehen.Remove(f);
+                };
+                Klick(editor, "btnSendMail");
+
+                Assert.Empty(meldungen);
+                string eml = File.ReadAllText(server.Smtp.Messages().Single());
+                Assert.Contains("karl@kunde.example", eml);
+                Assert.Contains("Angebot - AN-1000", eml);
+                Assert.Contains("AN-1000.pdf", eml);
+            }
+        }
+
+        [Fact]
+        public void PostserviceKnopfGibtDenBelegAlsBriefAnDenPostservice()
+        {
+            programSettings.firmenVersion = "PRITALIX";
+            // The print settings' box "Postservice" (margins for the letter service) is on.
+            Konfiguration.Instance.usePostservice = true;
+            Konfiguration.Instance.PfadPostserviceDB = Path.Combine(ordner, "post");
+            Directory.CreateDirectory(Konfiguration.Instance.PfadPostserviceDB);
+            programSettings.Instance.postservice = new TelvaLio.DexPostservice();
+            Assert.True(programSettings.Instance.postservice.Initialize(Konfiguration.Instance.PfadPostserviceDB, "Malerbetrieb Muster", "4711", "", ""));
+            belegEditSizable editor = NeuerBeleg(Belegarten.RECHNUNG);
+            antworten["frmPrintDialog"] = f =>
+            {
+                Button post = (Button)Druckdialog(f).Controls.Find("btnPostservice", true).Single();
+                Assert.True(post.Visible);
+                post.PerformClick();
+                f.Close();
+            };
+            Klick(editor, "btnDrucken");
+
+            Assert.Empty(meldungen);
+            Assert.True(TelvaLio.Classes.Database.DB.Instance.ProcessNewJobs());
+            TelvaLio.Classes.Auftrag brief = TelvaLio.Classes.Auftrag.GetAuftraege(null, true).Single();
+            Assert.Equal("Karl Kunde", brief.Name);
+            string pdf = Path.Combine(Konfiguration.Instance.PfadPostserviceDB, "RE-1000.pdf");
+            Assert.Equal(pdf, brief.Dokumente.Single().Dateiname);
+            Assert.Contains("Heizkörperventil", Text(pdf));
+            // Sent by post, the invoice is booked.
+            Assert.True(Convert.ToBoolean(Sql("SELECT Gebucht FROM `belege`").Rows[0][0]));
         }
     }
 }
