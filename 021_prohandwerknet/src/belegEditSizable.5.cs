@@ -176,9 +176,11 @@ namespace pro.handwerk.net
 
             draneTix.Klassen.mailSettings.Mail_Empfaenger = empfaenger;
             draneTix.Klassen.mailSettings.Mail_Servername = programSettings._instance.Mitarbeiter_Mail_Servername;
-            // Convert.ToInt32 throws FormatException for non-numeric port text. A null string
-            // gives port 0.
-            draneTix.Klassen.mailSettings.Mail_Port = Convert.ToInt32(programSettings._instance.Mitarbeiter_Mail_Port);
+            // An employee without a mail port (empty or non-numeric text) gives port 0, so the
+            // document still prints.
+            int port;
+            int.TryParse(programSettings._instance.Mitarbeiter_Mail_Port, out port);
+            draneTix.Klassen.mailSettings.Mail_Port = port;
             draneTix.Klassen.mailSettings.Mail_SSL = programSettings._instance.Mitarbeiter_Mail_SSL;
             draneTix.Klassen.mailSettings.Mail_Benutzername = programSettings._instance.Mitarbeiter_Mail_Benutzername;
             draneTix.Klassen.mailSettings.Mail_Passwort = programSettings._instance.Mitarbeiter_Mail_Passwort;
@@ -391,8 +393,18 @@ namespace pro.handwerk.net
             // Convert.ToDateTime throws FormatException for unparseable MandatsDatum or
             // AusfuehrungsDatum text. A null string gives DateTime.MinValue. BelegNr is passed
             // both as reference and as purpose.
-            return (lih.addLastschrift(beleg.BelegNr, k.Kundennummer, Convert.ToDateTime(b.MandatsDatum), b.Iban, b.Bic, k.Name, "", beleg.BelegNr,
-                beleg.belegDatumAsDateTime, Convert.ToDateTime(beleg.AusfuehrungsDatum), (double)beleg.Gesamtpreis_brutto));
+            try
+            {
+                return (lih.addLastschrift(beleg.BelegNr, k.Kundennummer, Convert.ToDateTime(b.MandatsDatum), b.Iban, b.Bic, k.Name, "", beleg.BelegNr,
+                    beleg.belegDatumAsDateTime, Convert.ToDateTime(beleg.AusfuehrungsDatum), (double)beleg.Gesamtpreis_brutto));
+            }
+            catch (Exception)
+            {
+                // A register that cannot be opened (no OLE DB provider for the Access file) counts
+                // as a failed debit; the caller reports it. Thrown from the print dialog's closing,
+                // it would keep the dialog from closing.
+                return 0;
+            }
         }
 
         private void Timer_Tick(object sender, EventArgs e)

@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using database;
 using pro.handwerk.net;
 using pro.handwerk.net.Klassen.Settings;
+using pro.handwerk.net.database;
 using Xunit;
 
 namespace Tests.Program.Belegeditor
@@ -43,6 +44,8 @@ namespace Tests.Program.Belegeditor
             programSettings.Instance.strAppPath = ordner;
             programSettings.Instance.strExportPath = Path.Combine(ordner, "Export");
             programSettings.Instance.MitarbeiterName = "Max Bearbeiter";
+            // An employee without mail settings.
+            programSettings.Instance.Mitarbeiter_Mail_Port = "";
             programSettings.dbase = new db();
             programSettings.settings = new dbsettings { createDb = true, strAppPath = ordner, strDatabasePath = Path.Combine(ordner, "Data", "Db") + Path.DirectorySeparatorChar };
             Konfiguration.Instance.NetworkMysql = false;
@@ -51,6 +54,8 @@ namespace Tests.Program.Belegeditor
             programSettings.dbase.createInstance2(programSettings.settings);
             sdb.theDatabase = programSettings.dbase;
             programm.GetMethod("createDatabase").Invoke(null, null);
+            // Without a licence key: demo mode with every document type (as at the start).
+            programSettings.checkLizenz();
             // The main window shows the status line the screens write to.
             programSettings.Instance.mainForm = new mainForm();
             // The number ranges of this year, as the user sets them up (Nummernkreise).
@@ -82,12 +87,25 @@ namespace Tests.Program.Belegeditor
                 }
             };
             timer.Start();
+            Application.ThreadException += fehler;
+        }
+
+        /// <summary>An exception in an event handler, as the program's message loop reports it.</summary>
+        void fehler(object sender, ThreadExceptionEventArgs e)
+        {
+            meldungen.Add(e.Exception.Message);
         }
 
         public void Dispose()
         {
+            Application.ThreadException -= fehler;
             timer.Dispose();
             host.Dispose();
+        }
+
+        static IEnumerable<Control> Alle(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
         }
 
         static DataTable Sql(string sql)
@@ -110,9 +128,10 @@ namespace Tests.Program.Belegeditor
         /// A new document in the editor as the menu opens it: type, recipient and one position
         /// (2 x 50.00 at 19 % VAT, an article of catalogue 1) added through the section editor.
         /// </summary>
-        belegEditSizable NeuerBeleg(Belegarten art)
+        belegEditSizable NeuerBeleg(Belegarten art, Kunden kunde = null)
         {
-            var editor = new belegEditSizable { Dock = DockStyle.Fill };
+            var editor = kunde == null ? new belegEditSizable() : new belegEditSizable(true, kunde);
+            editor.Dock = DockStyle.Fill;
             host.Controls.Add(editor);
             editor.OnShown(EventArgs.Empty);
             Beleg b = Feld<Beleg>(editor, "beleg");
@@ -274,6 +293,66 @@ namespace Tests.Program.Belegeditor
             Assert.Contains("Heizkörperventil", Text(pdf));
             // Sent by post, the invoice is booked.
             Assert.True(Convert.ToBoolean(Sql("SELECT Gebucht FROM `belege`").Rows[0][0]));
+        }
+
+        [Fact]
+        public void GebuchteLastschriftRechnungGehtInsSepaRegister()
+        {
+            var kunde = SchoDatabaseObjekt.construct<Kunden>(true);
+            kunde.Name = "Karl Kunde";
+            kunde.Kundennummer = "K-1001";
+            kunde.Zahlart = Zahlarten.LASTSCHRIFT.ToString();
+            kunde.AdressBezeichnungen.addItem(new personBezeichnungKunde { Bezeichnung = "Privat", PersonObjekt = new Person { Anrede = "Herr", Vorname = "Karl", Nachname = "Kunde", Ort = "Kundenstadt" } });
+            kunde.Bankverbindungen.addItem(new Bankverbindung { Bankname = "Musterbank", Iban = "DE02120300000000202051", Bic = "BYLADEM1001", MandatsDatum = "01.02.2024", UseForLastschrift = true });
+            SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject(null, kunde), true);
+            belegEditSizable editor = NeuerBeleg(Belegarten.RECHNUNG, kunde);
+            Beleg b = Feld<Beleg>(editor, "beleg");
+            Assert.Equal("DE02120300000000202051", b.Iban);
+            Assert.Equal("K-1001", b.SepaMandatsId);
+
+            // Without the SEPA folder of the settings an unbooked direct-debit invoice is not printed.
+            Konfiguration.Instance.Sepapfad = "";
+            antworten["frmPrintDialog"] = f => f.Close();
+            Klick(editor, "btnDrucken");
+            Assert.Contains("SEPA", meldungen.Single());
+            Assert.DoesNotContain(gesehen, f => f is draneTix.frmPrintDialog);
+
+            // With it: debit date asked, printed and booked; the debit goes into the register there.
+            meldungen.Clear();
+            Konfiguration.Instance.Sepapfad = Path.Combine(ordner, "sepa");
+            Directory.CreateDirectory(Konfiguration.Instance.Sepapfad);
+            antworten["frmLastschriftDatum"] = f => f.Close();
+            antworten["frmPrintDialog"] = f =>
+            {
+                Druckdialog(f).InBuchhaltungSpeichern = true;
+                f.Close();
+            };
+            Klick(editor, "btnDrucken");
+            Assert.True(Convert.ToBoolean(Sql("SELECT Gebucht FROM `belege`").Rows[0][0]));
+            // The register is an Access file (OLE DB): made from its template here, written on Windows.
+            Assert.True(File.Exists(Path.Combine(Konfiguration.Instance.Sepapfad, "XLastschrift.mdb")));
+        }
+
+        [Fact]
+        public void AngebotWirdZurRechnungUmgewandelt()
+        {
+            belegEditSizable angebot = NeuerBeleg(Belegarten.ANGEBOT);
+            Feld<Beleg>(angebot, "beleg").Rabatt = 10;
+            Klick(angebot, "btnSave");
+            Assert.Equal(107.10m, Convert.ToDecimal(Sql("SELECT Gesamtpreis_brutto FROM `belege`").Rows[0][0]));
+
+            // Choosing another type in the saved offer asks, then opens the invoice made from it.
+            host.Show();
+            antworten["confirmForm"] = f => f.DialogResult = DialogResult.OK;
+            ((ComboBox)angebot.Controls.Find("cmbBelegArt", true).Single()).SelectedValue = Belegarten.RECHNUNG.ToString();
+            belegEditSizable rechnung = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().Single(e => e != angebot);
+            Assert.Equal("ANGEBOT", Feld<Beleg>(angebot, "beleg").BelegArt);
+            Klick(rechnung, "btnSave");
+
+            DataTable belege = Sql("SELECT BelegNr, BelegArt, Gesamtpreis_brutto FROM `belege` ORDER BY Id");
+            Assert.Equal(new[] { "AN-1000", "RE-1000" }, belege.Rows.Cast<DataRow>().Select(r => r["BelegNr"].ToString()).ToArray());
+            Assert.Equal(107.10m, Convert.ToDecimal(belege.Rows[1]["Gesamtpreis_brutto"]));
+            Assert.Equal(2, Sql("SELECT * FROM `beleg_position` WHERE Bezeichnung = 'Heizkörperventil'").Rows.Count);
         }
     }
 }
