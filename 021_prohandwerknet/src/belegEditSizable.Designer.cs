@@ -20,6 +20,8 @@ namespace pro.handwerk.net
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.btnVorlageSpeichern = new SchoButton();
+            this.btnBankverbindung = new SchoButton();
             this.timer = new System.Windows.Forms.Timer(this.components);
             this.tpZahlungsfrist = new System.Windows.Forms.TabPage();
             this.dtpZahlungsfrist = new System.Windows.Forms.DateTimePicker();
@@ -1030,6 +1032,7 @@ namespace pro.handwerk.net
             this.tabPage1.Controls.Add(this.txtIban);
             this.tabPage1.Controls.Add(this.transparentLabel24);
             this.tabPage1.Controls.Add(this.txtBic);
+            this.tabPage1.Controls.Add(this.btnBankverbindung);
             this.tabPage1.Location = new System.Drawing.Point(4, 22);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
@@ -1112,6 +1115,18 @@ namespace pro.handwerk.net
             this.txtBic.Size = new System.Drawing.Size(269, 20);
             this.txtBic.TabIndex = 4;
             this.txtBic.UACAffected = true;
+            // 
+            // btnBankverbindung
+            // 
+            this.btnBankverbindung.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnBankverbindung.Location = new System.Drawing.Point(113, 120);
+            this.btnBankverbindung.Name = "btnBankverbindung";
+            this.btnBankverbindung.Size = new System.Drawing.Size(182, 22);
+            this.btnBankverbindung.TabIndex = 5;
+            this.btnBankverbindung.Text = "BANKVERBINDUNG";
+            this.btnBankverbindung.UACAffected = true;
+            this.btnBankverbindung.UseVisualStyleBackColor = true;
+            this.btnBankverbindung.Click += new System.EventHandler(this.btnBankverbindung_Click);
             // 
             // tpBelegOptionen
             // 
@@ -2170,6 +2185,7 @@ namespace pro.handwerk.net
             this.tbIMPEXP.Controls.Add(this.btnExport);
             this.tbIMPEXP.Controls.Add(this.btnImport);
             this.tbIMPEXP.Controls.Add(this.btnExportXML);
+            this.tbIMPEXP.Controls.Add(this.btnVorlageSpeichern);
             this.tbIMPEXP.Location = new System.Drawing.Point(4, 22);
             this.tbIMPEXP.Name = "tbIMPEXP";
             this.tbIMPEXP.Padding = new System.Windows.Forms.Padding(3);
@@ -2252,6 +2268,18 @@ namespace pro.handwerk.net
             this.btnExportXML.UseVisualStyleBackColor = true;
             this.btnExportXML.Click += new System.EventHandler(this.btnExportXML_Click);
             // 
+            // btnVorlageSpeichern
+            // 
+            this.btnVorlageSpeichern.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnVorlageSpeichern.Location = new System.Drawing.Point(11, 86);
+            this.btnVorlageSpeichern.Name = "btnVorlageSpeichern";
+            this.btnVorlageSpeichern.Size = new System.Drawing.Size(182, 22);
+            this.btnVorlageSpeichern.TabIndex = 94;
+            this.btnVorlageSpeichern.Text = "ALS_TEMPLATE";
+            this.btnVorlageSpeichern.UACAffected = true;
+            this.btnVorlageSpeichern.UseVisualStyleBackColor = true;
+            this.btnVorlageSpeichern.Click += new System.EventHandler(this.btnVorlageSpeichern_Click);
+            // 
             // belegGruppeBindingSource
             // 
             this.belegGruppeBindingSource.DataSource = typeof(BelegGruppe);
@@ -2324,5 +2352,8 @@ namespace pro.handwerk.net
         }
 
         #endregion
+
+        private SchoButton btnVorlageSpeichern;
+        private SchoButton btnBankverbindung;
     }
 }
