@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using database;
 using pro.handwerk.net;
 using pro.handwerk.net.Klassen.Settings;
+using pro.handwerk.net.database;
 using Xunit;
 
 namespace Tests.Program.Belegeditor
@@ -43,13 +44,18 @@ namespace Tests.Program.Belegeditor
             programSettings.Instance.strAppPath = ordner;
             programSettings.Instance.strExportPath = Path.Combine(ordner, "Export");
             programSettings.Instance.MitarbeiterName = "Max Bearbeiter";
+            // An employee without mail settings.
+            programSettings.Instance.Mitarbeiter_Mail_Port = "";
             programSettings.dbase = new db();
             programSettings.settings = new dbsettings { createDb = true, strAppPath = ordner, strDatabasePath = Path.Combine(ordner, "Data", "Db") + Path.DirectorySeparatorChar };
             Konfiguration.Instance.NetworkMysql = false;
+            Konfiguration.Instance.usePostservice = false;
             programSettings.dbase.createInstance(programSettings.settings);
             programSettings.dbase.createInstance2(programSettings.settings);
             sdb.theDatabase = programSettings.dbase;
             programm.GetMethod("createDatabase").Invoke(null, null);
+            // Without a licence key: demo mode with every document type (as at the start).
+            programSettings.checkLizenz();
             // The main window shows the status line the screens write to.
             programSettings.Instance.mainForm = new mainForm();
             // The number ranges of this year, as the user sets them up (Nummernkreise).
@@ -71,17 +77,35 @@ namespace Tests.Program.Belegeditor
                     else if (antworten.ContainsKey(name))
                     {
                         gesehen.Add(f);
-                        f.BeginInvoke((Action)(() => { try { antworten[name](f); } catch (OperationCanceledException) { } }));
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            try { antworten[name](f); }
+                            catch (OperationCanceledException) { }
+                            catch (Exception ex) { meldungen.Add(ex.ToString()); f.Close(); }
+                        }));
                     }
                 }
             };
             timer.Start();
+            Application.ThreadException += fehler;
+        }
+
+        /// <summary>An exception in an event handler, as the program's message loop reports it.</summary>
+        void fehler(object sender, ThreadExceptionEventArgs e)
+        {
+            meldungen.Add(e.Exception.Message);
         }
 
         public void Dispose()
         {
+            Application.ThreadException -= fehler;
             timer.Dispose();
             host.Dispose();
+        }
+
+        static IEnumerable<Control> Alle(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
         }
 
         static DataTable Sql(string sql)
@@ -104,9 +128,10 @@ namespace Tests.Program.Belegeditor
         /// A new document in the editor as the menu opens it: type, recipient and one position
         /// (2 x 50.00 at 19 % VAT, an article of catalogue 1) added through the section editor.
         /// </summary>
-        belegEditSizable NeuerBeleg(Belegarten art)
+        belegEditSizable NeuerBeleg(Belegarten art, Kunden kunde = null)
         {
-            var editor = new belegEditSizable { Dock = DockStyle.Fill };
+            var editor = kunde == null ? new belegEditSizable() : new belegEditSizable(true, kunde);
+            editor.Dock = DockStyle.Fill;
             host.Controls.Add(editor);
             editor.OnShown(EventArgs.Empty);
             Beleg b = Feld<Beleg>(editor, "beleg");
@@ -187,6 +212,147 @@ namespace Tests.Program.Belegeditor
             Assert.Contains("119,00", text);
             // Printed without booking: the invoice stays open.
             Assert.False(Convert.ToBoolean(Sql("SELECT Gebucht FROM `belege`").Rows[0][0]));
+        }
+
+        static int FreierPort()
+        {
+            var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        [Fact]
+        public void MailSendetDenBelegAlsPdfAnDenEmpfaenger()
+        {
+            int smtp = FreierPort();
+            using (var server = new VendorServer.Server(FreierPort(), Path.Combine(ordner, "server"), smtp))
+            {
+                programSettings.Instance.MitarbeiterEmail = "buero@handwerk.example";
+                programSettings.Instance.Mitarbeiter_Mail_Servername = "127.0.0.1";
+                programSettings.Instance.Mitarbeiter_Mail_Port = smtp.ToString();
+                programSettings.Instance.Mitarbeiter_Mail_Benutzername = "buero";
+                programSettings.Instance.Mitarbeiter_Mail_Passwort = "geheim";
+                Konfiguration.Instance.useMapi = false;
+                belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
+                bool gesendet = false;
+                antworten["frmSendMail"] = f =>
+                {
+                    var export = f.Controls.Find("btnExport", true).Single();
+                    if (!gesendet)
+                    {
+                        f.Controls.Find("txtMailadresse", true).Single().Text = "karl@kunde.example";
+                        ((CheckBox)f.Controls.Find("cbAcro", true).Single()).Checked = true;
+                        gesendet = true;
+                        ((Button)export).PerformClick();
+                    }
+                    else if (export.Enabled)
+                    {
+                        f.Close();
+                        return;
+                    }
+                    gesehen.Remove(f);
+                };
+                Klick(editor, "btnSendMail");
+
+                Assert.Empty(meldungen);
+                string eml = File.ReadAllText(server.Smtp.Messages().Single());
+                Assert.Contains("karl@kunde.example", eml);
+                Assert.Contains("Angebot - AN-1000", eml);
+                Assert.Contains("AN-1000.pdf", eml);
+            }
+        }
+
+        [Fact]
+        public void PostserviceKnopfGibtDenBelegAlsBriefAnDenPostservice()
+        {
+            programSettings.firmenVersion = "PRITALIX";
+            // The print settings' box "Postservice" (margins for the letter service) is on.
+            Konfiguration.Instance.usePostservice = true;
+            Konfiguration.Instance.PfadPostserviceDB = Path.Combine(ordner, "post");
+            Directory.CreateDirectory(Konfiguration.Instance.PfadPostserviceDB);
+            programSettings.Instance.postservice = new TelvaLio.DexPostservice();
+            Assert.True(programSettings.Instance.postservice.Initialize(Konfiguration.Instance.PfadPostserviceDB, "Malerbetrieb Muster", "4711", "", ""));
+            belegEditSizable editor = NeuerBeleg(Belegarten.RECHNUNG);
+            antworten["frmPrintDialog"] = f =>
+            {
+                Button post = (Button)Druckdialog(f).Controls.Find("btnPostservice", true).Single();
+                Assert.True(post.Visible);
+                post.PerformClick();
+                f.Close();
+            };
+            Klick(editor, "btnDrucken");
+
+            Assert.Empty(meldungen);
+            Assert.True(TelvaLio.Classes.Database.DB.Instance.ProcessNewJobs());
+            TelvaLio.Classes.Auftrag brief = TelvaLio.Classes.Auftrag.GetAuftraege(null, true).Single();
+            Assert.Equal("Karl Kunde", brief.Name);
+            string pdf = Path.Combine(Konfiguration.Instance.PfadPostserviceDB, "RE-1000.pdf");
+            Assert.Equal(pdf, brief.Dokumente.Single().Dateiname);
+            Assert.Contains("Heizkörperventil", Text(pdf));
+            // Sent by post, the invoice is booked.
+            Assert.True(Convert.ToBoolean(Sql("SELECT Gebucht FROM `belege`").Rows[0][0]));
+        }
+
+        [Fact]
+        public void GebuchteLastschriftRechnungGehtInsSepaRegister()
+        {
+            var kunde = SchoDatabaseObjekt.construct<Kunden>(true);
+            kunde.Name = "Karl Kunde";
+            kunde.Kundennummer = "K-1001";
+            kunde.Zahlart = Zahlarten.LASTSCHRIFT.ToString();
+            kunde.AdressBezeichnungen.addItem(new personBezeichnungKunde { Bezeichnung = "Privat", PersonObjekt = new Person { Anrede = "Herr", Vorname = "Karl", Nachname = "Kunde", Ort = "Kundenstadt" } });
+            kunde.Bankverbindungen.addItem(new Bankverbindung { Bankname = "Musterbank", Iban = "DE02120300000000202051", Bic = "BYLADEM1001", MandatsDatum = "01.02.2024", UseForLastschrift = true });
+            SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject(null, kunde), true);
+            belegEditSizable editor = NeuerBeleg(Belegarten.RECHNUNG, kunde);
+            Beleg b = Feld<Beleg>(editor, "beleg");
+            Assert.Equal("DE02120300000000202051", b.Iban);
+            Assert.Equal("K-1001", b.SepaMandatsId);
+
+            // Without the SEPA folder of the settings an unbooked direct-debit invoice is not printed.
+            Konfiguration.Instance.Sepapfad = "";
+            antworten["frmPrintDialog"] = f => f.Close();
+            Klick(editor, "btnDrucken");
+            Assert.Contains("SEPA", meldungen.Single());
+            Assert.DoesNotContain(gesehen, f => f is draneTix.frmPrintDialog);
+
+            // With it: debit date asked, printed and booked; the debit goes into the register there.
+            meldungen.Clear();
+            Konfiguration.Instance.Sepapfad = Path.Combine(ordner, "sepa");
+            Directory.CreateDirectory(Konfiguration.Instance.Sepapfad);
+            antworten["frmLastschriftDatum"] = f => f.Close();
+            antworten["frmPrintDialog"] = f =>
+            {
+                Druckdialog(f).InBuchhaltungSpeichern = true;
+                f.Close();
+            };
+            Klick(editor, "btnDrucken");
+            Assert.True(Convert.ToBoolean(Sql("SELECT Gebucht FROM `belege`").Rows[0][0]));
+            // The register is an Access file (OLE DB): made from its template here, written on Windows.
+            Assert.True(File.Exists(Path.Combine(Konfiguration.Instance.Sepapfad, "XLastschrift.mdb")));
+        }
+
+        [Fact]
+        public void AngebotWirdZurRechnungUmgewandelt()
+        {
+            belegEditSizable angebot = NeuerBeleg(Belegarten.ANGEBOT);
+            Feld<Beleg>(angebot, "beleg").Rabatt = 10;
+            Klick(angebot, "btnSave");
+            Assert.Equal(107.10m, Convert.ToDecimal(Sql("SELECT Gesamtpreis_brutto FROM `belege`").Rows[0][0]));
+
+            // Choosing another type in the saved offer asks, then opens the invoice made from it.
+            host.Show();
+            antworten["confirmForm"] = f => f.DialogResult = DialogResult.OK;
+            ((ComboBox)angebot.Controls.Find("cmbBelegArt", true).Single()).SelectedValue = Belegarten.RECHNUNG.ToString();
+            belegEditSizable rechnung = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().Single(e => e != angebot);
+            Assert.Equal("ANGEBOT", Feld<Beleg>(angebot, "beleg").BelegArt);
+            Klick(rechnung, "btnSave");
+
+            DataTable belege = Sql("SELECT BelegNr, BelegArt, Gesamtpreis_brutto FROM `belege` ORDER BY Id");
+            Assert.Equal(new[] { "AN-1000", "RE-1000" }, belege.Rows.Cast<DataRow>().Select(r => r["BelegNr"].ToString()).ToArray());
+            Assert.Equal(107.10m, Convert.ToDecimal(belege.Rows[1]["Gesamtpreis_brutto"]));
+            Assert.Equal(2, Sql("SELECT * FROM `beleg_position` WHERE Bezeichnung = 'Heizkörperventil'").Rows.Count);
         }
     }
 }
