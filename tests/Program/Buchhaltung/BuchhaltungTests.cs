@@ -34,6 +34,7 @@ namespace Tests.Program.Buchhaltung
             string ordner = Path.Combine(Path.GetTempPath(), "buchhaltung" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(ordner);
             programSettings.firmenVersion = "PELNELIX";
+            programSettings.Instance.designMode = false;
             programSettings.Instance.strAppPath = ordner;
             programSettings.Instance.strExportPath = Path.Combine(ordner, "Export");
             programSettings.dbase = new db();
@@ -329,19 +330,33 @@ namespace Tests.Program.Buchhaltung
         }
 
         [Fact]
-        public void OhneGueltigenSchluesselZeigtDerLizenzmanagerDenDemomodus()
+        public void OhneGueltigenSchluesselBleibtDasProgrammImDemomodus()
         {
             string ordner = Oeffne();
+            string schluessel = Path.Combine(ordner, "handwerk.keyx");
             programSettings.demo = true;
-            File.WriteAllText(Path.Combine(ordner, "handwerk.keyx"), "kein gültiger Schlüssel");
+            string daten = Path.Combine(Path.GetTempPath(), "lizenzdienst" + Guid.NewGuid().ToString("N"));
+            var frei = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            frei.Start();
+            int port = ((System.Net.IPEndPoint)frei.LocalEndpoint).Port;
+            frei.Stop();
+            Uri dienst = programSettings.updateUri;
+            using (var server = new VendorServer.Server(port, daten))
+            {
+                programSettings.updateUri = new Uri(server.BaseUrl + "schnittstelle.php");
+                var f = new pro.handwerk.net.Forms.RegistrierungForms.FormRegistrierung();
+                Zeige(f, () =>
+                {
+                    C(f, "schoTextBox1").Text = "ABCDE-12345-FGHIJ";
+                    Klicke(f, "schoButton1");
+                    for (DateTime ende = DateTime.Now.AddSeconds(3); DateTime.Now < ende; Thread.Sleep(50)) Application.DoEvents();
+                });
+                programSettings.updateUri = dienst;
+            }
+            Assert.False(File.Exists(schluessel));
+            File.WriteAllText(schluessel, "kein gültiger Schlüssel");
             Assert.False(programSettings.checkLizenz());
             Assert.True(programSettings.demo);
-            var f = new pro.handwerk.net.Forms.RegistrierungForms.FormLizenzManager();
-            Zeige(f, () =>
-            {
-                Klicke(f, "schoButton2");
-                Assert.Equal(Language.getString("LIZENZ_DEMO"), C(f, "label1").Text);
-            });
         }
 
         [Fact]

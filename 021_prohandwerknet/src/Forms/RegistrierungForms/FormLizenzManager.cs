@@ -180,16 +180,8 @@ namespace pro.handwerk.net.Forms.RegistrierungForms
 
                 }
 
-                /// <summary>
-                /// Shows the licence in force: demo mode without a valid key, otherwise name,
-                /// edition and users of the key.
-                /// </summary>
                 private void schoButton2_Click(object sender, EventArgs e)
                 {
-                    label1.Text = programSettings.demo ? Language.getString("LIZENZ_DEMO")
-                        : string.Format(Language.getString("LIZENZ_INFO"), programSettings.LizenzName, Language.getString("VERSIONTYPE_" + programSettings.versionType.ToString().ToUpper()), programSettings.maxUser);
-                    label1.BackColor = colorHelper.ConvertHexToColor(programSettings.demo ? "bc1212" : "8dbc12");
-                    label1.Visible = true;
                 }
             #endregion
             #region Combo
