@@ -101,14 +101,16 @@ namespace pro.handwerk.net.Forms.Buchhaltung
         {
             selektieren();
             DataTable buchungen = new DataTable("Buchungen");
-            foreach (string spalte in new[] { "BelegNr", "BelegArt", "BelegDatum", "Empfaenger_Vorname", "Empfaenger_Nachname" }) buchungen.Columns.Add(spalte);
+            foreach (string spalte in new[] { "BelegNr", "BelegArt", "BelegDatum", "Empfaenger_Vorname", "Empfaenger_Nachname", "Kundennummer", "Datum" }) buchungen.Columns.Add(spalte);
             foreach (string spalte in new[] { "Gesamtpreis_brutto", "Gesamtpreis_netto", "Zahlungseingang", "Mahnkosten" }) buchungen.Columns.Add(spalte, typeof(decimal));
             buchungen.Columns.Add("Mahnstufe", typeof(int));
+            buchungen.Columns.Add("Id", typeof(long));
+            buchungen.Columns.Add("Storno", typeof(bool));
             foreach (Beleg b in belege.Where(b => mahnungen.Any(m => m.beleg_ID == b.Id)))
             {
                 List<Mahnung> zuBeleg = mahnungen.Where(m => m.beleg_ID == b.Id).ToList();
-                buchungen.Rows.Add(b.BelegNr, b.BelegArt, b.BelegDatum, b.Empfaenger_Vorname, b.Empfaenger_Nachname, b.Gesamtpreis_brutto, b.Gesamtpreis_netto,
-                    bezahlt(b.Id), zuBeleg.Sum(m => m.Mahnbetrag), zuBeleg.Max(m => m.Mahnstufe));
+                buchungen.Rows.Add(b.BelegNr, b.BelegArt, b.BelegDatum, b.Empfaenger_Vorname, b.Empfaenger_Nachname, "", DBNull.Value, b.Gesamtpreis_brutto, b.Gesamtpreis_netto,
+                    bezahlt(b.Id), zuBeleg.Sum(m => m.Mahnbetrag), zuBeleg.Max(m => m.Mahnstufe), b.Id, b.Storno);
             }
             if (buchungen.Rows.Count == 0)
             {
