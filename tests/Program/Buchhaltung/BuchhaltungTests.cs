@@ -23,9 +23,18 @@ namespace Tests.Program.Buchhaltung
     /// timer as a user would.
     /// </summary>
     [Collection("021 Programm")]
-    public class BuchhaltungTests
+    public class BuchhaltungTests : IDisposable
     {
         static readonly Type programm = typeof(Beleg).Assembly.GetType("pro.handwerk.net.Program");
+        readonly CultureInfo kultur = Thread.CurrentThread.CurrentCulture, sprache = Thread.CurrentThread.CurrentUICulture;
+        readonly bool designMode = programSettings.Instance.designMode;
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentCulture = kultur;
+            Thread.CurrentThread.CurrentUICulture = sprache;
+            programSettings.Instance.designMode = designMode;
+        }
 
         static string Oeffne()
         {
