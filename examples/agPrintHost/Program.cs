@@ -28,7 +28,7 @@ namespace agPrintHost
             new[] { "SEPALASTSCHRIFT", "Lastschrift.mdb", "SELECT * FROM AuftragHeader AS Ah INNER JOIN AuftragBody ON Ah.AuftragId = AuftragBody.AuftragId" },
         };
 
-        /// <summary>agPrintHost.exe [data folder] [report type]: without a type, each one in turn.</summary>
+        /// <summary>agPrintHost.exe [data folder] [report type or DRUCKFENSTER]: without a type, each one in turn.</summary>
         [STAThread]
         static void Main(string[] args)
         {
@@ -41,7 +41,9 @@ namespace agPrintHost
             admin.setReportTitle("DOKUMENTENCENTER");
             admin.setHeaderName("Schornsteinfegerei Müller");
             admin.setHeaderBody("Schornsteinfegerei Müller,0,20240101,20241231");
-            Console.WriteLine("DRUCKFENSTER: " + admin.showDruckfenster());
+            // The printer chooser alone: the answer names the function, printer, copies and sender.
+            if (args.Length < 2 || string.Equals(args[1], "DRUCKFENSTER", StringComparison.OrdinalIgnoreCase))
+                Console.WriteLine("DRUCKFENSTER: " + admin.showDruckfenster());
 
             foreach (string[] auftrag in Auftraege)
             {

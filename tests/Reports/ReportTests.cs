@@ -5,7 +5,10 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Reflection;
+using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
+using agPrint;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Export.Pdf.Section;
 using Reports;
@@ -16,6 +19,8 @@ using Xunit;
 namespace Tests.Reports
 {
     /// <summary>Each report type of the print dialog, run over a small table and read back from its PDF.</summary>
+    // libgdiplus is not safe across threads: no other test may draw at the same time.
+    [Collection("Windows Forms alone")]
     public class ReportTests : IDisposable
     {
         readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
@@ -56,7 +61,12 @@ namespace Tests.Reports
             nachRun?.Invoke();
             string datei = Path.Combine(dir, Guid.NewGuid().ToString("N") + ".pdf");
             new PdfExport().Export(report.Document, datei);
-            var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + datei + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+            return Text(datei);
+        }
+
+        static string Text(string pdf)
+        {
+            var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
             string text = p.StandardOutput.ReadToEnd();
             p.WaitForExit();
             return text;
@@ -285,12 +295,15 @@ namespace Tests.Reports
             Assert.Contains("Schornsteinfegerei Müller", text);
         }
 
-        sealed class PositionenAusTabelle : DB
+        /// <summary>Stands for the Access file that DB reads through Jet OLE DB (not on Mono).</summary>
+        sealed class DatenAusTabelle : DB
         {
-            internal DataTable Positionen;
+            internal DataTable Daten;
             internal string Sql;
-            public override DataTable getDataTable(string dbPath, string dbFile, string sql) { Sql = sql; return Positionen; }
+            public override DataTable getDataTable(string dbPath, string dbFile, string sql) { Sql = sql; return Daten; }
         }
+
+        static readonly FieldInfo dbInstanz = typeof(DB).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static);
 
         [Fact]
         public void FeuerstaettenbescheidHessen()
@@ -298,9 +311,8 @@ namespace Tests.Reports
             File.WriteAllText(Path.Combine(dir, "agzess.ini"), "[GARTATIA]\r\nBundesland=Hessen\r\n");
             var t = Tabelle("FSBAdressID,grStr,grOrt,FSDatum,Datum,DispNr,Rolle,FSBAdresse.Ansprache,FSBAdresse.Anrede,FSBAdresse.Name,FSBAdresse.Strasse,FSBAdresse.Ort,Name2,TextVor,TextNach,TextHinweis",
                 Z(3L, "Lindenstraße 4", "35390 Gießen", "01.02.2024", "05.02.2024", "4711", 0, "Sehr geehrter Herr Meier,", "Herrn", "Karl Meier", "Lindenstraße 4", "35390 Gießen", "", "Aufgrund der Feuerstättenschau setze ich fest:", "", ""));
-            var db = new PositionenAusTabelle { Positionen = Tabelle("Pos,Anlage,Taetigkeit,Rechtsgrundlage,Anzahl,Zeitraum", Z(1, "Schornstein Kaminofen", "Kehren", "KÜO Anl. 1 Nr. 1.1", 2, "bis 30.06.")) };
-            FieldInfo instance = typeof(DB).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static);
-            instance.SetValue(null, db);
+            var db = new DatenAusTabelle { Daten = Tabelle("Pos,Anlage,Taetigkeit,Rechtsgrundlage,Anzahl,Zeitraum", Z(1, "Schornstein Kaminofen", "Kehren", "KÜO Anl. 1 Nr. 1.1", 2, "bis 30.06.")) };
+            dbInstanz.SetValue(null, db);
             try
             {
                 string text = Pdf(new sr_Feuerbescheid(t, Absender()));
@@ -313,8 +325,137 @@ namespace Tests.Reports
             }
             finally
             {
-                instance.SetValue(null, null);
+                dbInstanz.SetValue(null, null);
             }
+        }
+
+        /// <summary>
+        /// Runs the office program's calls in an application domain of their own: Mono's Windows Forms
+        /// deliver a form's timers and its worker's completion to the first thread that used Windows
+        /// Forms in the domain, and other tests may have used it on another thread.
+        /// </summary>
+        static string[] ImEigenenBereich(string methode, params object[] argumente)
+        {
+            AppDomain bereich = AppDomain.CreateDomain("agPrint", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                var host = (Host)bereich.CreateInstanceAndUnwrap(typeof(Host).Assembly.FullName, typeof(Host).FullName);
+                return (string[])typeof(Host).GetMethod(methode).Invoke(host, argumente);
+            }
+            finally
+            {
+                AppDomain.Unload(bereich);
+            }
+        }
+
+        /// <summary>The office program's part, with a timer playing the user.</summary>
+        public sealed class Host : MarshalByRefObject
+        {
+            static object Feld(Form f, string name)
+            {
+                return typeof(agPrint.PrintDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+            }
+
+            /// <summary>
+            /// Runs the call; once the dialog is ready the timer does the action, closes the message
+            /// boxes (their texts are returned) and then the dialog; after 30 seconds it closes everything.
+            /// </summary>
+            static string Bediene(Func<string> aufruf, Func<Form, bool> bereit, Action<Form> aktion, out string boxen)
+            {
+                string texte = "";
+                bool getan = false, fertig = false;
+                int ticks = 0;
+                var wache = new System.Windows.Forms.Timer { Interval = 100 };
+                wache.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (++ticks > 300)
+                        {
+                            texte += "Zeit abgelaufen: " + f.GetType().Name + "\n";
+                            f.Close();
+                        }
+                        else if (f.GetType().Name.Contains("MessageBox"))
+                        {
+                            texte += f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) + "\n";
+                            f.Close();
+                        }
+                        else if (f is agPrint.PrintDialog && f.Visible && !(bool)Feld(f, "_loadingData") && bereit(f))
+                        {
+                            if (!getan)
+                            {
+                                getan = true;
+                                // Posted, so that this tick returns and the next ones close the message boxes the action shows.
+                                f.BeginInvoke(new Action(() => { aktion(f); fertig = true; }));
+                            }
+                            else if (fertig && !f.IsDisposed)
+                            {
+                                f.Close();
+                            }
+                        }
+                    }
+                };
+                wache.Start();
+                try
+                {
+                    return aufruf();
+                }
+                finally
+                {
+                    wache.Dispose();
+                    boxen = texte;
+                }
+            }
+
+            /// <summary>The printer chooser: the user picks the screen; returns the result and the message boxes.</summary>
+            public string[] Druckfenster()
+            {
+                string boxen;
+                string ergebnis = Bediene(new adminPrint().showDruckfenster, f => (bool)Feld(f, "_initSucces"),
+                    f => ((Button)f.Controls.Find("btnPreview", true).Single()).PerformClick(), out boxen);
+                return new[] { ergebnis, boxen };
+            }
+
+            /// <summary>
+            /// The Buchhaltungsliste from the rows given for the office program's query, exported to PDF;
+            /// returns doPrint's answer, the message boxes, the query the dialog read and the PDF's path.
+            /// </summary>
+            public string[] Buchhaltungsliste(string dir)
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                var db = new DatenAusTabelle { Daten = Tabelle("RgNr,RgDatum,KdNr,Name,Brutto,Zahlungseingang,OpBetrag,Mahnstufe",
+                    Z("K2024-1", new DateTime(2024, 2, 1), "10001", "Meier", 119m, 100m, 19m, 1)) };
+                dbInstanz.SetValue(null, db);
+                var admin = new adminPrint("BUCHHALTUNG.MDB", dir, "SELECT * FROM OpBuch", "BUCHHALTUNGSLISTE");
+                admin.setBaseExportPath(dir);
+                admin.setReportTitle("DOKUMENTENCENTER");
+                // btnPDF_Click first reads the margins of the chosen printer (none is installed here), then exports.
+                MethodInfo export = typeof(agPrint.PrintDialog).GetMethod("_exportFile", BindingFlags.NonPublic | BindingFlags.Instance);
+                string boxen;
+                string ergebnis = Bediene(admin.doPrint, f => Feld(f, "_sectionDoc") != null, f => export.Invoke(f, new object[] { "PDF" }), out boxen);
+                string pdf = Path.Combine(dir, "Export", DateTime.Now.Year.ToString(), "BUCHHALTUNGSLISTE-" + DateTime.Now.ToString("yyyyMMdd") + "-1.pdf");
+                return new[] { ergebnis, boxen, db.Sql, pdf };
+            }
+        }
+
+        [Fact]
+        public void HostLaesstDenPrinterChooserWaehlen()
+        {
+            string[] r = ImEigenenBereich("Druckfenster");
+            Assert.Matches(@"^JA\|BILDSCHIRM\|[^|]*\|1\|0\|-1$", r[0]);
+            Assert.Equal("", r[1]);
+        }
+
+        [Fact]
+        public void HostExportiertBuchhaltungslisteAlsPdf()
+        {
+            string[] r = ImEigenenBereich("Buchhaltungsliste", dir);
+            Assert.Equal("NEIN", r[0]);   // an export is no print
+            Assert.Contains("erfoglreich in " + r[3], r[1]);
+            Assert.Equal("SELECT * FROM OpBuch", r[2]);
+            string text = Text(r[3]);
+            Assert.Contains("Buchhaltungsliste", text);
+            Assert.Contains("Meier", text);
         }
     }
 }
