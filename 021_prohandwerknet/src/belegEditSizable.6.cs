@@ -66,9 +66,8 @@ namespace pro.handwerk.net
                     // edited in the UI.
                     vorlage.isModified = true;
                     save(vorlage);
-                    // The Vorlagen record is linked to this.beleg.Id after save, so that Id is the
-                    // one read at this point.
-                    vl.BelegId = this.beleg.Id;
+                    // The Vorlagen record points at the saved template copy.
+                    vl.BelegId = vorlage.Id;
                     db_save(db_saveObject<Vorlagen>(null, vl), true);
                 }
             }
