@@ -295,8 +295,8 @@ namespace Tests.Program.Belegeditor
             Assert.True(Convert.ToBoolean(Sql("SELECT Gebucht FROM `belege`").Rows[0][0]));
         }
 
-        [Fact]
-        public void GebuchteLastschriftRechnungGehtInsSepaRegister()
+        /// <summary>A customer paying by direct debit, with his debit account (as the customer screen saves him).</summary>
+        static Kunden Lastschriftkunde()
         {
             var kunde = SchoDatabaseObjekt.construct<Kunden>(true);
             kunde.Name = "Karl Kunde";
@@ -305,6 +305,13 @@ namespace Tests.Program.Belegeditor
             kunde.AdressBezeichnungen.addItem(new personBezeichnungKunde { Bezeichnung = "Privat", PersonObjekt = new Person { Anrede = "Herr", Vorname = "Karl", Nachname = "Kunde", Ort = "Kundenstadt" } });
             kunde.Bankverbindungen.addItem(new Bankverbindung { Bankname = "Musterbank", Iban = "DE02120300000000202051", Bic = "BYLADEM1001", MandatsDatum = "01.02.2024", UseForLastschrift = true });
             SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject(null, kunde), true);
+            return kunde;
+        }
+
+        [Fact]
+        public void GebuchteLastschriftRechnungGehtInsSepaRegister()
+        {
+            Kunden kunde = Lastschriftkunde();
             belegEditSizable editor = NeuerBeleg(Belegarten.RECHNUNG, kunde);
             Beleg b = Feld<Beleg>(editor, "beleg");
             Assert.Equal("DE02120300000000202051", b.Iban);
@@ -353,6 +360,57 @@ namespace Tests.Program.Belegeditor
             Assert.Equal(new[] { "AN-1000", "RE-1000" }, belege.Rows.Cast<DataRow>().Select(r => r["BelegNr"].ToString()).ToArray());
             Assert.Equal(107.10m, Convert.ToDecimal(belege.Rows[1]["Gesamtpreis_brutto"]));
             Assert.Equal(2, Sql("SELECT * FROM `beleg_position` WHERE Bezeichnung = 'Heizkörperventil'").Rows.Count);
+        }
+
+        [Fact]
+        public void SepaAnschreibenUndMandatWerdenGedrucktUndBeimKundenAbgelegt()
+        {
+            Kunden kunde = Lastschriftkunde();
+            var dialog = new frmPrinthelper(kunde);
+            ((CheckBox)dialog.Controls.Find("chxSepaEinzug", true).Single()).Checked = true;
+            ((CheckBox)dialog.Controls.Find("chxSepaAnschreiben", true).Single()).Checked = true;
+            var texte = new List<string>();
+            antworten["frmPrintDialog"] = f =>
+            {
+                // "Save a copy": the dialog exports the PDF into its export folder.
+                var d = Druckdialog(f);
+                d.fullFilename = d._exportFile("PDF", d.exportPfad, d.exportName);
+                d.Kopie_gespeichert = true;
+                texte.Add(Text(d.fullFilename));
+                f.Close();
+            };
+            Klick(dialog, "btnSave");
+
+            Assert.Empty(meldungen);
+            DataTable abgelegt = Sql("SELECT Bezeichnung, Kunden_id FROM `schriftverkehr` ORDER BY Id");
+            Assert.Equal(new[] { "Einzugsermächtigung", "Sepa-Anschreiben" }, abgelegt.Rows.Cast<DataRow>().Select(r => r["Bezeichnung"].ToString()).ToArray());
+            Assert.All(abgelegt.Rows.Cast<DataRow>(), r => Assert.Equal(kunde.Id, Convert.ToInt64(r["Kunden_id"])));
+            Assert.Contains("DE02120300000000202051", texte[0].Replace(" ", ""));
+            Assert.Contains("Karl Kunde", texte[1]);
+        }
+
+        [Fact]
+        public void BelegListeDruecktDieRechnungenDesZeitraums()
+        {
+            Klick(NeuerBeleg(Belegarten.RECHNUNG), "btnSave");
+            Klick(NeuerBeleg(Belegarten.ANGEBOT), "btnSave");
+            var auswahl = new pro.handwerk.net.Forms.Tools.frmDateSelect(true, new List<long>());
+            auswahl.Show();
+            var arten = (ListBox)auswahl.Controls.Find("listbBelegarten", true).Single();
+            arten.SelectedIndex = arten.FindStringExact(Language.getString("BELEGART_RECHNUNG"));
+            string text = null;
+            antworten["frmPrintDialog"] = f =>
+            {
+                text = Text(Druckdialog(f)._exportFile("PDF", ordner, "liste"));
+                f.Close();
+            };
+            Klick(auswahl, "btnNext");
+            auswahl.Close();
+
+            Assert.Empty(meldungen);
+            Assert.Contains("RE-1000", text);
+            Assert.Contains("119,00", text);
+            Assert.DoesNotContain("AN-1000", text);
         }
     }
 }
