@@ -33,6 +33,7 @@ namespace Tests.Program.Belegeditor
         /// <summary>What to do with a dialog of this type name; message boxes are closed and their text kept.</summary>
         readonly Dictionary<string, Action<Form>> antworten = new Dictionary<string, Action<Form>>();
         readonly List<string> meldungen = new List<string>();
+        readonly CultureInfo kultur = Thread.CurrentThread.CurrentCulture, sprache = Thread.CurrentThread.CurrentUICulture;
 
         public BelegeditorTests()
         {
@@ -101,6 +102,9 @@ namespace Tests.Program.Belegeditor
             Application.ThreadException -= fehler;
             timer.Dispose();
             host.Dispose();
+            Thread.CurrentThread.CurrentCulture = kultur;
+            Thread.CurrentThread.CurrentUICulture = sprache;
+            programSettings.firmenVersion = "PELNELIX";
         }
 
         static IEnumerable<Control> Alle(Control c)
