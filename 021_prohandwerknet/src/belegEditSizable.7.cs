@@ -460,7 +460,7 @@ namespace pro.handwerk.net
         /// <summary>
         /// The send mail.
         /// </summary>
-        private void sendMail()
+        private void sendMail(bool pelnelixExport = false)
         {
             FirmenStamm.Instance.getMailVorlage();
             AbsProjekt projekt = null;
@@ -469,9 +469,19 @@ namespace pro.handwerk.net
             // The customer is loaded with the extra argument 99, the same call used for bank
             // details in this class.
             if (this.beleg.KundenId > 0) kunde = Kunden.db_load<Kunden>(this.beleg.KundenId, 99);
-            var mailForm = new frmSendMail(this.InitDataset(), this.beleg, projekt, kunde);
+            var mailForm = new frmSendMail(this.InitDataset(), this.beleg, projekt, kunde, pelnelixExport);
             mailForm.FormClosing += this.frmMailFormClosing;
             mailForm.ShowDialog();
+        }
+
+        /// <summary>
+        /// PELNELIX: the document as pro.handwerk export to the tender address (the mail dialog's
+        /// export preset).
+        /// </summary>
+        private void btnPelnelixMail_Click(object sender, EventArgs e)
+        {
+            this.doSave();
+            this.sendMail(true);
         }
 
         /// <summary>

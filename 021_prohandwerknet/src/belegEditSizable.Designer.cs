@@ -346,6 +346,7 @@ namespace pro.handwerk.net
             this.btnPelnelixMail.TabStop = false;
             this.btnPelnelixMail.UACAffected = true;
             this.btnPelnelixMail.Visible = false;
+            this.btnPelnelixMail.Click += new System.EventHandler(this.btnPelnelixMail_Click);
             // 
             // transparentLabel25
             // 
