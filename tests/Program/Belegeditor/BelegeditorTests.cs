@@ -355,8 +355,9 @@ namespace Tests.Program.Belegeditor
             // Choosing another type in the saved offer asks, then opens the invoice made from it.
             host.Show();
             antworten["confirmForm"] = f => f.DialogResult = DialogResult.OK;
+            var offen = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().ToList();
             ((ComboBox)angebot.Controls.Find("cmbBelegArt", true).Single()).SelectedValue = Belegarten.RECHNUNG.ToString();
-            belegEditSizable rechnung = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().Single(e => e != angebot);
+            belegEditSizable rechnung = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().Except(offen).Single();
             Assert.Equal("ANGEBOT", Feld<Beleg>(angebot, "beleg").BelegArt);
             Klick(rechnung, "btnSave");
 

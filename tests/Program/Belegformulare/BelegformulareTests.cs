@@ -269,8 +269,9 @@ namespace Tests.Program.Belegformulare
                 Assert.Equal(new[] { "R-2" }, nummern());
 
                 grid.Rows[0].Selected = true;
+                var offen = formManager.Instance.openWindows.Select(w => w.Control).OfType<belegEditSizable>().ToList();
                 Klicke(liste, "btnUebernehmen");
-                var editor = formManager.Instance.openWindows.Select(w => w.Control).OfType<belegEditSizable>().Single();
+                var editor = formManager.Instance.openWindows.Select(w => w.Control).OfType<belegEditSizable>().Except(offen).Single();
                 Assert.Equal(r2.Id, Feld<Beleg>(editor, "beleg").Id);
                 editor.FindForm().Close();
             }, d => d.DialogResult = DialogResult.Cancel);
