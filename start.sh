@@ -12,6 +12,8 @@ start_vendorserver
 export MONO_IOMAP=all
 # The program works in the German culture (dates, amounts), whatever the shell has.
 export LANG=de_DE.UTF-8
+# Forms at their designed size: the default font is Liberation Sans (scripts/fonts.conf).
+export FONTCONFIG_FILE="$PWD/scripts/fonts.conf"
 run=(mono)
 [ -n "$DISPLAY" ] || run=(xvfb-run -a mono)
 if [ "$1" = launcher ]; then
