@@ -534,7 +534,8 @@ namespace Tests.Program.Stamm
                     // The page's checkboxes choose the catalogues; the choice goes to the download as they would hand it on.
                     ((System.Collections.Generic.List<string>)Feld(download, "downloads")).Add("77");
                     Rufe(download, "DoUpdate", Feld(download, "downloads"));
-                    Warte(() => Sql("SELECT COUNT(*) FROM kataloge").Rows[0][0].ToString() == "1" && !(bool)Feld(download, "dbUpdateRunning"));
+                    // The database is read only while the import's worker is not writing to it.
+                    Warte(() => !(bool)Feld(download, "dbUpdateRunning") && Sql("SELECT COUNT(*) FROM kataloge").Rows[0][0].ToString() == "1");
                     download.Close();
                 });
             }
