@@ -14,9 +14,16 @@ export MONO_IOMAP=all
 export LANG=de_DE.UTF-8
 # Forms at their designed size: the default font is Liberation Sans (scripts/fonts.conf).
 export FONTCONFIG_FILE="$PWD/scripts/fonts.conf"
-run=(mono)
-[ -n "$DISPLAY" ] || run=(xvfb-run -a mono)
-if [ "$1" = launcher ]; then
-    exec "${run[@]}" 010_GarsaliaProLauncherNet/bin/Debug/net48/Garsalia.ProLauncherNet.exe
+# Without a display an Xvfb server is started that outlives this script, so that the program the
+# launcher starts (and the launcher then ends) still has its display.
+if [ -z "$DISPLAY" ]; then
+    n=99
+    while [ -e /tmp/.X$n-lock ]; do n=$((n + 1)); done
+    Xvfb :$n -screen 0 1280x1024x24 -nolisten tcp >/dev/null 2>&1 &
+    export DISPLAY=:$n
+    sleep 1
 fi
-exec "${run[@]}" 021_prohandwerknet/bin/Debug/net48/pro.handwerk.net.exe
+if [ "$1" = launcher ]; then
+    exec mono 021_prohandwerknet/bin/Debug/net48/Garsalia.ProLauncherNet.exe
+fi
+exec mono 021_prohandwerknet/bin/Debug/net48/pro.handwerk.net.exe
