@@ -91,26 +91,11 @@ namespace pro.handwerk.net
             }
             cmbParent.DataSource = eltern;
             cmbParent.SelectedIndex = Math.Max(0, eltern.FindIndex(c => (long)c.Value == kategorie.ParentId));
-            leereTexte(kategorie);
+            ObjectHelper.leereTexte(kategorie);
             kategorieBindingSource.DataSource = kategorie;
             kategorie.modifyStatusChanged += kategorie_modifyStatusChanged;
             kategorie_modifyStatusChanged(kategorie, kategorie.isModified);
             this.OnShown(new EventArgs());
-        }
-
-        /// <summary>
-        /// Mono validates every bound box when the window closes and writes "" for a text that is
-        /// null, which would count as a change; loaded texts therefore start as "".
-        /// </summary>
-        private static void leereTexte(SchoDatabaseObjekt o)
-        {
-            if (o == null) return;
-            foreach (System.Reflection.PropertyInfo p in o.GetType().GetProperties())
-            {
-                if (p.PropertyType == typeof(string) && p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && p.GetValue(o, null) == null)
-                    p.SetValue(o, "", null);
-            }
-            o.isModified = false;
         }
 
         private void kategorie_modifyStatusChanged(object sender, bool status)

@@ -101,11 +101,11 @@ namespace pro.handwerk.net
                 lieferant.PersonLieferant.setModified(false);
                 lieferant.isModified = false;
             }
-            leereTexte(lieferant);
+            ObjectHelper.leereTexte(lieferant);
             foreach (var b in lieferant.PersonLieferant.getListe())
             {
-                leereTexte(b);
-                leereTexte(b.PersonObjekt);
+                ObjectHelper.leereTexte(b);
+                ObjectHelper.leereTexte(b.PersonObjekt);
             }
             lieferantBindingSource.DataSource = typeof(Lieferant);
             lieferantBindingSource.DataSource = lieferant;
@@ -115,21 +115,6 @@ namespace pro.handwerk.net
             lieferant.modifyStatusChanged -= lieferant_modifyStatusChanged;
             lieferant.modifyStatusChanged += lieferant_modifyStatusChanged;
             lieferant_modifyStatusChanged(lieferant, lieferant.isModified);
-        }
-
-        /// <summary>
-        /// Mono validates every bound box when the window closes and writes "" for a text that is
-        /// null, which would count as a change; loaded texts therefore start as "".
-        /// </summary>
-        private static void leereTexte(SchoDatabaseObjekt o)
-        {
-            if (o == null) return;
-            foreach (System.Reflection.PropertyInfo p in o.GetType().GetProperties())
-            {
-                if (p.PropertyType == typeof(string) && p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && p.GetValue(o, null) == null)
-                    p.SetValue(o, "", null);
-            }
-            o.isModified = false;
         }
 
         private void lieferant_modifyStatusChanged(object sender, bool status)
@@ -143,8 +128,8 @@ namespace pro.handwerk.net
             PersonBezeichnungLieferant b = new PersonBezeichnungLieferant();
             b.LieferantId = lieferant.Id;
             b.PersonObjekt = SchoDatabaseObjekt.construct<Person>(true);
-            leereTexte(b.PersonObjekt);
-            leereTexte(b);
+            ObjectHelper.leereTexte(b.PersonObjekt);
+            ObjectHelper.leereTexte(b);
             lieferant.PersonLieferant.addItem(b, true, false);
             return b;
         }

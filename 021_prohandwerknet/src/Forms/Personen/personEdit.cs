@@ -101,11 +101,11 @@ namespace pro.handwerk.net.Forms.Personen
                 kunde.AdressBezeichnungen.setModified(false);
                 kunde.isModified = false;
             }
-            leereTexte(kunde);
+            ObjectHelper.leereTexte(kunde);
             foreach (var b in kunde.AdressBezeichnungen.getListe())
             {
-                leereTexte(b);
-                leereTexte(b.PersonObjekt);
+                ObjectHelper.leereTexte(b);
+                ObjectHelper.leereTexte(b.PersonObjekt);
             }
             kundeBindingSource.DataSource = typeof(Kunden);
             kundeBindingSource.DataSource = kunde;
@@ -115,21 +115,6 @@ namespace pro.handwerk.net.Forms.Personen
             kunde.modifyStatusChanged -= kunde_modifyStatusChanged;
             kunde.modifyStatusChanged += kunde_modifyStatusChanged;
             kunde_modifyStatusChanged(kunde, kunde.isModified);
-        }
-
-        /// <summary>
-        /// Mono validates every bound box when the window closes and writes "" for a text that is
-        /// null, which would count as a change; loaded texts therefore start as "".
-        /// </summary>
-        private static void leereTexte(SchoDatabaseObjekt o)
-        {
-            if (o == null) return;
-            foreach (System.Reflection.PropertyInfo p in o.GetType().GetProperties())
-            {
-                if (p.PropertyType == typeof(string) && p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && p.GetValue(o, null) == null)
-                    p.SetValue(o, "", null);
-            }
-            o.isModified = false;
         }
 
         private void kunde_modifyStatusChanged(object sender, bool status)
@@ -143,8 +128,8 @@ namespace pro.handwerk.net.Forms.Personen
             personBezeichnungKunde b = new personBezeichnungKunde();
             b.KundenId = kunde.Id;
             b.PersonObjekt = SchoDatabaseObjekt.construct<Person>(true);
-            leereTexte(b.PersonObjekt);
-            leereTexte(b);
+            ObjectHelper.leereTexte(b.PersonObjekt);
+            ObjectHelper.leereTexte(b);
             kunde.AdressBezeichnungen.addItem(b, true, false);
             return b;
         }

@@ -39,6 +39,21 @@ namespace pro.handwerk.net.Klassen.Helper
             }
         }
         
+        /// <summary>
+        /// Mono validates every bound box when the window closes and writes "" for a text that is
+        /// null, which would count as a change; the editors therefore start loaded texts as "".
+        /// </summary>
+        public static void leereTexte(SchoDatabaseObjekt o)
+        {
+            if (o == null) return;
+            foreach (System.Reflection.PropertyInfo p in o.GetType().GetProperties())
+            {
+                if (p.PropertyType == typeof(string) && p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && p.GetValue(o, null) == null)
+                    p.SetValue(o, "", null);
+            }
+            o.isModified = false;
+        }
+
         public static void resetState(SchoDatabaseObjekt obj)
         {
             SchoDatabaseObjekt.resetObjektToLoadStatus(obj);
