@@ -25,7 +25,6 @@ namespace Tests.Program.Belegeditor
     [Collection("021 Programm")]
     public class BelegeditorTests : IDisposable
     {
-        static readonly Type programm = typeof(Beleg).Assembly.GetType("pro.handwerk.net.Program");
         readonly string ordner;
         readonly Form host = new Form { Width = 1400, Height = 900 };
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -37,24 +36,12 @@ namespace Tests.Program.Belegeditor
 
         public BelegeditorTests()
         {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            Language.UpdateLanguage("de-DE");
-            ordner = Path.Combine(Path.GetTempPath(), "belegeditor" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(ordner);
-            programSettings.firmenVersion = "PELNELIX";
-            programSettings.Instance.strAppPath = ordner;
+            ordner = Programmdaten.NeueDatenbank("belegeditor");
             programSettings.Instance.strExportPath = Path.Combine(ordner, "Export");
             programSettings.Instance.MitarbeiterName = "Max Bearbeiter";
             // An employee without mail settings.
             programSettings.Instance.Mitarbeiter_Mail_Port = "";
-            programSettings.dbase = new db();
-            programSettings.settings = new dbsettings { createDb = true, strAppPath = ordner, strDatabasePath = Path.Combine(ordner, "Data", "Db") + Path.DirectorySeparatorChar };
-            Konfiguration.Instance.NetworkMysql = false;
             Konfiguration.Instance.usePostservice = false;
-            programSettings.dbase.createInstance(programSettings.settings);
-            programSettings.dbase.createInstance2(programSettings.settings);
-            sdb.theDatabase = programSettings.dbase;
-            programm.GetMethod("createDatabase").Invoke(null, null);
             // Without a licence key: demo mode with every document type (as at the start).
             programSettings.checkLizenz();
             // The main window shows the status line the screens write to.

@@ -25,24 +25,10 @@ namespace Tests.Program.Belegformulare
     [Collection("021 Programm")]
     public class BelegformulareTests
     {
-        static readonly Type programm = typeof(Beleg).Assembly.GetType("pro.handwerk.net.Program");
-
         static void Oeffne()
         {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            Language.UpdateLanguage("de-DE");
             programSettings.Instance.designMode = false;
-            string ordner = Path.Combine(Path.GetTempPath(), "belege" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(ordner);
-            programSettings.firmenVersion = "PELNELIX";
-            programSettings.Instance.strAppPath = ordner;
-            programSettings.dbase = new db();
-            programSettings.settings = new dbsettings { createDb = true, strAppPath = ordner, strDatabasePath = Path.Combine(ordner, "Data", "Db") + Path.DirectorySeparatorChar };
-            Konfiguration.Instance.NetworkMysql = false;
-            programSettings.dbase.createInstance(programSettings.settings);
-            programSettings.dbase.createInstance2(programSettings.settings);
-            sdb.theDatabase = programSettings.dbase;
-            programm.GetMethod("createDatabase").Invoke(null, null);
+            Programmdaten.NeueDatenbank("belege");
             if (!(programSettings.Instance.mainForm is mainForm m) || m.IsDisposed) programSettings.Instance.mainForm = new mainForm();
         }
 

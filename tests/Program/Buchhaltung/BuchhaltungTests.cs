@@ -25,7 +25,6 @@ namespace Tests.Program.Buchhaltung
     [Collection("021 Programm")]
     public class BuchhaltungTests : IDisposable
     {
-        static readonly Type programm = typeof(Beleg).Assembly.GetType("pro.handwerk.net.Program");
         readonly CultureInfo kultur = Thread.CurrentThread.CurrentCulture, sprache = Thread.CurrentThread.CurrentUICulture;
         readonly bool designMode = programSettings.Instance.designMode;
 
@@ -38,21 +37,9 @@ namespace Tests.Program.Buchhaltung
 
         static string Oeffne()
         {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            Language.UpdateLanguage("de-DE");
-            string ordner = Path.Combine(Path.GetTempPath(), "buchhaltung" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(ordner);
-            programSettings.firmenVersion = "PELNELIX";
             programSettings.Instance.designMode = false;
-            programSettings.Instance.strAppPath = ordner;
+            string ordner = Programmdaten.NeueDatenbank("buchhaltung");
             programSettings.Instance.strExportPath = Path.Combine(ordner, "Export");
-            programSettings.dbase = new db();
-            programSettings.settings = new dbsettings { createDb = true, strAppPath = ordner, strDatabasePath = Path.Combine(ordner, "Data", "Db") + Path.DirectorySeparatorChar };
-            Konfiguration.Instance.NetworkMysql = false;
-            programSettings.dbase.createInstance(programSettings.settings);
-            programSettings.dbase.createInstance2(programSettings.settings);
-            sdb.theDatabase = programSettings.dbase;
-            programm.GetMethod("createDatabase").Invoke(null, null);
             programSettings.Instance.mainForm = new mainForm();
             return ordner;
         }

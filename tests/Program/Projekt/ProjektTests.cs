@@ -23,24 +23,10 @@ namespace Tests.Program.Projekt
     [Collection("021 Programm")]
     public class ProjektTests
     {
-        static readonly Type programm = typeof(Beleg).Assembly.GetType("pro.handwerk.net.Program");
-
         static void Oeffne(string firma = "PELNELIX")
         {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            Language.UpdateLanguage("de-DE");
-            string ordner = Path.Combine(Path.GetTempPath(), "projekt" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(ordner);
-            programSettings.firmenVersion = firma;
             programSettings.Instance.designMode = false;
-            programSettings.Instance.strAppPath = ordner;
-            programSettings.dbase = new db();
-            programSettings.settings = new dbsettings { createDb = true, strAppPath = ordner, strDatabasePath = Path.Combine(ordner, "Data", "Db") + Path.DirectorySeparatorChar };
-            Konfiguration.Instance.NetworkMysql = false;
-            programSettings.dbase.createInstance(programSettings.settings);
-            programSettings.dbase.createInstance2(programSettings.settings);
-            sdb.theDatabase = programSettings.dbase;
-            programm.GetMethod("createDatabase").Invoke(null, null);
+            Programmdaten.NeueDatenbank("projekt", firma);
             // The screens report to the main window's status line.
             if (!(programSettings.Instance.mainForm is Form) || ((Form)programSettings.Instance.mainForm).IsDisposed) programSettings.Instance.mainForm = new mainForm();
         }

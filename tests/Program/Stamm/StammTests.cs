@@ -28,19 +28,8 @@ namespace Tests.Program.Stamm
     {
         static void Oeffne()
         {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            Language.UpdateLanguage("de-DE");
-            string ordner = Path.Combine(Path.GetTempPath(), "stamm" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            string ordner = Programmdaten.NeueDatenbank("stamm");
             Directory.CreateDirectory(Path.Combine(ordner, "Data", "Config"));
-            programSettings.firmenVersion = "PELNELIX";
-            programSettings.Instance.strAppPath = ordner;
-            programSettings.dbase = new db();
-            programSettings.settings = new dbsettings { createDb = true, strAppPath = ordner, strDatabasePath = Path.Combine(ordner, "Data", "Db") + Path.DirectorySeparatorChar };
-            Konfiguration.Instance.NetworkMysql = false;
-            programSettings.dbase.createInstance(programSettings.settings);
-            programSettings.dbase.createInstance2(programSettings.settings);
-            sdb.theDatabase = programSettings.dbase;
-            typeof(Beleg).Assembly.GetType("pro.handwerk.net.Program").GetMethod("createDatabase").Invoke(null, null);
             // The editors report "saved" in the main window's status line.
             if (!(programSettings.Instance.mainForm is mainForm) || ((mainForm)programSettings.Instance.mainForm).IsDisposed) programSettings.Instance.mainForm = new mainForm();
         }
