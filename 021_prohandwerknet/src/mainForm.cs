@@ -22,7 +22,6 @@ namespace pro.handwerk.net
         public mainForm()
         {
             InitializeComponent();
-            menuBelegeTop.DropDownItems.Add("BELEG_ALT", null, (s, e) => formHelper.openForm("", this, null, new belegEdit()));
             menuBelegeTop.DropDownItems.Add("STANDARDBELEGTEXTE", null, (s, e) => formHelper.openForm("", this, null, new Forms.Belege.StandardBelegTexte()));
             // Projekte: Übersicht; PRITALIX: Import aus GartaTiaESS und Jahreswechsel der Rechnungsverwaltung
             menuProjekteTop.DropDownItems.Add("UEBERSICHT", null, (s, e) => formHelper.openForm("", this, null, new Forms.Uebersicht.Uebersicht()));
@@ -30,27 +29,22 @@ namespace pro.handwerk.net
             if (programSettings.firmenVersion == "PRITALIX") menuProjekteTop.DropDownItems.Add("JAHRESWECHSEL", null, (s, e) => Pritalix_Helper.Jahreswechsel());
             // Catalogues and imports (S4): forms that nothing else opens.
             menuArtikelTop.DropDownItems.Add("PRODUKT_ASSISTENT", null, (s, e) => new frmWizard().ShowDialog(this));
-            menuArtikelTop.DropDownItems.Add("KATALOG_NEU", null, (s, e) => formHelper.openForm("", this, null, new katalogEdit()));
             menuArtikelTop.DropDownItems.Add("KATALOGE_HERUNTERLADEN", null, (s, e) => Klassen.Helper.KatalogHelper.katalogeHerunterladen(this));
-            menuArtikelTop.DropDownItems.Add("DATANORM_IMPORT", null, (s, e) => Klassen.Helper.KatalogHelper.importDatanorm(this));
             menuArtikelTop.DropDownItems.Add("IGH_IMPORT", null, (s, e) => new frmIGHimport().ShowDialog(this));
             menuArtikelTop.DropDownItems.Add("ARTIKELIMPORT", null, (s, e) => new frmArtikelimport().ShowDialog(this));
             menuStammdaten.DropDownItems.Add("CTO_IMPORT", null, (s, e) => new Forms.Import.CTO.frmCTOImport().ShowDialog(this));
             menuStammdaten.DropDownItems.Add("HOMER_IMPORT", null, (s, e) => new Forms.Import.Homer.frmHomerImport().ShowDialog(this));
             menuBuchhaltungTop.DropDownItems.Add(menuEintrag("LISTEN_UND_EXPORT", () => new Forms.Buchhaltung.frmExportwahl()));
             menuBuchhaltungTop.DropDownItems.Add(menuEintrag("MAHNUNGEN", () => new Forms.Buchhaltung.frmMultiMahnung()));
-            menuBuchhaltungTop.DropDownItems.Add(menuEintrag("MAHNTEXTE", () => new Forms.Buchhaltung.mahnStufenEdit()));
             menuBuchhaltungTop.DropDownItems.Add(menuEintrag("LASTSCHRIFTEN_AUSBUCHEN", () => new Forms.Buchhaltung.frmLSAusbuchen(Forms.Buchhaltung.frmLSAusbuchen.offeneLastschriften())));
             menuBuchhaltungTop.DropDownItems.Add(menuEintrag("DEBITORENNR_FESTLEGEN", () => new Forms.Buchhaltung.frmSetDebitorenNr()));
             menuExtras.DropDownItems.Insert(1, menuEintrag("EINSTELLUNGEN", () => new Forms.Settings.settingsMenu()));
             menuExtras.DropDownItems.Insert(2, menuEintrag("EMAILVORLAGEN", () => new Forms.Tools.MailVorlagen()));
             menuExtras.DropDownItems.Insert(3, menuEintrag("LIZENZ_AKTIVIEREN", () => new Forms.RegistrierungForms.FormRegistrierung()));
-            menuExtras.DropDownItems.Insert(4, menuEintrag("FORMLIZENZMANAGER", () => new Forms.RegistrierungForms.FormLizenzManager()));
-            menuExtras.DropDownItems.Insert(5, menuEintrag("RICHTEXT_TEST", () => new Forms.Tools.frmRichtexttest()));
             this.Text = programSettings.programmname + " " + programSettings.Version + (programSettings.demo ? " - DEMO" : "") + " - " + programSettings.Instance.BenutzerName;
             menuBelegeTop.DropDownItems.Add("BELEGLISTE_DRUCKEN", null, (s, e) => new Forms.Tools.frmDateSelect(true, new System.Collections.Generic.List<long>()).ShowDialog(this));
             menuBelegeTop.DropDownItems.Add("SEPA_ANSCHREIBEN", null, (s, e) => frmPrinthelper.oeffnenFuerKunde(this));
-            menuExtras.DropDownItems.Insert(1, new ToolStripMenuItem("POSTSERVICE", null, (s, e) => { if (programSettings.Instance.postservice != null) programSettings.Instance.postservice.ShowMainForm(); else MessageBox.Show("Postservice nicht initialisert. Bitte Programmeinstellungen prüfen."); }));
+            menuExtras.DropDownItems.Insert(1, new ToolStripMenuItem("POSTSERVICE", null, (s, e) => { if (programSettings.Instance.postservice != null) programSettings.Instance.postservice.ShowMainForm(); else MessageBox.Show(Language.getString("POSTSERVICE_NICHT_INITIALISIERT")); }));
             foreach (ToolStripItem item in menuMain.Items)
             {
                 uebersetzen(item);

@@ -432,23 +432,6 @@ namespace Tests.Program.Stamm
         }
 
         [Fact]
-        public void DatanormDateienWerdenAlsEigenerKatalogImportiert()
-        {
-            Oeffne();
-            string ordner = programSettings.Instance.strAppPath;
-            string fest = Path.Combine(ordner, "Haendler.001"), v5 = Path.Combine(ordner, "Neu.001");
-            File.WriteAllText(fest, "V 050Datanorm\r\nA;N;CU15;00;Kupferrohr 15 mm;hart;1;0;m;1250;;;\r\nA;N;FIT22;00;Fitting 22 mm;;2;0;Stk;380;;;\r\n", Encoding.Default);
-            File.WriteAllText(v5, "V;050;Datanorm\r\nA;N;P1;Pumpe;Heizung;Stk;1;0;9900;;;;MATCH;;;;;;;;;;;;;;;;3\r\n", Encoding.Default);
-            Assert.Equal(2, KatalogHelper.importDatanorm(fest));
-            Assert.Equal(1, KatalogHelper.importDatanorm(v5));
-            Assert.Equal(new[] { "Haendler", "Neu" }, Sql("SELECT KatalogName FROM kataloge ORDER BY Id").Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
-            Assert.Equal(new[] { "CU15|12.5|0", "FIT22|0|3.8" }, Sql("SELECT ArtikelNr, Uvp_preis, Ek_preis FROM `1_artikel` ORDER BY Id").Rows.Cast<DataRow>()
-                .Select(r => r[0] + "|" + Convert.ToDecimal(r[1]).ToString(CultureInfo.InvariantCulture) + "|" + Convert.ToDecimal(r[2]).ToString(CultureInfo.InvariantCulture)).ToArray());
-            DataRow p = Sql("SELECT Bezeichnung, Mwsatz, Matchcode, Artikel_ID FROM `2_artikel`").Rows[0];
-            Assert.Equal("Pumpe Heizung|7|MATCH|2-P1", p[0] + "|" + Convert.ToDouble(p[1]) + "|" + p[2] + "|" + p[3]);
-        }
-
-        [Fact]
         public void IghKatalogWirdMitLieferantKategorienUndArtikelnImportiert()
         {
             Oeffne();

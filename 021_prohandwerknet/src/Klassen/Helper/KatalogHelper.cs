@@ -2,7 +2,6 @@ using pro.handwerk.net.database;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using pro.handwerk.net.Forms.KatalogForms;
@@ -119,70 +118,6 @@ namespace pro.handwerk.net.Klassen.Helper
             }
 
             return vis;
-        }
-
-        /// <summary>
-        /// Asks for a DATANORM file and imports it as a catalogue of its own.
-        /// </summary>
-        public static void importDatanorm(IWin32Window owner)
-        {
-            using (OpenFileDialog ofd = new OpenFileDialog { Title = "DATANORM" })
-            {
-                if (ofd.ShowDialog(owner) == DialogResult.OK)
-                {
-                    int anzahl = importDatanorm(ofd.FileName);
-                    MessageBox.Show(owner, string.Format(Language.getString("DATANORM_IMPORTIERT"), anzahl), Language.getString("HINWEIS"), MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
-        }
-
-        /// <summary>
-        /// Reads the articles of a DATANORM file (dataNorm) and stores them as a new catalogue with
-        /// a supplier of the same name, the file name. Returns the number of articles; a file
-        /// without articles creates nothing.
-        /// </summary>
-        public static int importDatanorm(string pfad)
-        {
-            FindBindingList<ImportArtikel> liste = new dataNorm().ImportArtikel(pfad, false, "", "", "");
-            if (liste.Count == 0) return 0;
-
-            string name = Path.GetFileNameWithoutExtension(pfad);
-            Lieferant lieferant = new Lieferant { Name = name };
-            global::database.SchoDatabaseObjekt.db_save(global::database.SchoDatabaseObjekt.db_saveObject<Lieferant>(null, lieferant), true);
-            Kataloge katalog = new Kataloge { KatalogName = name, LieferantName = name, LieferantId = lieferant.Id, Version = "1.00" };
-            global::database.SchoDatabaseObjekt.db_save(global::database.SchoDatabaseObjekt.db_saveObject<Kataloge>(null, katalog), true);
-            createDatabases(katalog.Id);
-
-            List<Artikel> artikel = new List<Artikel>();
-            foreach (ImportArtikel ia in liste)
-            {
-                decimal vk, ek;
-                double mwst;
-                decimal.TryParse(ia.VkPreis, out vk);
-                decimal.TryParse(ia.EkPreis, out ek);
-                if (!double.TryParse(ia.Mwst, out mwst)) mwst = 19;
-                artikel.Add(new Artikel
-                {
-                    ArtikelNr = ia.ArtikelNr,
-                    Artikel_ID = katalog.Id.ToString() + "-" + ia.ArtikelNr,
-                    Bezeichnung = (ia.Beschreibung ?? "").Replace("\r", " "),
-                    Einheit_artikel = ia.Einheit,
-                    Uvp_preis = vk,
-                    Ek_preis = ek,
-                    Mwsatz = mwst,
-                    Matchcode = ia.Match,
-                    Rabattfaehig = true,
-                    Aufnahmedatum = DateTime.Now,
-                    KatalogId = katalog.Id,
-                    LieferantId = lieferant.Id
-                });
-            }
-            global::database.queryGenerator qg = new global::database.queryGenerator(typeof(Artikel));
-            qg.databaseName = katalog.Id.ToString() + programSettings.DatenbankTrenner + global::database.SchoDatabaseObjekt.construct<Artikel>(true).databaseName;
-            global::database.queryInfo qi = new global::database.queryInfo();
-            qi.addQueryType(typeof(Artikel), qg);
-            global::database.SchoDatabaseObjekt.db_save(global::database.SchoDatabaseObjekt.db_saveObjectList<Artikel>(qi, artikel), true);
-            return artikel.Count;
         }
 
         /// <summary>
