@@ -110,7 +110,9 @@ namespace TelvaLio
         public int GetOffeneAuftraege()
         {
             long neue = NeuerAuftrag.GetCountFromNeueAuftraege();
-            List<Auftrag> offen = Auftrag.GetAuftraege("WHERE GesendetDatum = '" + Tools.DateTimeSQLite(DateTime.MinValue) + "'", false);
+            Query query = new Query("WHERE GesendetDatum = @GesendetDatum");
+            query.Parameters.Add(new System.Data.SQLite.SQLiteParameter("@GesendetDatum", Tools.DateTimeSQLite(DateTime.MinValue)));
+            List<Auftrag> offen = Auftrag.GetAuftraege(false, query);
             return (int)Math.Max(0, neue) + offen.Count;
         }
 

@@ -1204,7 +1204,8 @@ namespace pro.handwerk.net
                 try
                 {
                     // Each catalogue has its own tables, named "<catalogue id>_<table name>".
-                    DataTable dt = SchoDatabaseObjekt.loadQuery("SELECT Name, Beschreibung FROM `" + _katalogId.ToString() + "_" + SchoDatabaseObjekt.construct<Kategorie>(true).databaseName + "` WHERE Id=" + KatId.ToString());
+                    DataTable dt = SchoDatabaseObjekt.loadQuery("SELECT Name, Beschreibung FROM `" + _katalogId.ToString() + "_" + SchoDatabaseObjekt.construct<Kategorie>(true).databaseName + "` WHERE Id=@Id",
+                        new List<databaseParameter> { new databaseParameter("@Id", KatId) });
 
                     if (dt.Rows.Count > 0)
                     {
@@ -1226,29 +1227,29 @@ namespace pro.handwerk.net
                             // For example, "ABCD012XY" with code "005" becomes "ABCD005XY". Any
                             // number shorter than seven characters throws here, before any
                             // position has been changed, and the catch below shows the message.
-                            // Quotes are doubled and the value is wrapped in single quotes so the
-                            // same string works in the SQL IN list and in DataTable.Select.
-                            artnr = "'" + (pos.ArtikelNr.Substring(0, 4) + katName + pos.ArtikelNr.Substring(7)).Replace("'", "''") + "'";
+                            artnr = pos.ArtikelNr.Substring(0, 4) + katName + pos.ArtikelNr.Substring(7);
                             positionsDict.Add(pos, artnr);
                         }
 
                         if (positionsDict.Keys.Count > 0)
                         {
+                            List<databaseParameter> artikelParameter = new List<databaseParameter>();
                             foreach (KeyValuePair<BelegPosition, string> test in positionsDict)
                             {
                                 if (!string.IsNullOrEmpty(test.Value))
                                 {
-                                    artikelQueryList.Add(test.Value);
+                                    artikelQueryList.Add("@ArtikelNr" + artikelQueryList.Count);
+                                    artikelParameter.Add(new databaseParameter(artikelQueryList[artikelQueryList.Count - 1], test.Value));
                                 }
                             }
                             DataTable tempTable = SchoDatabaseObjekt.loadQuery("SELECT * FROM `" + this.artikelListe.gewaehlterKatalog + "_" + SchoDatabaseObjekt.construct<Artikel>(true).databaseName + "`" +
-                                " WHERE ArtikelNr IN(" + String.Join(",", artikelQueryList.ToArray()) + ")");
+                                " WHERE ArtikelNr IN(" + String.Join(",", artikelQueryList.ToArray()) + ")", artikelParameter);
                             if (tempTable.Rows.Count > 0)
                             {
                                 Artikel tempArtikel = null;
                                 foreach (KeyValuePair<BelegPosition, string> test in positionsDict)
                                 {
-                                    DataRow[] artikelName = tempTable.Select("ArtikelNr=" + test.Value);
+                                    DataRow[] artikelName = tempTable.Select("ArtikelNr='" + test.Value.Replace("'", "''") + "'");
                                     if (artikelName.Length > 0)
                                     {
                                         // Each matched position is replaced by a new one built

@@ -552,7 +552,9 @@ namespace SEPALastschrift
         internal DataTable getAuftragBody(int nAuftragID)
         {
             setPathAndFile();
-            return DatabaseAccess.Instance.ExecuteQuery("SELECT * FROM AuftragBody WHERE AuftragID=" + nAuftragID.ToString() + " ORDER BY Position");
+            List<SqlParameter> sqlParameter = new List<SqlParameter>();
+            sqlParameter.Add(new SqlParameter("@AuftragId", nAuftragID));
+            return DatabaseAccess.Instance.ExecuteQuery("SELECT * FROM AuftragBody WHERE AuftragID=@AuftragId ORDER BY Position", sqlParameter);
         }
 
         /// <summary>
@@ -605,7 +607,8 @@ namespace SEPALastschrift
                 sqlParameter.Add(new SqlParameter("@Kundennameoptional", b.Kundennameoptional));
                 sqlParameter.Add(new SqlParameter("@Verwendungszweck", b.Verwendungszweck));
                 DatabaseAccess.Instance.ExecuteNonQuery(sSql, sqlParameter);
-                DatabaseAccess.Instance.ExecuteNonQuery("UPDATE [Lastschrift] SET Erledigt=true WHERE LastschriftID=" + b.Lastschriftid.ToString());
+                DatabaseAccess.Instance.ExecuteNonQuery("UPDATE [Lastschrift] SET Erledigt=true WHERE LastschriftID=@LastschriftId",
+                    new List<SqlParameter> { new SqlParameter("@LastschriftId", b.Lastschriftid) });
             }
             return nAuftragID;
         }
