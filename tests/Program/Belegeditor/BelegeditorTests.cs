@@ -355,6 +355,30 @@ namespace Tests.Program.Belegeditor
         }
 
         [Fact]
+        public void AbschnittWirdInDieGewaehlteKategorieUmgewandelt()
+        {
+            var katalog = new Kataloge { KatalogName = "Rohre" };
+            SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject(null, katalog), true);
+            pro.handwerk.net.Klassen.Helper.KatalogHelper.createDatabases(katalog.Id);
+            SchoDatabaseObjekt.loadQuery("INSERT INTO `" + katalog.Id + "_artikel` (ArtikelNr, Bezeichnung) VALUES (@nr, @name)",
+                new List<databaseParameter> { new databaseParameter("@nr", "O'RO005XY"), new databaseParameter("@name", "Kupferrohr") });
+            SchoDatabaseObjekt.loadQuery("INSERT INTO `" + katalog.Id + "_kategorien` (Name, Beschreibung) VALUES (@name, @code)",
+                new List<databaseParameter> { new databaseParameter("@name", "Kupfer"), new databaseParameter("@code", "5") });
+            belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
+            belegGruppeEdit abschnitt = editor.Controls.Find("schoTabAbschnitte", true).Single().Controls[0].Controls.OfType<belegGruppeEdit>().Single();
+            abschnitt.BelegGruppe.BelegPositionen.getListe().Single().ArtikelNr = "O'RO012XY";
+
+            // The user picks the category in the overlay the editor opened; closing it converts the section.
+            editor.artikelListe.gewaehlterKatalog = katalog.Id;
+            var auswahl = new kategorieView(katalog.Id) { returnKat = Sql("SELECT Id FROM `" + katalog.Id + "_kategorien`").Rows[0][0].ToString() };
+            typeof(belegEditSizable).GetMethod("View_ControlRemoved", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { editor, new ControlEventArgs(auswahl) });
+
+            BelegPosition neu = abschnitt.BelegGruppe.BelegPositionen.getListe().Single();
+            Assert.Equal("O'RO005XY|Kupferrohr|2", neu.ArtikelNr + "|" + neu.Bezeichnung + "|" + neu.Menge);
+            Assert.Equal("Kupfer", abschnitt.BelegGruppe.Bezeichnung);
+        }
+
+        [Fact]
         public void SepaAnschreibenUndMandatWerdenGedrucktUndBeimKundenAbgelegt()
         {
             Kunden kunde = Lastschriftkunde();

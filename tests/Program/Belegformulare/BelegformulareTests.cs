@@ -32,9 +32,12 @@ namespace Tests.Program.Belegformulare
             if (!(programSettings.Instance.mainForm is mainForm m) || m.IsDisposed) programSettings.Instance.mainForm = new mainForm();
         }
 
-        static DataTable Sql(string sql)
+        /// <summary>
+        /// Runs sql with werte as its parameters @p0, @p1, ...
+        /// </summary>
+        static DataTable Sql(string sql, params object[] werte)
         {
-            return SchoDatabaseObjekt.loadQuery(sql);
+            return SchoDatabaseObjekt.loadQuery(sql, werte.Select((w, i) => new databaseParameter("@p" + i, w)).ToList());
         }
 
         static T Speichere<T>(T o)
@@ -122,7 +125,7 @@ namespace Tests.Program.Belegformulare
                 geladen.Lieferzeit = "2 Wochen";
                 Klicke(edit, "btnSave");
             });
-            Assert.Equal("2 Wochen", Sql("SELECT Lieferzeit FROM belege WHERE Id = " + b.Id).Rows[0][0]);
+            Assert.Equal("2 Wochen", Sql("SELECT Lieferzeit FROM belege WHERE Id = @p0", b.Id).Rows[0][0]);
         }
 
         static void Ereignis(Control c, string methode)
@@ -208,7 +211,7 @@ namespace Tests.Program.Belegformulare
 
         static double Bestand(long katalog, string nr)
         {
-            return Convert.ToDouble(Sql("SELECT Lagerbestand FROM `" + katalog + "_artikel` WHERE ArtikelNr = '" + nr + "'").Rows[0][0]);
+            return Convert.ToDouble(Sql("SELECT Lagerbestand FROM `" + katalog + "_artikel` WHERE ArtikelNr = @p0", nr).Rows[0][0]);
         }
 
         [Fact]

@@ -31,9 +31,12 @@ namespace Tests.Program.Projekt
             if (!(programSettings.Instance.mainForm is Form) || ((Form)programSettings.Instance.mainForm).IsDisposed) programSettings.Instance.mainForm = new mainForm();
         }
 
-        static DataTable Sql(string sql)
+        /// <summary>
+        /// Runs sql with werte as its parameters @p0, @p1, ...
+        /// </summary>
+        static DataTable Sql(string sql, params object[] werte)
         {
-            return SchoDatabaseObjekt.loadQuery(sql);
+            return SchoDatabaseObjekt.loadQuery(sql, werte.Select((w, i) => new databaseParameter("@p" + i, w)).ToList());
         }
 
         static T Speichere<T>(T o)
@@ -137,8 +140,8 @@ namespace Tests.Program.Projekt
                 Assert.Equal(1, ((DataGridView)C(edit, "dgvNotizen")).Rows.Count);
                 Klicke(edit, "jalrolorButton1");
             });
-            Assert.Equal("Kamin prüfen", Sql("SELECT Notiztext FROM notizen WHERE Projekt_id = " + p.Id).Rows[0][0]);
-            Assert.Equal("Angebot", System.Text.Encoding.UTF8.GetString((byte[])Sql("SELECT FileData FROM dokumente WHERE Projekt_id = " + p.Id).Rows[0][0]));
+            Assert.Equal("Kamin prüfen", Sql("SELECT Notiztext FROM notizen WHERE Projekt_id = @p0", p.Id).Rows[0][0]);
+            Assert.Equal("Angebot", System.Text.Encoding.UTF8.GetString((byte[])Sql("SELECT FileData FROM dokumente WHERE Projekt_id = @p0", p.Id).Rows[0][0]));
         }
 
         static List<string> Zeilen(Control f, string grid)
@@ -301,7 +304,7 @@ namespace Tests.Program.Projekt
             DataRow lv = Sql("SELECT * FROM Leistungsverlauf").Rows.Cast<DataRow>().Single();
             Assert.Equal("4711", lv["RechnungsNr"]);
             Assert.Equal(p.Id, Convert.ToInt64(lv["ProjektId"]));
-            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM leistungen WHERE IstVerlaufLeistung = 1 AND ProjektId = " + p.Id).Rows[0][0]));
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM leistungen WHERE IstVerlaufLeistung = 1 AND ProjektId = @p0", p.Id).Rows[0][0]));
             DataRow beleg = Sql("SELECT * FROM belege").Rows.Cast<DataRow>().Single();
             Assert.Equal("EINGANGSRECHNUNG", beleg["BelegArt"]);
             Assert.Equal("4711", beleg["freieBelegNr"]);
@@ -414,7 +417,7 @@ namespace Tests.Program.Projekt
                 if (f is pro.handwerk.net.Forms.CALBELORSuche.calbelorSuche && ((DataGridView)C(f, "dgvCalbelor")).Rows.Count == 1)
                     Klicke(f, "btnUebernehmen");
             });
-            Assert.Equal(hans.Id, Convert.ToInt64(Sql("SELECT lieferantId FROM projekte WHERE Id = " + p.Id).Rows[0][0]));
+            Assert.Equal(hans.Id, Convert.ToInt64(Sql("SELECT lieferantId FROM projekte WHERE Id = @p0", p.Id).Rows[0][0]));
         }
 
         [Fact]

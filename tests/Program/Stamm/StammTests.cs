@@ -34,9 +34,12 @@ namespace Tests.Program.Stamm
             if (!(programSettings.Instance.mainForm is mainForm) || ((mainForm)programSettings.Instance.mainForm).IsDisposed) programSettings.Instance.mainForm = new mainForm();
         }
 
-        static DataTable Sql(string sql)
+        /// <summary>
+        /// Runs sql with werte as its parameters @p0, @p1, ...
+        /// </summary>
+        static DataTable Sql(string sql, params object[] werte)
         {
-            return SchoDatabaseObjekt.loadQuery(sql);
+            return SchoDatabaseObjekt.loadQuery(sql, werte.Select((w, i) => new databaseParameter("@p" + i, w)).ToList());
         }
 
         static T Speichere<T>(T o, queryInfo qi = null)
@@ -330,7 +333,7 @@ namespace Tests.Program.Stamm
                 Klicke(edit, "btnSpeichern");
             });
             Kataloge katalog = edit.katalog;
-            Assert.Equal("Sanitär 2024", Sql("SELECT KatalogName FROM kataloge WHERE LieferantId = " + l.Id).Rows[0][0]);
+            Assert.Equal("Sanitär 2024", Sql("SELECT KatalogName FROM kataloge WHERE LieferantId = @p0", l.Id).Rows[0][0]);
             Artikel(katalog, "A1");
             Zeige(new Panel(), () => Assert.True(KatalogHelper.updateMwStKatalog(katalog.Id, 7m)));
             Assert.Equal(7.0, Convert.ToDouble(Sql("SELECT Mwsatz FROM `" + katalog.Id + "_artikel`").Rows[0][0]));
