@@ -49,7 +49,7 @@ namespace pro.handwerk.net
 
             programSettings.Instance.strAppPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData); // für Releaseversion auskommentieren
             // All app-specific paths that follow build on this folder and rely on its trailing
-            // backslash. strExportPath and strKopienPath are appended to it as plain text.
+            // directory separator. strExportPath and strKopienPath are appended to it as plain text.
             programSettings.Instance.strAppPath = Path.Combine(programSettings.Instance.strAppPath, "pro.handwerk.net") + Path.DirectorySeparatorChar;
             programSettings.Instance.strVorlagenPath = Path.Combine(Application.StartupPath, "Templates");
             programSettings.Instance.strExportPath = programSettings.Instance.strAppPath + programSettings.Instance.strExportPath;

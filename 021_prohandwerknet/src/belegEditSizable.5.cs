@@ -391,8 +391,8 @@ namespace pro.handwerk.net
             lih.setDbFilename("XLastschrift.mdb");
             lih.setDbPath(Konfiguration.Instance.Sepapfad);
             // Convert.ToDateTime throws FormatException for unparseable MandatsDatum or
-            // AusfuehrungsDatum text. A null string gives DateTime.MinValue. BelegNr is passed
-            // both as reference and as purpose.
+            // AusfuehrungsDatum text, which the catch below turns into a failed debit. A null
+            // string gives DateTime.MinValue. BelegNr is passed both as reference and as purpose.
             try
             {
                 return (lih.addLastschrift(beleg.BelegNr, k.Kundennummer, Convert.ToDateTime(b.MandatsDatum), b.Iban, b.Bic, k.Name, "", beleg.BelegNr,

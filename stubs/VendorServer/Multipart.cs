@@ -1,5 +1,5 @@
-// Reads the body of a request and splits a multipart/form-data body into its parts, for the
-// stand-in services that receive uploads.
+// Part of the stand-in server stubs/VendorServer: reads the body of a request and splits a
+// multipart/form-data body into its parts, for the stand-in services that receive uploads.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,5 +1,8 @@
-// Stand-in for the vendor's web services: one HttpListener on 127.0.0.1 that hands each request to
-// the first registered service whose path prefix fits and that takes it. Not the vendor's server.
+// Stand-in for the vendor's web services: one HttpListener that hands each request to the first
+// registered service whose path prefix fits and that takes it. Not the vendor's server. It listens on
+// all interfaces (prefix http://*:port/) because the program calls it by the vendor's host names,
+// which /etc/hosts points at 127.0.0.1, and HttpListener refuses a request whose Host header fits no
+// prefix: a 127.0.0.1 prefix would answer those calls with 400.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -19,7 +19,7 @@ namespace TelvaLio.Classes
         #region DB
         /// <summary>
         /// Only the row count uses this constant. The SQL strings below spell the table name out,
-        /// so a rename must touch all three.
+        /// so a rename must touch all four.
         /// </summary>
         private const string TABLENAME = "NeueAuftraege";
         public const string CREATE_TABLE = @"CREATE TABLE IF NOT EXISTS `NeueAuftraege` (

@@ -63,7 +63,7 @@ namespace pro.handwerk.net.Forms.Projekt {
                 "",                         //wonach wird gesucht
                 1);                         //ab welcher Seite
 
-            // Only MSSQL and SQLite set a default order here. Other systems keep the
+            // Only MySQL and SQLite set a default order here. Other systems keep the
             // queryGenerator's own order.
             if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
                 nav.order = " SortDatum DESC";
