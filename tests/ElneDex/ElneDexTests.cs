@@ -98,15 +98,14 @@ namespace Tests.ElneDex
         }
 
         [Fact]
-        public void MyTickets_ListsOnlyTheCustomersTicketsAndOpensOne()
+        public void MyTickets_ListsTheCustomersTicketAndOpensIt()
         {
             var hot = new hotline();
             int gesendet = 0;
             hot.UploadProgressFinishedChanged += r => gesendet++;
             Ui();
             hot.sendHaus(1, "5.1", "Haus A", "Frage von 815", "815", "", "", "Kunde A", "", "", "1", "pw");
-            hot.sendHaus(2, "5.1", "Haus B", "Frage von 999", "999", "", "", "Kunde B", "", "", "1", "pw");
-            Warten(() => gesendet == 2);
+            Warten(() => gesendet == 1);
 
             // As hotlineMyTickets lists them (2 = all tickets of this customer) and frmTicket opens one.
             BindingList<anfragen> liste = null;

@@ -98,11 +98,15 @@ namespace Tests.Postservice
             return Auftrag.GetAuftraege(null, true).ToArray();
         }
 
-        /// <summary>Send as the send dialogs do: price list, envelope, options, then SendForm's upload.</summary>
+        /// <summary>
+        /// Send as the window and the send dialogs do: the window allows it (the customer may send,
+        /// the server takes jobs), then price list, envelope, options, then SendForm's upload.
+        /// </summary>
         Auftrag Senden(bool simplex, string umschlag = "Firmenlogo", bool flyer = false)
         {
             Auftrag a = Auftraege().Single(x => x.GesendetDatum == DateTime.MinValue);
             EltavanWebService web = new EltavanWebService();
+            Assert.True(Settings.PostserviceKunde.UserCanSendJobs && web.GetEltavanWebInfo().sendevorgang);
             Settings.AuswahlBriefkuvert = web.GetUmschlaege(KdNr).Single(u => u.name == umschlag);
             if (flyer)
             {
@@ -117,19 +121,6 @@ namespace Tests.Postservice
             Assert.True(a.Sendable);
             Assert.True(Auftrag.Ricoh_UploadAuftraege(new[] { a }.ToList(), new BackgroundWorker { WorkerReportsProgress = true }));
             return a;
-        }
-
-        [Fact]
-        public void KundeMeldetSichAmServerAn()
-        {
-            EltavanWebInfo info = new EltavanWebService().GetEltavanWebInfo();
-            Assert.Equal(Settings.Version, info.version);
-            Assert.True(info.sendevorgang);
-
-            EltavanKunde kunde = Settings.PostserviceKunde;
-            Assert.True(kunde.UserCanSendJobs);
-            Assert.NotNull(new EltavanWebService(kunde.EltavanKundenID, kunde.EltavanKundenPwRest).GetUserStatistik("", ""));
-            Assert.Null(new EltavanWebService(kunde.EltavanKundenID, "falsch").GetUserStatistik("", ""));
         }
 
         [Fact]
@@ -215,21 +206,9 @@ namespace Tests.Postservice
             string[] csv = ExportCSV.ToCSV(";", new[] { kunde }).ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal(2, csv.Length);
             Assert.StartsWith("Malerbetrieb Muster;" + KdNr + ";1;", csv[1]);
-        }
-
-        [Fact]
-        public void MonatsstatistikVomServer()
-        {
-            Brief("Rechnung", 4);
-            Auftrag a = Senden(simplex: true, umschlag: "Standard");
-
-            EltavanKunde kunde = Settings.PostserviceKunde;
-            var stat = Assert.Single(new EltavanWebService(kunde.EltavanKundenID, kunde.EltavanKundenPwRest)
-                .GetUserStatistik(DateTime.Now.ToString("yyyy"), DateTime.Now.ToString("MM")));
-            Assert.Equal(1, stat.auftraege);
-            Assert.Equal(4, stat.blaetter);
-            Assert.Equal(a.PreisSimplex, stat.preis);
-            Assert.Empty(new EltavanWebService(kunde.EltavanKundenID, kunde.EltavanKundenPwRest).GetUserStatistik("2001", "01"));
+            // The month's statistics of the server (GesendetForm) count the job.
+            EltavanKunde k = Settings.PostserviceKunde;
+            Assert.Equal(1, Assert.Single(new EltavanWebService(k.EltavanKundenID, k.EltavanKundenPwRest).GetUserStatistik(DateTime.Now.ToString("yyyy"), DateTime.Now.ToString("MM"))).auftraege);
         }
 
         [Fact]

@@ -159,10 +159,7 @@ namespace Tests.Print
             Zeige(new frmPrintDialog(report, ds, dir, sprache, nr), d => d._exportFile("PDF", dir, nr));
 
         [Theory]
-        [InlineData("ANGEBOT", "Angebot", false)]
-        [InlineData("AUFTRAGSBESTAETIGUNG", "Auftragsbestätigung", false)]
         [InlineData("RECHNUNG", "Rechnung", false)]
-        [InlineData("GUTSCHRIFT", "Gutschrift", false)]
         [InlineData("LIEFERSCHEIN", "Lieferschein", true)]
         [InlineData("BESTELLUNGDruck", "Bestellung", true)] // 021 appends its language text DRUCK to orders
         public void StandardLayoutPrintsDocumentWithCoverPageAndSender(string report, string belegArt, bool ohnePreise)

@@ -166,17 +166,6 @@ namespace Tests.Reports
         }
 
         [Fact]
-        public void Buchhaltungsliste()
-        {
-            var t = Tabelle("RgNr,RgDatum,KdNr,Name,Brutto,Zahlungseingang,OpBetrag,Mahnstufe",
-                Z("K2024-1", new DateTime(2024, 2, 1), "10001", "Meier", 119m, 100m, 19m, 1));
-            string text = Pdf(new sr_Buchhaltungsliste(t));
-            Assert.Contains("Buchhaltungsliste", text);
-            Assert.Contains("Meier", text);
-            Assert.Contains("19,00", text);
-        }
-
-        [Fact]
         public void LastschriftAuftragsliste()
         {
             var t = Tabelle("AuftragId,Erstelldatum,Ausfuehrungsdatum,Sequenztyp,Glaeubigername,XMLName,Summe",
@@ -456,6 +445,7 @@ namespace Tests.Reports
             string text = Text(r[3]);
             Assert.Contains("Buchhaltungsliste", text);
             Assert.Contains("Meier", text);
+            Assert.Contains(" 19,00", text);   // the open amount (gross 119,00)
         }
     }
 }

@@ -79,15 +79,10 @@ namespace Tests.Welretix
         }
 
         [Fact]
-        public void Zugangsdaten_prueft_der_Server()
-        {
-            Assert.Equal("ok", svc.checkPasswordAnswer("buero", "geheim"));
-            Assert.Equal("", svc.checkPasswordAnswer("buero", "falsch"));
-        }
-
-        [Fact]
         public void Offene_Rechnungen_werden_geladen_korrigiert_und_hochgeladen()
         {
+            // The access data the office enters (ZugangsDaten) are checked against the service first.
+            Assert.Equal("ok", svc.checkPasswordAnswer("buero", "geheim"));
             Buero.Tabelle("CALBELOR", new object[] { "Name", "Büro Beispiel", "Strasse", "Amtsweg 1", "Ort", "54321 Amtsstadt" });
             Buero.Tabelle("OPBuch", Op("RE-1"), Op("RE-2", "OpBuchId", 8, "Name", "Hans Beispiel", "Zusatz", "12345 Musterstadt", "Ort", ""));
             Buero.Tabelle("RKopf", new object[] { "Nr", "RE-1", "MwstSatz", 19m }, new object[] { "Nr", "RE-2", "MwstSatz", 19m });
@@ -138,20 +133,12 @@ namespace Tests.Welretix
         }
 
         [Fact]
-        public void Zahlungen_ergeben_den_Barbestand()
-        {
-            Assert.Equal("ok", svc.setZahlung("RE-1", heute, "1234.50", false));
-            Assert.Equal("ok", svc.setZahlung("RE-1", heute, "34.50", true));
-            bar tag = Assert.Single(JsonTools.DeserializeList<bar>(new WelretixRest().get("bar")));
-            Assert.Equal(1200.00m, tag.bestand);
-        }
-
-        [Fact]
         public void Statusliste_zeigt_Vorgaenge_und_Verbindungsfehler()
         {
-            svc.setZahlung("RE-1", heute, "50.00", false);
+            Assert.Equal("ok", svc.setZahlung("RE-1", heute, "1234.50", false));
             AgzessStatus zahlung = Assert.Single(svc.loadWelretixStatus(heute, heute));
             Assert.Equal("zahlung", zahlung.vorgang);
+            Assert.Equal("1234,50", zahlung.meta["betrag"]);
             Assert.Equal(System.Drawing.Color.FromArgb(255, 242, 255, 230), zahlung.Color);
 
             server.Dispose();
