@@ -29,6 +29,7 @@ namespace VendorServer
                 new PostserviceApi(),
                 new PostserviceFlyer(),
                 new SyncService(),
+                new SyncAccountService(),
                 new KatalogService(),
                 new MobileService(),
                 new HotlineService(),
