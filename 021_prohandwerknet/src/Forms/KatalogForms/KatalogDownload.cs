@@ -50,6 +50,7 @@ namespace pro.handwerk.net.Forms.KatalogForms
 		private SchoButton btnCancel;
 		private SchoPanel schoPanel2;
 		private WebBrowser webBrowser1;
+		private CheckedListBox lstKataloge;
 		private ProgressBar progressBar1;
 		private transparentLabel lblProgress;
 		private CheckBox checkBox1;
@@ -177,6 +178,7 @@ namespace pro.handwerk.net.Forms.KatalogForms
 		{
 			this.btnDownload.Enabled = false;
 			bool zeigeButton = false;
+			this.lstKataloge.Items.Clear();
 			StringBuilder _html = new StringBuilder();
 			_html.Append("<table width=\"100%\">");
 			_html.Append("<tr>");
@@ -194,6 +196,11 @@ namespace pro.handwerk.net.Forms.KatalogForms
 				{
 					string klid = Kataloge.getLokaleId(Convert.ToInt64(ki.id));
 					ki.lokaleVersion = Kataloge.getVersion(Convert.ToInt64(klid));
+				}
+				// Without a browser engine (Mono) the page stays empty: the catalogues are listed in a plain list instead.
+				if (this.webBrowser1.Document == null)
+				{
+					this.lstKataloge.Items.Add(new ComboboxItem(ki.katalogname + "   " + ki.version + " / " + (ki.lokaleVersion ?? Language.getString("NICHT_INSTALLIERT")), ki.id), ki.canUpdate);
 				}
 				_html.Append("<tr>");
 				_html.Append("<td>");
@@ -226,6 +233,7 @@ namespace pro.handwerk.net.Forms.KatalogForms
 				_html.Append("</tr>");
 			}
 			_html.Append("</table>");
+			this.lstKataloge.Visible = this.lstKataloge.Items.Count > 0;
 			if (zeigeButton)
 			{
 				this.btnDownload.Enabled = true;
@@ -310,8 +318,13 @@ namespace pro.handwerk.net.Forms.KatalogForms
 				this.btnDownload.Enabled = false;
 				this.reset();
 				this.processFiles.Clear();
-				HtmlElementCollection inputs = this.webBrowser1.Document.GetElementsByTagName("input");
-				foreach (HtmlElement checkBox in inputs)
+				// The plain list (no browser engine) or the page's checkboxes hold the choice.
+				foreach (ComboboxItem item in this.lstKataloge.CheckedItems)
+				{
+					this.downloads.Add(item.Value.ToString());
+				}
+				HtmlElementCollection inputs = this.webBrowser1.Document == null ? null : this.webBrowser1.Document.GetElementsByTagName("input");
+				foreach (HtmlElement checkBox in (System.Collections.IEnumerable)inputs ?? new HtmlElement[0])
 				{
 					if (!bool.TryParse(checkBox.GetAttribute("checked").ToString(), out bool cb))
 					{
@@ -1202,6 +1215,7 @@ namespace pro.handwerk.net.Forms.KatalogForms
 			this.transparentLabel1 = new transparentLabel();
 			this.schoPanel2 = new SchoPanel();
 			this.webBrowser1 = new WebBrowser();
+			this.lstKataloge = new CheckedListBox();
 			this.lblProgress = new transparentLabel();
 			this.btnDownload = new SchoButton();
 			this.btnCancel = new SchoButton();
@@ -1233,6 +1247,7 @@ namespace pro.handwerk.net.Forms.KatalogForms
 			this.transparentLabel1.TextRenderingHint = TextRenderingHint.AntiAlias;
 			this.transparentLabel1.Click += new EventHandler(this.transparentLabel1_Click);
 			this.schoPanel2.BackColor = SystemColors.Control;
+			this.schoPanel2.Controls.Add(this.lstKataloge);
 			this.schoPanel2.Controls.Add(this.webBrowser1);
 			this.schoPanel2.Location = new System.Drawing.Point(300, 12);
 			this.schoPanel2.Name = "schoPanel2";
@@ -1246,6 +1261,10 @@ namespace pro.handwerk.net.Forms.KatalogForms
 			this.webBrowser1.Name = "webBrowser1";
 			this.webBrowser1.Size = new System.Drawing.Size(502, 266);
 			this.webBrowser1.TabIndex = 0;
+			this.lstKataloge.CheckOnClick = true;
+			this.lstKataloge.Dock = DockStyle.Fill;
+			this.lstKataloge.Name = "lstKataloge";
+			this.lstKataloge.Visible = false;
 			this.lblProgress.ClickThrough = false;
 			this.lblProgress.Location = new System.Drawing.Point(300, 301);
 			this.lblProgress.Name = "lblProgress";
