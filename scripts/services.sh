@@ -15,7 +15,7 @@ start_mariadb() {
 
 # Host names of the vendor's services that the code names without a setting: they point at this machine,
 # where stubs/VendorServer answers.
-VENDOR_HOSTS="updates.vendor.example sync-service.example"
+VENDOR_HOSTS="updates.vendor.example sync-service.example handwerk.vendor.example schoabs.vendor.example"
 
 add_hosts() {
     for h in $VENDOR_HOSTS; do
@@ -28,7 +28,7 @@ start_vendorserver() {
     local exe=stubs/VendorServer/bin/Debug/net48/VendorServer.exe
     [ -f "$exe" ] || dotnet build stubs/VendorServer >/dev/null
     (exec 3<>/dev/tcp/127.0.0.1/80) 2>/dev/null && return 0
-    mkdir -p vendordata && cp -n stubs/VendorServer/Versions.txt vendordata/ && cp -rn stubs/VendorServer/postservice vendordata/
+    mkdir -p vendordata && cp -n stubs/VendorServer/Versions.txt vendordata/ && cp -rn stubs/VendorServer/postservice stubs/VendorServer/kataloge vendordata/
     (nohup mono "$exe" 80 vendordata 2525 >vendordata/server.log 2>&1 &)
     sleep 2
 }

@@ -241,6 +241,35 @@ namespace Tests.Program.Stamm
         }
 
         [Fact]
+        public void MitarbeiterBekommtSeinenZugangFuerDieMobileApp()
+        {
+            Oeffne();
+            programData d = programData.getprogramData();
+            d.WebId = 4711;
+            d.Benutzer = "sync";
+            d.Passwort = "geheim";
+            Speichere(d);
+            Mitarbeiter m = SchoDatabaseObjekt.construct<Mitarbeiter>(true);
+            m.benutzername = "anna";
+            m.Personen.addItem(new Person { Vorname = "Anna", Nachname = "Berg" });
+            Speichere(m);
+            // The program's own address of the account service (host schoabs.vendor.example, port 80).
+            using (new VendorServer.Server(80, Path.Combine(programSettings.Instance.strAppPath, "dienst")))
+            {
+                var edit = new mitarbeiterEdit(m.Id);
+                Zeige(edit, () =>
+                {
+                    Tippe(edit, "txtBenutzerOnline", "AB");
+                    Klicke(edit, "btnZugangsdaten");
+                });
+            }
+            DataRow zugang = SchoDatabaseObjekt.loadQuery("SELECT pad_id, pad_kuerzel, pad_kennwort FROM mitarbeiter WHERE Id = @id",
+                new System.Collections.Generic.List<databaseParameter> { new databaseParameter("@id", m.Id) }).Rows[0];
+            Assert.Equal("4711|AB", zugang["pad_id"] + "|" + zugang["pad_kuerzel"]);
+            Assert.NotEqual("", Convert.ToString(zugang["pad_kennwort"]));
+        }
+
+        [Fact]
         public void MitarbeiterlisteSuchtUeberDenNamen()
         {
             Oeffne();
@@ -506,29 +535,23 @@ namespace Tests.Program.Stamm
                     + "INSERT INTO artikel VALUES (1, 'P1', 'Pumpe', 99.5), (2, 'P2', 'Ventil', 12);"
                     + "CREATE TABLE kategorien (Id INTEGER, ParentId INTEGER, Name TEXT); INSERT INTO kategorien VALUES (1, 0, 'Heizung');", con).ExecuteNonQuery();
             }
-            var frei = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            frei.Start();
-            int port = ((System.Net.IPEndPoint)frei.LocalEndpoint).Port;
-            frei.Stop();
-            Uri vorher = programSettings.updateUri;
-            using (new VendorServer.Server(port, daten))
+            // The program's own address of the catalogue interface (host handwerk.vendor.example, port 80).
+            using (new VendorServer.Server(80, daten))
             {
-                programSettings.updateUri = new Uri("http://127.0.0.1:" + port + "/schnittstelle.php");
                 Lieferant l = Speichere(new Lieferant { Name = "Großhandel", WebId = 6 });
                 var download = new pro.handwerk.net.Forms.KatalogForms.KatalogDownload(l.Id, 6);
                 Zeige(new Panel(), () =>
                 {
                     download.Show();
                     Warte(() => ((System.Collections.IList)Feld(download, "katalogeListe")).Count == 1);
-                    // The page's checkboxes choose the catalogues; the choice goes to the download as they would hand it on.
-                    ((System.Collections.Generic.List<string>)Feld(download, "downloads")).Add("77");
-                    Rufe(download, "DoUpdate", Feld(download, "downloads"));
+                    // Without a browser engine the catalogues are chosen in the plain list; one that can be downloaded is ticked.
+                    Assert.Equal(CheckState.Checked, ((CheckedListBox)C(download, "lstKataloge")).GetItemCheckState(0));
+                    Klicke(download, "btnDownload");
                     // The database is read only while the import's worker is not writing to it.
                     Warte(() => !(bool)Feld(download, "dbUpdateRunning") && Sql("SELECT COUNT(*) FROM kataloge").Rows[0][0].ToString() == "1");
                     download.Close();
                 });
             }
-            programSettings.updateUri = vorher;
             DataRow k = Sql("SELECT Id, KatalogName, Version, WebId FROM kataloge").Rows[0];
             Assert.Equal("Sanitär Online|2.0|77", k[1] + "|" + k[2] + "|" + k[3]);
             Assert.Equal(new[] { "P1|Pumpe", "P2|Ventil" }, Sql("SELECT ArtikelNr, Bezeichnung FROM `" + k[0] + "_artikel` ORDER BY ArtikelNr").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).ToArray());
