@@ -559,6 +559,38 @@ namespace Tests.Program.Stamm
         }
 
         [Fact]
+        public void KatalogDownloadOhneKatalogLaesstKeinenNeuenLieferantenZurueck()
+        {
+            Oeffne();
+            // Nothing is started on port 80: the catalogue service cannot be reached.
+            object ersteListe = null;
+            using (var t = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        var auswahl = f as pro.handwerk.net.Forms.KatalogForms.frmKatalogAuswahl;
+                        if (auswahl != null && auswahl.listeLieferantWebid.Count == 0)
+                        {
+                            typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(C(auswahl, "picPelnelix"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+                            Klicke(auswahl, "btnNext");
+                        }
+                        var download = f as pro.handwerk.net.Forms.KatalogForms.KatalogDownload;
+                        if (download == null) continue;
+                        // Closed once the service has answered or failed, without downloading.
+                        ersteListe = ersteListe ?? Feld(download, "katalogeListe");
+                        if (C(download, "lblProgress").Text != "" || ersteListe != Feld(download, "katalogeListe")) download.Close();
+                    }
+                };
+                t.Start();
+                KatalogHelper.katalogeHerunterladen(null);
+            }
+            Assert.NotNull(ersteListe);
+            Assert.Equal(0, Sql("SELECT Id FROM lieferanten").Rows.Count);
+        }
+
+        [Fact]
         public void GaebExportSchreibtDasLeistungsverzeichnisMitPreisen()
         {
             Oeffne();

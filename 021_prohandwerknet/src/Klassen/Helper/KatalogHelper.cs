@@ -187,7 +187,8 @@ namespace pro.handwerk.net.Klassen.Helper
 
         /// <summary>
         /// Lets the user pick the suppliers whose catalogues are downloaded (frmKatalogAuswahl) and
-        /// opens the download for each; a supplier not yet known here is created with its web id.
+        /// opens the download for each; a supplier not yet known here is created with its web id, and
+        /// removed again when no catalogue of it came in.
         /// </summary>
         public static void katalogeHerunterladen(IWin32Window owner)
         {
@@ -202,19 +203,25 @@ namespace pro.handwerk.net.Klassen.Helper
                 System.Data.DataTable dt = global::database.SchoDatabaseObjekt.loadQuery("SELECT Id FROM `lieferanten` WHERE WebId = @webId",
                     new List<global::database.databaseParameter> { new global::database.databaseParameter("@webId", (long)webId) });
                 long lokal;
+                Lieferant lieferant = null;
                 if (dt.Rows.Count > 0)
                 {
                     lokal = Convert.ToInt64(dt.Rows[0]["Id"]);
                 }
                 else
                 {
-                    Lieferant lieferant = new Lieferant { Name = Language.getString("LIEFERANT") + " " + webId, WebId = webId };
+                    lieferant = new Lieferant { Name = Language.getString("LIEFERANT") + " " + webId, WebId = webId };
                     global::database.SchoDatabaseObjekt.db_save(global::database.SchoDatabaseObjekt.db_saveObject<Lieferant>(null, lieferant), true);
                     lokal = lieferant.Id;
                 }
                 using (KatalogDownload download = new KatalogDownload(lokal, webId))
                 {
                     download.ShowDialog(owner);
+                }
+                if (lieferant != null && global::database.SchoDatabaseObjekt.loadQuery("SELECT Id FROM `kataloge` WHERE LieferantId = @id",
+                    new List<global::database.databaseParameter> { new global::database.databaseParameter("@id", lokal) }).Rows.Count == 0)
+                {
+                    global::database.SchoDatabaseObjekt.db_save(global::database.SchoDatabaseObjekt.db_delete<Lieferant>(null, lieferant), true);
                 }
             }
         }
