@@ -310,6 +310,9 @@ namespace pro.handwerk.net
                 {
                     projekt = SchoDatabaseObjekt.construct<AbsProjekt>();
                     projekt.Bearbeiter = programSettings.Instance.MitarbeiterName;
+                    // Stored with the date and status the screen shows for a new project.
+                    projekt.DatumObject = DateTime.Now;
+                    projekt.status = projektStatus.Neu;
 
                     if (loadToKunde > 0)
                     {

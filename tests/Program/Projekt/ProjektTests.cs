@@ -102,6 +102,22 @@ namespace Tests.Program.Projekt
             Assert.Equal("P-100", p["ProjektNummer"]);
         }
 
+        [Fact]
+        public void NeuesProjektWirdMitDatumUndStatusDesEditorsGespeichert()
+        {
+            Oeffne();
+            Speichere(new NrKreise { KreisName = "PROJEKTNUMMER", BelegJahr = DateTime.Now.Year, Von = 100, Bis = 199, Erhoehung = 1, VorZeichen = "P-" });
+            var edit = new projektEdit();
+            Zeige(edit, () =>
+            {
+                Tippe(edit, "txtProjektname", "Heizung Meier");
+                Klicke(edit, "jalrolorButton1");
+            });
+            DataRow p = Sql("SELECT * FROM projekte").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Neu", p["Status"]);
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), p["SortDatum"]);
+        }
+
         /// <summary>
         /// The window formHelper opened for a screen of the given type.
         /// </summary>
