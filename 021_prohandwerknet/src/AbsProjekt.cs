@@ -594,6 +594,11 @@ namespace pro.handwerk.net
 
         }
 
+        /// <summary>
+        /// Stored with the project, so that lists reading only the project table show the customer;
+        /// the Kunde setter keeps it in step with the assigned customer.
+        /// </summary>
+        [dbAttribute]
         public string KundenName { get; set; }
 
         /// <summary>
@@ -620,6 +625,7 @@ namespace pro.handwerk.net
                     if (_kunde != null)
                     {
                         _kundenId = _kunde.Id;
+                        KundenName = _kunde.Name;
                     }
                     else
                     {

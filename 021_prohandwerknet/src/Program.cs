@@ -476,6 +476,10 @@ namespace pro.handwerk.net
                 checkField(SchoDatabaseObjekt.construct<Beleg>().databaseName, "Empfaenger_UId", "text");
                 checkField(SchoDatabaseObjekt.construct<Person>().databaseName, "Ablaufdatum2", "text");
                 checkField(SchoDatabaseObjekt.construct<BelegPosition>().databaseName, "Edelstahlzuschlag", "bool", "'0'");
+                // The customer's name is stored with the project (the overview reads only `projekte`);
+                // projects saved before the column existed take it from their customer.
+                checkField(SchoDatabaseObjekt.construct<AbsProjekt>().databaseName, "KundenName", "text");
+                programSettings.dbase.Instance.ExecuteQuery("UPDATE `projekte` SET KundenName = (SELECT Name FROM `kunden` WHERE `kunden`.Id = `projekte`.KundenId) WHERE KundenName IS NULL AND KundenId > 0");
 
                 // The catalog tables are extended last, because their names depend on rows in
                 // `kataloge`.

@@ -199,6 +199,18 @@ namespace Tests.Program.Projekt
         }
 
         [Fact]
+        public void UebersichtZeigtDenKundenDesProjekts()
+        {
+            Oeffne();
+            Kunden k = SchoDatabaseObjekt.construct<Kunden>(true);
+            k.Name = "Mueller GmbH";
+            Speichere(new AbsProjekt { ProjektName = "Bad Mueller", Status = "Neu", Kunde = Speichere(k) });
+            var uebersicht = new pro.handwerk.net.Forms.Uebersicht.Uebersicht();
+            Zeige(uebersicht, () =>
+                Assert.Equal("Mueller GmbH", ((AbsProjekt)((DataGridView)C(uebersicht, "pgvProjekte")).Rows.Cast<DataGridViewRow>().Single().DataBoundItem).KundenName));
+        }
+
+        [Fact]
         public void TerminplanerLegtTerminFuerDasProjektAnUndVerschiebtIhn()
         {
             Oeffne();
