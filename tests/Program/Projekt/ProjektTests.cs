@@ -157,6 +157,25 @@ namespace Tests.Program.Projekt
             Assert.Equal("Angebot", System.Text.Encoding.UTF8.GetString((byte[])Sql("SELECT FileData FROM dokumente WHERE Projekt_id = " + p.Id).Rows[0][0]));
         }
 
+        [Fact]
+        public void ProjektDokumentWirdBeimUebernehmenEinmalGespeichert()
+        {
+            Oeffne();
+            var p = Speichere(new AbsProjekt { ProjektName = "Dach", ProjektNummer = "P-1" });
+            var edit = new projektEdit(p.Id.ToString());
+            // Closing the document asks to save when it finds changes; the timer answers "Speichern".
+            Zeige(edit, () =>
+            {
+                Klicke(edit, "btnAddDokument");
+                var dok = Fenster<pro.handwerk.net.Forms.Dokumente.DokumenteEdit>();
+                Tippe(dok, "txtBeschreibung", "Plan");
+                Klicke(dok, "btnSave");
+                Klicke(edit, "jalrolorButton1");
+            });
+            var id = new List<databaseParameter> { new databaseParameter("@id", p.Id) };
+            Assert.Equal(1L, Convert.ToInt64(SchoDatabaseObjekt.loadQuery("SELECT COUNT(*) FROM dokumente WHERE Projekt_id = @id", id).Rows[0][0]));
+        }
+
         static List<string> Zeilen(Control f, string grid)
         {
             return ((DataGridView)C(f, grid)).Rows.Cast<DataGridViewRow>().Select(r => ((AbsProjekt)r.DataBoundItem).ProjektName).ToList();

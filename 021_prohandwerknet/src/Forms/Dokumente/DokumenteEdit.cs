@@ -122,6 +122,9 @@ namespace pro.handwerk.net.Forms.Dokumente
         }
         private void btnSave_Click(object sender, EventArgs e)
         {
+            // The boxes write their values first: closing validates every box again (Mono), and a
+            // value written only then would mark the saved document changed and save it twice.
+            this.ValidateChildren();
             saveDokument();
             this.FindForm().Close();
         }
