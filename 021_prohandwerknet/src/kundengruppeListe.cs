@@ -17,6 +17,8 @@ namespace pro.handwerk.net
         public kundengruppeListe()
         {
             InitializeComponent();
+            // pagingGridView makes itself read-only when it is laid out; the names are edited here.
+            dgvGruppen.ReadOnly = false;
         }
 
         #region ISchoUserControl Members

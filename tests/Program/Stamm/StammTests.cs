@@ -207,6 +207,23 @@ namespace Tests.Program.Stamm
         }
 
         [Fact]
+        public void KundengruppeWirdInDerListeBenannt()
+        {
+            Oeffne();
+            var liste = new kundengruppeListe();
+            Zeige(liste, () =>
+            {
+                Klicke(liste, "btnAdd");
+                // The new group's name cell is open for typing.
+                var grid = (DataGridView)C(liste, "dgvGruppen");
+                grid.EditingControl.Text = "Stammkunden";
+                grid.EndEdit();
+                Klicke(liste, "btnSave");
+            });
+            Assert.Equal("Stammkunden", Sql("SELECT Name FROM kundengruppen").Rows.Cast<DataRow>().Single()[0]);
+        }
+
+        [Fact]
         public void LieferantMitAnsprechpartnerWirdAngelegtGelistetUndGewaehlt()
         {
             Oeffne();
