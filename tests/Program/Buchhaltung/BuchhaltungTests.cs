@@ -305,6 +305,35 @@ namespace Tests.Program.Buchhaltung
         }
 
         [Fact]
+        public void NeueMailvorlageLaesstDieStandardvorlageStandard()
+        {
+            Oeffne();
+            var vorlagen = new pro.handwerk.net.Forms.Tools.MailVorlagen();
+            Zeige(vorlagen, () =>
+            {
+                Klicke(vorlagen, "btnBankAdd");
+                Klicke(vorlagen, "btnSave");
+            });
+            Assert.Equal(new[] { true, false }, Sql("SELECT Standard FROM mailvorlagen ORDER BY Id").Rows.Cast<DataRow>().Select(r => Convert.ToBoolean(r[0])));
+        }
+
+        [Fact]
+        public void AngehakteStandardvorlageWirdGespeichert()
+        {
+            Oeffne();
+            var vorlagen = new pro.handwerk.net.Forms.Tools.MailVorlagen();
+            Zeige(vorlagen, () =>
+            {
+                Klicke(vorlagen, "btnBankAdd");
+                // Ticked with the mouse, then back to the first template with the arrow: the box never loses focus.
+                ((CheckBox)C(vorlagen, "chxStandard")).Checked = true;
+                Klicke(vorlagen, "btnFirst");
+                Klicke(vorlagen, "btnSave");
+            });
+            Assert.Equal(new[] { false, true }, Sql("SELECT Standard FROM mailvorlagen ORDER BY Id").Rows.Cast<DataRow>().Select(r => Convert.ToBoolean(r[0])));
+        }
+
+        [Fact]
         public void PreisberechnungErrechnetDenEinheitspreisUndSpeichertIhn()
         {
             Oeffne();

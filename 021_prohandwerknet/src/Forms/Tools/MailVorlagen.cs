@@ -227,9 +227,12 @@ namespace pro.handwerk.net.Forms.Tools
 			this.vorlagen.addItem(vorlage, true, false);
 			this.vorlagen.getListe().RaiseListChangedEvents = true;
 
-			// Selects the last record so the position labels show the new count.
+			// Selects the last record so the position labels show the new count. As with the
+			// navigation buttons, the handler is off while Checked follows the new record.
+			this.chxStandard.CheckedChanged -= new EventHandler(this.chxStandard_CheckedChanged);
 			this.vorlagenBindingSource.MoveLast();
 			this.UpdatePagination();
+			this.chxStandard.CheckedChanged += new EventHandler(this.chxStandard_CheckedChanged);
 		}
 
 		/// <summary>
@@ -816,7 +819,7 @@ namespace pro.handwerk.net.Forms.Tools
 			// chxStandard
 			// 
 			this.chxStandard.AutoSize = true;
-			this.chxStandard.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.vorlagenBindingSource, "Standard", true));
+			this.chxStandard.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.vorlagenBindingSource, "Standard", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.chxStandard.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
 			this.chxStandard.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(60)))), ((int)(((byte)(60)))));
 			this.chxStandard.Location = new System.Drawing.Point(410, 84);
