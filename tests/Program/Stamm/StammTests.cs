@@ -196,7 +196,8 @@ namespace Tests.Program.Stamm
                 Klicke(liste, "btnAdd");
                 Klicke(liste, "btnAdd");
                 var grid = (DataGridView)C(liste, "dgvGruppen");
-                ((Kundengruppe)grid.Rows[1].DataBoundItem).Name = "Stammkunden";
+                // The new group's name cell is open for typing.
+                grid.EditingControl.Text = "Stammkunden";
                 Klicke(liste, "btnSave");
                 Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kundengruppen").Rows[0][0]));
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((Kundengruppe)r.DataBoundItem).Name == "Stammkunden").Cells[0];
@@ -204,23 +205,6 @@ namespace Tests.Program.Stamm
                 Klicke(liste, "btnSave");
             });
             Assert.Equal("Neue Kundengruppe", Sql("SELECT Name FROM kundengruppen").Rows.Cast<DataRow>().Single()[0]);
-        }
-
-        [Fact]
-        public void KundengruppeWirdInDerListeBenannt()
-        {
-            Oeffne();
-            var liste = new kundengruppeListe();
-            Zeige(liste, () =>
-            {
-                Klicke(liste, "btnAdd");
-                // The new group's name cell is open for typing.
-                var grid = (DataGridView)C(liste, "dgvGruppen");
-                grid.EditingControl.Text = "Stammkunden";
-                grid.EndEdit();
-                Klicke(liste, "btnSave");
-            });
-            Assert.Equal("Stammkunden", Sql("SELECT Name FROM kundengruppen").Rows.Cast<DataRow>().Single()[0]);
         }
 
         [Fact]
