@@ -105,6 +105,22 @@ namespace Tests.Program.Projekt
             Assert.Equal("P-100", p["ProjektNummer"]);
         }
 
+        [Fact]
+        public void NeuesProjektWirdMitDatumUndStatusDesEditorsGespeichert()
+        {
+            Oeffne();
+            Speichere(new NrKreise { KreisName = "PROJEKTNUMMER", BelegJahr = DateTime.Now.Year, Von = 100, Bis = 199, Erhoehung = 1, VorZeichen = "P-" });
+            var edit = new projektEdit();
+            Zeige(edit, () =>
+            {
+                Tippe(edit, "txtProjektname", "Heizung Meier");
+                Klicke(edit, "jalrolorButton1");
+            });
+            DataRow p = Sql("SELECT * FROM projekte").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Neu", p["Status"]);
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), p["SortDatum"]);
+        }
+
         /// <summary>
         /// The window formHelper opened for a screen of the given type.
         /// </summary>
@@ -142,6 +158,25 @@ namespace Tests.Program.Projekt
             });
             Assert.Equal("Kamin prüfen", Sql("SELECT Notiztext FROM notizen WHERE Projekt_id = @p0", p.Id).Rows[0][0]);
             Assert.Equal("Angebot", System.Text.Encoding.UTF8.GetString((byte[])Sql("SELECT FileData FROM dokumente WHERE Projekt_id = @p0", p.Id).Rows[0][0]));
+        }
+
+        [Fact]
+        public void ProjektDokumentWirdBeimUebernehmenEinmalGespeichert()
+        {
+            Oeffne();
+            var p = Speichere(new AbsProjekt { ProjektName = "Dach", ProjektNummer = "P-1" });
+            var edit = new projektEdit(p.Id.ToString());
+            // Closing the document asks to save when it finds changes; the timer answers "Speichern".
+            Zeige(edit, () =>
+            {
+                Klicke(edit, "btnAddDokument");
+                var dok = Fenster<pro.handwerk.net.Forms.Dokumente.DokumenteEdit>();
+                Tippe(dok, "txtBeschreibung", "Plan");
+                Klicke(dok, "btnSave");
+                Klicke(edit, "jalrolorButton1");
+            });
+            var id = new List<databaseParameter> { new databaseParameter("@id", p.Id) };
+            Assert.Equal(1L, Convert.ToInt64(SchoDatabaseObjekt.loadQuery("SELECT COUNT(*) FROM dokumente WHERE Projekt_id = @id", id).Rows[0][0]));
         }
 
         static List<string> Zeilen(Control f, string grid)
@@ -183,6 +218,18 @@ namespace Tests.Program.Projekt
                 var termine = (DataGridView)C(uebersicht, "pgvTermine");
                 Assert.Equal("Wartung", ((TerminAbs)termine.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).Betreff);
             });
+        }
+
+        [Fact]
+        public void UebersichtZeigtDenKundenDesProjekts()
+        {
+            Oeffne();
+            Kunden k = SchoDatabaseObjekt.construct<Kunden>(true);
+            k.Name = "Mueller GmbH";
+            Speichere(new AbsProjekt { ProjektName = "Bad Mueller", Status = "Neu", Kunde = Speichere(k) });
+            var uebersicht = new pro.handwerk.net.Forms.Uebersicht.Uebersicht();
+            Zeige(uebersicht, () =>
+                Assert.Equal("Mueller GmbH", ((AbsProjekt)((DataGridView)C(uebersicht, "pgvProjekte")).Rows.Cast<DataGridViewRow>().Single().DataBoundItem).KundenName));
         }
 
         [Fact]

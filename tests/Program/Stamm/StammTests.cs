@@ -199,7 +199,8 @@ namespace Tests.Program.Stamm
                 Klicke(liste, "btnAdd");
                 Klicke(liste, "btnAdd");
                 var grid = (DataGridView)C(liste, "dgvGruppen");
-                ((Kundengruppe)grid.Rows[1].DataBoundItem).Name = "Stammkunden";
+                // The new group's name cell is open for typing.
+                grid.EditingControl.Text = "Stammkunden";
                 Klicke(liste, "btnSave");
                 Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kundengruppen").Rows[0][0]));
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((Kundengruppe)r.DataBoundItem).Name == "Stammkunden").Cells[0];
