@@ -1,5 +1,5 @@
 #!/bin/bash
-# Local services the program and the tests use on this machine: MariaDB on 127.0.0.1.
+# Local services the program and the tests use on this machine: MariaDB on 127.0.0.1, the German locale.
 # Sourced by .ci/run and by start.sh; each step is skipped when it has nothing to do.
 
 start_mariadb() {
@@ -50,3 +50,14 @@ start_sftp() {
         -o PasswordAuthentication=yes -o UsePAM=no -o AllowUsers=mailupload -o ChrootDirectory="$SFTP_ROOT" \
         -o "Subsystem=sftp internal-sftp" -o ForceCommand=internal-sftp -o PidFile=/run/sshd-sftp.pid
 }
+
+# The German locale the program runs in (LANG=de_DE.UTF-8): Debian generates it only when asked (package
+# locales); without it X input ends the program on the first typed umlaut.
+add_locale() {
+    command -v locale-gen >/dev/null || return 0
+    locale -a | grep -qx de_DE.utf8 && return 0
+    sed -i 's/^# *de_DE.UTF-8 UTF-8/de_DE.UTF-8 UTF-8/' /etc/locale.gen
+    grep -q '^de_DE.UTF-8 UTF-8' /etc/locale.gen || echo 'de_DE.UTF-8 UTF-8' >> /etc/locale.gen
+    locale-gen >/dev/null
+}
+
