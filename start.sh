@@ -1,7 +1,7 @@
 #!/bin/bash
 # Starts the program on this machine (./start.sh), or the update launcher (./start.sh launcher):
-# the German locale, MariaDB, the SFTP target, the host names of the vendor's services, the stand-in
-# server, then the program under Mono
+# the German locale, MariaDB, the SFTP target, the PDF printer, the host names of the vendor's services,
+# the stand-in server, then the program under Mono
 # (inside Xvfb when no display is set). Build first: dotnet build Enterprise.sln
 set -e
 cd "$(dirname "$0")"
@@ -9,6 +9,7 @@ source scripts/services.sh
 add_locale
 start_mariadb
 start_sftp
+start_printer
 add_hosts
 start_vendorserver
 export MONO_IOMAP=all

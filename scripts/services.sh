@@ -1,5 +1,6 @@
 #!/bin/bash
-# Local services the program and the tests use on this machine: MariaDB on 127.0.0.1, the German locale.
+# Local services the program and the tests use on this machine: MariaDB on 127.0.0.1, the German locale,
+# the stand-in printer.
 # Sourced by .ci/run and by start.sh; each step is skipped when it has nothing to do.
 
 start_mariadb() {
@@ -61,3 +62,14 @@ add_locale() {
     locale-gen >/dev/null
 }
 
+# The stand-in printer: CUPS with the PDF printer "PDF" (cups-pdf) as the default printer. Each job lands
+# as a PDF in ~/PDF/ of the user who prints (root: /root/PDF/).
+start_printer() {
+    command -v cupsd >/dev/null && [ -e /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd ] || return 0
+    if ! LC_ALL=C lpstat -r 2>/dev/null | grep -qx "scheduler is running"; then
+        cupsd
+        for _ in $(seq 30); do LC_ALL=C lpstat -r 2>/dev/null | grep -qx "scheduler is running" && break; sleep 1; done
+    fi
+    lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
+    lpstat -d 2>/dev/null | grep -q ': PDF$' || lpadmin -d PDF
+}

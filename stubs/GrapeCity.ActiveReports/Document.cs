@@ -94,12 +94,20 @@ namespace GrapeCity.ActiveReports.Document.Section
         /// <summary>Draws the page into bounds (inches) of the graphics.</summary>
         public void Draw(Graphics g, RectangleF bounds)
         {
+            if (SystemPrinter.Keep(g, p => Draw(p, bounds, true))) return;
+            Draw(g, bounds, false);
+        }
+
+        /// <summary>In pixels, or in points on a printer's page: libgdiplus places text and sizes pens right only in those.</summary>
+        void Draw(Graphics g, RectangleF bounds, bool printer)
+        {
             GraphicsState state = g.Save();
-            g.PageUnit = GraphicsUnit.Pixel;
+            g.PageUnit = printer ? GraphicsUnit.Point : GraphicsUnit.Pixel;
             g.PageScale = 1f;
-            g.TranslateTransform(bounds.X * g.DpiX, bounds.Y * g.DpiY);
+            float kx = printer ? 72f : g.DpiX, ky = printer ? 72f : g.DpiY;
+            g.TranslateTransform(bounds.X * kx, bounds.Y * ky);
             if (Width > 0 && Height > 0) g.ScaleTransform(bounds.Width / Width, bounds.Height / Height);
-            var painter = new GdiPainter(g);
+            var painter = new GdiPainter(g, kx, ky);
             foreach (PageItem item in Items) item.Draw(painter);
             g.Restore(state);
         }
@@ -271,18 +279,18 @@ namespace GrapeCity.ActiveReports
         internal static float WeightInches(float weight) { return Math.Max(weight, 0.5f) / 96f; }
     }
 
-    /// <summary>Draws in pixels of the graphics (System.Drawing under Mono measures and places text in pixels only).</summary>
+    /// <summary>Draws in kx, ky units per inch of the graphics: pixels (System.Drawing under Mono measures and places text in pixels only), points on a printer's page.</summary>
     internal sealed class GdiPainter : Painter
     {
         readonly Graphics g;
         readonly float kx, ky;
         readonly Stack<GraphicsState> states = new Stack<GraphicsState>();
 
-        internal GdiPainter(Graphics g)
+        internal GdiPainter(Graphics g, float kx, float ky)
         {
             this.g = g;
-            kx = g.DpiX;
-            ky = g.DpiY;
+            this.kx = kx;
+            this.ky = ky;
         }
 
         Pen MakePen(Color color, float weight, LineStyle style)

@@ -137,15 +137,18 @@ namespace GrapeCity.ActiveReports
     public enum BorderLineStyle { None, Solid }
 
     /// <summary>
-    /// A print job: each page is drawn on Graphics between StartPage and EndPage (into a picture of the
-    /// paper at 200 dpi, A4 when the printer tells none; origin at the printable area's corner), and EndJob prints the pictures.
+    /// A print job: each page is drawn on Graphics between StartPage and EndPage (origin at the printable
+    /// area's corner); what Page.Draw draws there is kept, and EndJob draws it again on the printer's pages,
+    /// so that text reaches the printer as text.
     /// </summary>
     public class SystemPrinter
     {
-        const int Dpi = 200;
+        /// <summary>The pages being drawn, by their Graphics: Page.Draw on one of them is kept for its job.</summary>
+        static readonly Dictionary<Graphics, List<Action<Graphics>>> open = new Dictionary<Graphics, List<Action<Graphics>>>();
         readonly PrintDocument document = new PrintDocument();
-        readonly List<Bitmap> pages = new List<Bitmap>();
-        Bitmap page;
+        readonly List<List<Action<Graphics>>> pages = new List<List<Action<Graphics>>>();
+        readonly Bitmap paper = new Bitmap(1, 1);
+        List<Action<Graphics>> page;
 
         public PrinterSettings PrinterSettings { get { return document.PrinterSettings; } }
         public Graphics Graphics { get; private set; }
@@ -155,6 +158,15 @@ namespace GrapeCity.ActiveReports
         public PaperSource PaperSource { get { return document.DefaultPageSettings.PaperSource; } set { document.DefaultPageSettings.PaperSource = value; } }
         public string PrinterName { get { return PrinterSettings.PrinterName; } set { PrinterSettings.PrinterName = value; } }
 
+        /// <summary>Keeps draw for the page whose Graphics is g; false when g is no page of a print job.</summary>
+        internal static bool Keep(Graphics g, Action<Graphics> draw)
+        {
+            List<Action<Graphics>> kept;
+            if (!open.TryGetValue(g, out kept)) return false;
+            kept.Add(draw);
+            return true;
+        }
+
         public void StartJob(string documentName)
         {
             document.DocumentName = documentName;
@@ -163,24 +175,14 @@ namespace GrapeCity.ActiveReports
 
         public void StartPage()
         {
-            int w = 827, h = 1169;
-            try
-            {
-                PaperSize paper = document.DefaultPageSettings.PaperSize;
-                w = paper.Width;
-                h = paper.Height;
-            }
-            catch (InvalidPrinterException) { }
-            w = w * Dpi / 100;
-            h = h * Dpi / 100;
-            page = Landscape ? new Bitmap(h, w) : new Bitmap(w, h);
-            page.SetResolution(Dpi, Dpi);
-            Graphics = Graphics.FromImage(page);
-            Graphics.Clear(Color.White);
+            page = new List<Action<Graphics>>();
+            Graphics = Graphics.FromImage(paper);
+            open[Graphics] = page;
         }
 
         public void EndPage()
         {
+            open.Remove(Graphics);
             Graphics.Dispose();
             Graphics = null;
             pages.Add(page);
@@ -192,9 +194,7 @@ namespace GrapeCity.ActiveReports
             document.DefaultPageSettings.Landscape = Landscape;
             document.PrintPage += (sender, e) =>
             {
-                Bitmap p = pages[next++];
-                e.Graphics.PageUnit = GraphicsUnit.Display;
-                e.Graphics.DrawImage(p, new Rectangle(0, 0, p.Width * 100 / Dpi, p.Height * 100 / Dpi));
+                foreach (Action<Graphics> draw in pages[next++]) draw(e.Graphics);
                 e.HasMorePages = next < pages.Count;
             };
             try
@@ -203,7 +203,6 @@ namespace GrapeCity.ActiveReports
             }
             finally
             {
-                foreach (Bitmap p in pages) p.Dispose();
                 pages.Clear();
             }
         }

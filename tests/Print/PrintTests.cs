@@ -121,11 +121,8 @@ namespace Tests.Print
             }
         }
 
-        /// <summary>
-        /// Opens the dialog as 021 does (its Load builds the report and shows it in the preview), then
-        /// exports; a message box the dialog shows (an error) is closed and fails the test.
-        /// </summary>
-        string Zeige(frmPrintDialog dlg, Func<frmPrintDialog, string> export)
+        /// <summary>Closes each message box the dialog shows and notes it in boxen.</summary>
+        System.Windows.Forms.Timer Wache()
         {
             var wache = new System.Windows.Forms.Timer { Interval = 100 };
             wache.Tick += (s, e) =>
@@ -137,6 +134,16 @@ namespace Tests.Print
                 }
             };
             wache.Start();
+            return wache;
+        }
+
+        /// <summary>
+        /// Opens the dialog as 021 does (its Load builds the report and shows it in the preview), then
+        /// exports; a message box the dialog shows (an error) is closed and fails the test.
+        /// </summary>
+        string Zeige(frmPrintDialog dlg, Func<frmPrintDialog, string> export)
+        {
+            var wache = Wache();
             try
             {
                 dlg.Show();
@@ -271,6 +278,61 @@ namespace Tests.Print
             Assert.Contains("RE-4 15.03.2024 178,50", text);
             Assert.Contains("133,50", text);
             Assert.Contains("Wir bitten um Zahlung des offenen Betrags.", text);
+        }
+
+        /// <summary>Where the stand-in printer (cups-pdf, scripts/services.sh) puts this user's jobs: ~/PDF of the user's account.</summary>
+        static string Druckerablage() =>
+            Path.Combine(File.ReadLines("/etc/passwd").Select(l => l.Split(':')).First(f => f[0] == Environment.UserName)[5], "PDF");
+
+        /// <summary>Whether the printer still holds a job (the PDF of a finished job is complete).</summary>
+        static bool DruckerArbeitet()
+        {
+            using (Process p = Process.Start(new ProcessStartInfo("lpstat", "-o PDF") { RedirectStandardOutput = true, UseShellExecute = false }))
+            {
+                string auftraege = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return auftraege.Trim() != "";
+            }
+        }
+
+        [Fact]
+        public void DocumentPrintedFromTheDialogReachesThePrinterAndAsksForBooking()
+        {
+            DataSet ds = Beleg("Rechnung", "RE-5");
+            ds.Tables.Add(Absender());
+            string ablage = Druckerablage();
+            string[] vorher = Directory.Exists(ablage) ? Directory.GetFiles(ablage) : new string[0];
+            var dlg = new frmPrintDialog("RECHNUNG", ds, dir, "de-DE", "RE-5");
+            var wache = Wache();
+            try
+            {
+                dlg.Show();
+                Application.DoEvents();
+                Assert.Equal("PDF", ((ListBox)dlg.Controls.Find("druckerListBox", true).Single()).SelectedItem);
+                ((Button)dlg.Controls.Find("btnPrint", true).Single()).PerformClick();
+            }
+            finally
+            {
+                wache.Dispose();
+                if (!dlg.IsDisposed) dlg.Close();
+            }
+            Assert.True(dlg.WurdeGedruckt, boxen);
+            // The booking question after printing (an invoice not yet booked); closing it books nothing.
+            Assert.Equal("Frage: War der Ausdruck in Ordnung? Soll der Beleg in der Buchhaltung gespeichert werden?\n", boxen);
+
+            string pdf = null;
+            for (int i = 0; i < 600 && pdf == null; i++)
+            {
+                Thread.Sleep(100);
+                if (Directory.Exists(ablage) && !DruckerArbeitet()) pdf = Directory.GetFiles(ablage).Except(vorher).SingleOrDefault();
+            }
+            Assert.NotNull(pdf);
+            string text = Text(pdf);
+            File.Delete(pdf);
+            Assert.Contains("Herrn Karl Kunde Kundenweg 1 54321 Kundenstadt", text);
+            Assert.Contains("Rechnung RE-5", text);
+            Assert.Contains("Heizkörperventil", text);
+            Assert.Contains("Gesamtbetrag 178,50", text);
         }
 
         [Theory]
