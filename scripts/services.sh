@@ -1,6 +1,6 @@
 #!/bin/bash
-# Local services the program and the tests use on this machine: MariaDB on 127.0.0.1, the German locale,
-# the stand-in printer.
+# Local services the program and the tests use on this machine: MariaDB on 127.0.0.1 (with the empty
+# database handwerk for the program's first start), the German locale, the stand-in printer.
 # Sourced by .ci/run and by start.sh; each step is skipped when it has nothing to do.
 
 start_mariadb() {
@@ -11,7 +11,8 @@ start_mariadb() {
         for _ in $(seq 60); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
     fi
     mysql -uroot -e "CREATE USER IF NOT EXISTS 'enterprise'@'127.0.0.1' IDENTIFIED BY 'enterprise';
-        GRANT ALL ON *.* TO 'enterprise'@'127.0.0.1'; FLUSH PRIVILEGES;"
+        GRANT ALL ON *.* TO 'enterprise'@'127.0.0.1'; FLUSH PRIVILEGES;
+        CREATE DATABASE IF NOT EXISTS handwerk;"
 }
 
 # Host names of the vendor's services that the code names without a setting: they point at this machine,
