@@ -1,5 +1,6 @@
 #!/bin/bash
-# Local services the program and the tests use on this machine: MariaDB on 127.0.0.1.
+# Local services the program and the tests use on this machine: MariaDB on 127.0.0.1 (with the empty
+# database handwerk for the program's first start), the German locale, the stand-in printer.
 # Sourced by .ci/run and by start.sh; each step is skipped when it has nothing to do.
 
 start_mariadb() {
@@ -10,7 +11,8 @@ start_mariadb() {
         for _ in $(seq 60); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
     fi
     mysql -uroot -e "CREATE USER IF NOT EXISTS 'enterprise'@'127.0.0.1' IDENTIFIED BY 'enterprise';
-        GRANT ALL ON *.* TO 'enterprise'@'127.0.0.1'; FLUSH PRIVILEGES;"
+        GRANT ALL ON *.* TO 'enterprise'@'127.0.0.1'; FLUSH PRIVILEGES;
+        CREATE DATABASE IF NOT EXISTS handwerk;"
 }
 
 # Host names of the vendor's services that the code names without a setting: they point at this machine,
@@ -49,4 +51,26 @@ start_sftp() {
     /usr/sbin/sshd -f /dev/null -o Port=2222 -o ListenAddress=127.0.0.1 -o HostKey="$SFTP_ROOT.key" \
         -o PasswordAuthentication=yes -o UsePAM=no -o AllowUsers=mailupload -o ChrootDirectory="$SFTP_ROOT" \
         -o "Subsystem=sftp internal-sftp" -o ForceCommand=internal-sftp -o PidFile=/run/sshd-sftp.pid
+}
+
+# The German locale the program runs in (LANG=de_DE.UTF-8): Debian generates it only when asked (package
+# locales); without it X input ends the program on the first typed umlaut.
+add_locale() {
+    command -v locale-gen >/dev/null || return 0
+    locale -a | grep -qx de_DE.utf8 && return 0
+    sed -i 's/^# *de_DE.UTF-8 UTF-8/de_DE.UTF-8 UTF-8/' /etc/locale.gen
+    grep -q '^de_DE.UTF-8 UTF-8' /etc/locale.gen || echo 'de_DE.UTF-8 UTF-8' >> /etc/locale.gen
+    locale-gen >/dev/null
+}
+
+# The stand-in printer: CUPS with the PDF printer "PDF" (cups-pdf) as the default printer. Each job lands
+# as a PDF in ~/PDF/ of the user who prints (root: /root/PDF/).
+start_printer() {
+    command -v cupsd >/dev/null && [ -e /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd ] || return 0
+    if ! LC_ALL=C lpstat -r 2>/dev/null | grep -qx "scheduler is running"; then
+        cupsd
+        for _ in $(seq 30); do LC_ALL=C lpstat -r 2>/dev/null | grep -qx "scheduler is running" && break; sleep 1; done
+    fi
+    lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
+    lpstat -d 2>/dev/null | grep -q ': PDF$' || lpadmin -d PDF
 }
