@@ -294,6 +294,42 @@ namespace Tests.Program.Buchhaltung
         }
 
         [Fact]
+        public void NummernkreiseZeigenDenBereichDesLaufendenJahres()
+        {
+            Oeffne();
+            string jahr = DateTime.Now.Year.ToString();
+            Speichere(new NrKreise { KreisName = "ANGEBOT", BelegJahr = DateTime.Now.Year, Von = 101, Bis = 999, Erhoehung = 1, VorZeichen = "AN-" });
+            // As the menu opens it: no type and year given.
+            var kreise = new pro.handwerk.net.Forms.Tools.NummernKreise();
+            Zeige(kreise, () =>
+            {
+                Assert.Equal(jahr, C(kreise, "cmbJahr").Text);
+                Assert.Equal("101", C(kreise, "txtVon").Text);
+                Assert.Equal("AN-", C(kreise, "txtVorzeichen").Text);
+            });
+        }
+
+        [Fact]
+        public void NummernkreisOhneGespeichertenBereichLaesstDieAuswahlWechseln()
+        {
+            Oeffne();
+            string jahr = DateTime.Now.Year.ToString();
+            // As the stock withdrawal opens it when a range of this year is missing.
+            var kreise = new pro.handwerk.net.Forms.Tools.NummernKreise("LAGERENTNAHME", jahr, Language.getString("WARNUNG_NUMMERNKREISE_LEER"));
+            Zeige(kreise, () =>
+            {
+                var art = (ComboBox)C(kreise, "cmbBelegArt");
+                var jahre = (ComboBox)C(kreise, "cmbJahr");
+                Assert.Equal(jahr, jahre.Text);
+                art.SelectedValue = "BESTELLUNG";
+                jahre.SelectedValue = (DateTime.Now.Year + 1).ToString();
+                Assert.Equal("BESTELLUNG", art.SelectedValue);
+                Assert.Equal((DateTime.Now.Year + 1).ToString(), jahre.Text);
+                Assert.NotEqual(Language.getString("NUMMERNKREIS_AENDERUNGEN_NOCH_NICHT_GESPEICHERT"), C(kreise, "label1").Text);
+            });
+        }
+
+        [Fact]
         public void MailvorlagenLegenDieStandardvorlageAnUndSpeichernSie()
         {
             Oeffne();

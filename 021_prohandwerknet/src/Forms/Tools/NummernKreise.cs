@@ -114,7 +114,7 @@ namespace pro.handwerk.net.Forms.Tools
         {
             fillBelegJahre();
             fillBelegArten();
-            cmbJahr.SelectedValue = DateTime.Now.Year;
+            cmbJahr.SelectedValue = DateTime.Now.Year.ToString();
             addInfo();
 
             cmbBelegArt.SelectedIndexChanged -= cmbBelegArt_SelectedIndexChanged;
@@ -334,12 +334,13 @@ namespace pro.handwerk.net.Forms.Tools
             kreis                    = loadKreisByName(beleg, jahr.ToString());
 
             // When no range is stored for this type and year, an unsaved one is created with name
-            // and year, so Save creates it.
+            // and year. It counts as unchanged until the user edits it; Save then creates it.
             if (kreis == null)
             {
                 kreis            = global::database.SchoDatabaseObjekt.construct<NrKreise>(false);
                 kreis.KreisName  = beleg;
                 kreis.BelegJahr  = jahr;
+                kreis.isModified = false;
             }
             kreisSource.DataSource   = kreis;
             kreis.modifyStatusChanged -= kreis_modifyStatusChanged;
