@@ -736,6 +736,9 @@ namespace pro.handwerk.net
                     // Every item shares the given click action. The chosen Person comes from the
                     // item's Tag.
                     toolStripMenuItem.Click += new EventHandler(clickEvent.Invoke);
+                    // The bound fields are read again after the action: under Mono the binding
+                    // source does not pass the document's property changes on to them.
+                    toolStripMenuItem.Click += (s, a) => mainBindingSource.ResetBindings(false);
                     contextMenuStrip.Items.Add((ToolStripItem)toolStripMenuItem);
                 }
                 contextMenuStrip.BringToFront();

@@ -354,6 +354,38 @@ namespace Tests.Program.Belegeditor
             Assert.Equal(2, Sql("SELECT * FROM `beleg_position` WHERE Bezeichnung = 'Heizkörperventil'").Rows.Count);
         }
 
+        /// <summary>The context menu on screen (Mono's ToolStripManager keeps every tool strip).</summary>
+        static ContextMenuStrip OffenesMenue()
+        {
+            var strips = (List<WeakReference>)typeof(ToolStripManager).GetField("toolstrips", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            return strips.Select(w => w.Target).OfType<ContextMenuStrip>().Single(m => m.Visible);
+        }
+
+        [Fact]
+        public void PersonDesKundenWirdEmpfaengerImEditorUndBeimSpeichern()
+        {
+            Kunden kunde = Lastschriftkunde();
+            var editor = new belegEditSizable { Dock = DockStyle.Fill };
+            host.Controls.Add(editor);
+            host.Show();
+            editor.OnShown(EventArgs.Empty);
+            // The customer as the Kunde button sets him.
+            Feld<Beleg>(editor, "beleg").KundenId = kunde.Id;
+            Klick(editor, "selectRechnungsempfaenger");
+            ToolStripItem person = OffenesMenue().Items.Cast<ToolStripItem>().Single();
+            Assert.Equal("(Herr Karl Kunde) Kundenstadt", person.Text);
+            person.PerformClick();
+
+            Assert.Equal("Karl", editor.Controls.Find("txtVorname", true).Single().Text);
+            Assert.Equal("Kunde", editor.Controls.Find("txtNachname", true).Single().Text);
+            Assert.Equal("DE02120300000000202051", editor.Controls.Find("txtIban", true).Single().Text);
+            Klick(editor, "btnSave");
+            DataRow beleg = Sql("SELECT * FROM `belege`").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Karl", beleg["Empfaenger_Vorname"]);
+            Assert.Equal("Kundenstadt", beleg["Empfaenger_Ort"]);
+            Assert.Equal("DE02120300000000202051", beleg["Iban"]);
+        }
+
         [Fact]
         public void SepaAnschreibenUndMandatWerdenGedrucktUndBeimKundenAbgelegt()
         {
