@@ -542,6 +542,9 @@ namespace pro.handwerk.net
 			{
 				toSave.RechnungsId = 0L;
 			}
+			// The document list shows the customer's name as stored with the document.
+			Kunden kd = SchoDatabaseObjekt.db_load<Kunden>(toSave.KundenId, 0, null);
+			toSave.KundenName = kd == null ? "" : kd.Name;
 			// ObjectHelper.setNewState runs after the write. Calling it before db_save would mark
 			// unsaved changes as persisted.
 			SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<Beleg>(null, toSave, "", null, false, ""), true);

@@ -387,6 +387,19 @@ namespace Tests.Program.Belegeditor
         }
 
         [Fact]
+        public void BelegListeZeigtDenKundenDesBelegs()
+        {
+            Klick(NeuerBeleg(Belegarten.ANGEBOT, Lastschriftkunde()), "btnSave");
+            var liste = new belegListe { Dock = DockStyle.Fill };
+            host.Controls.Add(liste);
+            host.Show();
+            Application.DoEvents();
+
+            DataGridViewRow zeile = ((DataGridView)liste.Controls.Find("pgvBelege", true).Single()).Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal("Karl Kunde", zeile.Cells["NameKomplett"].FormattedValue);
+        }
+
+        [Fact]
         public void SepaAnschreibenUndMandatWerdenGedrucktUndBeimKundenAbgelegt()
         {
             Kunden kunde = Lastschriftkunde();
