@@ -461,8 +461,8 @@ namespace pro.handwerk.net
 					selectTextForm selectTextForm = new selectTextForm(Language.getString("EINGABE_VORLAGENNAME"));
 					selectTextForm.ShowDialog();
 					string textfromTXT = selectTextForm.getTextfromTXT();
-					this.beleg.VorlagenName = textfromTXT;
-					this.resetVorlage();
+					toSave.VorlagenName = textfromTXT;
+					this.resetVorlage(toSave);
 					// The template name is taken and resetVorlage runs before Cancel is checked.
 					// So a cancelled dialog still changes VorlagenName, but the save and the
 					// numbering do not happen.

@@ -928,9 +928,8 @@ namespace pro.handwerk.net
         /// Turns the Beleg into a template. It uses -1 rather than 0 for customer and project, and
         /// blanks all recipient and site fields.
         /// </summary>
-        private void resetVorlage()
+        private void resetVorlage(Beleg b)
         {
-            Beleg b = beleg;
             b.KundenId = -1;
             b.ProjekteId = -1;
             b.Empfaenger_Anrede = "";

@@ -399,6 +399,35 @@ namespace Tests.Program.Belegeditor
             Assert.Equal("Karl Kunde", zeile.Cells["NameKomplett"].FormattedValue);
         }
 
+        /// <summary>The template name dialog: the name typed, then the tick clicked.</summary>
+        void VorlagenName(string name)
+        {
+            antworten["selectTextForm"] = f =>
+            {
+                f.Controls.Find("txtEingabe", true).Single().Text = name;
+                Klick(f, "pbOk");
+            };
+        }
+
+        [Fact]
+        public void AlsVorlageSpeichernLaesstDenBelegUnveraendert()
+        {
+            Kunden kunde = Lastschriftkunde();
+            belegEditSizable angebot = NeuerBeleg(Belegarten.ANGEBOT, kunde);
+            Klick(angebot, "btnSave");
+            VorlagenName("Heizung Paket");
+            Klick(angebot, "btnVorlageSpeichern");
+            Klick(angebot, "btnSave");
+
+            Assert.Empty(meldungen);
+            DataRow[] belege = Sql("SELECT * FROM `belege` ORDER BY Id").Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(new object[] { "ANGEBOT", kunde.Id, "Kunde", "" }, new[] { belege[0]["BelegArt"], Convert.ToInt64(belege[0]["KundenId"]), belege[0]["Empfaenger_Nachname"], belege[0]["VorlagenName"] });
+            Assert.Equal(new object[] { "VORLAGE", -1L, "", "Heizung Paket" }, new[] { belege[1]["BelegArt"], Convert.ToInt64(belege[1]["KundenId"]), belege[1]["Empfaenger_Nachname"], belege[1]["VorlagenName"] });
+            DataRow vorlage = Sql("SELECT * FROM `vorlagen`").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Heizung Paket", vorlage["Name"]);
+            Assert.Equal(belege[1]["Id"], vorlage["BelegId"]);
+        }
+
         [Fact]
         public void SepaAnschreibenUndMandatWerdenGedrucktUndBeimKundenAbgelegt()
         {
