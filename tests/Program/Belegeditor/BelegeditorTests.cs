@@ -37,6 +37,8 @@ namespace Tests.Program.Belegeditor
         public BelegeditorTests()
         {
             ordner = Programmdaten.NeueDatenbank("belegeditor");
+            // As Program.Main sets it: the grids translate their headers.
+            programSettings.Instance.designMode = false;
             programSettings.Instance.strExportPath = Path.Combine(ordner, "Export");
             programSettings.Instance.MitarbeiterName = "Max Bearbeiter";
             // An employee without mail settings.
@@ -426,6 +428,41 @@ namespace Tests.Program.Belegeditor
             DataRow vorlage = Sql("SELECT * FROM `vorlagen`").Rows.Cast<DataRow>().Single();
             Assert.Equal("Heizung Paket", vorlage["Name"]);
             Assert.Equal(belege[1]["Id"], vorlage["BelegId"]);
+        }
+
+        [Fact]
+        public void VorlageWirdAusDerListeInDenNeuenBelegGeladen()
+        {
+            // A template as "Als Vorlage speichern" stores it: a document of type VORLAGE and its entry.
+            Beleg vorlage = SchoDatabaseObjekt.construct<Beleg>(true);
+            vorlage.BelegArt = Belegarten.VORLAGE.ToString();
+            vorlage.BelegNr = "VO-1000";
+            var gruppe = new BelegGruppe { Bezeichnung = "Heizung" };
+            vorlage.BelegGruppen.addItem(gruppe, true);
+            gruppe.BelegPositionen.addItem(new BelegPosition { Bezeichnung = "Heizkörperventil", Menge = 2, EinzelPreis = 50m, Steuersatz = 19 }, true);
+            SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject(null, vorlage), true);
+            SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject(null, new Vorlagen { Name = "Heizung Paket", BelegId = vorlage.Id }), true);
+
+            var editor = new belegEditSizable { Dock = DockStyle.Fill };
+            host.Controls.Add(editor);
+            host.Show();
+            editor.OnShown(EventArgs.Empty);
+            antworten["frmTemplateAuswahl"] = f => Klick(f, "btnEigene");
+            Klick(editor, "btnVorlageLaden");
+            var liste = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<pro.handwerk.net.Forms.Belege.VorlagenListe>().Single();
+            var grid = (DataGridView)liste.Controls.Find("pgvVorlagen", true).Single();
+            Application.DoEvents();
+            Assert.Equal(new[] { "Vorlagenname", "Belegart", "Beleg-Nr.", "Nettopreis" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+            Assert.Equal(new object[] { "Heizung Paket", "VORLAGE", "VO-1000" }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Take(3).Select(c => c.FormattedValue));
+
+            // The new document's empty section is replaced by the template's.
+            antworten["confirmForm"] = f => f.DialogResult = DialogResult.OK;
+            grid.Rows[0].Selected = true;
+            Klick(liste, "btnUebernehmen");
+            Assert.Empty(meldungen);
+            BelegGruppe geladen = Feld<Beleg>(editor, "beleg").BelegGruppen.getListe().Single();
+            Assert.Equal("Heizung", geladen.Bezeichnung);
+            Assert.Equal("Heizkörperventil", geladen.BelegPositionen.getListe().Single().Bezeichnung);
         }
 
         [Fact]

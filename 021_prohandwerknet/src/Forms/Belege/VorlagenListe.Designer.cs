@@ -81,14 +81,14 @@ namespace pro.handwerk.net.Forms.Belege
             // belegArtColumn
             // 
             this.belegArtColumn.DataPropertyName = "BelegArt";
-            this.belegArtColumn.HeaderText = "BELEGART";
+            this.belegArtColumn.HeaderText = "BELEG_ART";
             this.belegArtColumn.Name = "belegArtColumn";
             this.belegArtColumn.ReadOnly = true;
             // 
             // belegNummerColumn
             // 
             this.belegNummerColumn.DataPropertyName = "BelegNummer";
-            this.belegNummerColumn.HeaderText = "BELEGNR";
+            this.belegNummerColumn.HeaderText = "BELEG_NR";
             this.belegNummerColumn.Name = "belegNummerColumn";
             this.belegNummerColumn.ReadOnly = true;
             // 
@@ -96,9 +96,13 @@ namespace pro.handwerk.net.Forms.Belege
             // 
             this.preisColumn.DataPropertyName = "Preis";
             this.preisColumn.DefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle() { Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, Format = "N2" };
-            this.preisColumn.HeaderText = "PREIS";
+            this.preisColumn.HeaderText = "NETTOPREIS";
             this.preisColumn.Name = "preisColumn";
             this.preisColumn.ReadOnly = true;
+            // 
+            // VorlagenSource
+            // 
+            this.VorlagenSource.DataSource = typeof(pro.handwerk.net.database.Vorlagen);
             // 
             // btnUebernehmen
             // 

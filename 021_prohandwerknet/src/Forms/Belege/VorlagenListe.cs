@@ -25,8 +25,6 @@ namespace pro.handwerk.net.Forms.Belege
 
         private void VorlagenListe_Load(object sender, EventArgs e)
         {
-            foreach (DataGridViewColumn c in pgvVorlagen.Columns)
-                c.HeaderText = Language.getString(c.HeaderText);
             loadVorlagen();
             // A template saved from an editor while the list is open shows up at once.
             belegEditSizable.beleghelper.changed += beleghelper_changed;
