@@ -461,8 +461,8 @@ namespace pro.handwerk.net
 					selectTextForm selectTextForm = new selectTextForm(Language.getString("EINGABE_VORLAGENNAME"));
 					selectTextForm.ShowDialog();
 					string textfromTXT = selectTextForm.getTextfromTXT();
-					this.beleg.VorlagenName = textfromTXT;
-					this.resetVorlage();
+					toSave.VorlagenName = textfromTXT;
+					this.resetVorlage(toSave);
 					// The template name is taken and resetVorlage runs before Cancel is checked.
 					// So a cancelled dialog still changes VorlagenName, but the save and the
 					// numbering do not happen.
@@ -542,6 +542,9 @@ namespace pro.handwerk.net
 			{
 				toSave.RechnungsId = 0L;
 			}
+			// The document list shows the customer's name as stored with the document.
+			Kunden kd = SchoDatabaseObjekt.db_load<Kunden>(toSave.KundenId, 0, null);
+			toSave.KundenName = kd == null ? "" : kd.Name;
 			// ObjectHelper.setNewState runs after the write. Calling it before db_save would mark
 			// unsaved changes as persisted.
 			SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<Beleg>(null, toSave, "", null, false, ""), true);

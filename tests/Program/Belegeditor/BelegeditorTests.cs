@@ -37,6 +37,8 @@ namespace Tests.Program.Belegeditor
         public BelegeditorTests()
         {
             ordner = Programmdaten.NeueDatenbank("belegeditor");
+            // As Program.Main sets it: the grids translate their headers.
+            programSettings.Instance.designMode = false;
             programSettings.Instance.strExportPath = Path.Combine(ordner, "Export");
             programSettings.Instance.MitarbeiterName = "Max Bearbeiter";
             // An employee without mail settings.
@@ -352,6 +354,115 @@ namespace Tests.Program.Belegeditor
             Assert.Equal(new[] { "AN-1000", "RE-1000" }, belege.Rows.Cast<DataRow>().Select(r => r["BelegNr"].ToString()).ToArray());
             Assert.Equal(107.10m, Convert.ToDecimal(belege.Rows[1]["Gesamtpreis_brutto"]));
             Assert.Equal(2, Sql("SELECT * FROM `beleg_position` WHERE Bezeichnung = 'Heizkörperventil'").Rows.Count);
+        }
+
+        /// <summary>The context menu on screen (Mono's ToolStripManager keeps every tool strip).</summary>
+        static ContextMenuStrip OffenesMenue()
+        {
+            var strips = (List<WeakReference>)typeof(ToolStripManager).GetField("toolstrips", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            return strips.Select(w => w.Target).OfType<ContextMenuStrip>().Single(m => m.Visible);
+        }
+
+        [Fact]
+        public void PersonDesKundenWirdEmpfaengerImEditorUndBeimSpeichern()
+        {
+            Kunden kunde = Lastschriftkunde();
+            var editor = new belegEditSizable { Dock = DockStyle.Fill };
+            host.Controls.Add(editor);
+            host.Show();
+            editor.OnShown(EventArgs.Empty);
+            // The customer as the Kunde button sets him.
+            Feld<Beleg>(editor, "beleg").KundenId = kunde.Id;
+            Klick(editor, "selectRechnungsempfaenger");
+            ToolStripItem person = OffenesMenue().Items.Cast<ToolStripItem>().Single();
+            Assert.Equal("(Herr Karl Kunde) Kundenstadt", person.Text);
+            person.PerformClick();
+
+            Assert.Equal("Karl", editor.Controls.Find("txtVorname", true).Single().Text);
+            Assert.Equal("Kunde", editor.Controls.Find("txtNachname", true).Single().Text);
+            Assert.Equal("DE02120300000000202051", editor.Controls.Find("txtIban", true).Single().Text);
+            Klick(editor, "btnSave");
+            DataRow beleg = Sql("SELECT * FROM `belege`").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Karl", beleg["Empfaenger_Vorname"]);
+            Assert.Equal("Kundenstadt", beleg["Empfaenger_Ort"]);
+            Assert.Equal("DE02120300000000202051", beleg["Iban"]);
+        }
+
+        [Fact]
+        public void BelegListeZeigtDenKundenDesBelegs()
+        {
+            Klick(NeuerBeleg(Belegarten.ANGEBOT, Lastschriftkunde()), "btnSave");
+            var liste = new belegListe { Dock = DockStyle.Fill };
+            host.Controls.Add(liste);
+            host.Show();
+            Application.DoEvents();
+
+            DataGridViewRow zeile = ((DataGridView)liste.Controls.Find("pgvBelege", true).Single()).Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal("Karl Kunde", zeile.Cells["NameKomplett"].FormattedValue);
+        }
+
+        /// <summary>The template name dialog: the name typed, then the tick clicked.</summary>
+        void VorlagenName(string name)
+        {
+            antworten["selectTextForm"] = f =>
+            {
+                f.Controls.Find("txtEingabe", true).Single().Text = name;
+                Klick(f, "pbOk");
+            };
+        }
+
+        [Fact]
+        public void AlsVorlageSpeichernLaesstDenBelegUnveraendert()
+        {
+            Kunden kunde = Lastschriftkunde();
+            belegEditSizable angebot = NeuerBeleg(Belegarten.ANGEBOT, kunde);
+            Klick(angebot, "btnSave");
+            VorlagenName("Heizung Paket");
+            Klick(angebot, "btnVorlageSpeichern");
+            Klick(angebot, "btnSave");
+
+            Assert.Empty(meldungen);
+            DataRow[] belege = Sql("SELECT * FROM `belege` ORDER BY Id").Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(new object[] { "ANGEBOT", kunde.Id, "Kunde", "" }, new[] { belege[0]["BelegArt"], Convert.ToInt64(belege[0]["KundenId"]), belege[0]["Empfaenger_Nachname"], belege[0]["VorlagenName"] });
+            Assert.Equal(new object[] { "VORLAGE", -1L, "", "Heizung Paket" }, new[] { belege[1]["BelegArt"], Convert.ToInt64(belege[1]["KundenId"]), belege[1]["Empfaenger_Nachname"], belege[1]["VorlagenName"] });
+            DataRow vorlage = Sql("SELECT * FROM `vorlagen`").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Heizung Paket", vorlage["Name"]);
+            Assert.Equal(belege[1]["Id"], vorlage["BelegId"]);
+        }
+
+        [Fact]
+        public void VorlageWirdAusDerListeInDenNeuenBelegGeladen()
+        {
+            // A template as "Als Vorlage speichern" stores it: a document of type VORLAGE and its entry.
+            Beleg vorlage = SchoDatabaseObjekt.construct<Beleg>(true);
+            vorlage.BelegArt = Belegarten.VORLAGE.ToString();
+            vorlage.BelegNr = "VO-1000";
+            var gruppe = new BelegGruppe { Bezeichnung = "Heizung" };
+            vorlage.BelegGruppen.addItem(gruppe, true);
+            gruppe.BelegPositionen.addItem(new BelegPosition { Bezeichnung = "Heizkörperventil", Menge = 2, EinzelPreis = 50m, Steuersatz = 19 }, true);
+            SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject(null, vorlage), true);
+            SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject(null, new Vorlagen { Name = "Heizung Paket", BelegId = vorlage.Id }), true);
+
+            var editor = new belegEditSizable { Dock = DockStyle.Fill };
+            host.Controls.Add(editor);
+            host.Show();
+            editor.OnShown(EventArgs.Empty);
+            antworten["frmTemplateAuswahl"] = f => Klick(f, "btnEigene");
+            Klick(editor, "btnVorlageLaden");
+            var liste = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<pro.handwerk.net.Forms.Belege.VorlagenListe>().Single();
+            var grid = (DataGridView)liste.Controls.Find("pgvVorlagen", true).Single();
+            Application.DoEvents();
+            Assert.Equal(new[] { "Vorlagenname", "Belegart", "Beleg-Nr.", "Nettopreis" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+            Assert.Equal(new object[] { "Heizung Paket", "VORLAGE", "VO-1000" }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Take(3).Select(c => c.FormattedValue));
+
+            // The new document's empty section is replaced by the template's.
+            antworten["confirmForm"] = f => f.DialogResult = DialogResult.OK;
+            grid.Rows[0].Selected = true;
+            Klick(liste, "btnUebernehmen");
+            Assert.Empty(meldungen);
+            BelegGruppe geladen = Feld<Beleg>(editor, "beleg").BelegGruppen.getListe().Single();
+            Assert.Equal("Heizung", geladen.Bezeichnung);
+            Assert.Equal("Heizkörperventil", geladen.BelegPositionen.getListe().Single().Bezeichnung);
         }
 
         [Fact]
