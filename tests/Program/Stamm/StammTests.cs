@@ -556,5 +556,23 @@ namespace Tests.Program.Stamm
             Assert.Equal("Huber", saetze[3].Substring(2).Trim().Substring(0, 5));
             Assert.Equal("000013", saetze[12].Substring(74));
         }
+
+        [Fact]
+        public void LegierungszuschlagWirdBeimSchliessenMitSpeichernGespeichert()
+        {
+            Oeffne();
+            Speichere(new Werkstoff { WerkstoffNr = "1.4301", Beschreibung = "V2A", Faktor = 2.85m });
+            var liste = new lzListe();
+            Zeige(liste, () =>
+            {
+                Klicke(liste, "btnBearbeiten");
+                var edit = Offen<pro.handwerk.net.Forms.Settings.lzEdit>();
+                Tippe(edit, "txtFaktor", "2,95");
+                // Closing asks; the dialog is answered with Speichern.
+                edit.FindForm().Close();
+                Application.DoEvents();
+            });
+            Assert.Equal(2.95m, Convert.ToDecimal(Sql("SELECT Faktor FROM Werkstoffe").Rows[0][0]));
+        }
     }
 }

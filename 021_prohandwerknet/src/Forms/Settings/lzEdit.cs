@@ -131,6 +131,7 @@ namespace pro.handwerk.net.Forms.Settings
 
             if (confirm == DialogResult.OK)
             {
+                btnSpeichern_Click(this, EventArgs.Empty);
                 werkstoffBack = werkstoff;
                 return false;
             }
