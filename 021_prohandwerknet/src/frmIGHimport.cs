@@ -939,7 +939,7 @@ namespace pro.handwerk.net
         private void bw_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             bIsRunning = false;
-            btnImport.Enabled = true;
+            // Import stays off until the file is loaded again: the import empties the loaded file.
             btnBrowse.Enabled = true;
             btnCancel.Text = Language.getString("SCHLIESSEN");
         }

@@ -574,5 +574,58 @@ namespace Tests.Program.Stamm
             });
             Assert.Equal(2.95m, Convert.ToDecimal(Sql("SELECT Faktor FROM Werkstoffe").Rows[0][0]));
         }
+
+        [Fact]
+        public void IghImportFragtBeiVorhandenemKatalogUndFolgtDerAntwort()
+        {
+            Oeffne();
+            string datei = Path.Combine(programSettings.Instance.strAppPath, "igh.xml");
+            File.WriteAllText(datei, "<IGH><Firma><Firma_Text>Kamin AG</Firma_Text></Firma><Adresse><ADR_KONTAKT>Berg</ADR_KONTAKT></Adresse>"
+                + "<Katalog><Txt_Katalog>Abgas</Txt_Katalog><Versions_Jahr>2024</Versions_Jahr><Versions_Nr>3</Versions_Nr><Dat_Valid_Von>2024-01-01</Dat_Valid_Von></Katalog>"
+                + "<Register_Element_1><Register_Element_1_Id>7</Register_Element_1_Id><Txt>Rohre</Txt></Register_Element_1>"
+                + "<Element_2><Element_2_Id>3</Element_2_Id><Register_Element_1_Id>7</Register_Element_1_Id><Txt>DN 100</Txt></Element_2>"
+                + "<Element2_Nr><Element2_Nr_Text>R100</Element2_Nr_Text><Element_2_Id>3</Element_2_Id></Element2_Nr>"
+                + "<Artikel><Artikel_Id>1</Artikel_Id><Art_Nr_Anbieter>R100</Art_Nr_Anbieter><Art_Txt_Kurz>Rohr 100</Art_Txt_Kurz></Artikel></IGH>");
+            DialogResult antwort = DialogResult.None;
+            int gefragt = 0;
+            using (var import = new frmIGHimport())
+            using (var t = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                // The file dialog gets the file, the question the answer the step gives, as a user would.
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form d in Application.OpenForms.Cast<Form>().Where(o => o.GetType().Name == "DialogForm").ToList())
+                    {
+                        d.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = datei;
+                        ((Button)d.AcceptButton).PerformClick();
+                    }
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(o => o.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        gefragt++;
+                        box.DialogResult = antwort;
+                    }
+                };
+                t.Start();
+                import.Show();
+                Func<DialogResult, long[]> importiere = a =>
+                {
+                    antwort = a;
+                    Klicke(import, "btnBrowse");
+                    Assert.True(C(import, "btnImport").Enabled);
+                    Klicke(import, "btnImport");
+                    Warte(() => !(bool)Feld(import, "bIsRunning"));
+                    // The import empties the loaded file: Import waits for the file to be loaded again.
+                    Assert.False(C(import, "btnImport").Enabled);
+                    return Sql("SELECT Id FROM kataloge").Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])).ToArray();
+                };
+                Assert.Equal(new[] { 1L }, importiere(DialogResult.None));
+                Assert.Equal(0, gefragt);
+                Assert.Equal(new[] { 1L }, importiere(DialogResult.No));
+                Assert.Equal(1, gefragt);
+                Assert.Equal(new[] { 2L }, importiere(DialogResult.Yes));
+                Assert.Equal(2, gefragt);
+                import.Close();
+            }
+        }
     }
 }
