@@ -40,6 +40,7 @@ namespace pro.handwerk.net
         private lieferantenWahl wahl;
         private bool copy = false;
         private bool wizardArtikelNr = false;
+        private long wizardKategorieId = 0;
 
         public delegate void changesHappen();
 
@@ -64,9 +65,9 @@ namespace pro.handwerk.net
 
         /// <summary>
         /// Opens an empty article for the given supplier and catalogue. fromWizard prefills the
-        /// article number in Load.
+        /// article number in Load; the first save links the article to kategorieId.
         /// </summary>
-        public artikelEdit(long _lieferantId, long _katalogId, bool fromWizard = false) 
+        public artikelEdit(long _lieferantId, long _katalogId, bool fromWizard = false, long kategorieId = 0) 
         {
             
             InitializeComponent();
@@ -74,6 +75,7 @@ namespace pro.handwerk.net
 
             lieferantId = _lieferantId;
             katalogId = _katalogId;
+            wizardKategorieId = kategorieId;
 
             if (fromWizard)
             {
@@ -561,6 +563,12 @@ namespace pro.handwerk.net
                 // insert the links again.
                 copy = false;
             }
+            if (wizardKategorieId > 0)
+            {
+                setKategorie(wizardKategorieId, "");
+                wizardKategorieId = 0;
+            }
+            OnChangesHappen();
 
             // The tab or window title is refreshed so it shows the saved Bezeichnung.
             if (this.Parent is TabPage)
@@ -2062,7 +2070,7 @@ namespace pro.handwerk.net
             // 
             this.cmbWerkstoff.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.cmbWerkstoff.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.cmbWerkstoff.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.artikelBindingSource, "Werkstoff", true));
+            this.cmbWerkstoff.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.artikelBindingSource, "Werkstoff", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cmbWerkstoff.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWerkstoff.ForeColor = System.Drawing.Color.FromArgb(60, 60, 60);
             this.cmbWerkstoff.FormattingEnabled = true;
@@ -2316,7 +2324,7 @@ namespace pro.handwerk.net
             // 
             this.cmbArtikellaengeEinheit.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.cmbArtikellaengeEinheit.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.cmbArtikellaengeEinheit.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.artikelBindingSource, "Einheit_laenge", true));
+            this.cmbArtikellaengeEinheit.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.artikelBindingSource, "Einheit_laenge", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cmbArtikellaengeEinheit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbArtikellaengeEinheit.ForeColor = System.Drawing.Color.FromArgb(60, 60, 60);
             this.cmbArtikellaengeEinheit.FormattingEnabled = true;

@@ -38,6 +38,7 @@ namespace pro.handwerk.net
         private long lieferantId = 0;
         private long webId = 0;
         private bool ausWizard = false;
+        private long wizardKategorieId = 0;
         private bool ladeKataloge = false;
         private queryGenerator nav;
         private MonitoringList<Artikel> artikel = new MonitoringList<Artikel>();
@@ -71,12 +72,13 @@ namespace pro.handwerk.net
 
         /// <summary>
         /// From the product assistant: the articles of the catalogue just created; new articles get
-        /// the supplier and an article number suggestion.
+        /// the supplier, an article number suggestion and the category chosen there.
         /// </summary>
-        public artikelListeScrollen(long katalogId, long _lieferantId, long _webId)
+        public artikelListeScrollen(long katalogId, long _lieferantId, long _webId, long _kategorieId = 0)
             : this(katalogId)
         {
             lieferantId = _lieferantId;
+            wizardKategorieId = _kategorieId;
             webId = _webId;
             ausWizard = true;
         }
@@ -305,7 +307,7 @@ namespace pro.handwerk.net
         {
             if (gewaehlterKatalog > 0)
             {
-                artikelEdit edit = new artikelEdit(lieferantId, gewaehlterKatalog, ausWizard);
+                artikelEdit edit = new artikelEdit(lieferantId, gewaehlterKatalog, ausWizard, wizardKategorieId);
                 edit.ChangesHappen += fillListe;
                 formHelper.openForm("", null, null, edit);
             }

@@ -142,7 +142,7 @@ namespace pro.handwerk.net {
         }
 
         private void picArtikel_Click(object sender, EventArgs e) {
-            artikelListeScrollen x = new artikelListeScrollen(katalog.Id, lieferant.Id, katalog.Webid);
+            artikelListeScrollen x = new artikelListeScrollen(katalog.Id, lieferant.Id, katalog.Webid, kategorieId);
             x.Closed += new EventHandler(ArtikelClosed);
             formHelper.openForm("", null, null, x);
         }

@@ -627,5 +627,42 @@ namespace Tests.Program.Stamm
                 import.Close();
             }
         }
+
+        [Fact]
+        public void ProduktassistentZeigtSeineArtikelInDerGewaehltenKategorie()
+        {
+            Oeffne();
+            Lieferant l = Speichere(new Lieferant { Name = "Großhandel" });
+            Kataloge katalog = Katalog(l.Id);
+            var ventile = new kategorieEdit(0, katalog.Id, l.Id);
+            Zeige(ventile, () => { Tippe(ventile, "txtName", "Ventile"); Klicke(ventile, "btnSave"); });
+            using (var wizard = new frmWizard())
+            {
+                Zeige(new Panel(), () =>
+                {
+                    wizard.Show();
+                    // Steps 1 to 3 as ProduktassistentFuehrtVomLieferantenZurKategorie goes through them.
+                    foreach (var schritt in new[] { Tuple.Create("lieferant", (object)l), Tuple.Create("katalog", (object)katalog), Tuple.Create("kategorieId", (object)ventile.returnKategorieId) })
+                        typeof(frmWizard).GetField(schritt.Item1, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(wizard, schritt.Item2);
+                    Klicke(wizard, "picArtikel");
+                    var liste = Offen<artikelListeScrollen>();
+                    foreach (string nr in new[] { "V1", "V2", "V3" })
+                    {
+                        Klicke(liste, "btnAdd");
+                        // The second and third editor open as tabs beside the first.
+                        var edit = (artikelEdit)Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.Find("artikelEdit", true)).Last();
+                        Tippe(edit, "txtArtikelNr", nr);
+                        Rufe(edit, "save");
+                    }
+                    Assert.Equal(new[] { "V1", "V2", "V3" }, liste.pgvArtikel.Rows.Cast<DataGridViewRow>().Select(r => ((Artikel)r.DataBoundItem).ArtikelNr).ToArray());
+                    // The editors' window closes; the question on closing is answered with Speichern.
+                    Form editoren = Application.OpenForms.Cast<Form>().First(f => f.Controls.Find("artikelEdit", true).Any());
+                    editoren.Close();
+                    Assert.True(editoren.IsDisposed);
+                    liste.FindForm().Close();
+                });
+            }
+            Assert.Equal(new[] { "1-V1|1", "1-V2|1", "1-V3|1" }, Sql("SELECT Artikel_ID, KategorieId FROM `1_artikel_kategorien` ORDER BY Artikel_ID").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).ToArray());
+        }
     }
 }
