@@ -154,10 +154,10 @@ namespace pro.handwerk.net
                 }
 
                 this.belegGruppeBindingSource.DataSource = this.belegGruppe;
-                // Ahead of the binding source, so it sees a new position before the grid does.
-                belegGruppe.posListe.ListChanged -= erstePosition_ListChanged;
-                belegGruppe.posListe.ListChanged += erstePosition_ListChanged;
                 this.belegPositionBindingSource.DataSource = this.belegGruppe.posListe;                
+                // No new row: Mono's grid adds two empty positions as soon as the cursor enters it
+                // and ends the program when the cursor leaves it again (Tab, a click), typed or not.
+                dgvBelegposition.AllowUserToAddRows = false;
 
                 // Removing the handler before adding it keeps a repeated Load from subscribing
                 // twice.
@@ -198,20 +198,6 @@ namespace pro.handwerk.net
             {
                 // Shown is raised in finally, so it happens even when setup above throws.
                 this.OnShown(new EventArgs());
-            }
-        }
-
-        /// <summary>
-        /// When the first position comes into an empty section from code (not typed into the new
-        /// row), Mono's grid moves its current cell onto the new row, adds a second, empty position
-        /// there and fails. The new row is taken away while that first position arrives.
-        /// </summary>
-        private void erstePosition_ListChanged(object sender, ListChangedEventArgs e)
-        {
-            if (e.ListChangedType == ListChangedType.ItemAdded && belegGruppe.posListe.Count == 1 && dgvBelegposition.Rows.Count == 1 && dgvBelegposition.Rows[0].IsNewRow && IsHandleCreated)
-            {
-                dgvBelegposition.AllowUserToAddRows = false;
-                BeginInvoke((Action)(() => dgvBelegposition.AllowUserToAddRows = true));
             }
         }
 
@@ -1156,11 +1142,11 @@ namespace pro.handwerk.net
 
         private void dgvBelegposition_KeyDown(object sender, KeyEventArgs e)
         {
-            // Delete needs more than one grid row and at least one selected cell. Every selected
+            // Delete needs a position in the grid and at least one selected cell. Every selected
             // cell adds its row, and each entry is confirmed separately before it is removed.
             if (e.KeyCode == Keys.Delete)
             {
-                if (this.dgvBelegposition.Rows.Count > 1 && this.dgvBelegposition.SelectedCells.Count > 0)
+                if (this.dgvBelegposition.Rows.Count > 0 && this.dgvBelegposition.SelectedCells.Count > 0)
                 {
                     List<DataGridViewRow> selRows = new List<DataGridViewRow>();
                     foreach (DataGridViewCell cell in this.dgvBelegposition.SelectedCells)

@@ -141,7 +141,7 @@ namespace Tests.Program.Belegeditor
             pos.Menge = 2;
             pos.EinzelPreis = 50m;
             pos.Steuersatz = 19;
-            editor.Controls.Find("schoTabAbschnitte", true).Single().Controls[0].Controls.OfType<belegGruppeEdit>().Single().addArtikelToBeleggruppe(pos);
+            Abschnitt(editor).addArtikelToBeleggruppe(pos);
             return editor;
         }
 
@@ -403,6 +403,32 @@ namespace Tests.Program.Belegeditor
             Assert.Contains("RE-1000", text);
             Assert.Contains("119,00", text);
             Assert.DoesNotContain("AN-1000", text);
+        }
+
+        static belegGruppeEdit Abschnitt(belegEditSizable editor)
+        {
+            return editor.Controls.Find("schoTabAbschnitte", true).Single().Controls[0].Controls.OfType<belegGruppeEdit>().Single();
+        }
+
+        /// <summary>A key pressed in the position grid, as the grid's key handling gets it.</summary>
+        static void Taste(DataGridView gitter, Keys taste)
+        {
+            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(gitter, new object[] { new KeyEventArgs(taste) });
+        }
+
+        [Fact]
+        public void TabDurchDasPositionsgitterLegtKeinePositionAnUndEndetNicht()
+        {
+            belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
+            host.Show();
+            DataGridView gitter = Abschnitt(editor).dgvBelegposition;
+            gitter.CurrentCell = gitter.Rows[0].Cells["colBezeichnung"];
+            // On past the position's last cell, where the grid's new row was.
+            for (int i = 0; i < gitter.Columns.Count; i++)
+                Taste(gitter, Keys.Tab);
+
+            Assert.Single(Abschnitt(editor).BelegGruppe.posListe);
+            Assert.Empty(meldungen);
         }
     }
 }
