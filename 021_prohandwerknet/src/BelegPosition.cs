@@ -121,7 +121,7 @@ namespace pro.handwerk.net
             this.ArtikelNr = a.ArtikelNr;
             this.Steuersatz = (decimal)a.Mwsatz;
             // The total is set to the list price on its own, matching quantity 1 and no discount;
-            // later changes to quantity or price do not update GesamtPreis.
+            // the section's grid computes it again when a cell of the position is edited.
             this.GesamtPreis = a.Uvp_preis;
 
             if (!string.IsNullOrEmpty(a.Einheit_artikel))

@@ -1658,12 +1658,14 @@ namespace pro.handwerk.net
         }
 
         /// <summary>
-        /// Renumbers the positions after a cell edit while the group is modified, so an edited
-        /// position number is recalculated from row order.
+        /// Recomputes the edited row's total (GesamtPreis) and renumbers the positions after a cell
+        /// edit while the group is modified, so an edited position number is recalculated from row
+        /// order.
         /// </summary>
         private void dgvBelegposition_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             Console.WriteLine("dgvBelegposition_CellEndEdit ausgelöst");
+            calculateRow(e.RowIndex);
             if (belegGruppe.isModified)
             {
                 orderGrid();

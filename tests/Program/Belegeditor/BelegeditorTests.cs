@@ -430,5 +430,22 @@ namespace Tests.Program.Belegeditor
             Assert.Single(Abschnitt(editor).BelegGruppe.posListe);
             Assert.Empty(meldungen);
         }
+
+        [Fact]
+        public void MengeImPositionsgitterRechnetDieZeileNeu()
+        {
+            belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
+            host.Show();
+            DataGridView gitter = Abschnitt(editor).dgvBelegposition;
+            gitter.CurrentCell = gitter.Rows[0].Cells["colMenge"];
+            gitter.BeginEdit(true);
+            gitter.EditingControl.Text = "3";
+            Taste(gitter, Keys.Tab);
+
+            BelegPosition pos = (BelegPosition)gitter.Rows[0].DataBoundItem;
+            Assert.Equal(3m, pos.Menge);
+            Klick(editor, "btnSave");
+            Assert.Equal(150m, Convert.ToDecimal(Sql("SELECT GesamtPreis FROM `beleg_position`").Rows[0][0]));
+        }
     }
 }
