@@ -395,7 +395,8 @@ namespace pro.handwerk.net
 
 		/// <summary>
 		/// The net and gross total fields can be edited only for a fixed-price document. Otherwise
-		/// the computed totals are re-announced to the bound fields.
+		/// the computed totals are re-announced to the bound fields; Mono's binding source passes no
+		/// property change of its one object on, so the fields read the document again.
 		/// </summary>
 		public void BerechneGesamtBetrag()
 		{
@@ -411,6 +412,7 @@ namespace pro.handwerk.net
 			}
 			this.beleg.raisePropertyChanged("Errechnet_Gesamtpreis_brutto");
 			this.beleg.raisePropertyChanged("Errechnet_Gesamtpreis_netto");
+			this.mainBindingSource.ResetBindings(false);
 		}
 
 		private void modifyStatusChanged(object sender, bool status)

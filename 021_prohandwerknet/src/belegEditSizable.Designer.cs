@@ -380,6 +380,8 @@ namespace pro.handwerk.net
             this.txtErrechnet_NettoEnd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.txtErrechnet_NettoEnd.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.txtErrechnet_NettoEnd.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Errechnet_NettoEnd", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            // Mono's Binding constructor drops formattingEnabled, without which "N2" is not applied.
+            this.txtErrechnet_NettoEnd.DataBindings[0].FormattingEnabled = true;
             this.txtErrechnet_NettoEnd.Location = new System.Drawing.Point(279, 28);
             this.txtErrechnet_NettoEnd.Name = "txtErrechnet_NettoEnd";
             this.txtErrechnet_NettoEnd.ReadOnly = true;
@@ -393,6 +395,7 @@ namespace pro.handwerk.net
             this.txtBelegrabatt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBelegrabatt.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.txtBelegrabatt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Errechnet_BelegRabatt", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.txtBelegrabatt.DataBindings[0].FormattingEnabled = true;
             this.txtBelegrabatt.Location = new System.Drawing.Point(194, 28);
             this.txtBelegrabatt.Name = "txtBelegrabatt";
             this.txtBelegrabatt.ReadOnly = true;
@@ -513,6 +516,7 @@ namespace pro.handwerk.net
             this.txtBruttoGesamt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBruttoGesamt.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.txtBruttoGesamt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Errechnet_Gesamtpreis_brutto", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.txtBruttoGesamt.DataBindings[0].FormattingEnabled = true;
             this.txtBruttoGesamt.Location = new System.Drawing.Point(194, 51);
             this.txtBruttoGesamt.Name = "txtBruttoGesamt";
             this.txtBruttoGesamt.ReadOnly = true;
@@ -553,6 +557,7 @@ namespace pro.handwerk.net
             this.txtNettoGesamt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNettoGesamt.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.txtNettoGesamt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Errechnet_Gesamtpreis_netto", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.txtNettoGesamt.DataBindings[0].FormattingEnabled = true;
             this.txtNettoGesamt.Location = new System.Drawing.Point(194, 5);
             this.txtNettoGesamt.Name = "txtNettoGesamt";
             this.txtNettoGesamt.ReadOnly = true;

@@ -204,9 +204,11 @@ namespace pro.handwerk.net
         private void posListe_ListChanged(object sender,ListChangedEventArgs e)
         {
             // The weight and length labels are bound to these properties, so they must be told to
-            // refresh whenever the position list changes.
+            // refresh whenever the position list changes. Mono's binding source passes no property
+            // change of its one object on, so the section's fields (sums included) are read again.
             belegGruppe.raisePropertyChanged("Abschnitts_Laenge");
             belegGruppe.raisePropertyChanged("Abschnitts_Gewicht");
+            belegGruppeBindingSource.ResetBindings(false);
             colorPosis();
         }
 

@@ -432,7 +432,7 @@ namespace Tests.Program.Belegeditor
         }
 
         [Fact]
-        public void MengeImPositionsgitterRechnetDieZeileNeu()
+        public void MengeImPositionsgitterRechnetZeileUndAbschnittNeu()
         {
             belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
             host.Show();
@@ -444,8 +444,48 @@ namespace Tests.Program.Belegeditor
 
             BelegPosition pos = (BelegPosition)gitter.Rows[0].DataBoundItem;
             Assert.Equal(3m, pos.Menge);
+            // The section's first sum line ("Summe ohne Rabatt") shows 3 x 50.
+            Assert.StartsWith(150m.ToString("N2") + " ", editor.Controls.Find("richTextBox2", true).Single().Text.Trim());
             Klick(editor, "btnSave");
             Assert.Equal(150m, Convert.ToDecimal(Sql("SELECT GesamtPreis FROM `beleg_position`").Rows[0][0]));
+        }
+
+        static BelegPosition Fracht(string nr, decimal menge, decimal preis, decimal mwst)
+        {
+            BelegPosition pos = SchoDatabaseObjekt.construct<BelegPosition>(true);
+            pos.ArtikelNr = nr;
+            pos.Bezeichnung = "Frachtkosten";
+            pos.Menge = menge;
+            pos.EinzelPreis = preis;
+            pos.Steuersatz = mwst;
+            return pos;
+        }
+
+        static void SummenSindAufDemSchirm(belegEditSizable editor)
+        {
+            Assert.Equal(411m.ToString("N2"), editor.Controls.Find("txtNettoGesamt", true).Single().Text);
+            Assert.Equal(469.77m.ToString("N2"), editor.Controls.Find("txtBruttoGesamt", true).Single().Text);
+        }
+
+        [Fact]
+        public void SummenStehenVorUndNachDemSpeichernUndBeimWiederOeffnenImEditor()
+        {
+            var editor = new belegEditSizable { Dock = DockStyle.Fill };
+            host.Controls.Add(editor);
+            host.Show();
+            editor.OnShown(EventArgs.Empty);
+            Abschnitt(editor).addArtikelToBeleggruppe(Fracht("FR-1", 1, 250m, 19));
+            Abschnitt(editor).addArtikelToBeleggruppe(Fracht("FR-2", 2, 80.50m, 7));
+            SummenSindAufDemSchirm(editor);
+
+            Klick(editor, "btnSave");
+            SummenSindAufDemSchirm(editor);
+
+            host.Controls.Remove(editor);
+            var wieder = new belegEditSizable(Feld<Beleg>(editor, "beleg").Id) { Dock = DockStyle.Fill };
+            host.Controls.Add(wieder);
+            wieder.OnShown(EventArgs.Empty);
+            SummenSindAufDemSchirm(wieder);
         }
     }
 }
