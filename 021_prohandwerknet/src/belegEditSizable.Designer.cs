@@ -2301,7 +2301,7 @@ namespace pro.handwerk.net
             this.Controls.Add(this.pnlArtikel);
             this.Controls.Add(this.tableLayoutPanel1);
             this.DoubleBuffered = true;
-            this.MinimumSize = new System.Drawing.Size(1000, 520);
+            this.MinimumSize = new System.Drawing.Size(1227, 569);
             this.Name = "belegEditSizable";
             this.Size = new System.Drawing.Size(1227, 569);
             this.Load += new System.EventHandler(this.belegEdit_Load);

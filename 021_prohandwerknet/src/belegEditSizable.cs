@@ -487,6 +487,9 @@ namespace pro.handwerk.net
             {
                 this.artikelListe = new artikelListeScrollen(0);
                 this.artikelListe.isReady = true;
+                // Beside the sections the list follows its panel; its own minimum size is the one
+                // of the article screen.
+                this.artikelListe.MinimumSize = Size.Empty;
                 this.artikelListe.Dock = DockStyle.Fill;
                 this.pnlArtikel.Controls.Add(this.artikelListe);
             }

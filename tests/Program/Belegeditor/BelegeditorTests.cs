@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -486,6 +487,41 @@ namespace Tests.Program.Belegeditor
             host.Controls.Add(wieder);
             wieder.OnShown(EventArgs.Empty);
             SummenSindAufDemSchirm(wieder);
+        }
+
+        /// <summary>The control's bounds in the editor's client area.</summary>
+        static Rectangle ImEditor(Control c, Control editor)
+        {
+            Rectangle r = c.Bounds;
+            for (Control p = c.Parent; p != editor; p = p.Parent)
+                r.Offset(p.Location);
+            return r;
+        }
+
+        [Fact]
+        public void ArtikellisteStehtImFensterDesEditorsUndFolgtSeinerGroesse()
+        {
+            var editor = new belegEditSizable { Dock = DockStyle.Fill };
+            // The window the program opens for the editor has the editor's minimum size as its
+            // client area (formHelper.addControlToForm); not shown, as Xvfb's screen may be smaller.
+            var fenster = new Form { ClientSize = editor.MinimumSize };
+            fenster.Controls.Add(editor);
+            editor.OnShown(EventArgs.Empty);
+            try
+            {
+                Rectangle liste = ImEditor(editor.artikelListe, editor);
+                Assert.True(editor.ClientRectangle.Contains(liste), liste + " in " + editor.ClientRectangle);
+
+                int rand = editor.ClientSize.Width - liste.Right;
+                fenster.Width += 100;
+                Rectangle breiter = ImEditor(editor.artikelListe, editor);
+                Assert.True(breiter.Width > liste.Width);
+                Assert.Equal(rand, editor.ClientSize.Width - breiter.Right);
+            }
+            finally
+            {
+                fenster.Dispose();
+            }
         }
     }
 }
