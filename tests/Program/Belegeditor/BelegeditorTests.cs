@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -143,7 +144,7 @@ namespace Tests.Program.Belegeditor
             pos.Menge = 2;
             pos.EinzelPreis = 50m;
             pos.Steuersatz = 19;
-            editor.Controls.Find("schoTabAbschnitte", true).Single().Controls[0].Controls.OfType<belegGruppeEdit>().Single().addArtikelToBeleggruppe(pos);
+            Abschnitt(editor).addArtikelToBeleggruppe(pos);
             return editor;
         }
 
@@ -538,6 +539,124 @@ namespace Tests.Program.Belegeditor
             Assert.Contains("RE-1000", text);
             Assert.Contains("119,00", text);
             Assert.DoesNotContain("AN-1000", text);
+        }
+
+        static belegGruppeEdit Abschnitt(belegEditSizable editor)
+        {
+            return editor.Controls.Find("schoTabAbschnitte", true).Single().Controls[0].Controls.OfType<belegGruppeEdit>().Single();
+        }
+
+        /// <summary>A key pressed in the position grid, as the grid's key handling gets it.</summary>
+        static void Taste(DataGridView gitter, Keys taste)
+        {
+            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(gitter, new object[] { new KeyEventArgs(taste) });
+        }
+
+        [Fact]
+        public void TabDurchDasPositionsgitterLegtKeinePositionAnUndEndetNicht()
+        {
+            belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
+            host.Show();
+            DataGridView gitter = Abschnitt(editor).dgvBelegposition;
+            gitter.CurrentCell = gitter.Rows[0].Cells["colBezeichnung"];
+            // On past the position's last cell, where the grid's new row was.
+            for (int i = 0; i < gitter.Columns.Count; i++)
+                Taste(gitter, Keys.Tab);
+
+            Assert.Single(Abschnitt(editor).BelegGruppe.posListe);
+            Assert.Empty(meldungen);
+        }
+
+        [Fact]
+        public void MengeImPositionsgitterRechnetZeileUndAbschnittNeu()
+        {
+            belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
+            host.Show();
+            DataGridView gitter = Abschnitt(editor).dgvBelegposition;
+            gitter.CurrentCell = gitter.Rows[0].Cells["colMenge"];
+            gitter.BeginEdit(true);
+            gitter.EditingControl.Text = "3";
+            Taste(gitter, Keys.Tab);
+
+            BelegPosition pos = (BelegPosition)gitter.Rows[0].DataBoundItem;
+            Assert.Equal(3m, pos.Menge);
+            // The section's first sum line ("Summe ohne Rabatt") shows 3 x 50.
+            Assert.StartsWith(150m.ToString("N2") + " ", editor.Controls.Find("richTextBox2", true).Single().Text.Trim());
+            Klick(editor, "btnSave");
+            Assert.Equal(150m, Convert.ToDecimal(Sql("SELECT GesamtPreis FROM `beleg_position`").Rows[0][0]));
+        }
+
+        static BelegPosition Fracht(string nr, decimal menge, decimal preis, decimal mwst)
+        {
+            BelegPosition pos = SchoDatabaseObjekt.construct<BelegPosition>(true);
+            pos.ArtikelNr = nr;
+            pos.Bezeichnung = "Frachtkosten";
+            pos.Menge = menge;
+            pos.EinzelPreis = preis;
+            pos.Steuersatz = mwst;
+            return pos;
+        }
+
+        static void SummenSindAufDemSchirm(belegEditSizable editor)
+        {
+            Assert.Equal(411m.ToString("N2"), editor.Controls.Find("txtNettoGesamt", true).Single().Text);
+            Assert.Equal(469.77m.ToString("N2"), editor.Controls.Find("txtBruttoGesamt", true).Single().Text);
+        }
+
+        [Fact]
+        public void SummenStehenVorUndNachDemSpeichernUndBeimWiederOeffnenImEditor()
+        {
+            var editor = new belegEditSizable { Dock = DockStyle.Fill };
+            host.Controls.Add(editor);
+            host.Show();
+            editor.OnShown(EventArgs.Empty);
+            Abschnitt(editor).addArtikelToBeleggruppe(Fracht("FR-1", 1, 250m, 19));
+            Abschnitt(editor).addArtikelToBeleggruppe(Fracht("FR-2", 2, 80.50m, 7));
+            SummenSindAufDemSchirm(editor);
+
+            Klick(editor, "btnSave");
+            SummenSindAufDemSchirm(editor);
+
+            host.Controls.Remove(editor);
+            var wieder = new belegEditSizable(Feld<Beleg>(editor, "beleg").Id) { Dock = DockStyle.Fill };
+            host.Controls.Add(wieder);
+            wieder.OnShown(EventArgs.Empty);
+            SummenSindAufDemSchirm(wieder);
+        }
+
+        /// <summary>The control's bounds in the editor's client area.</summary>
+        static Rectangle ImEditor(Control c, Control editor)
+        {
+            Rectangle r = c.Bounds;
+            for (Control p = c.Parent; p != editor; p = p.Parent)
+                r.Offset(p.Location);
+            return r;
+        }
+
+        [Fact]
+        public void ArtikellisteStehtImFensterDesEditorsUndFolgtSeinerGroesse()
+        {
+            var editor = new belegEditSizable { Dock = DockStyle.Fill };
+            // The window the program opens for the editor has the editor's minimum size as its
+            // client area (formHelper.addControlToForm); not shown, as Xvfb's screen may be smaller.
+            var fenster = new Form { ClientSize = editor.MinimumSize };
+            fenster.Controls.Add(editor);
+            editor.OnShown(EventArgs.Empty);
+            try
+            {
+                Rectangle liste = ImEditor(editor.artikelListe, editor);
+                Assert.True(editor.ClientRectangle.Contains(liste), liste + " in " + editor.ClientRectangle);
+
+                int rand = editor.ClientSize.Width - liste.Right;
+                fenster.Width += 100;
+                Rectangle breiter = ImEditor(editor.artikelListe, editor);
+                Assert.True(breiter.Width > liste.Width);
+                Assert.Equal(rand, editor.ClientSize.Width - breiter.Right);
+            }
+            finally
+            {
+                fenster.Dispose();
+            }
         }
     }
 }
