@@ -1135,11 +1135,11 @@ namespace pro.handwerk.net
         }
 
         /// <summary>
-        /// True when a position is a catalogue article.
+        /// True when the document has a position (a catalogue article or a free one such as freight).
         /// </summary>
         public bool hasArtikel()
         {
-            return allePositionen(false).Any(p => p.KatalogId > 0 && !string.IsNullOrEmpty(p.ArtikelNr));
+            return allePositionen(false).Any();
         }
 
         /// <summary>

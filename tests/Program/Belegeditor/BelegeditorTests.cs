@@ -624,6 +624,30 @@ namespace Tests.Program.Belegeditor
             SummenSindAufDemSchirm(wieder);
         }
 
+        [Fact]
+        public void RechnungNurMitFrachtkostenWirdMitIhremBetragGespeichertUndGedruckt()
+        {
+            var editor = new belegEditSizable { Dock = DockStyle.Fill };
+            host.Controls.Add(editor);
+            editor.OnShown(EventArgs.Empty);
+            Feld<Beleg>(editor, "beleg").BelegArt = Belegarten.RECHNUNG.ToString();
+            antworten["frmFrachtkosten"] = f =>
+            {
+                f.Controls.Find("txtFrachtkosten", true).Single().Text = 250m.ToString("N2");
+                f.Controls.Find("txtMwSt", true).Single().Text = "19";
+                Klick(f, "btnSave");
+            };
+            bool gedruckt = false;
+            antworten["frmPrintDialog"] = f => { gedruckt = true; f.Close(); };
+            Klick(editor, "btnFrachtkosten");
+            Klick(editor, "btnDrucken");
+
+            Assert.Equal(250m, Convert.ToDecimal(Sql("SELECT GesamtPreis FROM `beleg_position`").Rows[0][0]));
+            // A document of free positions (no catalogue article) prints like any other.
+            Assert.True(gedruckt);
+            Assert.Empty(meldungen);
+        }
+
         /// <summary>The control's bounds in the editor's client area.</summary>
         static Rectangle ImEditor(Control c, Control editor)
         {

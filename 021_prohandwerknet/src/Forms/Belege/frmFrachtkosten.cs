@@ -73,6 +73,7 @@ namespace pro.handwerk.net.Forms.Belege
                 // With quantity 1 the unit price is the line total. The line is also flagged as
                 // not discountable.
                 Frachtkosten.Menge = 1;
+                Frachtkosten.GesamtPreis = Frachtkosten.EinzelPreis;
                 Frachtkosten.Rabattfaehig = false;
                 // No DialogResult is set, so a modal caller sees Cancel either way. A non-null
                 // Frachtkosten is the only sign of success.
