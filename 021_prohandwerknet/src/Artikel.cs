@@ -847,8 +847,9 @@ namespace pro.handwerk.net
             if (row.Table.Columns.Contains("Aufnahmedatum") && (!(row["Aufnahmedatum"] is DBNull)))
             {
                 // Parsed from text with the current culture; if absent or null, the import time is
-                // used instead of an empty date.
-                Aufnahmedatum = DateTime.Parse(row["Aufnahmedatum"].ToString());
+                // used instead of an empty date. Only the date is kept: the editor binds it to its
+                // date picker's Text, which under Mono takes a short date only.
+                Aufnahmedatum = DateTime.Parse(row["Aufnahmedatum"].ToString()).Date;
             }
             else
             {

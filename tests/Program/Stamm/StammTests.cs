@@ -494,6 +494,15 @@ namespace Tests.Program.Stamm
             Assert.Equal(new[] { "Rohre|0", "DN 100|1" }, Sql("SELECT Name, ParentId FROM `1_kategorien` ORDER BY Id").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).ToArray());
             Assert.Equal("1-R100|Rohr 100", Sql("SELECT Artikel_ID, Bezeichnung FROM `1_artikel`").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).Single());
             Assert.Equal(new[] { 1L, 2L }, Sql("SELECT KategorieId FROM `1_artikel_kategorien` ORDER BY KategorieId").Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])).ToArray());
+            // The imported article (stamped with the time of import) opens in the editor as the article list opens it. An
+            // exception while it loads goes to the message loop, which then ends the program.
+            string fehler = "";
+            ThreadExceptionEventHandler melde = (s, e) => fehler += e.Exception.Message;
+            Application.ThreadException += melde;
+            var edit = new artikelEdit("1-R100", 1, l.Id, 1);
+            Zeige(edit, () => Assert.Equal(DateTime.Today, ((DateTimePicker)C(edit, "dtpArtikelAufnahmedatum")).Value.Date));
+            Application.ThreadException -= melde;
+            Assert.Equal("", fehler);
         }
 
         static object Feld(object o, string name)
