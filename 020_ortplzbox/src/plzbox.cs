@@ -40,9 +40,9 @@ namespace ortplzbox {
         internal void raiseWahl(string ort, string plz) {
             if (WahlGetroffen != null) {
                 WahlGetroffen(ort, plz);
-                //Der Handler schreibt in die gebundene Datenquelle, die Textbox liest den Wert neu
+                //Der Handler schreibt in die gebundene Datenquelle (auch den Wert der anderen Box), alle an sie gebundenen Controls lesen neu
                 foreach (Binding b in ortplztxtbox.DataBindings) {
-                    b.ReadValue();
+                    foreach (Binding gebunden in b.BindingManagerBase.Bindings) { gebunden.ReadValue(); }
                 }
             } else {
                 //Ohne Handler steht der Ort in der Box

@@ -1450,6 +1450,7 @@ namespace pro.handwerk.net
             this.txtOrt.Size = new System.Drawing.Size(186, 20);
             this.txtOrt.TabIndex = 20;
             this.txtOrt.text = "";
+            this.txtOrt.WahlGetroffen += new ortplzbox.plzbox.wahlGetroffenEventHandler(this.txtPLZ_WahlGetroffen);
             // 
             // txtZusatz
             // 

@@ -1418,6 +1418,7 @@ namespace pro.handwerk.net {
       ((Control)this.txtOrt).Size = new Size(170, 22);
       ((Control)this.txtOrt).TabIndex = 9;
       this.txtOrt.text = "";
+      this.txtOrt.WahlGetroffen += new ortplzbox.plzbox.wahlGetroffenEventHandler(this.txtPlz_WahlGetroffen);
       // 
       // txtPlz
       // 

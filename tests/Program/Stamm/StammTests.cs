@@ -156,6 +156,32 @@ namespace Tests.Program.Stamm
             Assert.Equal(100L, Convert.ToInt64(Sql("SELECT Akt FROM NummernKreise").Rows[0][0]));
         }
 
+        /// <summary>Types into a postcode/town box with the focus in it and takes the first place offered.</summary>
+        static void Waehle(Control f, string name, string text)
+        {
+            TextBox box = ((ortplzbox.plzbox)C(f, name)).ortplztxtbox;
+            box.Focus();
+            Application.DoEvents();
+            box.Text = text;
+            Application.DoEvents();
+            foreach (Keys taste in new[] { Keys.Down, Keys.Enter })
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(taste) });
+        }
+
+        [Fact]
+        public void PlzUndOrtZeigenNachDerWahlInEinerDerBeidenBoxenBeideWerte()
+        {
+            Oeffne();
+            var edit = new personEdit();
+            Zeige(edit, () =>
+            {
+                Waehle(edit, "txtPlz", "10115");
+                Assert.Equal("Berlin", ((ortplzbox.plzbox)C(edit, "txtOrt")).text);
+                Waehle(edit, "txtOrt", "Potsd");
+                Assert.Equal("14467 Potsdam", ((ortplzbox.plzbox)C(edit, "txtPlz")).text + " " + ((ortplzbox.plzbox)C(edit, "txtOrt")).text);
+            });
+        }
+
         [Fact]
         public void KundenlisteUndKundenwahlFindenKundenUeberIhrePersonen()
         {

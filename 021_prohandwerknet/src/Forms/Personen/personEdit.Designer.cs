@@ -364,6 +364,7 @@ namespace pro.handwerk.net.Forms.Personen
             ((System.Windows.Forms.Control)this.txtOrt).Location = new System.Drawing.Point(125, 232);
             ((System.Windows.Forms.Control)this.txtOrt).Size = new System.Drawing.Size(245, 22);
             this.txtOrt.text = "";
+            this.txtOrt.WahlGetroffen += new ortplzbox.plzbox.wahlGetroffenEventHandler(this.txtPlz_WahlGetroffen);
             this.txtOrt.Name = "txtOrt";
             // 
             // lblLand
