@@ -687,6 +687,7 @@ namespace pro.handwerk.net
             {
                 (projektBindingSource.Current as AbsProjekt).Anschrift2 = p.Strasse;
                 (projektBindingSource.Current as AbsProjekt).Anschrift3 = (p.Plz + " " + p.Ort).Trim();
+                projektBindingSource.ResetBindings(false);
             }
         }
 

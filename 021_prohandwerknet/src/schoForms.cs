@@ -124,7 +124,8 @@ namespace pro.handwerk.net {
 			//wenn das aktive Fenster ein window-Fenster mit copy-Methode ist, wird es in die Zwischenablage kopiert
 			if (keyData == (Keys.C | Keys.Alt)) {
 				Form form;
-				if ((form = Form.ActiveForm) != null) {
+				//Ohne Fenstermanager kennt Mono kein aktives Fenster: dann das Fenster, das die Taste bekommt
+				if ((form = Form.ActiveForm ?? this) != null) {
 					System.Windows.Forms.Control c;
 					if ((c = form.ActiveControl) != null) {
 						ISchoUserControlCopyable copyMe;
@@ -138,7 +139,7 @@ namespace pro.handwerk.net {
 			//wenn das aktive Fenster ein window-Fenster mit copy-Methode ist, wird es aus der Zwischenablage eingefuegt
 			if (keyData == (Keys.V | Keys.Alt)) {
 				Form form;
-				if ((form = Form.ActiveForm) != null) {
+				if ((form = Form.ActiveForm ?? this) != null) {
 					System.Windows.Forms.Control c;
 					if ((c = form.ActiveControl) != null) {
 						ISchoUserControlCopyable copyMe;

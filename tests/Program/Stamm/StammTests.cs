@@ -288,6 +288,44 @@ namespace Tests.Program.Stamm
             });
         }
 
+        /// <summary>
+        /// Shows the screen in a program window as formHelper hosts it, puts the focus into one of
+        /// its boxes and presses the keys there.
+        /// </summary>
+        static void Druecke(Control screen, string feld, Keys tasten, Action danach)
+        {
+            using (SchoForms f = new SchoForms { Size = new System.Drawing.Size(1100, 720) })
+            {
+                screen.Dock = DockStyle.Fill;
+                f.Controls.Add(screen);
+                f.Show();
+                Application.DoEvents();
+                C(screen, feld).Focus();
+                Application.DoEvents();
+                object[] args = { new Message(), tasten };
+                typeof(SchoForms).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, args);
+                danach();
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void MitarbeiterAdresseWirdMitAltCKopiertUndImProjektMitAltVEingefuegt()
+        {
+            Oeffne();
+            Mitarbeiter m = SchoDatabaseObjekt.construct<Mitarbeiter>(true);
+            m.benutzername = "anna";
+            m.Personen.addItem(new Person { Vorname = "Anna", Nachname = "Bauer", Strasse = "Hauptstr. 5", Plz = "14467", Ort = "Potsdam" });
+            Speichere(m);
+            Druecke(new mitarbeiterEdit(m.Id), "jalrolorTextBox7", Keys.Alt | Keys.C, () => { });
+            var projekt = new projektEdit();
+            Druecke(projekt, "txtAnschrift1", Keys.Alt | Keys.V, () =>
+            {
+                Assert.Equal("Hauptstr. 5", C(projekt, "txtAnschrift2").Text);
+                Assert.Equal("14467 Potsdam", ((ortplzbox.plzbox)C(projekt, "txtAnschrift3neu")).text);
+            });
+        }
+
         [Fact]
         public void KategorienUndArtikelErscheinenImKatalogbaum()
         {

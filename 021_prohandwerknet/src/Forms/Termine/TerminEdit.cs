@@ -575,6 +575,7 @@ namespace pro.handwerk.net.Forms.Termine
 				((database.TerminAbs)this.TerminBindingSource.Current).Anschrift1 = p.Vorname + " " + p.Nachname;
 				((database.TerminAbs)this.TerminBindingSource.Current).Anschrift2 = p.Strasse;
 				((database.TerminAbs)this.TerminBindingSource.Current).Anschrift3 = (p.Plz + " " + p.Ort).Trim();
+				this.TerminBindingSource.ResetBindings(false);
             }
         }
 
