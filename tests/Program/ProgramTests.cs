@@ -435,5 +435,53 @@ namespace Tests.Program
             Assert.Equal("Anna Berg", programSettings.Instance.MitarbeiterName.Trim());
             Assert.True(SchoDatabaseObjekt.db_load<Mitarbeiter>(m.Id).loggedin);
         }
+
+        static IEnumerable<string> Texte(Control c)
+        {
+            IEnumerable<string> eigene = c is DataGridView ? ((DataGridView)c).Columns.Cast<DataGridViewColumn>().Select(s => s.HeaderText) : new string[0];
+            return eigene.Concat(new[] { c.Text }).Concat(c.Controls.Cast<Control>().SelectMany(Texte));
+        }
+
+        /// <summary>
+        /// The screens that the main menu opens by name show no language key without its text.
+        /// </summary>
+        [Fact]
+        public void EveryKeyOfTheMenuScreensHasItsText()
+        {
+            Programmdaten.NeueDatenbank("menue");
+            programSettings.Instance.designMode = false;
+            // As the first administrator, who sees every column.
+            bool admin = programSettings.Instance.IsAdmin;
+            programSettings.Instance.IsAdmin = true;
+            var main = new mainForm();
+            programSettings.Instance.mainForm = main;
+            var fehlt = new List<string>();
+            // A screen that asks on closing whether to save is answered "Zurücksetzen".
+            using var antwort = new Timer { Interval = 200 };
+            antwort.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(o => o is pro.handwerk.net.Controls.confirmForm).ToList()) box.DialogResult = DialogResult.Cancel;
+            };
+            antwort.Start();
+            foreach (ToolStripMenuItem oben in ((MenuStrip)main.panelMainMenu.Controls[0]).Items)
+                foreach (ToolStripItem eintrag in oben.DropDownItems)
+                {
+                    if (!(eintrag.Tag is string name)) continue;
+                    // As formHelper.openForm hosts the screen that the entry names.
+                    using (Form f = new Form { Size = new System.Drawing.Size(1000, 700) })
+                    {
+                        SchoUserControl screen = formHelper.getControlByName(name);
+                        screen.Dock = DockStyle.Fill;
+                        f.Controls.Add(screen);
+                        f.Show();
+                        Application.DoEvents();
+                        f.Refresh();
+                        fehlt.AddRange(Texte(f).Where(s => s.StartsWith("*Fehlt:")).Select(s => name + " " + s));
+                        (screen as ISchoUserControl)?.formIsClosing(f, new FormClosingEventArgs(CloseReason.UserClosing, false));
+                    }
+                }
+            programSettings.Instance.IsAdmin = admin;
+            Assert.Empty(fehlt);
+        }
     }
 }

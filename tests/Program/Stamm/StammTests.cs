@@ -317,7 +317,8 @@ namespace Tests.Program.Stamm
             m.benutzername = "anna";
             m.Personen.addItem(new Person { Vorname = "Anna", Nachname = "Bauer", Strasse = "Hauptstr. 5", Plz = "14467", Ort = "Potsdam" });
             Speichere(m);
-            Druecke(new mitarbeiterEdit(m.Id), "jalrolorTextBox7", Keys.Alt | Keys.C, () => { });
+            Druecke(new mitarbeiterEdit(m.Id), "jalrolorTextBox7", Keys.Alt | Keys.C, () =>
+                Assert.Equal("Kopiert", ((ToolStripStatusLabel)typeof(mainForm).GetField("lblStatus", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(programSettings.Instance.mainForm)).Text));
             var projekt = new projektEdit();
             Druecke(projekt, "txtAnschrift1", Keys.Alt | Keys.V, () =>
             {
