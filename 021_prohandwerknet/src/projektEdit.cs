@@ -829,6 +829,8 @@ namespace pro.handwerk.net
                 // The state is reset after saving so the object counts as unmodified and the
                 // indicator turns green.
                 ObjectHelper.setNewState(projekt);
+                // The number and Id are known only now; the bound labels read them again.
+                projektBindingSource.ResetBindings(false);
                 if (this.Parent is TabPage)
                 {
                     TabPage page = (TabPage)this.Parent;

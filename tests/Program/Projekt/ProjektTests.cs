@@ -95,6 +95,8 @@ namespace Tests.Program.Projekt
                 Tippe(edit, "txtProjektname", "Heizung Meier");
                 Tippe(edit, "txtAnschrift2", "Hauptstr. 5");
                 Klicke(edit, "jalrolorButton1");
+                // The labels that carry the number and the id show them once saved, next to their captions.
+                Assert.Equal("P-100|ID|" + edit.primaryKeyOpen(), C(edit, "lblProjektnummer").Text + "|" + C(edit, "transparentLabel5").Text + "|" + C(edit, "lblProjektId").Text);
             });
             DataRow p = Sql("SELECT * FROM projekte").Rows.Cast<DataRow>().Single();
             Assert.Equal("Heizung Meier", p["ProjektName"]);
@@ -201,6 +203,7 @@ namespace Tests.Program.Projekt
                 // Double-click on Tuesday 10:00: a new appointment of the project opens.
                 maus("MouseDoubleClick", stelle(1, 10));
                 var edit = Fenster<pro.handwerk.net.Forms.Termine.TerminEdit>();
+                Assert.Equal("Heizung Meier (ID " + p.Id + ")", C(edit, "lblProjektName").Text);
                 Tippe(edit, "jalrolorTextBox1", "Wartung");
                 Klicke(edit, "jalrolorButton1");
                 DataRow t = Sql("SELECT * FROM termine").Rows.Cast<DataRow>().Single();

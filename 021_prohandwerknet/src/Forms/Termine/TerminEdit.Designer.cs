@@ -298,7 +298,7 @@ namespace pro.handwerk.net.Forms.Termine
 			this.lblProjektName.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblProjektName.Location = new System.Drawing.Point(8, 18);
 			this.lblProjektName.Name = "lblProjektName";
-			this.lblProjektName.NoTranslate = false;
+			this.lblProjektName.NoTranslate = true;
 			this.lblProjektName.OverWriteEnabled = false;
 			this.lblProjektName.Size = new System.Drawing.Size(254, 41);
 			this.lblProjektName.TabIndex = 57;
