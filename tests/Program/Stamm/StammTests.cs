@@ -159,6 +159,32 @@ namespace Tests.Program.Stamm
             Assert.Equal(100L, Convert.ToInt64(Sql("SELECT Akt FROM NummernKreise").Rows[0][0]));
         }
 
+        /// <summary>Types into a postcode/town box with the focus in it and takes the first place offered.</summary>
+        static void Waehle(Control f, string name, string text)
+        {
+            TextBox box = ((ortplzbox.plzbox)C(f, name)).ortplztxtbox;
+            box.Focus();
+            Application.DoEvents();
+            box.Text = text;
+            Application.DoEvents();
+            foreach (Keys taste in new[] { Keys.Down, Keys.Enter })
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(taste) });
+        }
+
+        [Fact]
+        public void PlzUndOrtZeigenNachDerWahlInEinerDerBeidenBoxenBeideWerte()
+        {
+            Oeffne();
+            var edit = new personEdit();
+            Zeige(edit, () =>
+            {
+                Waehle(edit, "txtPlz", "10115");
+                Assert.Equal("Berlin", ((ortplzbox.plzbox)C(edit, "txtOrt")).text);
+                Waehle(edit, "txtOrt", "Potsd");
+                Assert.Equal("14467 Potsdam", ((ortplzbox.plzbox)C(edit, "txtPlz")).text + " " + ((ortplzbox.plzbox)C(edit, "txtOrt")).text);
+            });
+        }
+
         [Fact]
         public void KundenlisteUndKundenwahlFindenKundenUeberIhrePersonen()
         {
@@ -292,6 +318,45 @@ namespace Tests.Program.Stamm
                 Tippe(liste, "txtSuche", "Bernd");
                 Klicke(liste, "btnSearch");
                 Assert.Equal("bernd", ((Mitarbeiter)((DataGridView)C(liste, "pagingGridView1")).Rows[0].DataBoundItem).benutzername);
+            });
+        }
+
+        /// <summary>
+        /// Shows the screen in a program window as formHelper hosts it, puts the focus into one of
+        /// its boxes and presses the keys there.
+        /// </summary>
+        static void Druecke(Control screen, string feld, Keys tasten, Action danach)
+        {
+            using (SchoForms f = new SchoForms { Size = new System.Drawing.Size(1100, 720) })
+            {
+                screen.Dock = DockStyle.Fill;
+                f.Controls.Add(screen);
+                f.Show();
+                Application.DoEvents();
+                C(screen, feld).Focus();
+                Application.DoEvents();
+                object[] args = { new Message(), tasten };
+                typeof(SchoForms).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, args);
+                danach();
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void MitarbeiterAdresseWirdMitAltCKopiertUndImProjektMitAltVEingefuegt()
+        {
+            Oeffne();
+            Mitarbeiter m = SchoDatabaseObjekt.construct<Mitarbeiter>(true);
+            m.benutzername = "anna";
+            m.Personen.addItem(new Person { Vorname = "Anna", Nachname = "Bauer", Strasse = "Hauptstr. 5", Plz = "14467", Ort = "Potsdam" });
+            Speichere(m);
+            Druecke(new mitarbeiterEdit(m.Id), "jalrolorTextBox7", Keys.Alt | Keys.C, () =>
+                Assert.Equal("Kopiert", ((ToolStripStatusLabel)typeof(mainForm).GetField("lblStatus", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(programSettings.Instance.mainForm)).Text));
+            var projekt = new projektEdit();
+            Druecke(projekt, "txtAnschrift1", Keys.Alt | Keys.V, () =>
+            {
+                Assert.Equal("Hauptstr. 5", C(projekt, "txtAnschrift2").Text);
+                Assert.Equal("14467 Potsdam", ((ortplzbox.plzbox)C(projekt, "txtAnschrift3neu")).text);
             });
         }
 
