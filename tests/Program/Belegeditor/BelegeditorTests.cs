@@ -457,10 +457,13 @@ namespace Tests.Program.Belegeditor
             Assert.Equal(new object[] { "Heizung Paket", "VORLAGE", "VO-1000" }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Take(3).Select(c => c.FormattedValue));
 
             // The new document's empty section is replaced by the template's.
-            antworten["confirmForm"] = f => f.DialogResult = DialogResult.OK;
+            List<string> texte = null;
+            antworten["confirmForm"] = f => { texte = Alle(f).Select(c => c.Text).ToList(); f.DialogResult = DialogResult.OK; };
             grid.Rows[0].Selected = true;
             Klick(liste, "btnUebernehmen");
             Assert.Empty(meldungen);
+            // Its question (reset or append) shows its buttons' texts.
+            Assert.DoesNotContain(texte, t => t.StartsWith("*Fehlt:"));
             BelegGruppe geladen = Feld<Beleg>(editor, "beleg").BelegGruppen.getListe().Single();
             Assert.Equal("Heizung", geladen.Bezeichnung);
             Assert.Equal("Heizkörperventil", geladen.BelegPositionen.getListe().Single().Bezeichnung);
