@@ -2070,7 +2070,7 @@ namespace pro.handwerk.net
             // 
             this.cmbWerkstoff.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.cmbWerkstoff.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.cmbWerkstoff.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.artikelBindingSource, "Werkstoff", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cmbWerkstoff.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.artikelBindingSource, "Werkstoff", true) { DataSourceNullValue = null });
             this.cmbWerkstoff.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWerkstoff.ForeColor = System.Drawing.Color.FromArgb(60, 60, 60);
             this.cmbWerkstoff.FormattingEnabled = true;
@@ -2324,7 +2324,7 @@ namespace pro.handwerk.net
             // 
             this.cmbArtikellaengeEinheit.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.cmbArtikellaengeEinheit.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.cmbArtikellaengeEinheit.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.artikelBindingSource, "Einheit_laenge", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cmbArtikellaengeEinheit.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.artikelBindingSource, "Einheit_laenge", true) { DataSourceNullValue = null });
             this.cmbArtikellaengeEinheit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbArtikellaengeEinheit.ForeColor = System.Drawing.Color.FromArgb(60, 60, 60);
             this.cmbArtikellaengeEinheit.FormattingEnabled = true;
@@ -2365,7 +2365,7 @@ namespace pro.handwerk.net
             // 
             this.cmbArtikelEinheit.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.cmbArtikelEinheit.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.cmbArtikelEinheit.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.artikelBindingSource, "Einheit_artikel", true));
+            this.cmbArtikelEinheit.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.artikelBindingSource, "Einheit_artikel", true) { DataSourceNullValue = null });
             this.cmbArtikelEinheit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbArtikelEinheit.ForeColor = System.Drawing.Color.FromArgb(60, 60, 60);
             this.cmbArtikelEinheit.FormattingEnabled = true;
@@ -2511,7 +2511,7 @@ namespace pro.handwerk.net
             // 
             this.cmbArtikelGewichtEinheit.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.cmbArtikelGewichtEinheit.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.cmbArtikelGewichtEinheit.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.artikelBindingSource, "Einheit_gewicht", true));
+            this.cmbArtikelGewichtEinheit.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.artikelBindingSource, "Einheit_gewicht", true) { DataSourceNullValue = null });
             this.cmbArtikelGewichtEinheit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbArtikelGewichtEinheit.ForeColor = System.Drawing.Color.FromArgb(60, 60, 60);
             this.cmbArtikelGewichtEinheit.FormattingEnabled = true;
@@ -2530,7 +2530,7 @@ namespace pro.handwerk.net
             // 
             this.cmbArtikelPreisEinheit.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.cmbArtikelPreisEinheit.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.cmbArtikelPreisEinheit.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.artikelBindingSource, "Einheit_preis", true));
+            this.cmbArtikelPreisEinheit.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.artikelBindingSource, "Einheit_preis", true) { DataSourceNullValue = null });
             this.cmbArtikelPreisEinheit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbArtikelPreisEinheit.ForeColor = System.Drawing.Color.FromArgb(60, 60, 60);
             this.cmbArtikelPreisEinheit.FormattingEnabled = true;

@@ -500,7 +500,13 @@ namespace Tests.Program.Stamm
             ThreadExceptionEventHandler melde = (s, e) => fehler += e.Exception.Message;
             Application.ThreadException += melde;
             var edit = new artikelEdit("1-R100", 1, l.Id, 1);
-            Zeige(edit, () => Assert.Equal(DateTime.Today, ((DateTimePicker)C(edit, "dtpArtikelAufnahmedatum")).Value.Date));
+            Zeige(edit, () =>
+            {
+                Assert.Equal(DateTime.Today, ((DateTimePicker)C(edit, "dtpArtikelAufnahmedatum")).Value.Date);
+                // Its unit (€) is not in the unit list and its weight and price units are empty: the window closes all the same.
+                edit.FindForm().Close();
+                Assert.True(edit.IsDisposed);
+            });
             Application.ThreadException -= melde;
             Assert.Equal("", fehler);
         }
@@ -697,22 +703,27 @@ namespace Tests.Program.Stamm
                         typeof(frmWizard).GetField(schritt.Item1, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(wizard, schritt.Item2);
                     Klicke(wizard, "picArtikel");
                     var liste = Offen<artikelListeScrollen>();
+                    artikelEdit edit = null;
                     foreach (string nr in new[] { "V1", "V2", "V3" })
                     {
                         Klicke(liste, "btnAdd");
                         // The second and third editor open as tabs beside the first.
-                        var edit = (artikelEdit)Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.Find("artikelEdit", true)).Last();
+                        edit = (artikelEdit)Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.Find("artikelEdit", true)).Last();
                         Tippe(edit, "txtArtikelNr", nr);
                         Rufe(edit, "save");
                     }
                     Assert.Equal(new[] { "V1", "V2", "V3" }, liste.pgvArtikel.Rows.Cast<DataGridViewRow>().Select(r => ((Artikel)r.DataBoundItem).ArtikelNr).ToArray());
-                    // The editors' window closes; the question on closing is answered with Speichern.
+                    // Material and length unit are chosen in the shown editor's lists. The editors' window closes; the
+                    // question on closing is answered with Speichern.
+                    ((ComboBox)C(edit, "cmbWerkstoff")).SelectedItem = "1.4404";
+                    ((ComboBox)C(edit, "cmbArtikellaengeEinheit")).SelectedItem = "mm";
                     Form editoren = Application.OpenForms.Cast<Form>().First(f => f.Controls.Find("artikelEdit", true).Any());
                     editoren.Close();
                     Assert.True(editoren.IsDisposed);
                     liste.FindForm().Close();
                 });
             }
+            Assert.Equal("V3|1.4404|mm", Sql("SELECT ArtikelNr, Werkstoff, Einheit_laenge FROM `1_artikel` WHERE Werkstoff IS NOT NULL").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1] + "|" + r[2]).Single());
             Assert.Equal(new[] { "1-V1|1", "1-V2|1", "1-V3|1" }, Sql("SELECT Artikel_ID, KategorieId FROM `1_artikel_kategorien` ORDER BY Artikel_ID").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).ToArray());
         }
     }
