@@ -209,11 +209,11 @@ namespace pro.handwerk.net
         }
 
         /// <summary>
-        /// The name, else the user name.
+        /// The name, else the user name (a person without a name gives KEIN_NAME's text as its name).
         /// </summary>
         public string DisplayName
         {
-            get { return string.IsNullOrEmpty(MitarbeiterName.Trim()) ? benutzername : MitarbeiterName; }
+            get { return string.IsNullOrEmpty(MitarbeiterName.Trim()) || MitarbeiterName == Language.getString("KEIN_NAME") ? benutzername : MitarbeiterName; }
         }
 
         /// <summary>

@@ -329,6 +329,8 @@ namespace Tests.Program
             // Logged in by the login, logged out when the main window closed.
             Assert.Equal(Convert.ToInt64(admin.Rows[0]["Id"]), programSettings.Instance.MyIdAsInteger);
             Assert.False(Convert.ToBoolean(admin.Rows[0]["loggedin"]));
+            // His person has no name yet: the clerk of documents and projects is his user name.
+            Assert.Equal("Admin", programSettings.Instance.MitarbeiterName);
             Assert.True(File.Exists(Path.Combine(home, "config", "pro.handwerk.net", "Data", "Db", "database.s3db")));
         }
 

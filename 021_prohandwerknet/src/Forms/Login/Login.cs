@@ -62,7 +62,7 @@ namespace pro.handwerk.net.Forms.Login
             s.IsAdmin = m.isAdmin;
             s.Access = m.zugriff;
             Person p = m.Personen.getCount() > 0 ? m.Personen.getListe()[0] : null;
-            s.MitarbeiterName = m.MitarbeiterName;
+            s.MitarbeiterName = m.DisplayName;
             s.MitarbeiterEmail = m.MitarbeiterEmail;
             s.MitarbeiterTel = p == null ? "" : p.Telefon;
             s.MitarbeiterFax = p == null ? "" : p.Fax;
