@@ -524,6 +524,20 @@ namespace pro.handwerk.net
         }
 
         /// <summary>
+        /// Mono parses the typed text before it raises CellValidating, so a text that is no number
+        /// ends here instead: a column that CellValidating normalises gets 0, as there, and the edit
+        /// is committed.
+        /// </summary>
+        private void dgvBelegposition_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            if (dgvBelegposition.EditingControl != null && new[] { "colPosition", "colMenge", "colEinzelNetto", "colRabatt", "ZusatzRabatt", "colSummeNetto", "colMwSt" }.Contains(dgvBelegposition.Columns[e.ColumnIndex].Name))
+            {
+                dgvBelegposition.EditingControl.Text = "0";
+                dgvBelegposition.EndEdit();
+            }
+        }
+
+        /// <summary>
         /// Decides by the current cell, not by the event's column index. A value change fires this
         /// branch only while the current cell is in that column.
         /// </summary>
@@ -2330,6 +2344,7 @@ namespace pro.handwerk.net
             dgvBelegposition.CellMouseMove += dgvBelegposition_CellMouseMove;
             dgvBelegposition.CellValidating += dgvBelegposition_CellValidating;
             dgvBelegposition.CellValueChanged += dgvBelegposition_CellValueChanged;
+            dgvBelegposition.DataError += dgvBelegposition_DataError;
             dgvBelegposition.ColumnHeaderMouseDoubleClick += dgvBelegposition_ColumnHeaderMouseDoubleClick;
             dgvBelegposition.RowsAdded += dgvBelegposition_RowsAdded;
             dgvBelegposition.RowsRemoved += dgvBelegposition_RowsRemoved;

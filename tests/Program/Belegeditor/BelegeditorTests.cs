@@ -589,6 +589,22 @@ namespace Tests.Program.Belegeditor
             Assert.Equal(150m, Convert.ToDecimal(Sql("SELECT GesamtPreis FROM `beleg_position`").Rows[0][0]));
         }
 
+        [Fact]
+        public void MengeOhneZahlImPositionsgitterWirdNull()
+        {
+            belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
+            host.Show();
+            DataGridView gitter = Abschnitt(editor).dgvBelegposition;
+            gitter.CurrentCell = gitter.Rows[0].Cells["colMenge"];
+            gitter.BeginEdit(true);
+            gitter.EditingControl.Text = "abc";
+            Taste(gitter, Keys.Tab);
+
+            Assert.Equal(0m, ((BelegPosition)gitter.Rows[0].DataBoundItem).Menge);
+            Assert.False(gitter.IsCurrentCellInEditMode);
+            Assert.Empty(meldungen);
+        }
+
         static BelegPosition Fracht(string nr, decimal menge, decimal preis, decimal mwst)
         {
             BelegPosition pos = SchoDatabaseObjekt.construct<BelegPosition>(true);
