@@ -38,8 +38,6 @@ namespace pro.handwerk.net
                 {
                     if (!overwrite)
                     {
-                        // btnSave carries DialogResult.OK, so without None the click would close
-                        // the dialog before the overwrite warning shows.
                         DialogResult = DialogResult.None;
                         transparentLabel1.Text = Language.getString("DATEI_VORHANDEN_NOCHMAL_KLICKEN");
                         overwrite = true;

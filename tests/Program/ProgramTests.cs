@@ -410,5 +410,39 @@ namespace Tests.Program
             programSettings.Instance.IsAdmin = admin;
             Assert.Empty(fehlt);
         }
+
+        /// <summary>
+        /// Programm › Layout speichern with an empty name: the dialog stays open and asks for a name.
+        /// </summary>
+        [Fact]
+        public void LayoutSpeichernOhneNamenBleibtOffen()
+        {
+            Programmdaten.NeueDatenbank("layout");
+            var main = new mainForm();
+            bool offen = false;
+            string hinweis = null;
+            using var klick = new Timer { Interval = 200 };
+            bool geklickt = false;
+            klick.Tick += (s, e) =>
+            {
+                Form dlg = Application.OpenForms.OfType<layoutSave>().SingleOrDefault(f => f.Visible);
+                if (dlg == null) return;
+                if (!geklickt)
+                {
+                    geklickt = true;
+                    ((Button)dlg.Controls.Find("btnSave", true).Single()).PerformClick();
+                    return;
+                }
+                // Still open on the next tick, after the click.
+                klick.Stop();
+                offen = true;
+                hinweis = dlg.Controls.Find("transparentLabel1", true).Single().Text;
+                dlg.Close();
+            };
+            klick.Start();
+            ((MenuStrip)main.panelMainMenu.Controls[0]).Items.Cast<ToolStripMenuItem>().SelectMany(o => o.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == "menuLayoutSpeichern").PerformClick();
+            Assert.True(offen);
+            Assert.Equal(Language.getString("NAME_EINGEBEN"), hinweis);
+        }
     }
 }
