@@ -118,12 +118,12 @@ namespace pro.handwerk.net.database
         }
 
         /// <summary>
-        /// The installed version of catalogue katalogId, "" when unknown.
+        /// The installed version of catalogue katalogId, null when it is not installed.
         /// </summary>
         public static string getVersion(long katalogId)
         {
             DataTable dt = zeile("Version", "Id", katalogId);
-            return dt.Rows.Count > 0 ? dt.Rows[0]["Version"].ToString() : "";
+            return dt.Rows.Count > 0 ? dt.Rows[0]["Version"].ToString() : null;
         }
 
         /// <summary>

@@ -613,6 +613,8 @@ namespace Tests.Program.Stamm
                     Warte(() => ((System.Collections.IList)Feld(download, "katalogeListe")).Count == 1);
                     // Without a browser engine the catalogues are chosen in the plain list; one that can be downloaded is ticked.
                     Assert.Equal(CheckState.Checked, ((CheckedListBox)C(download, "lstKataloge")).GetItemCheckState(0));
+                    // Not yet installed, the list says so.
+                    Assert.EndsWith("2.0 / " + Language.getString("NICHT_INSTALLIERT"), ((CheckedListBox)C(download, "lstKataloge")).Items[0].ToString());
                     Klicke(download, "btnDownload");
                     // The database is read only while the import's worker is not writing to it.
                     Warte(() => !(bool)Feld(download, "dbUpdateRunning") && Sql("SELECT COUNT(*) FROM kataloge").Rows[0][0].ToString() == "1");
