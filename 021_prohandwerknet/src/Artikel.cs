@@ -519,9 +519,7 @@ namespace pro.handwerk.net
                 if (value != _bestand)
                 {
                     _bestand = value;
-                    // Raises "Bestand", not "Lagerbestand", so bindings on the property name are
-                    // not refreshed.
-                    OnPropertyChanged("Bestand");
+                    OnPropertyChanged("Lagerbestand");
                 }
             }
 

@@ -508,6 +508,29 @@ namespace Tests.Program.Stamm
         }
 
         [Fact]
+        public void LagerbuchungZeigtSichImArtikeleditorUndBleibtBeimSpeichern()
+        {
+            Oeffne();
+            Kataloge katalog = Katalog();
+            Artikel a = Artikel(katalog, "CU15");
+            var edit = new artikelEdit(a.Artikel_ID, a.Id, a.LieferantId, katalog.Id);
+            Zeige(edit, () =>
+            {
+                // The editor's button opens the booking.
+                Klicke(edit, "schoButton3");
+                var buchung = Offen<LagerEinAus>();
+                ((ComboBox)C(buchung, "cmbGrund")).SelectedIndex = 2;
+                C(buchung, "txtAnzahl").Text = "40";
+                Klicke(buchung, "schoButton1");
+                Assert.Equal("40", C(edit, "schoTextBox4").Text);
+                // Leaving the stock box hands its text to the article, then Speichern.
+                Tippe(edit, "schoTextBox4", C(edit, "schoTextBox4").Text);
+                Rufe(edit, "save");
+            });
+            Assert.Equal(40.0, Convert.ToDouble(Sql("SELECT Lagerbestand FROM `" + katalog.Id + "_artikel`").Rows[0][0]));
+        }
+
+        [Fact]
         public void BestellungKommtMitLieferantInDieBestellliste()
         {
             Oeffne();
