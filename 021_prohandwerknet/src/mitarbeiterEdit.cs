@@ -329,6 +329,9 @@ namespace pro.handwerk.net {
       this.mitarbeiterid = _mitarbeiter.Id;
 
       ObjectHelper.setNewState(this._mitarbeiter);
+      // The web id, short name and password are set in code before saving. Mono's binding source
+      // passes no property change of its one object on, so the boxes read the employee again.
+      MitarbeiterBindingSource.ResetBindings(false);
 
       // The caption is refreshed on the tab when hosted in one, otherwise on the form, so a
       // changed name shows at once.

@@ -287,10 +287,16 @@ namespace Tests.Program.Stamm
             using (new VendorServer.Server(80, Path.Combine(programSettings.Instance.strAppPath, "dienst")))
             {
                 var edit = new mitarbeiterEdit(m.Id);
-                Zeige(edit, () =>
+                Zeige(new Panel(), () =>
                 {
+                    formHelper.openForm("", null, null, edit);
                     Tippe(edit, "txtBenutzerOnline", "AB");
                     Klicke(edit, "btnZugangsdaten");
+                    // The boxes show the stored web id and password; closing validates every box, and a question
+                    // is answered with Speichern.
+                    Assert.Equal("4711", C(edit, "jalrolorTextBox3").Text);
+                    Assert.NotEqual("", C(edit, "jalrolorTextBox2").Text);
+                    edit.FindForm().Close();
                 });
             }
             DataRow zugang = SchoDatabaseObjekt.loadQuery("SELECT pad_id, pad_kuerzel, pad_kennwort FROM mitarbeiter WHERE Id = @id",
