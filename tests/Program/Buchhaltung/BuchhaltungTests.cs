@@ -370,6 +370,23 @@ namespace Tests.Program.Buchhaltung
         }
 
         [Fact]
+        public void GetippterVorlagentextBleibtBeimBlaetternUndWirdGespeichert()
+        {
+            Oeffne();
+            var vorlagen = new pro.handwerk.net.Forms.Tools.MailVorlagen();
+            Zeige(vorlagen, () =>
+            {
+                // Typed into the box, then on with the picture buttons, which take no focus.
+                C(vorlagen, "txtText").Text = "Guten Tag";
+                Klicke(vorlagen, "btnBankAdd");
+                Klicke(vorlagen, "btnFirst");
+                Assert.Equal("Guten Tag", C(vorlagen, "txtText").Text);
+                Klicke(vorlagen, "btnSave");
+            });
+            Assert.Equal("Guten Tag", Sql("SELECT Text FROM mailvorlagen ORDER BY Id").Rows[0][0]);
+        }
+
+        [Fact]
         public void PreisberechnungErrechnetDenEinheitspreisUndSpeichertIhn()
         {
             Oeffne();

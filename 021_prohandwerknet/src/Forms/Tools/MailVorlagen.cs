@@ -185,6 +185,9 @@ namespace pro.handwerk.net.Forms.Tools
 
 		private void btnFirst_Click(object sender, EventArgs e)
 		{
+			// The picture buttons take no focus, so the boxes are validated here: they write what
+			// was typed into the template before the position moves (Mono pulls nothing on a move).
+			this.ValidateChildren();
 			// Moving the position rebinds Checked, which would fire the handler and clear the
 			// default on the other templates.
 			this.chxStandard.CheckedChanged -= new EventHandler(this.chxStandard_CheckedChanged);
@@ -195,6 +198,7 @@ namespace pro.handwerk.net.Forms.Tools
 
 		private void btnPrevious_Click(object sender, EventArgs e)
 		{
+			this.ValidateChildren();
 			this.chxStandard.CheckedChanged -= new EventHandler(this.chxStandard_CheckedChanged);
 			this.vorlagenBindingSource.MovePrevious();
 			this.UpdatePagination();
@@ -203,6 +207,7 @@ namespace pro.handwerk.net.Forms.Tools
 
 		private void btnNext_Click(object sender, EventArgs e)
 		{
+			this.ValidateChildren();
 			this.chxStandard.CheckedChanged -= new EventHandler(this.chxStandard_CheckedChanged);
 			this.vorlagenBindingSource.MoveNext();
 			this.UpdatePagination();
@@ -211,6 +216,7 @@ namespace pro.handwerk.net.Forms.Tools
 
 		private void btnLast_Click(object sender, EventArgs e)
 		{
+			this.ValidateChildren();
 			this.chxStandard.CheckedChanged -= new EventHandler(this.chxStandard_CheckedChanged);
 			this.vorlagenBindingSource.MoveLast();
 			this.UpdatePagination();
@@ -219,6 +225,7 @@ namespace pro.handwerk.net.Forms.Tools
 
 		private void btnVorlageAdd_Click(object sender, EventArgs e)
 		{
+			this.ValidateChildren();
 			Mailvorlage vorlage = SchoDatabaseObjekt.construct<Mailvorlage>(true);
 			vorlage.modifyStatusChanged += new SchoDatabaseObjekt.OnModifyStatusChanged(this.data_modifyStatusChanged);
 
