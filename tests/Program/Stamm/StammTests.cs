@@ -287,10 +287,16 @@ namespace Tests.Program.Stamm
             using (new VendorServer.Server(80, Path.Combine(programSettings.Instance.strAppPath, "dienst")))
             {
                 var edit = new mitarbeiterEdit(m.Id);
-                Zeige(edit, () =>
+                Zeige(new Panel(), () =>
                 {
+                    formHelper.openForm("", null, null, edit);
                     Tippe(edit, "txtBenutzerOnline", "AB");
                     Klicke(edit, "btnZugangsdaten");
+                    // The boxes show the stored web id and password; closing validates every box, and a question
+                    // is answered with Speichern.
+                    Assert.Equal("4711", C(edit, "jalrolorTextBox3").Text);
+                    Assert.NotEqual("", C(edit, "jalrolorTextBox2").Text);
+                    edit.FindForm().Close();
                 });
             }
             DataRow zugang = SchoDatabaseObjekt.loadQuery("SELECT pad_id, pad_kuerzel, pad_kennwort FROM mitarbeiter WHERE Id = @id",
@@ -505,6 +511,29 @@ namespace Tests.Program.Stamm
             Zeige(verlauf, () => Assert.Equal(2, Zeilen(verlauf, "dgvVerlauf")));
             var lager = new artikelListeScrollen(true);
             Zeige(lager, () => Assert.Equal("CU15", ((Artikel)lager.pgvArtikel.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).ArtikelNr));
+        }
+
+        [Fact]
+        public void LagerbuchungZeigtSichImArtikeleditorUndBleibtBeimSpeichern()
+        {
+            Oeffne();
+            Kataloge katalog = Katalog();
+            Artikel a = Artikel(katalog, "CU15");
+            var edit = new artikelEdit(a.Artikel_ID, a.Id, a.LieferantId, katalog.Id);
+            Zeige(edit, () =>
+            {
+                // The editor's button opens the booking.
+                Klicke(edit, "schoButton3");
+                var buchung = Offen<LagerEinAus>();
+                ((ComboBox)C(buchung, "cmbGrund")).SelectedIndex = 2;
+                C(buchung, "txtAnzahl").Text = "40";
+                Klicke(buchung, "schoButton1");
+                Assert.Equal("40", C(edit, "schoTextBox4").Text);
+                // Leaving the stock box hands its text to the article, then Speichern.
+                Tippe(edit, "schoTextBox4", C(edit, "schoTextBox4").Text);
+                Rufe(edit, "save");
+            });
+            Assert.Equal(40.0, Convert.ToDouble(Sql("SELECT Lagerbestand FROM `" + katalog.Id + "_artikel`").Rows[0][0]));
         }
 
         [Fact]
