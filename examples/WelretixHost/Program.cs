@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using WelretixAgzess;
@@ -17,10 +18,10 @@ namespace WelretixHost
         /// WelretixHost [service url] [data folder] [user] [password]
         /// </summary>
         [STAThread]
-        static void Main(string[] args)
+        static int Main(string[] args)
         {
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("de-DE");
-            string url = args.Length > 0 ? args[0] : "http://127.0.0.1:8088/welretix/api/v1/";
+            string url = args.Length > 0 ? args[0] : "http://127.0.0.1/welretix/api/v1/";
             string pfad = Path.GetFullPath(args.Length > 1 ? args[1] : "agzessdaten");
             string user = args.Length > 2 ? args[2] : "demo";
             string pw = args.Length > 3 ? args[3] : "demo";
@@ -47,7 +48,7 @@ namespace WelretixHost
             schritt("ProgrammEnde", () => com.ProgrammEnde(jahr, pfad, user, pw));
 
             System.Windows.Forms.Timer takt = new System.Windows.Forms.Timer { Interval = 4000 };
-            int nachlauf = 0;
+            int nachlauf = 0, fehler = 0;
             takt.Tick += (s, e) =>
             {
                 if (ablauf.Count == 0)
@@ -64,12 +65,31 @@ namespace WelretixHost
                 catch (Exception ex)
                 {
                     Console.WriteLine(aufruf.Key + " -> " + ex.GetType().Name + ": " + ex.Message);
+                    fehler = 1;
                 }
             };
             takt.Start();
+            // The office user: confirms the login window of CheckZugang, reads and closes the cash window of StatusFenster,
+            // and answers OK to the boxes that loadData shows from the loader's worker thread (there, on that thread): unanswered,
+            // that thread stays in the box's message loop, and Mono's shutdown waits for it after Application.Exit.
+            System.Windows.Forms.Timer benutzer = new System.Windows.Forms.Timer { Interval = 2000 };
+            benutzer.Tick += (s, e) =>
+            {
+                foreach (Form f in new List<Form>(Application.OpenForms.Cast<Form>()))
+                {
+                    if (f.GetType().Name == "MessageBoxForm") f.BeginInvoke(new Action(f.Close));
+                    foreach (Control knopf in f.Controls.Find("btnPruefen", true).Concat(f.Controls.Find("btnSchliessen", true)))
+                    {
+                        foreach (Control bestand in f.Controls.Find("lblBestand", true)) Console.WriteLine(bestand.Text);
+                        ((Button)knopf).PerformClick();
+                    }
+                }
+            };
+            benutzer.Start();
             // The office program's main window, which its dialogs belong to.
             Form buero = new Form { Text = "Büroprogramm (Beispiel)", Width = 320, Height = 80, StartPosition = FormStartPosition.Manual, Left = 0, Top = 0 };
             Application.Run(buero);
+            return fehler;
         }
     }
 }

@@ -17,7 +17,7 @@ class Program
     [STAThread]
     static void Main(string[] args)
     {
-        string basis = args.Length > 0 ? args[0].TrimEnd('/') + "/" : "http://127.0.0.1:8088/";
+        string basis = args.Length > 0 ? args[0].TrimEnd('/') + "/" : "http://127.0.0.1/";
         int sekunden = args.Length > 1 ? int.Parse(args[1]) : 8;
         settingsStatic.uriHotline = new Uri(basis + "schnittstelle_hotline.php");
         settingsStatic.uriMobile = new Uri(basis + "schnittstelle.php");
