@@ -163,11 +163,15 @@ namespace Tests.Program.Belegeditor
             Assert.False(Feld<Beleg>(editor, "beleg").isModified);
         }
 
-        /// <summary>The print dialog once its Load has built the report (else it is looked at again on the next tick).</summary>
+        /// <summary>
+        /// The print dialog once its Load has built the report and enabled its buttons again (else it is
+        /// looked at again on the next tick): the report is set on the loading worker's thread before the
+        /// dialog takes back its buttons, and a click on a disabled button does nothing.
+        /// </summary>
         draneTix.frmPrintDialog Druckdialog(Form f)
         {
             var dlg = (draneTix.frmPrintDialog)f;
-            if (dlg._sectionDoc == null)
+            if (dlg._sectionDoc == null || !dlg.Controls.Find("pnlDruck", true).Single().Enabled)
             {
                 gesehen.Remove(f);
                 throw new OperationCanceledException();
