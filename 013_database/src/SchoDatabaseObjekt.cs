@@ -86,6 +86,7 @@ namespace database
 
         protected void OnPropertyChanged(string propertyName)
         {
+            if (!isModified && leerWieGeladen(propertyName)) return;
             if (registerUpdates)
             {
                 isModified = true;
@@ -93,6 +94,18 @@ namespace database
             raisePropertyChanged(propertyName);
             if (DebugTarget != null) DebugTarget(databaseName + ": " + propertyName + " geändert");
             propChanges(propertyName);
+        }
+
+        /// <summary>
+        /// A text that became null or "" where the state as loaded or saved (none: a new object)
+        /// holds null or "": Mono's bindings write "" into every null text when they validate their
+        /// boxes (and the article editor's lists null for an empty choice). Null and "" are the
+        /// same value there, as if the setter had found no change: nothing is marked or raised.
+        /// </summary>
+        private bool leerWieGeladen(string propertyName)
+        {
+            PropertyInfo p = GetType().GetProperties(flags).FirstOrDefault(e => e.Name == propertyName && e.PropertyType == typeof(string) && e.CanWrite);
+            return p != null && string.IsNullOrEmpty((string)p.GetValue(this, null)) && (ladeStand == null || string.IsNullOrEmpty((string)p.GetValue(ladeStand, null)));
         }
 
         public void raisePropertyChanged(string propertyName)

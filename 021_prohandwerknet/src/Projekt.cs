@@ -113,9 +113,11 @@ namespace pro.handwerk.net
             }
             set
             {
+                // The date picker writes its date back when validated: the same date is no change.
+                string alt = Datum;
                 Datum = value.ToShortDateString();
                 SortDatum = value.ToString("yyyy-MM-dd");
-                OnPropertyChanged("DatumObject");
+                if (Datum != alt) OnPropertyChanged("DatumObject");
             }
         }
 

@@ -520,10 +520,11 @@ namespace pro.handwerk.net
             q_info_artikelimg.databaseName = this.artikel.KatalogId.ToString() + programSettings.DatenbankTrenner + SchoDatabaseObjekt.construct<ArtikelToBild>().databaseName;
             qi.addQueryType(typeof(ArtikelToBild), q_info_artikelimg);
 
-            // Aufnahmedatum is only stamped on the first save of a new article.
+            // Aufnahmedatum is only stamped on the first save of a new article, with the date only,
+            // as a loaded article keeps it: the date picker's Text writes back a short date.
             if (artikel.Id == 0)
             {
-                artikel.Aufnahmedatum = DateTime.Now;
+                artikel.Aufnahmedatum = DateTime.Today;
             }
 
             // The article row is written before its picture rows. setNewState afterwards makes the

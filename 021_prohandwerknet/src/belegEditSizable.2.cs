@@ -72,7 +72,7 @@ namespace pro.handwerk.net
 				this.setGenesisBelegDaten();
 			}
 			this.beleg.BelegArt = Language.getString("Angebot");
-			this.beleg.BelegDatum = DateTime.Now.ToString();
+			this.beleg.BelegDatum = DateTime.Now.ToShortDateString();
 			this.beleg.BelegJahr = DateTime.Now.Year;
 			// A cancellation date in 1950 serves as the marker for "not cancelled".
 			this.beleg.StornoDatum = DateTime.Parse("01.01.1950").ToShortDateString();

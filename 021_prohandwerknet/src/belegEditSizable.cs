@@ -706,7 +706,9 @@ namespace pro.handwerk.net
 
                     this.beleg.BelegArt = "ANGEBOT";
 
-                    this.beleg.BelegDatum = System.DateTime.Now.ToString();
+                    // The date only, as the date picker writes it back (with the time of day that
+                    // counted as a change on closing).
+                    this.beleg.BelegDatum = System.DateTime.Now.ToShortDateString();
                     this.beleg.BelegJahr = System.DateTime.Now.Year;
                     // A storno date of 01.01.1950 is set on every new Beleg.
                     this.beleg.StornoDatum = System.DateTime.Parse("01.01.1950").ToShortDateString();

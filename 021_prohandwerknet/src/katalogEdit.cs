@@ -214,6 +214,9 @@ namespace pro.handwerk.net
             {
                 katalog.KatalogName = Language.getString("EIGENER_KATALOG");
                 katalog.Version = "1.00";
+                // Mono's BindingSource passes no PropertyChanged of its one object on: the boxes
+                // show the defaults only when read again (else they wrote "" back on closing).
+                katalogBindingSource.ResetBindings(false);
             }
         }
 

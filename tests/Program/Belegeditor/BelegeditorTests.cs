@@ -685,5 +685,22 @@ namespace Tests.Program.Belegeditor
                 fenster.Dispose();
             }
         }
+
+        [Fact]
+        public void NeuerBelegSchliesstNachDemSpeichernOhneFrage()
+        {
+            int fragen = 0;
+            antworten["confirmForm"] = f => { fragen++; f.DialogResult = DialogResult.Cancel; };
+            // A new document as the menu opens it, saved untouched: its window closes without asking to save.
+            var offen = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().ToList();
+            formHelper.openForm("belege");
+            belegEditSizable editor = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().Except(offen).Single();
+            Klick(editor, "btnSave");
+            Form fenster = editor.FindForm();
+            fenster.Close();
+            Application.DoEvents();
+            Assert.True(fenster.IsDisposed);
+            Assert.Equal(0, fragen);
+        }
     }
 }

@@ -482,5 +482,44 @@ namespace Tests.Program.Projekt
             Assert.Equal(new[] { 0L, 6L }, Sql("SELECT Rgv FROM leistungen ORDER BY IstVerlaufLeistung").Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])));
             Assert.Equal(0L, Convert.ToInt64(Sql("SELECT MAX(StatistikGedruckt) FROM lieferanten").Rows[0][0]));
         }
+
+        [Fact]
+        public void ProjektEditorSchliesstNachEinemTerminAusDemPlanerOhneFrage()
+        {
+            Oeffne();
+            var p = Speichere(new AbsProjekt { ProjektName = "Heizung Meier", Anschrift2 = "Hauptstr. 5" });
+            int fragen = 0;
+            using (var t = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form frage in Application.OpenForms.OfType<pro.handwerk.net.Controls.confirmForm>().Where(o => o.Visible).ToList())
+                    {
+                        fragen++;
+                        frage.DialogResult = DialogResult.Cancel;
+                    }
+                };
+                t.Start();
+                // The project editor as the project list opens it; an appointment is made in its planner and saved.
+                formHelper.openForm("", null, null, new projektEdit(p.Id.ToString(), false));
+                var edit = Fenster<projektEdit>();
+                Klicke(edit, "btnAddTermin");
+                var planer = Fenster<pro.handwerk.net.Forms.Termine.TerminPlaner>();
+                var woche = C(planer, "pnlWoche");
+                // Double-click on Tuesday 10:00 opens a new appointment of the project.
+                planer.GetType().GetMethod("pnlWoche_MouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(planer, new object[] { woche, new MouseEventArgs(MouseButtons.Left, 2, 44 + (woche.ClientSize.Width - 44) * 3 / 14, 24 + (woche.ClientSize.Height - 24) / 4 + 2, 0) });
+                var termin = Fenster<pro.handwerk.net.Forms.Termine.TerminEdit>();
+                Tippe(termin, "jalrolorTextBox1", "Wartung");
+                Klicke(termin, "jalrolorButton1");
+                termin.FindForm().Close();
+                planer.FindForm().Close();
+                edit.FindForm().Close();
+                Application.DoEvents();
+                Assert.True(edit.IsDisposed);
+            }
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM termine").Rows[0][0]));
+            Assert.Equal(0, fragen);
+        }
     }
 }

@@ -791,5 +791,50 @@ namespace Tests.Program.Stamm
             Assert.Equal("V3|1.4404|mm", Sql("SELECT ArtikelNr, Werkstoff, Einheit_laenge FROM `1_artikel` WHERE Werkstoff IS NOT NULL").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1] + "|" + r[2]).Single());
             Assert.Equal(new[] { "1-V1|1", "1-V2|1", "1-V3|1" }, Sql("SELECT Artikel_ID, KategorieId FROM `1_artikel_kategorien` ORDER BY Artikel_ID").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).ToArray());
         }
+
+        [Fact]
+        public void KatalogUndArtikelFragenNachDemSpeichernNurNachEinerAenderung()
+        {
+            Oeffne();
+            // As Program.Main sets it: a closed window leaves the window list.
+            programSettings.Instance.designMode = false;
+            Lieferant l = Speichere(new Lieferant { Name = "Großhandel" });
+            int fragen = 0;
+            using (var t = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form frage in Application.OpenForms.Cast<Form>().Where(o => o.GetType().Name == "confirmForm" && o.Visible).ToList())
+                    {
+                        fragen++;
+                        frage.DialogResult = DialogResult.Cancel;
+                    }
+                };
+                t.Start();
+                // The catalogue as the product assistant opens it, saved with the defaults it shows, closes without the question.
+                var katalog = new katalogEdit(0, l.Id);
+                formHelper.openForm("", null, null, katalog);
+                Assert.Equal("Eigener Katalog|1.00", C(katalog, "txtKatalogname").Text + "|" + C(katalog, "txtVersion").Text);
+                Klicke(katalog, "btnSpeichern");
+                katalog.FindForm().Close();
+                var kategorie = new kategorieEdit(0, katalog.katalog.Id, l.Id);
+                Zeige(kategorie, () => { Tippe(kategorie, "txtName", "Ventile"); Klicke(kategorie, "btnSave"); });
+                var liste = new artikelListeScrollen(katalog.katalog.Id, l.Id, 0, kategorie.returnKategorieId);
+                formHelper.openForm("", null, null, liste);
+                // Two new articles, saved, the second then changed: closing their window asks for the changed one only.
+                artikelEdit edit = null;
+                foreach (string nr in new[] { "V1", "V2" })
+                {
+                    Klicke(liste, "btnAdd");
+                    edit = (artikelEdit)Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.Find("artikelEdit", true)).Last();
+                    Tippe(edit, "txtArtikelNr", nr);
+                    Rufe(edit, "save");
+                }
+                Tippe(edit, "txtArtikelBez", "Ventil");
+                edit.FindForm().Close();
+                Assert.Equal(1, fragen);
+                liste.FindForm().Close();
+            }
+        }
     }
 }
