@@ -314,8 +314,11 @@ namespace pro.handwerk.net
 
                 mgForm.Left = nfo.Left;
                 mgForm.Top = nfo.Top;
-                mgForm.Width = nfo.Width;
-                mgForm.Height = nfo.Height;
+                // Mono does not hold a form to its minimum size when Width and Height are set, so
+                // the window would keep the control's minimum size as its outer size, its client
+                // area cut by the borders; the form's minimum (addControlToForm) is applied here.
+                mgForm.Width = Math.Max(nfo.Width, mgForm.MinimumSize.Width);
+                mgForm.Height = Math.Max(nfo.Height, mgForm.MinimumSize.Height);
 
                 mgForm.FormBorderStyle = FormBorderStyle.Sizable;
                 mgForm.WindowState = nfo.State;

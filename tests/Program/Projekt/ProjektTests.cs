@@ -484,6 +484,27 @@ namespace Tests.Program.Projekt
         }
 
         [Fact]
+        public void NotizUndDokumentOeffnenMitIhrerEntworfenenGroesse()
+        {
+            Oeffne();
+            var p = Speichere(new AbsProjekt { ProjektName = "Dach", ProjektNummer = "P-1" });
+            var edit = new projektEdit(p.Id.ToString());
+            Zeige(edit, () =>
+            {
+                // Notizen › neu and Dokumente › neu: the window's client area is the designed size, Zurücksetzen
+                // and Übernehmen lie within it.
+                Klicke(edit, "btnAddNotiz");
+                Form notiz = Fenster<notizEdit>().FindForm();
+                Assert.Equal(new System.Drawing.Size(551, 263), notiz.ClientSize);
+                Klicke(edit, "btnAddDokument");
+                Form dokument = Fenster<pro.handwerk.net.Forms.Dokumente.DokumenteEdit>().FindForm();
+                Assert.Equal(new System.Drawing.Size(660, 310), dokument.ClientSize);
+                notiz.Close();
+                dokument.Close();
+            });
+        }
+
+        [Fact]
         public void ProjektEditorSchliesstNachEinemTerminAusDemPlanerOhneFrage()
         {
             Oeffne();
