@@ -11,6 +11,8 @@ namespace pro.handwerk.net
         public layoutSave()
         {
             InitializeComponent();
+            // A plain Form: its caption is looked up here, as the dialogs of the first start do.
+            this.Text = Language.getString(this.Text);
             // Single-line text boxes ignore height, so Multiline is switched on to keep the
             // 30-pixel height, then off so Enter isn't a newline.
             txtSuche.Multiline = true;

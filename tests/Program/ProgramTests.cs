@@ -420,7 +420,7 @@ namespace Tests.Program
             Programmdaten.NeueDatenbank("layout");
             var main = new mainForm();
             bool offen = false;
-            string hinweis = null;
+            string hinweis = null, titel = null;
             using var klick = new Timer { Interval = 200 };
             bool geklickt = false;
             klick.Tick += (s, e) =>
@@ -437,12 +437,14 @@ namespace Tests.Program
                 klick.Stop();
                 offen = true;
                 hinweis = dlg.Controls.Find("transparentLabel1", true).Single().Text;
+                titel = dlg.Text;
                 dlg.Close();
             };
             klick.Start();
             ((MenuStrip)main.panelMainMenu.Controls[0]).Items.Cast<ToolStripMenuItem>().SelectMany(o => o.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == "menuLayoutSpeichern").PerformClick();
             Assert.True(offen);
             Assert.Equal(Language.getString("NAME_EINGEBEN"), hinweis);
+            Assert.Equal("Layout speichern", titel);
         }
     }
 }
