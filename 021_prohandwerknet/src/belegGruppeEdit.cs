@@ -502,39 +502,44 @@ namespace pro.handwerk.net
         /// </summary>
         private void dgvBelegposition_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
+            normalisiere(e.ColumnIndex, e.FormattedValue);
+        }
+
+        /// <returns>Whether the column is one that is normalised.</returns>
+        private bool normalisiere(int spalte, object text)
+        {
             if (dgvBelegposition.EditingControl != null)
             {
-                if (e.ColumnIndex == dgvBelegposition.Columns["colPosition"].Index)
+                if (spalte == dgvBelegposition.Columns["colPosition"].Index)
                 {
-                    long value = getLong(e.FormattedValue);
+                    long value = getLong(text);
                     dgvBelegposition.EditingControl.Text = value.ToString();
+                    return true;
                 }
 
-                if (e.ColumnIndex == dgvBelegposition.Columns["colMenge"].Index ||
-                    e.ColumnIndex == dgvBelegposition.Columns["colEinzelNetto"].Index ||
-                    e.ColumnIndex == dgvBelegposition.Columns["colRabatt"].Index ||
-                    e.ColumnIndex == dgvBelegposition.Columns["ZusatzRabatt"].Index ||
-                    e.ColumnIndex == dgvBelegposition.Columns["colSummeNetto"].Index ||
-                    e.ColumnIndex == dgvBelegposition.Columns["colMwSt"].Index)
+                if (spalte == dgvBelegposition.Columns["colMenge"].Index ||
+                    spalte == dgvBelegposition.Columns["colEinzelNetto"].Index ||
+                    spalte == dgvBelegposition.Columns["colRabatt"].Index ||
+                    spalte == dgvBelegposition.Columns["ZusatzRabatt"].Index ||
+                    spalte == dgvBelegposition.Columns["colSummeNetto"].Index ||
+                    spalte == dgvBelegposition.Columns["colMwSt"].Index)
                 {
-                    decimal value = getDecimal(e.FormattedValue);
+                    decimal value = getDecimal(text);
                     dgvBelegposition.EditingControl.Text = value.ToString();
+                    return true;
                 }
             }
+            return false;
         }
 
         /// <summary>
         /// Mono parses the typed text before it raises CellValidating, so a text that is no number
-        /// ends here instead: a column that CellValidating normalises gets 0, as there, and the edit
-        /// is committed.
+        /// ends here instead: a column that CellValidating normalises is normalised the same way, and
+        /// the edit is committed.
         /// </summary>
         private void dgvBelegposition_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
-            if (dgvBelegposition.EditingControl != null && new[] { "colPosition", "colMenge", "colEinzelNetto", "colRabatt", "ZusatzRabatt", "colSummeNetto", "colMwSt" }.Contains(dgvBelegposition.Columns[e.ColumnIndex].Name))
-            {
-                dgvBelegposition.EditingControl.Text = "0";
-                dgvBelegposition.EndEdit();
-            }
+            if (normalisiere(e.ColumnIndex, dgvBelegposition.EditingControl?.Text)) dgvBelegposition.EndEdit();
         }
 
         /// <summary>

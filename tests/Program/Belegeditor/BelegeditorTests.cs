@@ -578,12 +578,7 @@ namespace Tests.Program.Belegeditor
         public void MengeImPositionsgitterRechnetZeileUndAbschnittNeu()
         {
             belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
-            host.Show();
-            DataGridView gitter = Abschnitt(editor).dgvBelegposition;
-            gitter.CurrentCell = gitter.Rows[0].Cells["colMenge"];
-            gitter.BeginEdit(true);
-            gitter.EditingControl.Text = "3";
-            Taste(gitter, Keys.Tab);
+            DataGridView gitter = MengeGetippt(editor, "3");
 
             BelegPosition pos = (BelegPosition)gitter.Rows[0].DataBoundItem;
             Assert.Equal(3m, pos.Menge);
@@ -596,17 +591,23 @@ namespace Tests.Program.Belegeditor
         [Fact]
         public void MengeOhneZahlImPositionsgitterWirdNull()
         {
-            belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
-            host.Show();
-            DataGridView gitter = Abschnitt(editor).dgvBelegposition;
-            gitter.CurrentCell = gitter.Rows[0].Cells["colMenge"];
-            gitter.BeginEdit(true);
-            gitter.EditingControl.Text = "abc";
-            Taste(gitter, Keys.Tab);
+            DataGridView gitter = MengeGetippt(NeuerBeleg(Belegarten.ANGEBOT), "abc");
 
             Assert.Equal(0m, ((BelegPosition)gitter.Rows[0].DataBoundItem).Menge);
             Assert.False(gitter.IsCurrentCellInEditMode);
             Assert.Empty(meldungen);
+        }
+
+        /// <summary>The first position's Menge typed into the shown editor's grid and left with Tab.</summary>
+        DataGridView MengeGetippt(belegEditSizable editor, string menge)
+        {
+            host.Show();
+            DataGridView gitter = Abschnitt(editor).dgvBelegposition;
+            gitter.CurrentCell = gitter.Rows[0].Cells["colMenge"];
+            gitter.BeginEdit(true);
+            gitter.EditingControl.Text = menge;
+            Taste(gitter, Keys.Tab);
+            return gitter;
         }
 
         static BelegPosition Fracht(string nr, decimal menge, decimal preis, decimal mwst)
