@@ -510,17 +510,9 @@ namespace Tests.Program.Projekt
             Oeffne();
             var p = Speichere(new AbsProjekt { ProjektName = "Heizung Meier", Anschrift2 = "Hauptstr. 5" });
             int fragen = 0;
-            using (var t = new System.Windows.Forms.Timer { Interval = 100 })
+            // A question to save is counted and answered with Abbrechen.
+            Zeige(new Panel(), () =>
             {
-                t.Tick += (s, e) =>
-                {
-                    foreach (Form frage in Application.OpenForms.OfType<pro.handwerk.net.Controls.confirmForm>().Where(o => o.Visible).ToList())
-                    {
-                        fragen++;
-                        frage.DialogResult = DialogResult.Cancel;
-                    }
-                };
-                t.Start();
                 // The project editor as the project list opens it; an appointment is made in its planner and saved.
                 formHelper.openForm("", null, null, new projektEdit(p.Id.ToString(), false));
                 var edit = Fenster<projektEdit>();
@@ -538,7 +530,7 @@ namespace Tests.Program.Projekt
                 edit.FindForm().Close();
                 Application.DoEvents();
                 Assert.True(edit.IsDisposed);
-            }
+            }, DialogResult.None, o => { if (o is pro.handwerk.net.Controls.confirmForm && o.Visible) { fragen++; o.DialogResult = DialogResult.Cancel; } });
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM termine").Rows[0][0]));
             Assert.Equal(0, fragen);
         }
