@@ -33,6 +33,7 @@ namespace database
 
         private const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance;
         private static Dictionary<Type, PropertyInfo[]> listenCache = new Dictionary<Type, PropertyInfo[]>();
+        private static Dictionary<Type, PropertyInfo[]> texteCache = new Dictionary<Type, PropertyInfo[]>();
 
         public delegate void OnModifyStatusChanged(object sender, bool status);
         [field: NonSerialized]
@@ -104,7 +105,16 @@ namespace database
         /// </summary>
         private bool leerWieGeladen(string propertyName)
         {
-            PropertyInfo p = GetType().GetProperties(flags).FirstOrDefault(e => e.Name == propertyName && e.PropertyType == typeof(string) && e.CanWrite);
+            PropertyInfo[] texte;
+            // Read on every change while loading: the writable text properties are looked up once per type.
+            lock (texteCache)
+            {
+                if (!texteCache.TryGetValue(GetType(), out texte))
+                {
+                    texteCache[GetType()] = texte = GetType().GetProperties(flags).Where(e => e.PropertyType == typeof(string) && e.CanWrite).ToArray();
+                }
+            }
+            PropertyInfo p = texte.FirstOrDefault(e => e.Name == propertyName);
             return p != null && string.IsNullOrEmpty((string)p.GetValue(this, null)) && (ladeStand == null || string.IsNullOrEmpty((string)p.GetValue(ladeStand, null)));
         }
 
