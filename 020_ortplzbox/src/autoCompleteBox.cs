@@ -143,6 +143,8 @@ namespace ortplzbox {
         /// <param name="_box">die rufende plzbox</param>
         public autoCompleteBox(string _suche, plzbox _box) {
             InitializeComponent();
+            // A click on the list leaves the focus in the plzbox, whose Leave would dispose the list in the middle of the click
+            SetStyle(ControlStyles.Selectable, false);
             // orte refers to the shared list from Globals, not a copy, and that list is loaded on
             // its first access.
             orte = Globals.alleOrte;

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -65,6 +66,27 @@ namespace Tests.Ortplzbox
                 Key(box, Keys.Enter);
                 Assert.Equal("80333 München", chosen);
                 Assert.Empty(Offered(form));
+            }
+        }
+
+        [Fact]
+        public void ClickOnTheListsEmptyPartKeepsTheProgramRunning()
+        {
+            using (var form = new Form { Size = new Size(400, 300) })
+            {
+                var box = new ortplzbox.plzbox { Location = new Point(10, 10) };
+                form.Controls.Add(box);
+                form.Show();
+                box.ortplztxtbox.Focus();
+                box.ortplztxtbox.Text = "34117";
+                Application.DoEvents();
+                var list = form.Controls.Cast<Control>().Single(c => c.GetType().Name == "autoCompleteBox");
+
+                // The left button goes down on the list below its one entry, as Mono's message loop hands it on
+                var down = Message.Create(list.Handle, 0x0201, (IntPtr)1, (IntPtr)((100 << 16) | 20));
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { down });
+                Application.DoEvents();
+                Assert.Equal(new[] { "34117 Kassel" }, Offered(form));
             }
         }
     }
