@@ -69,7 +69,7 @@ namespace WelretixHost
                 }
             };
             takt.Start();
-            // The office user: confirms the login window of CheckZugang, reads and closes the cash window of StatusFenster,
+            // The office user: confirms the login window of CheckZugang (Abbrechen once its status text tells of a refused login), reads and closes the cash window of StatusFenster,
             // and answers OK to the boxes that loadData shows from the loader's worker thread (there, on that thread): unanswered,
             // that thread stays in the box's message loop, and Mono's shutdown waits for it after Application.Exit.
             System.Windows.Forms.Timer benutzer = new System.Windows.Forms.Timer { Interval = 2000 };
@@ -78,7 +78,8 @@ namespace WelretixHost
                 foreach (Form f in new List<Form>(Application.OpenForms.Cast<Form>()))
                 {
                     if (f.GetType().Name == "MessageBoxForm") f.BeginInvoke(new Action(f.Close));
-                    foreach (Control knopf in f.Controls.Find("btnPruefen", true).Concat(f.Controls.Find("btnSchliessen", true)))
+                    string pruefen = f.Controls.Find("lblStatus", true).Any(l => l.Text != "") ? "btnAbbrechen" : "btnPruefen";
+                    foreach (Control knopf in f.Controls.Find(pruefen, true).Concat(f.Controls.Find("btnSchliessen", true)))
                     {
                         foreach (Control bestand in f.Controls.Find("lblBestand", true)) Console.WriteLine(bestand.Text);
                         ((Button)knopf).PerformClick();
