@@ -1,7 +1,7 @@
 #!/bin/bash
 # Starts the program on this machine (./start.sh), or the update launcher (./start.sh launcher):
 # the German locale, MariaDB, the SFTP target, the PDF printer, the host names of the vendor's services,
-# the stand-in server, then the program under Mono
+# the stand-in server, the Postservice's servers (jalnovik.ini), then the program under Mono
 # (inside Xvfb when no display is set). Build first: dotnet build Enterprise.sln
 set -e
 cd "$(dirname "$0")"
@@ -12,6 +12,7 @@ start_sftp
 start_printer
 add_hosts
 start_vendorserver
+set_postservice
 export MONO_IOMAP=all
 # The program works in the German culture (dates, amounts), whatever the shell has.
 export LANG=de_DE.UTF-8

@@ -37,7 +37,7 @@ start_vendorserver() {
 
 # The SFTP target of the Postservice (012): OpenSSH on 127.0.0.1:2222 with the account mailupload and the
 # password the code sends, chrooted to $SFTP_ROOT (uploads land in $SFTP_ROOT/in_ri/briefpost).
-# jalnovik.ini's [Server] SftpHost/SftpPort point the program (and the tests) here.
+# jalnovik.ini's [Server] SftpHost/SftpPort point the program (set_postservice) and the tests here.
 SFTP_ROOT=/srv/sftp-upload
 
 start_sftp() {
@@ -51,6 +51,15 @@ start_sftp() {
     /usr/sbin/sshd -f /dev/null -o Port=2222 -o ListenAddress=127.0.0.1 -o HostKey="$SFTP_ROOT.key" \
         -o PasswordAuthentication=yes -o UsePAM=no -o AllowUsers=mailupload -o ChrootDirectory="$SFTP_ROOT" \
         -o "Subsystem=sftp internal-sftp" -o ForceCommand=internal-sftp -o PidFile=/run/sshd-sftp.pid
+}
+
+# The Postservice's servers (012): [Server] in jalnovik.ini beside the program
+# (Settings.DexPostSettingsFile) points it at the stand-in server and the SFTP target, as the tests do;
+# the file's other sections stay.
+set_postservice() {
+    local ini=021_prohandwerknet/bin/Debug/net48/jalnovik.ini
+    [ -f "$ini" ] && sed -i '/^\[Server\]/,/^\[/{/^\[Server\]/d;/^\[/!d}' "$ini"
+    printf '[Server]\nUriRest=http://127.0.0.1/postservice/api/\nUriFlyer=http://127.0.0.1/postservice/flyer/\nSftpHost=127.0.0.1\nSftpPort=2222\n' >> "$ini"
 }
 
 # The German locale the program runs in (LANG=de_DE.UTF-8): Debian generates it only when asked (package
