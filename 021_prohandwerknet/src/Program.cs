@@ -181,8 +181,10 @@ namespace pro.handwerk.net
                     if (programSettings.PostServiceAktiv && !string.IsNullOrEmpty(Konfiguration.Instance.PfadPostserviceDB))
                     {
                         programData firma = FirmenStamm.Instance.ProgramData;
+                        // The Postservice debits the firm's own account (the one marked for direct debits).
+                        StammBankDaten konto = FirmenStamm.Instance.lastschriftKonto;
                         programSettings.Instance.postservice = new TelvaLio.DexPostservice();
-                        if (!programSettings.Instance.postservice.Initialize(Konfiguration.Instance.PfadPostserviceDB, firma.Name, firma.Kundennummer, "", ""))
+                        if (!programSettings.Instance.postservice.Initialize(Konfiguration.Instance.PfadPostserviceDB, firma.Name, firma.Kundennummer, konto?.Iban ?? "", konto?.Bic ?? ""))
                             programSettings.Instance.postservice = null;
                     }
                     // The exit handler is only registered after a successful login, so that the
