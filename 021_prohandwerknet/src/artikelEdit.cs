@@ -228,6 +228,13 @@ namespace pro.handwerk.net
                     bilderListe.getListe().ListChanged += new ListChangedEventHandler(artikelEdit_ListChanged);
                     updateBildListe();
  
+                    // A unit or material of a downloaded or imported catalogue that a list lacks ("Stk") joins
+                    // that list: else the list writes null into the untouched article when it is validated.
+                    foreach (ComboBox liste in new ComboBox[] { cmbArtikelEinheit, cmbArtikelPreisEinheit, cmbArtikelGewichtEinheit, cmbArtikellaengeEinheit, cmbWerkstoff })
+                    {
+                        string wert = (string)typeof(Artikel).GetProperty(liste.DataBindings[0].BindingMemberInfo.BindingField).GetValue(artikel, null);
+                        if (!string.IsNullOrEmpty(wert) && !liste.Items.Contains(wert)) liste.Items.Add(wert);
+                    }
                 }
 
                 // Assigning the type first clears any earlier bound object before the loaded

@@ -127,10 +127,10 @@ namespace Tests.Program.Stamm
             return qi;
         }
 
-        static Artikel Artikel(Kataloge katalog, string nr, double bestand = 0, double mindest = 0)
+        static Artikel Artikel(Kataloge katalog, string nr, double bestand = 0, double mindest = 0, string einheit = null)
         {
             return Speichere(new Artikel { ArtikelNr = nr, Artikel_ID = katalog.Id + "-" + nr, Bezeichnung = "Artikel " + nr, KatalogId = katalog.Id, LieferantId = katalog.LieferantId,
-                Lagerbestand = bestand, Mindestbestand = mindest, Mwsatz = 19, Uvp_preis = 10m, Aufnahmedatum = DateTime.Now }, Tabelle<Artikel>(katalog.Id));
+                Lagerbestand = bestand, Mindestbestand = mindest, Mwsatz = 19, Uvp_preis = 10m, Aufnahmedatum = DateTime.Now, Einheit_artikel = einheit }, Tabelle<Artikel>(katalog.Id));
         }
 
         [Fact]
@@ -830,18 +830,8 @@ namespace Tests.Program.Stamm
             // As Program.Main sets it: a closed window leaves the window list.
             programSettings.Instance.designMode = false;
             Lieferant l = Speichere(new Lieferant { Name = "Großhandel" });
-            int fragen = 0;
-            using (var t = new System.Windows.Forms.Timer { Interval = 100 })
+            Assert.Equal(1, Fragen(() =>
             {
-                t.Tick += (s, e) =>
-                {
-                    foreach (Form frage in Application.OpenForms.Cast<Form>().Where(o => o.GetType().Name == "confirmForm" && o.Visible).ToList())
-                    {
-                        fragen++;
-                        frage.DialogResult = DialogResult.Cancel;
-                    }
-                };
-                t.Start();
                 // The catalogue as the product assistant opens it, saved with the defaults it shows, closes without the question.
                 var katalog = new katalogEdit(0, l.Id);
                 formHelper.openForm("", null, null, katalog);
@@ -863,8 +853,52 @@ namespace Tests.Program.Stamm
                 }
                 Tippe(edit, "txtArtikelBez", "Ventil");
                 edit.FindForm().Close();
-                Assert.Equal(1, fragen);
                 liste.FindForm().Close();
+            }));
+        }
+
+        /// <summary>
+        /// Runs the steps and counts the save questions asked meanwhile, each answered with Zurücksetzen.
+        /// </summary>
+        static int Fragen(Action schritte)
+        {
+            int fragen = 0;
+            using (var t = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form frage in Application.OpenForms.Cast<Form>().Where(o => o.GetType().Name == "confirmForm" && o.Visible).ToList())
+                    {
+                        fragen++;
+                        frage.DialogResult = DialogResult.Cancel;
+                    }
+                };
+                t.Start();
+                schritte();
+            }
+            return fragen;
+        }
+
+        [Fact]
+        public void KatalogartikelInFremderEinheitFragtBeimSchliessenNurNachEinerAenderung()
+        {
+            Oeffne();
+            programSettings.Instance.designMode = false;
+            Kataloge katalog = Katalog();
+            // As a downloaded catalogue holds it: stamped with the time of day, in a unit the editor's list lacks.
+            Artikel a = Artikel(katalog, "HZ-100", einheit: "Stk");
+            Kategorie k = Speichere(new Kategorie { Name = "Heizung" }, Tabelle<Kategorie>(katalog.Id));
+            Speichere(new ArtikelKategorien { Artikel_ID = a.Artikel_ID, KategorieId = k.Id }, Tabelle<ArtikelKategorien>(katalog.Id));
+            foreach (string bezeichnung in new[] { null, "Ventil" })
+            {
+                Assert.Equal(bezeichnung == null ? 0 : 1, Fragen(() =>
+                {
+                    // Opened as the article list opens it.
+                    var edit = new artikelEdit(a.Artikel_ID, a.Id, a.LieferantId, katalog.Id);
+                    formHelper.openForm("", null, null, edit);
+                    if (bezeichnung != null) Tippe(edit, "txtArtikelBez", bezeichnung);
+                    edit.FindForm().Close();
+                }));
             }
         }
     }
