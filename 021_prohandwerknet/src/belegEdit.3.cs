@@ -518,7 +518,7 @@ namespace pro.handwerk.net
     private void printDialog_OnSettingsClicked(object sender, System.EventArgs e)
     {
       printSettings settings = new printSettings(printDialog);
-      formHelper.openForm("", null, null, settings, false, false, false);
+      formHelper.openForm("", printDialog, null, settings, true, false, true);
     }
 
     public long primaryKeyOpen()

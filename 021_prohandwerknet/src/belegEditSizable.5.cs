@@ -427,7 +427,7 @@ namespace pro.handwerk.net
         private void printDialog_OnSettingsClicked(object sender, EventArgs e)
         {
             Forms.Einstellungen.printSettings printSettings = new Forms.Einstellungen.printSettings(printDialog);
-            formHelper.openForm("", null, null, printSettings, false, false, false);
+            formHelper.openForm("", printDialog, null, printSettings, true, false, true);
         }
 
         private void printDialog_OnPostserviceClicked(object sender, EventArgs e)

@@ -344,8 +344,13 @@ namespace pro.handwerk.net
                         }
                 };
 
+                // ShowDialog returns only once the form is closed, after which the control's closing
+                // hook below would come too late: a modal form gets it here.
                 if (modal)
-                { mgForm.ShowDialog(); }
+                {
+                    mgForm.FormClosing += (sender, e) => ((SchoUserControl)ctrl).onFormIsClosing(ctrl, e);
+                    mgForm.ShowDialog();
+                }
                 else
                 {
 

@@ -98,7 +98,7 @@ namespace pro.handwerk.net
         {
             // Druckeinstellungen öffnen
             Forms.Einstellungen.printSettings ps = new Forms.Einstellungen.printSettings(frm);
-            formHelper.openForm("", null, null, ps, false, false, false);
+            formHelper.openForm("", frm, null, ps, true, false, true);
         }
       
         private void createSepaEinzug()

@@ -212,6 +212,36 @@ namespace Tests.Program.Belegeditor
             Assert.False(Convert.ToBoolean(Sql("SELECT Gebucht FROM `belege`").Rows[0][0]));
         }
 
+        [Fact]
+        public void EinstellungenImDruckdialogWirkenAufDenOffenenDialog()
+        {
+            belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
+            // Where Speichern writes the settings (config.xml), as at the program's start.
+            Directory.CreateDirectory(Path.Combine(ordner, "Data", "Config"));
+            string vorher = null, nachher = null;
+            antworten["frmPrintDialog"] = f =>
+            {
+                var d = Druckdialog(f);
+                vorher = Text(d._exportFile("PDF", ordner, "vorher"));
+                // The settings come up over the dialog, which waits for them.
+                Klick(d, "btnSetttings");
+                nachher = Text(d._exportFile("PDF", ordner, "nachher"));
+                f.Close();
+            };
+            antworten["SchoForms"] = f =>
+            {
+                ((CheckBox)f.Controls.Find("chxSeitenzahlen_aus", true).Single()).Checked = true;
+                Klick(f, "btnSaveSettings");
+                f.Close();
+            };
+            Klick(editor, "btnDrucken");
+            Konfiguration.Instance.Seitenzahlen_ausblenden = false;
+
+            Assert.Empty(meldungen);
+            Assert.Contains("Seite 1 von 1", vorher);
+            Assert.DoesNotContain("Seite 1 von 1", nachher);
+        }
+
         static int FreierPort()
         {
             var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
