@@ -53,6 +53,8 @@ namespace Tests.Program.Belegeditor
             foreach (Belegarten art in Enum.GetValues(typeof(Belegarten)))
                 SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject(null, new pro.handwerk.net.database.NrKreise { KreisName = art.ToString(), BelegJahr = DateTime.Now.Year, Von = 1000, Bis = 9999, Erhoehung = 1, VorZeichen = art.ToString().Substring(0, 2) + "-" }), true);
 
+            // Windows an earlier test left open are not this test's dialogs.
+            gesehen.UnionWith(Application.OpenForms.Cast<Form>());
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
