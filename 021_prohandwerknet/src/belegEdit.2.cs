@@ -203,7 +203,7 @@ namespace pro.handwerk.net
                 if (toSave.BelegNr == "ueber") {
                     noEditReason = Language.getString("WARNUNG_NUMMERNKREISE_UEBERSCHRITTEN");
                     Forms.Tools.NummernKreise nk = new Forms.Tools.NummernKreise(toSave.BelegArt, toSave.BelegJahr.ToString());
-                    formHelper.openForm("", null, null, nk, false, false, false);
+                    formHelper.openForm("", FindForm(), null, nk, true, false, true);
                     toSave.BelegNr = "";
                     showNummernkreis = true;
                 }
@@ -213,7 +213,7 @@ namespace pro.handwerk.net
                         showNummernkreis = true;
                         noEditReason = Language.getString("WARNUNG_NUMMERNKREISE_LEER");
                         Forms.Tools.NummernKreise nk = new Forms.Tools.NummernKreise(toSave.BelegArt, toSave.BelegJahr.ToString());
-                        formHelper.openForm("", null, null, nk, false, false, false);
+                        formHelper.openForm("", FindForm(), null, nk, true, false, true);
                     }
                 }
 
@@ -226,7 +226,7 @@ namespace pro.handwerk.net
                         toSave.BelegNr = "";
 
                         Forms.Tools.NummernKreise nk = new Forms.Tools.NummernKreise(toSave.BelegArt, toSave.BelegJahr.ToString());
-                        formHelper.openForm("", null, null, nk, false, false, false);
+                        formHelper.openForm("", FindForm(), null, nk, true, false, true);
                     }
                     else {
                         //Nummernkreis setzen

@@ -480,7 +480,7 @@ namespace pro.handwerk.net
 				if (toSave.BelegNr == "ueber")
 				{
 					text = Language.getString("WARNUNG_NUMMERNKREISE_UEBERSCHRITTEN");
-					formHelper.openForm("", null, null, new NummernKreise(toSave.BelegArt, toSave.BelegJahr.ToString()), false, false, false);
+					formHelper.openForm("", FindForm(), null, new NummernKreise(toSave.BelegArt, toSave.BelegJahr.ToString()), true, false, true);
 					toSave.BelegNr = "";
 					flag = true;
 				}
@@ -488,7 +488,7 @@ namespace pro.handwerk.net
 				{
 					flag = true;
 					text = Language.getString("WARNUNG_NUMMERNKREISE_LEER");
-					formHelper.openForm("", null, null, new NummernKreise(toSave.BelegArt, toSave.BelegJahr.ToString()), false, false, false);
+					formHelper.openForm("", FindForm(), null, new NummernKreise(toSave.BelegArt, toSave.BelegJahr.ToString()), true, false, true);
 				}
 				// Only a number that passed both the "ueber" check and the empty check is looked
 				// up. A number already stored in this table is cleared and blocks the save, so two
@@ -498,7 +498,7 @@ namespace pro.handwerk.net
 					flag = true;
 					text = Language.getString("WARNUNG_BELEGNUMMER_DOPPELT") + " (" + toSave.BelegNr + ")";
 					toSave.BelegNr = "";
-					formHelper.openForm("", null, null, new NummernKreise(toSave.BelegArt, toSave.BelegJahr.ToString()), false, false, false);
+					formHelper.openForm("", FindForm(), null, new NummernKreise(toSave.BelegArt, toSave.BelegJahr.ToString()), true, false, true);
 				}
 				else if (!flag)
 				{

@@ -244,6 +244,35 @@ namespace Tests.Program.Belegeditor
             Assert.DoesNotContain("Seite 1 von 1", nachher);
         }
 
+        [Fact]
+        public void FehlenderNummernkreisWirdUeberDemEditorAbgefragt()
+        {
+            // No range for offers yet: the first save asks for one.
+            programSettings.dbase.Instance.ExecuteNonQuery("DELETE FROM NummernKreise WHERE KreisName = 'ANGEBOT'");
+            belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
+            bool modal = false;
+            Form owner = null;
+            antworten["SchoForms"] = f =>
+            {
+                modal = f.Modal;
+                owner = f.Owner;
+                var nk = Alle(f).OfType<pro.handwerk.net.Forms.Tools.NummernKreise>().Single();
+                NrKreise kreis = Feld<NrKreise>(nk, "kreis");
+                kreis.Von = 1000;
+                kreis.Bis = 9999;
+                Klick(nk, "btnSave");
+                f.Close();
+            };
+            Klick(editor, "btnSave");
+            Assert.True(modal);
+            Assert.Same(host, owner);
+            // That save stopped at the missing range; the next one takes the first number.
+            Klick(editor, "btnSave");
+
+            Assert.Empty(meldungen);
+            Assert.Equal("1000", Sql("SELECT BelegNr FROM `belege`").Rows.Cast<DataRow>().Single()[0]);
+        }
+
         static int FreierPort()
         {
             var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
