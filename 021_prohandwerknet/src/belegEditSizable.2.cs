@@ -569,6 +569,9 @@ namespace pro.handwerk.net
 				}
 			}
 			this.belegId = this.beleg.Id;
+			// Mono's BindingSource passes no PropertyChanged of its one object on: the boxes show the
+			// drawn number only when read again.
+			this.mainBindingSource.ResetBindings(false);
 		}
 
 		/// <summary>

@@ -271,6 +271,7 @@ namespace Tests.Program.Belegeditor
 
             Assert.Empty(meldungen);
             Assert.Equal("1000", Sql("SELECT BelegNr FROM `belege`").Rows.Cast<DataRow>().Single()[0]);
+            Assert.Equal("1000", editor.Controls.Find("txtBelegNummer", true).Single().Text);
         }
 
         static int FreierPort()
