@@ -31,6 +31,17 @@ namespace pro.handwerk.net {
 		private const int SC_MINIMIZE = 0xF020;
 		private const int SC_RESTORE = 0xF120;
 
+		// Mono (64 bit) reads the window manager's _NET_WM_STATE in 4-byte steps and reports a maximized window as
+		// Normal: a window that covers its screen's working area counts as maximized, so formManager keeps its last
+		// normal bounds for restoring and does not move it below the menu (the window manager put it back, for ever)
+		public new FormWindowState WindowState {
+			get {
+				Rectangle wa = Screen.FromControl(this).WorkingArea;
+				return base.WindowState == FormWindowState.Normal && Width >= wa.Width && Height >= wa.Height ? FormWindowState.Maximized : base.WindowState;
+			}
+			set { base.WindowState = value; }
+		}
+
 		protected override void OnResize(EventArgs e) {
 			base.OnResize(e);
 			//vor allem für Child-Forms die schon mal als max gespeichert haben...

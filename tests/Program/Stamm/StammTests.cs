@@ -216,6 +216,21 @@ namespace Tests.Program.Stamm
         }
 
         [Fact]
+        public void MaximierteKundenlisteBehaeltIhreGroesseZumWiederherstellen()
+        {
+            Oeffne();
+            var liste = new kundenListe();
+            formHelper.openForm("", null, null, liste);
+            Form f = liste.FindForm();
+            var vorher = formManager.getSessionFensterPosition("kundenliste");
+            // As the window manager maximizes it: the window covers the working area, and Mono still says Normal.
+            f.Bounds = Screen.FromControl(f).WorkingArea;
+            Application.DoEvents();
+            Assert.Equal(vorher, formManager.getSessionFensterPosition("kundenliste"));
+            f.Close();
+        }
+
+        [Fact]
         public void KundengruppenWerdenInDerListeAngelegtUndGeloescht()
         {
             Oeffne();
