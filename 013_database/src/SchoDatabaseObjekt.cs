@@ -105,15 +105,8 @@ namespace database
         /// </summary>
         private bool leerWieGeladen(string propertyName)
         {
-            PropertyInfo[] texte;
             // Read on every change while loading: the writable text properties are looked up once per type.
-            lock (texteCache)
-            {
-                if (!texteCache.TryGetValue(GetType(), out texte))
-                {
-                    texteCache[GetType()] = texte = GetType().GetProperties(flags).Where(e => e.PropertyType == typeof(string) && e.CanWrite).ToArray();
-                }
-            }
+            PropertyInfo[] texte = ausCache(texteCache, GetType(), t => t.GetProperties(flags).Where(e => e.PropertyType == typeof(string) && e.CanWrite).ToArray());
             PropertyInfo p = texte.FirstOrDefault(e => e.Name == propertyName);
             return p != null && string.IsNullOrEmpty((string)p.GetValue(this, null)) && (ladeStand == null || string.IsNullOrEmpty((string)p.GetValue(ladeStand, null)));
         }
@@ -163,13 +156,22 @@ namespace database
         /// </summary>
         private static PropertyInfo[] listenEigenschaften(Type t)
         {
-            lock (listenCache)
+            return ausCache(listenCache, t, x => x.GetMonitoringListProperties(flags).Where(p => Attribute.IsDefined(p, typeof(saveAlsoAttribute))).ToArray());
+        }
+
+        /// <summary>
+        /// The properties that suche finds on a type, looked up once per type and kept in cache.
+        /// </summary>
+        private static PropertyInfo[] ausCache(Dictionary<Type, PropertyInfo[]> cache, Type t, Func<Type, PropertyInfo[]> suche)
+        {
+            lock (cache)
             {
-                if (!listenCache.ContainsKey(t))
+                PropertyInfo[] gefunden;
+                if (!cache.TryGetValue(t, out gefunden))
                 {
-                    listenCache[t] = t.GetMonitoringListProperties(flags).Where(p => Attribute.IsDefined(p, typeof(saveAlsoAttribute))).ToArray();
+                    cache[t] = gefunden = suche(t);
                 }
-                return listenCache[t];
+                return gefunden;
             }
         }
 
