@@ -21,7 +21,8 @@ namespace WelretixAgzess
         private void FrmBarBestand_Shown(object sender, EventArgs e)
         {
             string ans = new WelretixRest().get("bar");
-            List<bar> liste = JsonTools.DeserializeList<bar>(ans);
+            // A refusal is a JSON object ({"error":true,...}), which Mono's serializer reads as an empty list.
+            List<bar> liste = ans.TrimStart().StartsWith("[") ? JsonTools.DeserializeList<bar>(ans) : null;
             if (liste == null)
             {
                 lblBestand.Text = "Der Barbestand konnte nicht geladen werden.";
