@@ -172,6 +172,25 @@ namespace Tests.Welretix
         }
 
         [Fact]
+        public void Barbestand_zeigt_bei_abgelehnter_Anmeldung_keinen_Betrag()
+        {
+            Assert.Equal("ok", svc.setZahlung("RE-1", heute, "1234.50", false));
+            Assert.Equal("Barbestand: 1.234,50", Barbestand());
+            WelretixRest.pw = "falsch";
+            Assert.Equal("Der Barbestand konnte nicht geladen werden.", Barbestand());
+        }
+
+        static string Barbestand()
+        {
+            using (FrmBarBestand f = new FrmBarBestand())
+            {
+                f.Show();
+                System.Windows.Forms.Application.DoEvents();
+                return f.Controls.Find("lblBestand", true)[0].Text;
+            }
+        }
+
+        [Fact]
         public void Kennzeichen_behaelt_die_Lastschrift()
         {
             OpBuch teil = new OpBuch { Brutto = 100m, TeilBetrag1 = 40m, Kennzeichen = "TL" };
