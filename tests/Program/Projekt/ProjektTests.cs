@@ -270,6 +270,19 @@ namespace Tests.Program.Projekt
             });
         }
 
+        [Fact]
+        public void TerminZeigtDenStatusDesProjektsUebersetzt()
+        {
+            Oeffne();
+            var p = Speichere(new AbsProjekt { ProjektName = "Heizung Meier", Status = "Angebot_Erstellen" });
+            // A new appointment of the project, as the planner opens it on a double-click.
+            TerminAbs neu = SchoDatabaseObjekt.construct<TerminAbs>(true);
+            neu.setNewDates(DateTime.Today.AddHours(10), DateTime.Today.AddHours(11));
+            neu.ProjektId = p.Id;
+            var edit = new pro.handwerk.net.Forms.Termine.TerminEdit(neu, neu);
+            Zeige(edit, () => Assert.Equal("Angebot erstellen", C(edit, "lblStatus").Text));
+        }
+
         /// <summary>
         /// An incoming invoice of the chimney sweep as dexXRechnung writes it: 2 x KS2 at 60.00
         /// and 1 x AB at 24.00, 19 % VAT. As XRechnung XML, or as ZUGFeRD PDF with the XML inside.

@@ -640,7 +640,7 @@ namespace pro.handwerk.net.Forms.Termine
 			this.lblStatus.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblStatus.Location = new System.Drawing.Point(88, 58);
 			this.lblStatus.Name = "lblStatus";
-			this.lblStatus.NoTranslate = false;
+			this.lblStatus.NoTranslate = true;
 			this.lblStatus.OverWriteEnabled = false;
 			this.lblStatus.Size = new System.Drawing.Size(174, 20);
 			this.lblStatus.TabIndex = 62;
