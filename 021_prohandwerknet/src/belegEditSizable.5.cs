@@ -304,7 +304,11 @@ namespace pro.handwerk.net
                 sender = null;
 
                 // Reset last, after all saves triggered by the dialog, so closing the editor does
-                // not prompt about these changes.
+                // not prompt about these changes. The sections too: building the print data
+                // renumbers them, and a marked section passes any later write of its boxes (on
+                // closing, "" into a new section's empty texts) on to the Beleg.
+                foreach (BelegGruppe gruppe in beleg.BelegGruppen.getListe())
+                    gruppe.isModified = false;
                 beleg.isModified = false;
             }
         }

@@ -785,5 +785,29 @@ namespace Tests.Program.Belegeditor
             Assert.True(fenster.IsDisposed);
             Assert.Equal(0, fragen);
         }
+
+        [Fact]
+        public void NeuerBelegSchliesstNachSpeichernUndDruckenOhneFrage()
+        {
+            int fragen = 0;
+            antworten["confirmForm"] = f => { fragen++; f.DialogResult = DialogResult.Cancel; };
+            antworten["frmPrintDialog"] = f => Druckdialog(f).Close();
+            var offen = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().ToList();
+            formHelper.openForm("belege");
+            belegEditSizable editor = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().Except(offen).Single();
+            BelegPosition pos = SchoDatabaseObjekt.construct<BelegPosition>(true);
+            pos.Bezeichnung = "Heizkörperventil";
+            pos.Menge = 2;
+            pos.EinzelPreis = 50m;
+            Abschnitt(editor).addArtikelToBeleggruppe(pos);
+            // Saved, printed and the print dialog closed, nothing changed: the window closes without asking.
+            Klick(editor, "btnSave");
+            Klick(editor, "btnDrucken");
+            Form fenster = editor.FindForm();
+            fenster.Close();
+            Application.DoEvents();
+            Assert.True(fenster.IsDisposed);
+            Assert.Equal(0, fragen);
+        }
     }
 }
