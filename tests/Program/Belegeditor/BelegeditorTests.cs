@@ -809,5 +809,28 @@ namespace Tests.Program.Belegeditor
             Assert.True(fenster.IsDisposed);
             Assert.Equal(0, fragen);
         }
+
+        [Fact]
+        public void MengeMitSummeUeberTausendFragtBeimSchliessen()
+        {
+            int fragen = 0;
+            antworten["confirmForm"] = f => { fragen++; f.DialogResult = DialogResult.Cancel; };
+            var offen = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().ToList();
+            formHelper.openForm("belege");
+            belegEditSizable editor = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().Except(offen).Single();
+            BelegPosition pos = SchoDatabaseObjekt.construct<BelegPosition>(true);
+            pos.Bezeichnung = "Heizkörperventil";
+            pos.Menge = 2;
+            pos.EinzelPreis = 50m;
+            Abschnitt(editor).addArtikelToBeleggruppe(pos);
+            Klick(editor, "btnSave");
+            // 30 x 50: the totals show a thousands separator; closing asks (Zurücksetzen) and the window closes.
+            MengeGetippt(editor, "30");
+            Form fenster = editor.FindForm();
+            fenster.Close();
+            Application.DoEvents();
+            Assert.Equal(1, fragen);
+            Assert.True(fenster.IsDisposed);
+        }
     }
 }
