@@ -45,6 +45,10 @@ namespace IxroTec
 
             try
             {
+                // Mono reads a JSON object (a server's refusal, {"error":true,...}) as an empty list,
+                // where .NET refuses it: only an array is a list.
+                if (!jsonString.TrimStart().StartsWith("["))
+                    return null;
                 using (var ms = new MemoryStream(Encoding.UTF8.GetBytes(jsonString)))
                 {
                     // A JSON null or an incompatible payload also ends up as null through the "as"

@@ -21,8 +21,7 @@ namespace WelretixAgzess
         private void FrmBarBestand_Shown(object sender, EventArgs e)
         {
             string ans = new WelretixRest().get("bar");
-            // A refusal is a JSON object ({"error":true,...}), which Mono's serializer reads as an empty list.
-            List<bar> liste = ans.TrimStart().StartsWith("[") ? JsonTools.DeserializeList<bar>(ans) : null;
+            List<bar> liste = JsonTools.DeserializeList<bar>(ans);
             if (liste == null)
             {
                 lblBestand.Text = "Der Barbestand konnte nicht geladen werden.";
