@@ -775,13 +775,9 @@ namespace Tests.Program.Belegeditor
             int fragen = 0;
             antworten["confirmForm"] = f => { fragen++; f.DialogResult = DialogResult.Cancel; };
             // A new document as the menu opens it, saved untouched: its window closes without asking to save.
-            var offen = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().ToList();
-            formHelper.openForm("belege");
-            belegEditSizable editor = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().Except(offen).Single();
+            belegEditSizable editor = AusDemMenue(false);
             Klick(editor, "btnSave");
-            Form fenster = editor.FindForm();
-            fenster.Close();
-            Application.DoEvents();
+            Form fenster = Schliesse(editor);
             Assert.True(fenster.IsDisposed);
             Assert.Equal(0, fragen);
         }
@@ -792,20 +788,11 @@ namespace Tests.Program.Belegeditor
             int fragen = 0;
             antworten["confirmForm"] = f => { fragen++; f.DialogResult = DialogResult.Cancel; };
             antworten["frmPrintDialog"] = f => Druckdialog(f).Close();
-            var offen = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().ToList();
-            formHelper.openForm("belege");
-            belegEditSizable editor = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().Except(offen).Single();
-            BelegPosition pos = SchoDatabaseObjekt.construct<BelegPosition>(true);
-            pos.Bezeichnung = "Heizkörperventil";
-            pos.Menge = 2;
-            pos.EinzelPreis = 50m;
-            Abschnitt(editor).addArtikelToBeleggruppe(pos);
+            belegEditSizable editor = AusDemMenue(true);
             // Saved, printed and the print dialog closed, nothing changed: the window closes without asking.
             Klick(editor, "btnSave");
             Klick(editor, "btnDrucken");
-            Form fenster = editor.FindForm();
-            fenster.Close();
-            Application.DoEvents();
+            Form fenster = Schliesse(editor);
             Assert.True(fenster.IsDisposed);
             Assert.Equal(0, fragen);
         }
@@ -815,22 +802,39 @@ namespace Tests.Program.Belegeditor
         {
             int fragen = 0;
             antworten["confirmForm"] = f => { fragen++; f.DialogResult = DialogResult.Cancel; };
-            var offen = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().ToList();
-            formHelper.openForm("belege");
-            belegEditSizable editor = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().Except(offen).Single();
-            BelegPosition pos = SchoDatabaseObjekt.construct<BelegPosition>(true);
-            pos.Bezeichnung = "Heizkörperventil";
-            pos.Menge = 2;
-            pos.EinzelPreis = 50m;
-            Abschnitt(editor).addArtikelToBeleggruppe(pos);
+            belegEditSizable editor = AusDemMenue(true);
             Klick(editor, "btnSave");
             // 30 x 50: the totals show a thousands separator; closing asks (Zurücksetzen) and the window closes.
             MengeGetippt(editor, "30");
+            Form fenster = Schliesse(editor);
+            Assert.Equal(1, fragen);
+            Assert.True(fenster.IsDisposed);
+        }
+
+        /// <summary>A new document as the menu opens it; mitZeile adds a row of 2 x 50.00.</summary>
+        belegEditSizable AusDemMenue(bool mitZeile)
+        {
+            var offen = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().ToList();
+            formHelper.openForm("belege");
+            belegEditSizable editor = Application.OpenForms.Cast<Form>().SelectMany(Alle).OfType<belegEditSizable>().Except(offen).Single();
+            if (mitZeile)
+            {
+                BelegPosition pos = SchoDatabaseObjekt.construct<BelegPosition>(true);
+                pos.Bezeichnung = "Heizkörperventil";
+                pos.Menge = 2;
+                pos.EinzelPreis = 50m;
+                Abschnitt(editor).addArtikelToBeleggruppe(pos);
+            }
+            return editor;
+        }
+
+        /// <summary>Closes the editor's window as the user does; the window, disposed if it closed.</summary>
+        static Form Schliesse(belegEditSizable editor)
+        {
             Form fenster = editor.FindForm();
             fenster.Close();
             Application.DoEvents();
-            Assert.Equal(1, fragen);
-            Assert.True(fenster.IsDisposed);
+            return fenster;
         }
     }
 }
