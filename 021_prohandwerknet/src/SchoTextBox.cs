@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
+using System.Globalization;
 
 namespace pro.handwerk.net
 {
@@ -27,7 +28,28 @@ namespace pro.handwerk.net
         {
             // With AutoSize off, the height can be set freely instead of following the font.
             this.AutoSize = false;
-            
+            // Mono parses a formatted number ("N2") back with the type's converter, which refuses the
+            // thousands separator ("1.234,50"): the box then fails validation and its window cannot close.
+            this.DataBindings.CollectionChanged += (s, e) =>
+            {
+                Binding binding = e.Element as Binding;
+                if (e.Action == CollectionChangeAction.Add && binding != null && !String.IsNullOrEmpty(binding.FormatString))
+                    binding.Parse += ParseFormattedNumber;
+            };
+        }
+
+        /// <summary>
+        /// Takes the box's formatted number back as .NET does, through Convert in the current culture;
+        /// an empty or unreadable text is left to the binding.
+        /// </summary>
+        private static void ParseFormattedNumber(object sender, ConvertEventArgs e)
+        {
+            string text = e.Value as string;
+            TypeCode code = Type.GetTypeCode(Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType);
+            if (String.IsNullOrEmpty(text) || code < TypeCode.SByte || code > TypeCode.Decimal) return;
+            try { e.Value = Convert.ChangeType(text, code, CultureInfo.CurrentCulture); }
+            catch (FormatException) { }
+            catch (OverflowException) { }
         }
 
         public override bool AutoSize

@@ -517,9 +517,6 @@ namespace pro.handwerk.net
             this.txtBruttoGesamt.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.txtBruttoGesamt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Errechnet_Gesamtpreis_brutto", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
             this.txtBruttoGesamt.DataBindings[0].FormattingEnabled = true;
-            // Mono validates every box on closing and parses the total back with a converter that refuses
-            // the thousands separator ("1.234,00"): that cancelled the closing. Convert takes it.
-            this.txtBruttoGesamt.DataBindings[0].Parse += (s, e) => e.Value = System.Convert.ToDecimal(e.Value);
             this.txtBruttoGesamt.Location = new System.Drawing.Point(194, 51);
             this.txtBruttoGesamt.Name = "txtBruttoGesamt";
             this.txtBruttoGesamt.ReadOnly = true;
@@ -561,7 +558,6 @@ namespace pro.handwerk.net
             this.txtNettoGesamt.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.txtNettoGesamt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mainBindingSource, "Errechnet_Gesamtpreis_netto", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
             this.txtNettoGesamt.DataBindings[0].FormattingEnabled = true;
-            this.txtNettoGesamt.DataBindings[0].Parse += (s, e) => e.Value = System.Convert.ToDecimal(e.Value);
             this.txtNettoGesamt.Location = new System.Drawing.Point(194, 5);
             this.txtNettoGesamt.Name = "txtNettoGesamt";
             this.txtNettoGesamt.ReadOnly = true;

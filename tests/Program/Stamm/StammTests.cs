@@ -916,5 +916,33 @@ namespace Tests.Program.Stamm
                 }));
             }
         }
+
+        [Fact]
+        public void ArtikelMitUvpAbTausendSchliesstUndFragtNurNachEinerAenderung()
+        {
+            Oeffne();
+            programSettings.Instance.designMode = false;
+            Kataloge katalog = Katalog();
+            Artikel a = Artikel(katalog, "WP-1");
+            Kategorie k = Speichere(new Kategorie { Name = "Heizung" }, Tabelle<Kategorie>(katalog.Id));
+            Speichere(new ArtikelKategorien { Artikel_ID = a.Artikel_ID, KategorieId = k.Id }, Tabelle<ArtikelKategorien>(katalog.Id));
+            // The box shows its price as "1.234,50"; under Mono closing validates it and must take that text back.
+            foreach (string uvp in new[] { "1.234,50", "1.300,00" })
+            {
+                Form fenster = null;
+                Assert.Equal(uvp == "1.234,50" ? 0 : 1, Fragen(() =>
+                {
+                    var edit = new artikelEdit(a.Artikel_ID, a.Id, a.LieferantId, katalog.Id);
+                    formHelper.openForm("", null, null, edit);
+                    fenster = edit.FindForm();
+                    Tippe(edit, "txtArtikelUVP", uvp);
+                    if (uvp == "1.234,50") Rufe(edit, "save");
+                    fenster.Close();
+                    Application.DoEvents();
+                }));
+                Assert.True(fenster.IsDisposed);
+            }
+            Assert.Equal(1234.5m, Convert.ToDecimal(Sql("SELECT Uvp_preis FROM `" + katalog.Id + "_artikel`").Rows[0][0]));
+        }
     }
 }
