@@ -754,6 +754,8 @@ namespace Tests.Program.Stamm
                 + "<Element_2><Element_2_Id>3</Element_2_Id><Register_Element_1_Id>7</Register_Element_1_Id><Txt>DN 100</Txt></Element_2>"
                 + "<Element2_Nr><Element2_Nr_Text>R100</Element2_Nr_Text><Element_2_Id>3</Element_2_Id></Element2_Nr>"
                 + "<Artikel><Artikel_Id>1</Artikel_Id><Art_Nr_Anbieter>R100</Art_Nr_Anbieter><Art_Txt_Kurz>Rohr 100</Art_Txt_Kurz></Artikel></IGH>");
+            // Mono's file dialog stops at an error on a remembered folder that is gone: the test starts without one.
+            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".mono", "mwf_config"));
             DialogResult antwort = DialogResult.None;
             int gefragt = 0;
             using (var import = new frmIGHimport())
