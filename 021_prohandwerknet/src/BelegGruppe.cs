@@ -331,12 +331,12 @@ namespace pro.handwerk.net
                 {
                     if (programSettings.firmenVersion == "PELNELIX")
                     {
-                        // For PELNELIX the amount is Rabatt percent of the net, rounded, and then
-                        // Rabatt2 percent of that result, rounded again. Example: 1000.00 with 10
-                        // and 5 gives 100.00 and then 5.00. This is a product of the two
-                        // percentages, not their sum, unlike the other branch and unlike the
-                        // sequential deduction in Abschnitts_Summe_Netto.
-                        tmp = Math.Round(Math.Round((tmp * Rabatt) / 100, 2, MidpointRounding.AwayFromZero) * Rabatt2 / 100, 2, MidpointRounding.AwayFromZero);
+                        // For PELNELIX the amount is what the sequential deduction in
+                        // Abschnitts_Summe_Netto takes off: Rabatt percent of the net, then Rabatt2
+                        // percent of the rest, each rounded. Example: 1000.00 with 10 and 5 gives
+                        // 100.00 and 45.00, together 145.00.
+                        decimal tmpRabatt = Math.Round(tmp - ((tmp * Rabatt) / 100), 2, MidpointRounding.AwayFromZero);
+                        tmp = tmp - Math.Round(tmpRabatt - (tmpRabatt * Rabatt2 / 100), 2, MidpointRounding.AwayFromZero);
                     }
                     else
                     {

@@ -145,6 +145,17 @@ namespace pro.handwerk.net
     {
       base.Dispose(disposing);
     }
+    /// <summary>
+    /// Validates as ContainerControl does and writes the focused box into its object: Mono's Validate
+    /// does nothing, and the check boxes' handlers read the value they have it push at once.
+    /// </summary>
+    public new bool Validate()
+    {
+        if (!base.Validate()) return false;
+        if (this.ActiveControl != null)
+            foreach (Binding binding in this.ActiveControl.DataBindings) binding.WriteValue();
+        return true;
+    }
     public virtual void CanRead()
     {
         // Disables every access-controlled child at any depth and whitens its background, except

@@ -1519,8 +1519,10 @@ namespace pro.handwerk.net
         private void chxAlternativAbschnitt_CheckStateChanged(object sender, EventArgs e)
         {
             // Validate pushes the checkbox into BelegGruppe.Alternativ first, so HintergrundFarbe
-            // already reflects the new state when it is read below.
+            // already reflects the new state when it is read below. Alternativ clears MitBerechnen:
+            // Mono's binding source passes that on to its box only when read again.
             this.Validate();
+            belegGruppeBindingSource.ResetBindings(false);
             pnlMain.BackColor = belegGruppe.HintergrundFarbe;
             richTextBox1.BackColor = belegGruppe.HintergrundFarbe;
             richTextBox2.BackColor = belegGruppe.HintergrundFarbe;
@@ -1727,6 +1729,13 @@ namespace pro.handwerk.net
                 
                 chxLZ_ZusatzAktiv.CheckedChanged += chxLZ_ZusatzAktiv_CheckedChanged;
             }
+        }
+
+        private void abschnittsSummenValidated(object sender, EventArgs e)
+        {
+            // Mono's binding source passes no property change of its one object on: the section's
+            // rebate and end sum text is read again once a rebate or surcharge box has its value.
+            belegGruppeBindingSource.ResetBindings(false);
         }
 
         private void schoTextBox2_TextChanged(object sender, EventArgs e)
@@ -2221,6 +2230,7 @@ namespace pro.handwerk.net
             schoTextBox2.ModifiedChanged += schoTextBox2_ModifiedChanged;
             schoTextBox2.TextChanged += schoTextBox2_TextChanged;
             schoTextBox2.Validating += schoTextBox2_Validating;
+            schoTextBox2.Validated += abschnittsSummenValidated;
             // 
             // schoTextBox1
             // 
@@ -2232,6 +2242,7 @@ namespace pro.handwerk.net
             schoTextBox1.TabIndex = 94;
             schoTextBox1.UACAffected = true;
             schoTextBox1.Validating += schoTextBox1_Validating;
+            schoTextBox1.Validated += abschnittsSummenValidated;
             // 
             // transparentLabel5
             // 
@@ -2507,6 +2518,7 @@ namespace pro.handwerk.net
             txtRabatt.KeyPress += txtRabatt_KeyPress;
             txtRabatt.Leave += txtRabatt_Leave;
             txtRabatt.Validating += txtRabatt_Validating;
+            txtRabatt.Validated += abschnittsSummenValidated;
             // 
             // chxBerechnen
             // 

@@ -660,6 +660,44 @@ namespace Tests.Program.Belegeditor
             Assert.Empty(meldungen);
         }
 
+        [Fact]
+        public void FestpreisMachtDieSummenEditierbarUndSpeichertDieGetippteSumme()
+        {
+            belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
+            host.Show();
+            Klick(editor, "btnSave");
+            // Ticked as a click does: the box takes the focus, then its state changes.
+            editor.Controls.Find("chxFestpreis", true).Single().Focus();
+            Klick(editor, "chxFestpreis");
+            TextBox netto = (TextBox)editor.Controls.Find("txtNettoGesamt", true).Single();
+            Assert.False(netto.ReadOnly);
+
+            netto.Focus();
+            netto.Text = 3000m.ToString("N2");
+            editor.Controls.Find("txtBruttoGesamt", true).Single().Focus();
+            Klick(editor, "btnSave");
+            DataRow beleg = Sql("SELECT Festpreis, Gesamtpreis_netto FROM `belege`").Rows[0];
+            Assert.True(Convert.ToBoolean(beleg[0]));
+            Assert.Equal(3000m, Convert.ToDecimal(beleg[1]));
+        }
+
+        [Fact]
+        public void AbschnittsrabattStehtNachDemVerlassenImAbschnittstext()
+        {
+            belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
+            host.Show();
+            belegGruppeEdit abschnitt = Abschnitt(editor);
+            Control rabatt = abschnitt.Controls.Find("txtRabatt", true).Single();
+            rabatt.Focus();
+            rabatt.Text = "10";
+            abschnitt.Controls.Find("schoTextBox1", true).Single().Focus();
+
+            // Summe ohne Rabatt, Abschnittsrabatt and Endsumme of the 2 x 50.00.
+            string[] zeilen = abschnitt.Controls.Find("richTextBox2", true).Single().Text.Split('\n');
+            Assert.StartsWith(10m.ToString("N2") + " ", zeilen[1].Trim());
+            Assert.StartsWith(90m.ToString("N2") + " ", zeilen[2].Trim());
+        }
+
         /// <summary>The first position's Menge typed into the shown editor's grid and left with Tab.</summary>
         DataGridView MengeGetippt(belegEditSizable editor, string menge)
         {
