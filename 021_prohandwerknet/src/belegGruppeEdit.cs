@@ -2342,6 +2342,8 @@ namespace pro.handwerk.net
             dgvBelegposition.TabIndex = 0;
             dgvBelegposition.CellContentClick += dgvBelegposition_CellContentClick;
             dgvBelegposition.CellContentDoubleClick += dgvBelegposition_CellContentDoubleClick;
+            // Mono's grid raises no CellContentDoubleClick: under Mono a double-click on the cell opens it.
+            if (Type.GetType("Mono.Runtime") != null) dgvBelegposition.CellDoubleClick += dgvBelegposition_CellContentDoubleClick;
             dgvBelegposition.CellEndEdit += dgvBelegposition_CellEndEdit;
             dgvBelegposition.CellMouseClick += dgvBelegposition_CellMouseClick;
             dgvBelegposition.CellMouseDown += dgvBelegposition_CellMouseDown;

@@ -222,6 +222,8 @@ namespace pro.handwerk.net
             this.pgvBelege.Size = new System.Drawing.Size(716, 224);
             this.pgvBelege.TabIndex = 34;
             this.pgvBelege.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.pgvBelege_CellContentDoubleClick);
+            // Mono's grid raises no CellContentDoubleClick: under Mono a double-click on the cell opens it.
+            if (System.Type.GetType("Mono.Runtime") != null) this.pgvBelege.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.pgvBelege_CellContentDoubleClick);
             // 
             // belegNrDataGridViewTextBoxColumn
             // 

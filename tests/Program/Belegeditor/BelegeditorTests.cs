@@ -660,6 +660,21 @@ namespace Tests.Program.Belegeditor
             Assert.Empty(meldungen);
         }
 
+        [Fact]
+        public void DoppelklickAufBezeichnungOeffnetDiePositionZumBearbeiten()
+        {
+            belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
+            host.Show();
+            DataGridView gitter = Abschnitt(editor).dgvBelegposition;
+            BelegPosition gesehenePosition = null;
+            antworten["frmEditFormArtikel"] = f => { gesehenePosition = ((pro.handwerk.net.Klassen.Helper.frmEditFormArtikel)f).posNew; f.Close(); };
+            // A double-click on the cell as Mono's grid raises it: its OnDoubleClick finds the cell under the mouse and calls this.
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(gitter, new object[] { new DataGridViewCellEventArgs(gitter.Columns["colBezeichnung"].Index, 0) });
+
+            Assert.Same(gitter.Rows[0].DataBoundItem, gesehenePosition);
+            Assert.Empty(meldungen);
+        }
+
         /// <summary>The first position's Menge typed into the shown editor's grid and left with Tab.</summary>
         DataGridView MengeGetippt(belegEditSizable editor, string menge)
         {

@@ -182,7 +182,7 @@ namespace pro.handwerk.net.Klassen.Helper
             this.cmbWerkstoff.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbWerkstoff.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.cmbWerkstoff.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bindingSourcePosition, "Werkstoff", true));
+            this.cmbWerkstoff.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bindingSourcePosition, "Werkstoff", true) { DataSourceNullValue = null });
             this.cmbWerkstoff.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWerkstoff.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(60)))), ((int)(((byte)(60)))));
             this.cmbWerkstoff.FormattingEnabled = true;
@@ -210,7 +210,7 @@ namespace pro.handwerk.net.Klassen.Helper
             // 
             this.cmbArtikellaengeEinheit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.cmbArtikellaengeEinheit.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.cmbArtikellaengeEinheit.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bindingSourcePosition, "Einheit_laenge", true));
+            this.cmbArtikellaengeEinheit.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bindingSourcePosition, "Einheit_laenge", true) { DataSourceNullValue = null });
             this.cmbArtikellaengeEinheit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbArtikellaengeEinheit.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(60)))), ((int)(((byte)(60)))));
             this.cmbArtikellaengeEinheit.FormattingEnabled = true;
@@ -228,7 +228,7 @@ namespace pro.handwerk.net.Klassen.Helper
             // 
             this.cmbArtikelGewichtEinheit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.cmbArtikelGewichtEinheit.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.cmbArtikelGewichtEinheit.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bindingSourcePosition, "Einheit_gewicht", true));
+            this.cmbArtikelGewichtEinheit.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bindingSourcePosition, "Einheit_gewicht", true) { DataSourceNullValue = null });
             this.cmbArtikelGewichtEinheit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbArtikelGewichtEinheit.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(60)))), ((int)(((byte)(60)))));
             this.cmbArtikelGewichtEinheit.FormattingEnabled = true;
@@ -258,6 +258,8 @@ namespace pro.handwerk.net.Klassen.Helper
             // txtLaenge
             // 
             this.txtLaenge.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourcePosition, "Laenge", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            // Mono's Binding constructor drops formattingEnabled, without which "N2" is not applied.
+            this.txtLaenge.DataBindings[0].FormattingEnabled = true;
             this.txtLaenge.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtLaenge.Location = new System.Drawing.Point(3, 16);
             this.txtLaenge.Name = "txtLaenge";
@@ -283,6 +285,7 @@ namespace pro.handwerk.net.Klassen.Helper
             // txtGewicht
             // 
             this.txtGewicht.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourcePosition, "Gewicht", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.txtGewicht.DataBindings[0].FormattingEnabled = true;
             this.txtGewicht.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGewicht.Location = new System.Drawing.Point(3, 16);
             this.txtGewicht.Name = "txtGewicht";
@@ -308,6 +311,7 @@ namespace pro.handwerk.net.Klassen.Helper
             // txtEuro
             // 
             this.txtEuro.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourcePosition, "EinzelPreis", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.txtEuro.DataBindings[0].FormattingEnabled = true;
             this.txtEuro.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtEuro.Location = new System.Drawing.Point(3, 16);
             this.txtEuro.Name = "txtEuro";
@@ -333,6 +337,7 @@ namespace pro.handwerk.net.Klassen.Helper
             // txtMwSt
             // 
             this.txtMwSt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourcePosition, "Steuersatz", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.txtMwSt.DataBindings[0].FormattingEnabled = true;
             this.txtMwSt.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMwSt.Location = new System.Drawing.Point(3, 16);
             this.txtMwSt.Name = "txtMwSt";

@@ -116,6 +116,8 @@ namespace pro.handwerk.net.Klassen.Helper
             {
                 this.posNew.EinzelPreis = preisBerechnung.neuerPreis;
                 this.posNew.ManuellBerechnet = preisBerechnung.manuellBerechnet;
+                // Mono's BindingSource does not pass the item's changes on to the boxes by itself: the price box reads it again.
+                this.txtEuro.DataBindings[0].ReadValue();
             }
         }
 
