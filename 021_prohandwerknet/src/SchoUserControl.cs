@@ -146,8 +146,8 @@ namespace pro.handwerk.net
       base.Dispose(disposing);
     }
     /// <summary>
-    /// Validates as ContainerControl does and writes the focused box into its object: Mono's Validate
-    /// does nothing, and the check boxes' handlers read the value they have it push at once.
+    /// Validates as ContainerControl does, then writes the focused box into its object as .NET's
+    /// validation does (Mono's does nothing): the check boxes' handlers read that value back at once.
     /// </summary>
     public new bool Validate()
     {
