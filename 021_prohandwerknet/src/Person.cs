@@ -3149,7 +3149,7 @@ namespace pro.handwerk.net
             SerializeablePerson data = (SerializeablePerson)null;
             string format = typeof(SerializeablePerson).FullName;
             IDataObject dataObject = System.Windows.Forms.Clipboard.GetDataObject();
-            if (dataObject.GetDataPresent(format))
+            if (dataObject != null && dataObject.GetDataPresent(format))
             {
                 dataObject.GetData(format);
                 // The "as" cast yields null when the stored object is of another type, and that

@@ -148,12 +148,17 @@ namespace pro.handwerk.net
     /// <summary>
     /// Validates as ContainerControl does, then writes the focused box into its object as .NET's
     /// validation does (Mono's does nothing): the check boxes' handlers read that value back at once.
+    /// A text its object cannot take fails it, as on .NET, and leaves the object unchanged.
     /// </summary>
     public new bool Validate()
     {
         if (!base.Validate()) return false;
-        if (this.ActiveControl != null)
-            foreach (Binding binding in this.ActiveControl.DataBindings) binding.WriteValue();
+        try
+        {
+            if (this.ActiveControl != null)
+                foreach (Binding binding in this.ActiveControl.DataBindings) binding.WriteValue();
+        }
+        catch (Exception) { return false; }
         return true;
     }
     public virtual void CanRead()

@@ -454,10 +454,10 @@ namespace pro.handwerk.net {
       Person pFromClip = Person.PasteFromClipboard();
 
       if (dieP != null && pFromClip != null) {
-        // The clipboard values are copied into the current Person. Validate then updates the bound
-        // controls.
+        // The clipboard values are copied into the current Person, and the bound controls read
+        // them again.
         SchoDatabaseObjekt.copyFilteredProperties<Person>(ref dieP, pFromClip);
-        this.Validate();
+        PersonenBindingSource.ResetBindings(false);
       }
     }
 

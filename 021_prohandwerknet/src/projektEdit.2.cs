@@ -352,9 +352,8 @@ namespace pro.handwerk.net
                     projekt.Anschrift1 = pAdr.anschrift1;
                     projekt.Anschrift2 = pAdr.anschrift2;
                     projekt.Anschrift3 = pAdr.anschrift3;
-                    // Validate pushes the new address values through the bindings into the
-                    // controls.
-                    this.Validate();
+                    // The controls read the new address values again.
+                    projektBindingSource.ResetBindings(false);
                 }
             }
             catch (Exception)

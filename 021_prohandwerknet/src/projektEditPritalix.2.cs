@@ -580,8 +580,8 @@ namespace pro.handwerk.net
 					projekt.Anschrift2 = r.anschrift2;
 					projekt.Anschrift3 = r.anschrift3;
 				
-					// Pushes the new address values through the bindings.
-					Validate();
+					// The controls read the new address values again.
+					projektBindingSource.ResetBindings(false);
 				}
 			} catch (Exception) {
 				

@@ -382,6 +382,39 @@ namespace Tests.Program.Stamm
         }
 
         [Fact]
+        public void MitarbeiterEinfuegenZeigtDieKopiertePersonAuchImFokussiertenFeld()
+        {
+            Oeffne();
+            Mitarbeiter m = SchoDatabaseObjekt.construct<Mitarbeiter>(true);
+            m.Personen.addItem(new Person { Vorname = "Anna", Nachname = "Bauer" });
+            Speichere(m);
+            new Person { Vorname = "Otto", Nachname = "Kern" }.CopyToClipboard();
+            var edit = new mitarbeiterEdit(m.Id);
+            Druecke(edit, "jalrolorTextBox7", Keys.Alt | Keys.V, () =>
+            {
+                // Saving writes the focused box into the person, as leaving it does.
+                edit.Validate();
+                Person p = (Person)((BindingSource)typeof(mitarbeiterEdit).GetField("PersonenBindingSource", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit)).Current;
+                Assert.Equal("Otto|Otto", C(edit, "jalrolorTextBox7").Text + "|" + p.Vorname);
+            });
+        }
+
+        [Fact]
+        public void KundeMitUnlesbaremFaktorImFokussiertenFeldSchliesstOhneAbsturz()
+        {
+            Oeffne();
+            var edit = new personEdit();
+            Zeige(edit, () =>
+            {
+                C(edit, "txtFaktor").Focus();
+                C(edit, "txtFaktor").Text = "abc";
+                var schliessen = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                edit.formIsClosing(edit, schliessen);
+                Assert.False(schliessen.Cancel);
+            });
+        }
+
+        [Fact]
         public void KategorienUndArtikelErscheinenImKatalogbaum()
         {
             Oeffne();

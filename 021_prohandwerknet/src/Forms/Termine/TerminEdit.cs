@@ -326,8 +326,8 @@ namespace pro.handwerk.net.Forms.Termine
 					this.termin.Anschrift1 = pA.anschrift1;
 					this.termin.Anschrift2 = pA.anschrift2;
 					this.termin.Anschrift3 = pA.anschrift3;
-					// Validate commits the pending edit in the focused control.
-					this.Validate();
+					// The controls read the new address values again.
+					this.TerminBindingSource.ResetBindings(false);
 				}
 			} catch (Exception){ }
 		}
