@@ -862,6 +862,14 @@ namespace pro.handwerk.net
             get { return ((Empfaenger_Vorname ?? "") + " " + (Empfaenger_Nachname ?? "")).Trim(); }
         }
 
+        /// <summary>
+        /// The recipient's name for the document lists (Buchungsliste, a project's documents); not stored (no dbAttribute).
+        /// </summary>
+        public string Empfaenger_komplett
+        {
+            get { return (Empfaenger_Vorname + " " + Empfaenger_Nachname).Trim(); }
+        }
+
         private static decimal runde(decimal wert)
         {
             if (programSettings.firmenVersion == "CH" || Konfiguration.Instance.Rappen)
@@ -1299,6 +1307,17 @@ namespace pro.handwerk.net
                 row[pi.Name] = wert ?? DBNull.Value;
             }
             Dictionary<string, MwStObject> mwst = mwstListe();
+            if (Festpreis)
+            {
+                // The VAT of the typed totals, shared by the rates as their VAT from the positions; the last rate takes the rest.
+                decimal fest = Gesamtpreis_brutto - Gesamtpreis_netto, ausPositionen = mwst.Values.Sum(m => m.EnthalteneMehrwertsteuer), rest = fest;
+                int i = 0;
+                foreach (MwStObject m in mwst.Values)
+                {
+                    m.EnthalteneMehrwertsteuer = ++i == mwst.Count ? rest : runde(ausPositionen == 0 ? 0 : fest * m.EnthalteneMehrwertsteuer / ausPositionen);
+                    rest -= m.EnthalteneMehrwertsteuer;
+                }
+            }
             row["mwstLabels"] = string.Join(Environment.NewLine, mwst.Values.Select(m => Language.getString("MWST") + " " + m.MwStSatz.ToString("N2") + " %").ToArray());
             row["mwstBetraege"] = string.Join(Environment.NewLine, mwst.Values.Select(m => m.EnthalteneMehrwertsteuer.ToString("N2")).ToArray());
             row["summenText"] = Language.getString("ENDBETRAG");

@@ -1512,6 +1512,8 @@ namespace pro.handwerk.net
                     {
                         efa.ShowDialog();
                     }
+                    // Its price or amount may have changed (also through the price calculation): the total as a cell edit computes it.
+                    calculateRow(e.RowIndex);
                 }
             }
         }

@@ -713,6 +713,40 @@ namespace Tests.Program.Belegeditor
             Assert.Empty(meldungen);
         }
 
+        [Fact]
+        public void PositionBearbeitenRechnetDenGesamtpreisNeu()
+        {
+            belegEditSizable editor = NeuerBeleg(Belegarten.ANGEBOT);
+            host.Show();
+            DataGridView gitter = Abschnitt(editor).dgvBelegposition;
+            antworten["frmEditFormArtikel"] = f =>
+            {
+                Control preis = f.Controls.Find("txtEuro", true).Single();
+                preis.Focus();
+                preis.Text = 1234.50m.ToString("N2");
+                f.Controls.Find("btnSave", true).Single().Focus();
+                Klick(f, "btnSave");
+            };
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(gitter, new object[] { new DataGridViewCellEventArgs(gitter.Columns["colBezeichnung"].Index, 0) });
+            Klick(editor, "btnSave");
+
+            Assert.Equal(2469m, Convert.ToDecimal(Sql("SELECT GesamtPreis FROM `beleg_position`").Rows[0][0]));
+            Assert.Empty(meldungen);
+        }
+
+        [Fact]
+        public void FestpreisDruckdatenTragenDieMwStDerGetipptenSummen()
+        {
+            Beleg b = Feld<Beleg>(NeuerBeleg(Belegarten.ANGEBOT), "beleg");
+            b.Festpreis = true;
+            b.Gesamtpreis_netto = 3000m;
+            b.Gesamtpreis_brutto = 3570m;
+            DataSet ds = null;
+            b.GetDruckdaten(ref ds);
+
+            Assert.Equal(570m.ToString("N2"), ds.Tables["Belege"].Rows[0]["mwstBetraege"]);
+        }
+
         /// <summary>The first position's Menge typed into the shown editor's grid and left with Tab.</summary>
         DataGridView MengeGetippt(belegEditSizable editor, string menge)
         {
