@@ -859,7 +859,7 @@ namespace pro.handwerk.net
         /// </summary>
         public string Empfaenger_Postservice
         {
-            get { return ((Empfaenger_Vorname ?? "") + " " + (Empfaenger_Nachname ?? "")).Trim(); }
+            get { return Empfaenger_komplett; }
         }
 
         /// <summary>
