@@ -338,9 +338,10 @@ namespace pro.handwerk.net
         /// </summary>
         void a_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            // A stock booking (LagerEinAus) changes this article's stock. Mono's binding source
-            // passes no property change of its one object on, so the stock box reads it again.
+            // A stock booking (LagerEinAus) changes this article's stock, the Einheit list its unit. Mono's
+            // binding source passes no property change of its one object on, so the boxes read them again.
             if (e.PropertyName == "Lagerbestand") schoTextBox4.DataBindings[0].ReadValue();
+            if (e.PropertyName == "Einheit_artikel") txtArtikelEinheitArtikel.DataBindings[0].ReadValue();
             if (artikel.LieferantId > 0)
             {
                 if (e.PropertyName == "LieferantId")

@@ -165,6 +165,7 @@ namespace pro.handwerk.net
 
         private void btnPersonNeu_Click(object sender, EventArgs e)
         {
+            this.Validate();
             neuePerson();
             lieferant.isModified = true;
             bezeichnungBindingSource.MoveLast();

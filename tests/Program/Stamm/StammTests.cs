@@ -400,6 +400,25 @@ namespace Tests.Program.Stamm
         }
 
         [Fact]
+        public void ErstePersonBehaeltDasGetippteTelefonWennPlusDieNaechstePersonAnlegt()
+        {
+            Oeffne();
+            var edit = new personEdit();
+            Zeige(edit, () =>
+            {
+                Tippe(edit, "txtName", "Bäckerei Huber");
+                Tippe(edit, "txtVorname", "Anna");
+                // The cursor stays in the box; + is a picture that takes no focus.
+                C(edit, "txtTelefon").Focus();
+                C(edit, "txtTelefon").Text = "0221 111111";
+                Klicke(edit, "btnPersonNeu");
+                Tippe(edit, "txtVorname", "Bernd");
+                Klicke(edit, "btnSave");
+            });
+            Assert.Equal("0221 111111", Kunden.load(edit.primaryKeyOpen(), 99, null).hauptAnsprechpartner.Telefon);
+        }
+
+        [Fact]
         public void KundeMitUnlesbaremFaktorImFokussiertenFeldSchliesstOhneAbsturz()
         {
             Oeffne();
@@ -559,6 +578,25 @@ namespace Tests.Program.Stamm
             Zeige(verlauf, () => Assert.Equal(2, Zeilen(verlauf, "dgvVerlauf")));
             var lager = new artikelListeScrollen(true);
             Zeige(lager, () => Assert.Equal("CU15", ((Artikel)lager.pgvArtikel.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).ArtikelNr));
+        }
+
+        [Fact]
+        public void ArtikelBehaeltDieAusDerListeGewaehlteEinheit()
+        {
+            Oeffne();
+            Kataloge katalog = Katalog();
+            Artikel a = Artikel(katalog, "KI20", einheit: "ST");
+            var edit = new artikelEdit(a.Artikel_ID, a.Id, a.LieferantId, katalog.Id);
+            Zeige(edit, () =>
+            {
+                var liste = (ComboBox)C(edit, "cmbArtikelEinheit");
+                liste.SelectedItem = "lfdm.";
+                liste.DataBindings[0].WriteValue();
+                // Closing validates every box, the unit's text box under the list too.
+                C(edit, "txtArtikelEinheitArtikel").DataBindings[0].WriteValue();
+                Rufe(edit, "save");
+            });
+            Assert.Equal("lfdm.", Sql("SELECT Einheit_artikel FROM `" + katalog.Id + "_artikel`").Rows[0][0]);
         }
 
         [Fact]

@@ -168,6 +168,7 @@ namespace pro.handwerk.net.Forms.Personen
 
         private void btnPersonNeu_Click(object sender, EventArgs e)
         {
+            this.Validate();
             neuePerson();
             kunde.isModified = true;
             bezeichnungBindingSource.MoveLast();
