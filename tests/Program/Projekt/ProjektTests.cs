@@ -283,6 +283,26 @@ namespace Tests.Program.Projekt
             Zeige(edit, () => Assert.Equal("Angebot erstellen", C(edit, "lblStatus").Text));
         }
 
+        [Fact]
+        public void EndeVorDemBeginnLaesstDenFokusImTerminPicker()
+        {
+            Oeffne();
+            TerminAbs neu = SchoDatabaseObjekt.construct<TerminAbs>(true);
+            neu.setNewDates(DateTime.Today.AddHours(14), DateTime.Today.AddHours(15));
+            var edit = new pro.handwerk.net.Forms.Termine.TerminEdit(neu, neu);
+            Zeige(edit, () =>
+            {
+                var ende = (DateTimePicker)C(edit, "dtpEnde");
+                ende.Focus();
+                ende.Value = DateTime.Today.AddHours(13).AddMinutes(58);
+                var pruefung = new System.ComponentModel.CancelEventArgs();
+                typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ende, new object[] { pruefung });
+                Assert.True(pruefung.Cancel);
+                Application.DoEvents();
+                Assert.True(ende.Focused);
+            });
+        }
+
         /// <summary>
         /// An incoming invoice of the chimney sweep as dexXRechnung writes it: 2 x KS2 at 60.00
         /// and 1 x AB at 24.00, 19 % VAT. As XRechnung XML, or as ZUGFeRD PDF with the XML inside.

@@ -380,6 +380,7 @@ namespace pro.handwerk.net.Forms.Termine
             {
 				e.Cancel = true;
 				MessageBox.Show(Language.getString("FEHLER_DATUM_VON_BIS"));
+				dtpStart.Focus();
             }
         }
 
@@ -389,6 +390,7 @@ namespace pro.handwerk.net.Forms.Termine
 			{
 				e.Cancel = true;
 				MessageBox.Show(Language.getString("FEHLER_DATUM_VON_BIS"));
+				dtpEnde.Focus();
 			}
 		}
 		private void validateVonBis()
