@@ -303,6 +303,32 @@ namespace Tests.Program.Projekt
             });
         }
 
+        [Fact]
+        public void BeginnNachDemEndeMeldetEinmalUndLaesstDenFokusImStartPicker()
+        {
+            Oeffne();
+            TerminAbs neu = SchoDatabaseObjekt.construct<TerminAbs>(true);
+            neu.setNewDates(DateTime.Today.AddHours(14), DateTime.Today.AddHours(15));
+            var edit = new pro.handwerk.net.Forms.Termine.TerminEdit(neu, neu);
+            var meldungen = new HashSet<Form>();
+            var zaehler = new System.Windows.Forms.Timer { Interval = 40 };
+            zaehler.Tick += (s, e) => meldungen.UnionWith(Application.OpenForms.Cast<Form>().Where(o => o.GetType().Name == "MessageBoxForm"));
+            zaehler.Start();
+            Zeige(edit, () =>
+            {
+                var start = (DateTimePicker)C(edit, "dtpStart");
+                var ende = (DateTimePicker)C(edit, "dtpEnde");
+                start.Focus();
+                start.Value = DateTime.Today.AddHours(16);
+                // As Tab does: Mono makes the end picker the active control, then validates the start.
+                ende.Focus();
+                for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                Assert.Single(meldungen);
+                Assert.True(start.Focused);
+            });
+            zaehler.Dispose();
+        }
+
         /// <summary>
         /// An incoming invoice of the chimney sweep as dexXRechnung writes it: 2 x KS2 at 60.00
         /// and 1 x AB at 24.00, 19 % VAT. As XRechnung XML, or as ZUGFeRD PDF with the XML inside.

@@ -372,7 +372,8 @@ namespace pro.handwerk.net.Forms.Termine
 
         /// <summary>
         /// The picker bindings use OnValidation, so a start after the end cancels validation and
-        /// the value never reaches the appointment.
+        /// the value never reaches the appointment. The picker takes the focus back once the validation
+        /// has ended: under Mono, focused inside it, the other picker is validated too.
         /// </summary>
         private void dtpStart_Validating(object sender, CancelEventArgs e)
         {
@@ -380,7 +381,7 @@ namespace pro.handwerk.net.Forms.Termine
             {
 				e.Cancel = true;
 				MessageBox.Show(Language.getString("FEHLER_DATUM_VON_BIS"));
-				dtpStart.Focus();
+				BeginInvoke(new Action(() => dtpStart.Focus()));
             }
         }
 
@@ -390,7 +391,7 @@ namespace pro.handwerk.net.Forms.Termine
 			{
 				e.Cancel = true;
 				MessageBox.Show(Language.getString("FEHLER_DATUM_VON_BIS"));
-				dtpEnde.Focus();
+				BeginInvoke(new Action(() => dtpEnde.Focus()));
 			}
 		}
 		private void validateVonBis()
