@@ -1565,6 +1565,7 @@ namespace agPrint
                             vPlz = p.Plz;
                             vOrt = p.Ort;
                             vKiNrFiles = p.KiNr + "\r\n";
+                            vDocumentFiles = "";
 
                             // countPagesOneMaxprintID numbers the pages within one letter and is
                             // reset whenever a letter is closed, so each letter's names end in 1V,
@@ -1573,7 +1574,7 @@ namespace agPrint
                             {
                                 countPagesOneMaxprintID++;
                                 vDocumentFile = _postserviceKennung + "_" + p.Typ + "_" + curValue + "_" + p.KundenID + "_" + Tools.ReplaceIllegalCharacters(p.KiNr) + "_D_" + vPlz + "_xxx-xxx_" + countPagesOneMaxprintID + "V";
-                                vDocumentFiles = vDocumentFile + "\r\n";
+                                vDocumentFiles = vDocumentFiles + vDocumentFile + "\r\n";
                             }
                         }
                         else
