@@ -223,7 +223,7 @@ namespace elneDex.Forms
         /// </summary>
         private void bwZip_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            string back = (string)e.Result;
+            string back = e.Error == null ? (string)e.Result : "";
             
             if (back.Length > 0 && back.ToLower() != "abgebrochen")
             {
@@ -268,7 +268,7 @@ namespace elneDex.Forms
         /// </summary>
         private void bwUpload_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if ((bool)e.Result)
+            if (e.Error == null && (bool)e.Result)
             {
                 try
                 {
