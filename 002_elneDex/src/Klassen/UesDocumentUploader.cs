@@ -261,7 +261,7 @@ namespace elneDex.Klassen
 
                     // The session cookie is taken from the Set-Cookie response header. On a
                     // WebException it stays empty.
-                    cookie = wc.ResponseHeaders["Set-Cookie"];
+                    cookie = wc.ResponseHeaders["Set-Cookie"] ?? "";
 
                 }
                 catch (System.Net.WebException ex)
@@ -300,27 +300,27 @@ namespace elneDex.Klassen
             Regex furnaceNo = new Regex(@"furnaceNoticeNumber\"":""(\d+)""");
             json = furnaceNo.Replace(json, @"furnaceNoticeNumber"":$1");
 
-            // The amount and percentage fields below lose their quotes whatever they contain, for
+            // The amount and percentage fields below lose their quotes when they are not empty, for
             // example "netAmount":"12.50" becomes "netAmount":12.50.
-            Regex percent = new Regex(@"discountPercentage\"":\s?""([^""]*)""");
+            Regex percent = new Regex(@"discountPercentage\"":\s?""([^""]+)""");
             json = percent.Replace(json, @"discountPercentage"":$1");
 
-            Regex netto = new Regex(@"netAmount\"":\s?""([^""]*)""");
+            Regex netto = new Regex(@"netAmount\"":\s?""([^""]+)""");
             json = netto.Replace(json, @"netAmount"":$1");
 
-            Regex brutto = new Regex(@"grossAmount\"":\s?""([^""]*)""");
+            Regex brutto = new Regex(@"grossAmount\"":\s?""([^""]+)""");
             json = brutto.Replace(json, @"grossAmount"":$1");
 
-            Regex taxPercentage = new Regex(@"taxPercentage\"":\s?""([^""]*)""");
+            Regex taxPercentage = new Regex(@"taxPercentage\"":\s?""([^""]+)""");
             json = taxPercentage.Replace(json, @"taxPercentage"":$1");
 
-            Regex taxPercentage1 = new Regex(@"durationAmountFactor\"":\s?""([^""]*)""");
+            Regex taxPercentage1 = new Regex(@"durationAmountFactor\"":\s?""([^""]+)""");
             json = taxPercentage1.Replace(json, @"durationAmountFactor"":$1");
 
-            Regex tax = new Regex(@"taxAmount\"":\s?""([^""]*)""");
+            Regex tax = new Regex(@"taxAmount\"":\s?""([^""]+)""");
             json = tax.Replace(json, @"taxAmount"":$1");
 
-            Regex nom = new Regex(@"totalNominalDuration\"":\s?""([^""]*)""");
+            Regex nom = new Regex(@"totalNominalDuration\"":\s?""([^""]+)""");
             json = nom.Replace(json, @"totalNominalDuration"":$1");
 
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12 | SecurityProtocolType.Tls11;
