@@ -49,22 +49,25 @@ namespace elneDex.Klassen
                 string sql = "SELECT grStr,grOrt,grNr,internenr FROM " + tablename + " WHERE Grundid=?";
                 try
                 {
-                    OleDbCommand dbcomm = new OleDbCommand(sql, con);
-                    long grundid;
-                    // A numeric id is bound as a long and anything else as a string, so the
-                    // parameter type follows the input.
-                    if (long.TryParse(hausid, out grundid)) dbcomm.Parameters.AddWithValue("?", grundid);
-                    else dbcomm.Parameters.AddWithValue("?", hausid);
-                    OleDbDataReader dbread = dbcomm.ExecuteReader();
-
-                    // If several rows match, the last row's values are the ones kept; if none
-                    // match, all fields stay at their defaults.
-                    while (dbread.Read())
+                    using (OleDbCommand dbcomm = new OleDbCommand(sql, con))
                     {
-                        newHausInfo.Strasse = dbread["grStr"].ToString().Trim();
-                        newHausInfo.Ort = dbread["grOrt"].ToString().Trim();
-                        newHausInfo.Internenummer = formatInterneNummer(dbread["internenr"].ToString().Trim());
-                        newHausInfo.Hnr = dbread["grNr"].ToString().Trim();
+                        long grundid;
+                        // A numeric id is bound as a long and anything else as a string, so the
+                        // parameter type follows the input.
+                        if (long.TryParse(hausid, out grundid)) dbcomm.Parameters.AddWithValue("?", grundid);
+                        else dbcomm.Parameters.AddWithValue("?", hausid);
+                        using (OleDbDataReader dbread = dbcomm.ExecuteReader())
+                        {
+                            // If several rows match, the last row's values are the ones kept; if none
+                            // match, all fields stay at their defaults.
+                            while (dbread.Read())
+                            {
+                                newHausInfo.Strasse = dbread["grStr"].ToString().Trim();
+                                newHausInfo.Ort = dbread["grOrt"].ToString().Trim();
+                                newHausInfo.Internenummer = formatInterneNummer(dbread["internenr"].ToString().Trim());
+                                newHausInfo.Hnr = dbread["grNr"].ToString().Trim();
+                            }
+                        }
                     }
                 }
                 catch (Exception)
