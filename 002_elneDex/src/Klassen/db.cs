@@ -123,7 +123,7 @@ namespace elneDex.Klassen
             if (_auftraege.Id > 0)
             {
                 // -- update
-                Instance.ExecuteNonQuery(@"UPDATE auftraege SET dokument=@dokument, blaetter=@blaetter, seiten=@seiten, datum=@datum, infostring=@infostring, kundenid=@kundenid, kundenname=@kundenname, vorname=@vorname, name=@name, strasse=@strasse, plz=@plz, ort=@ort, kundennummer=@kundennummer, sql=@sql, preis=@preis WHERE Id=@updateid", new List<SQLiteParameter>{
+                Instance.ExecuteNonQuery(@"UPDATE auftraege SET dokument=@dokument, dokumenttyp=@dokumenttyp, blaetter=@blaetter, seiten=@seiten, datum=@datum, infostring=@infostring, kundenid=@kundenid, kundenname=@kundenname, vorname=@vorname, name=@name, strasse=@strasse, plz=@plz, ort=@ort, kundennummer=@kundennummer, sql=@sql, preis=@preis WHERE Id=@updateid", new List<SQLiteParameter>{
                                 new SQLiteParameter("@dokument", _auftraege.Dokument),
                                 new SQLiteParameter("@dokumenttyp", _auftraege.Dokumenttyp),
                                 new SQLiteParameter("@blaetter", _auftraege.Blaetter),
