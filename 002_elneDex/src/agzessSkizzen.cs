@@ -140,6 +140,10 @@ namespace elneDex
             {
                 OnProgress("error", 100);
             }
+            finally
+            {
+                con.Close();
+            }
         }
         private void openDB()
         {
