@@ -256,7 +256,15 @@ namespace elneDex
             {              
                 XmlDocument xDoc = new XmlDocument();
                 xDoc.XmlResolver = null;
-                xDoc.LoadXml(pageResponse);
+                try
+                {
+                    xDoc.LoadXml(pageResponse);
+                }
+                catch (XmlException)
+                {
+                    MessageBox.Show("Kann Daten nicht lesen");
+                    return lines;
+                }
                 XmlElement xRoot = xDoc.DocumentElement;
                 bool gelesen;
                 foreach (XmlNode xNode in xRoot.ChildNodes)
@@ -347,7 +355,14 @@ namespace elneDex
             {
                 XmlDocument xDoc = new XmlDocument();
                 xDoc.XmlResolver = null;
-                xDoc.LoadXml(pageResponse);
+                try
+                {
+                    xDoc.LoadXml(pageResponse);
+                }
+                catch (XmlException)
+                {
+                    return lines;
+                }
                 XmlElement xRoot = xDoc.DocumentElement;
                 foreach (XmlNode xNode in xRoot.ChildNodes)
                 {
