@@ -84,8 +84,9 @@ namespace elneDex
                 Stream formDataStream = new System.IO.MemoryStream();
 
                 // Each part starts with CRLF, two dashes and the boundary, and the same bytes are
-                // written after every file.
+                // written after every file but the last, which gets the closing boundary.
                 byte[] boundaryBytes = Encoding.ASCII.GetBytes("\r\n--" + boundary + "\r\n");
+                byte[] trailerBytes = Encoding.ASCII.GetBytes("\r\n--" + boundary + "--\r\n");
 
                 string headerTemplate = "Content-Disposition: form-data; name=\"{0}\"; filename=\"{1}\"\r\n" +
                                             "Content-Type:application/octet-stream \r\n\r\n";
@@ -111,7 +112,7 @@ namespace elneDex
                     nvcFormData.Add("file" + i, f.Length.ToString());
                     innerPostLength += headerbytes.Length;
                     innerPostLength += f.Length;
-                    innerPostLength += (boundaryBytes.Length);
+                    innerPostLength += (i == files.Count - 1) ? trailerBytes.Length : boundaryBytes.Length;
                     postLength += innerPostLength;
                 }
 
@@ -217,9 +218,10 @@ namespace elneDex
 
                             }
                             //Write the trailer for file
-                            requestStream.Write(boundaryBytes, 0, boundaryBytes.Length);
+                            byte[] trailer = (i == files.Count - 1) ? trailerBytes : boundaryBytes;
+                            requestStream.Write(trailer, 0, trailer.Length);
                             //Update values for progress bar
-                            cTotals += boundaryBytes.Length;
+                            cTotals += trailer.Length;
                             percent = Convert.ToInt32(cTotals * 100 / postLength);
                             fileStream.Close();
                         }
@@ -252,6 +254,9 @@ namespace elneDex
 
                     }
                 }
+            }
+            catch (ThreadAbortException)
+            {
             }
             catch
             {
