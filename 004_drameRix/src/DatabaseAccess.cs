@@ -79,8 +79,8 @@ public class DatabaseAccess
     }
 
     /// <summary>
-    /// Builds a new connection on every call and overwrites the field, so with KeepConnected true
-    /// each query opens a further connection while the earlier one is never closed.
+    /// With KeepConnected true, reuses the field connection while it is still open; otherwise
+    /// builds a new connection and stores it in the field.
     /// </summary>
     public bool openDb()
     {
@@ -92,6 +92,10 @@ public class DatabaseAccess
             if (!System.IO.Directory.Exists(settings.strDatenbankPfad))
             {
                 System.IO.Directory.CreateDirectory(settings.strDatenbankPfad);
+            }
+            if (keepConnected && connection != null && connection.State == ConnectionState.Open)
+            {
+                return true;
             }
             connection = new OleDbConnection();
             connection.ConnectionString = settings.getConnectionString();
@@ -318,7 +322,7 @@ public class DatabaseAccess
     /// </summary>
     public void closeDb()
     {
-        if (keepConnected == false)
+        if (keepConnected == false && connection != null)
         {
             try
             {
