@@ -319,8 +319,11 @@ public class ZivDatabaseAccess
         {
             try
             {
-                connection.Close();
-                connection.Dispose();
+                if (connection != null)
+                {
+                    connection.Close();
+                    connection.Dispose();
+                }
                 isOpen = false;
             }
             catch (OleDbException e)
