@@ -143,6 +143,14 @@ namespace Garsalia.Helper
         }
         public static bool operator ==(TinyDate date1, TinyDate date2)
         {
+            if (ReferenceEquals(date1, date2))
+            {
+                return true;
+            }
+            if (ReferenceEquals(date1, null) || ReferenceEquals(date2, null))
+            {
+                return false;
+            }
             return (date1.Year == date2.Year) &&
                    (date1.Month == date2.Month);
         }
