@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Garsalia.Helper
 {
@@ -25,7 +26,7 @@ namespace Garsalia.Helper
         /// </summary>
         public TinyVersion(decimal version)
         {
-            string[] values = version.ToString().Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+            string[] values = version.ToString(new NumberFormatInfo { NumberDecimalSeparator = "," }).Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
             Major = byte.Parse(values[0]);
             Minor = byte.Parse(values[1]);
         }
@@ -70,6 +71,8 @@ namespace Garsalia.Helper
 
         public static bool operator ==(TinyVersion ver1, TinyVersion ver2)
         {
+            if (ReferenceEquals(ver1, ver2)) return true;
+            if (ReferenceEquals(ver1, null) || ReferenceEquals(ver2, null)) return false;
             return (ver1.Major == ver2.Major) &&
                    (ver1.Minor == ver2.Minor);
         }
