@@ -404,7 +404,8 @@ namespace draneTix.Reports.Belege
             {
                 lblGesamtNetto.Text = draneTix.Klassen.Language.getString("NETTOBETRAG3");
             }
-            lblBelegrabatt.Text = draneTix.Klassen.Language.getString("RABATT2");
+            if (String.IsNullOrEmpty(ReportHelper.GetString(this.Fields["BelegRabatt"].Value)))
+                lblBelegrabatt.Text = draneTix.Klassen.Language.getString("RABATT2");
             lblGesamtbetrag.Text = draneTix.Klassen.Language.getString("GESAMTBETRAG");
         }
 
@@ -413,10 +414,10 @@ namespace draneTix.Reports.Belege
             // Rabatt
             string belegRabatt = ReportHelper.GetString(this.Fields["BelegRabatt"].Value);
             // bRabatt depends on BelegRabatt having been set in fillDeckblattDaten, so the two
-            // conditions must change together. Only a positive surcharge counts here.
+            // conditions must change together. Any non-zero surcharge counts here.
             bool bRabatt = !String.IsNullOrEmpty(belegRabatt);
             // zuschlag
-            bool bZuschlag = ReportHelper.GetDecimalFromObject(this.Fields["zuschlagBerechnet"].Value) > 0;
+            bool bZuschlag = ReportHelper.GetDecimalFromObject(this.Fields["zuschlagBerechnet"].Value) != 0;
             // mwst
             bool mwst = !String.IsNullOrEmpty(ReportHelper.GetStringTrimmed(this.Fields["betraegeMwst"].Value));
 
