@@ -262,7 +262,7 @@ namespace draneTix.Reports.Belege
 				{
 					this._rptAbsender_schweiz.aktRow = dataRowFound;
 				}
-				else
+				else if (this._rptAbsender != null)
 				{
 					this._rptAbsender.aktRow = dataRowFound;
 				}
