@@ -145,7 +145,7 @@ namespace draneTix.Reports.Listen {
 
                 // This runs after OP has been computed, so a cancelled document always shows the
                 // text "Storno" in place of its open amount.
-                if (Fields["Storno"].Value != null) {
+                if (Fields["Storno"].Value != null && Fields["Storno"].Value != System.DBNull.Value) {
                     bool storno = System.Convert.ToBoolean(Fields["Storno"].Value);
 
                     if (storno)
