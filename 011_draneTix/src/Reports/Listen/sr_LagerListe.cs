@@ -109,6 +109,7 @@ namespace draneTix.Reports.Listen
 
                 // Purchase-price stock value, set only when both price and stock level are
                 // present; e.g. Ek_preis 2.50 × Lagerbestand 4 = GesamtpreisEK 10.00.
+                this.Fields["GesamtpreisEK"].Value = null;
                 if (this.Fields["Ek_preis"].Value != System.DBNull.Value
                     && this.Fields["Lagerbestand"].Value != System.DBNull.Value)
                 {
@@ -126,6 +127,7 @@ namespace draneTix.Reports.Listen
 
                 // Retail-price stock value under the same rule; e.g. Uvp_preis 4.00 × Lagerbestand
                 // 4 = 16.00.
+                this.Fields["Gesamtpreis"].Value = null;
                 if (this.Fields["Uvp_preis"].Value != System.DBNull.Value
                     && this.Fields["Lagerbestand"].Value != System.DBNull.Value)
                 {
