@@ -738,13 +738,16 @@ namespace draneTix.Reports
             }
         }
 
+        private bool bEmpfaengerPositioniert = false;
+
         private void detail_Format(object sender, System.EventArgs e)
         {
             // The designer places the recipient on the right. The swap runs only when that setting
-            // is off.
-            if(!Klassen.PrintJobSettings.bEmpfaenger_rechts)
+            // is off, and only once.
+            if(!Klassen.PrintJobSettings.bEmpfaenger_rechts && !bEmpfaengerPositioniert)
             {
                 PositioniereEmpfaenger();
+                bEmpfaengerPositioniert = true;
             }
         }
 
