@@ -44,6 +44,7 @@ namespace draneTix.Reports
         private Belege.sr_Deckblatt _rptDeckblatt; 
         private string _strBelegart = "";
         private bool RabattVerstecken = false;
+        private string _endSummeLabelText = null;
 
         private PageHeader pageHeader;
         private Detail detail;
@@ -397,6 +398,7 @@ namespace draneTix.Reports
             {
                 string aktuelleBelegId = "";
                 string aktuelleBelegGruppeId = "";
+                bool bNeuerBeleg = false;
 
                 if (this.Fields.Contains("BelegId"))
                 {
@@ -442,6 +444,7 @@ namespace draneTix.Reports
                     this._fillBelegDaten(this._belegId);
 
                     listeMehrwertsteuer.Clear();
+                    bNeuerBeleg = true;
 
                     if (PrintJobSettings.AusdruckSeitenUmbruch_nach_Anschreiben)
                     {
@@ -462,11 +465,11 @@ namespace draneTix.Reports
                     // neuer Abschnitt
                     if (PrintJobSettings.AusdruckSeitenUmbruch_nach_Anschreiben)
                     {
-                        this.ghAbschnitt.NewPage = NewPage.None;
+                        if (!bNeuerBeleg) this.ghAbschnitt.NewPage = NewPage.None;
                     }
                     else
                     {
-                        this.ghAbschnitt.GroupKeepTogether = GroupKeepTogether.None;
+                        if (!bNeuerBeleg) this.ghAbschnitt.GroupKeepTogether = GroupKeepTogether.None;
                     }
 
                     // Order matters. Section totals are looked up before _belegGruppeId moves on,
@@ -682,7 +685,7 @@ namespace draneTix.Reports
                     this.Fields["bStandort_Zeile1"].Value = this.Fields["bStandort_Zeile1"].Value + ReportHelper.GetStringTrimmed(currentRow["Standort_Bemerkung"]);
                 }
 
-                this.Fields["bBelegMitarbeiter"].Value = this.Fields["bBelegMitarbeiter"].Value + " " + ReportHelper.GetStringTrimmed(currentRow["Bearbeiter"]);
+                this.Fields["bBelegMitarbeiter"].Value = " " + ReportHelper.GetStringTrimmed(currentRow["Bearbeiter"]);
 
                 // The head text comes from the document only when no cover sheet prints it.
                 if (!PrintJobSettings.Deckblattdrucken || !PrintJobSettings.DeckblattKopftext)
@@ -695,6 +698,10 @@ namespace draneTix.Reports
                 if (string.IsNullOrEmpty(ReportHelper.GetStringTrimmed(currentRow["Fusstext_as_Text"])))
                 {
                     this.rtbFuss.Visible = false;
+                }
+                else
+                {
+                    this.rtbFuss.Visible = true;
                 }
 
                 if (!string.IsNullOrEmpty(ReportHelper.GetStringTrimmed(currentRow["LZtext"])))
@@ -722,6 +729,8 @@ namespace draneTix.Reports
                     this.gfSepa.Visible = true;
                     this.lineSepa1.Visible = true;
                     this.lineSepa2.Visible = true;
+                    this.lblAbbuchungstext.Visible = true;
+                    this.lblSepaText.Visible = true;
                     this.lblAbbuchungstext.Text = ReportHelper.GetStringTrimmed(currentRow["AbbuchungstextOben"]);
                     this.lblSepaText.Text = ReportHelper.GetStringTrimmed(currentRow["AbbuchungstextUnten"]);
                 }
@@ -766,6 +775,8 @@ namespace draneTix.Reports
                 // Belegnummer auf jeder Seite drucken
                 if (PrintJobSettings.BelegnrOnEveryPage)
                 {
+                    int iZeilenende = this.tbxSeite.FormatString.IndexOf("\r\n");
+                    if (iZeilenende >= 0) this.tbxSeite.FormatString = this.tbxSeite.FormatString.Substring(0, iZeilenende);
                     this.tbxSeite.FormatString = this.tbxSeite.FormatString + "\r\n";
                     this.tbxSeite.FormatString = this.tbxSeite.FormatString + (this.Fields["bBelegArt"].Value).ToString();
                 }
@@ -785,6 +796,11 @@ namespace draneTix.Reports
                     this.tbZuschlag_label.Visible = false;
                     this.tbZuschlagBetrag.Visible = false;
                 }
+                else
+                {
+                    this.tbZuschlag_label.Visible = true;
+                    this.tbZuschlagBetrag.Visible = true;
+                }
                 
                 this.Fields["SummeGesamtNetto"].Value = Math.Round(ReportHelper.GetDecimalFromObject(currentRow["Errechnet_Gesamtpreis_netto"]), 2, MidpointRounding.AwayFromZero).ToString("N2") ;
                 this.Fields["SummeGesamtBrutto"].Value = Math.Round(ReportHelper.GetDecimalFromObject(currentRow["Errechnet_Gesamtpreis_brutto"]), 2, MidpointRounding.AwayFromZero).ToString("N2");
@@ -794,6 +810,7 @@ namespace draneTix.Reports
                 // only the signature image.
                 if (!string.IsNullOrEmpty(currentRow["Vortext_as_Text"].ToString()))
                 {
+                    this.ghKopfFuss.Visible = true;
                     if (PrintJobSettings.Unterschrift_Kopf && (!(currentRow["Unterschrift_Kopf"] == DBNull.Value)))
                     {
                         this.Fields["Unterschrift_Kopf"].Value = (Image)currentRow["Unterschrift_Kopf"];
@@ -858,15 +875,15 @@ namespace draneTix.Reports
                     if (!PrintJobSettings.LaengenDrucken || dAbschnittslaenge == decimal.Zero)
                     {
                         // The height changes relative to the current height, not the designer's
-                        // 0.831 in. Each call removes or adds 0.347 in (0.197 box plus 0.15 gap).
-                        // Hiding once from 0.831 gives 0.484 in.
-                        this.ghAbschnitt.Height = this.ghAbschnitt.Height - (this.txtAbschnittlaenge.Height + 0.15f);
+                        // 0.831 in. Each change of visibility removes or adds 0.347 in (0.197 box
+                        // plus 0.15 gap). Hiding once from 0.831 gives 0.484 in.
+                        if (this.txtAbschnittlaenge.Visible) this.ghAbschnitt.Height = this.ghAbschnitt.Height - (this.txtAbschnittlaenge.Height + 0.15f);
                         this.txtAbschnittlaenge.Visible = false;
                         this.label1.Visible = false;
                     }
                     else
                     {
-                        this.ghAbschnitt.Height = this.ghAbschnitt.Height + (this.txtAbschnittlaenge.Height + 0.15f);
+                        if (!this.txtAbschnittlaenge.Visible) this.ghAbschnitt.Height = this.ghAbschnitt.Height + (this.txtAbschnittlaenge.Height + 0.15f);
                         this.txtAbschnittlaenge.Visible = true;
                         this.label1.Visible = true;
                     }
@@ -973,7 +990,7 @@ namespace draneTix.Reports
             
             // Detail cells follow the header labels set in _fillBelegDaten, which overrides the
             // reset above for these two columns.
-            this.tbRabatt.Visible = this.lblRabatt.Visible;
+            this.tbRabatt.Visible = this.tbRabatt.Visible && this.lblRabatt.Visible;
             this.tbartikelMwst.Visible = this.lblmwst.Visible;
 
             this.tbRabatt.Left = this.lblRabatt.Left;
@@ -999,7 +1016,7 @@ namespace draneTix.Reports
             {
                 this.tbartikelEP.Visible = false;
                 this.tbartikelGP.Visible = false;
-                this.tbartikelMwst.Value = 19;
+                this.tbartikelMwst.Value = this.Fields["Steuersatz"].Value;
 
                 this.tbRabatt.Visible = false;
                 this.lblRabatt.Visible = false;
@@ -1092,6 +1109,7 @@ namespace draneTix.Reports
             // With no document discount, the discount and net-end rows are blanked so their
             // CanShrink boxes collapse. A discount of 5 prints as "5.00" (culture-formatted),
             // followed by the percent sign string and the RABATT text.
+            if (_endSummeLabelText == null) _endSummeLabelText = this.txtEndSummeLabel.Text;
             if (Convert.ToDecimal(this.Fields["FldRabatt"].Value) == decimal.Zero)
             {
                 this.txtRabattLabel.Text = "";
@@ -1102,6 +1120,7 @@ namespace draneTix.Reports
             else
             {
                 this.txtRabattLabel.Text = Convert.ToDecimal(this.Fields["FldRabatt"].Value).ToString("N2") + Language.getString("PROZENTZEICHEN") + " " + Language.getString("RABATT");
+                this.txtEndSummeLabel.Text = _endSummeLabelText;
             }
 
             bool bZuschlag;
