@@ -129,6 +129,11 @@ namespace draneTix.Reports
         /// </summary>
         private bool RabattVerstecken = false;
 
+        /// <summary>
+        /// Page number format as set in the designer; the document number is appended to it.
+        /// </summary>
+        private string _seiteFormatString = null;
+
         public sr_beleg_linien(DataSet daten)
         {
             InitializeComponent();
@@ -612,7 +617,7 @@ namespace draneTix.Reports
                 if (!String.IsNullOrEmpty(ReportHelper.GetStringTrimmed(row["Standort_Zeile3"]))) this.Fields["bStandort_Zeile1"].Value += ",";
                 this.Fields["bStandort_Zeile1"].Value += " " + ReportHelper.GetStringTrimmed(row["Standort_Zeile3"]);
 
-                this.Fields["bBelegMitarbeiter"].Value += " " + ReportHelper.GetStringTrimmed(row["Bearbeiter"]);
+                this.Fields["bBelegMitarbeiter"].Value = " " + ReportHelper.GetStringTrimmed(row["Bearbeiter"]);
                 this.Fields["Vortext"].Value = ReportHelper.GetStringTrimmed(row["Vortext"]);
                 this.Fields["Fusstext"].Value = ReportHelper.GetStringTrimmed(row["Fusstext"]);
                 if (!String.IsNullOrEmpty(ReportHelper.GetStringTrimmed(row["LZtext"])))
@@ -635,7 +640,8 @@ namespace draneTix.Reports
 
                 if (PrintJobSettings.BelegnrOnEveryPage == true)
                 {
-                    tbxSeite.FormatString = tbxSeite.FormatString + "\r\n" + (this.Fields["bBelegArt"].Value).ToString();
+                    if (_seiteFormatString == null) _seiteFormatString = tbxSeite.FormatString;
+                    tbxSeite.FormatString = _seiteFormatString + "\r\n" + (this.Fields["bBelegArt"].Value).ToString();
 
                 }
 
@@ -720,6 +726,13 @@ namespace draneTix.Reports
                     // hides the length row like a real zero.
                     String strLaenge = this.Fields["bgLaenge"].Value.ToString().Replace("m", "");
                     Decimal.TryParse(strLaenge, out tmpLaenge);
+
+                    if (!this.txtAbschnittlaenge.Visible)
+                    {
+                        this.ghAbschnitt.Height = this.ghAbschnitt.Height + (this.txtAbschnittlaenge.Height + 0.15f);
+                        this.txtAbschnittlaenge.Visible = true;
+                        this.label1.Visible = true;
+                    }
 
                     if(!PrintJobSettings.LaengenDrucken || tmpLaenge == 0)
                     {
@@ -837,7 +850,7 @@ namespace draneTix.Reports
             {
                 tbartikelEP.Visible = false;
                 tbartikelGP.Visible = false;
-                this.tbartikelMwst.Value = 19;
+                this.tbartikelMwst.Value = this.Fields["Steuersatz"].Value;
                 tbRabatt.Visible = false;
                 gfAbschnitt.Visible = false;
             }
