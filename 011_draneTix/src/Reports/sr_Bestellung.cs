@@ -132,9 +132,8 @@ namespace draneTix.Reports
 					this.Fields["field_LieferName"].Value = ReportHelper.GetStringTrimmed(row["Vorname"]) + " " + ReportHelper.GetStringTrimmed(row["Nachname"]);
 					this.Fields["field_LieferZusatz"].Value = ReportHelper.GetStringTrimmed(row["Zusatz"]);
 					this.Fields["field_LieferStrasse"].Value = ReportHelper.GetStringTrimmed(row["Strasse"]);
-					// This line shows Ort alone, while the other address blocks put Plz in front
-					// of it.
-					this.Fields["field_LieferOrt"].Value = ReportHelper.GetStringTrimmed(row["Ort"]);
+					// This line puts Plz in front of Ort, like the other address blocks.
+					this.Fields["field_LieferOrt"].Value = ReportHelper.GetStringTrimmed(row["Plz"]) + " " + ReportHelper.GetStringTrimmed(row["Ort"]);
 					
 					row = _dtSonstiges.Rows[0];
 					this.Fields["field_BestellNr"].Value = ReportHelper.GetStringTrimmed(row["BestellNr"]);
