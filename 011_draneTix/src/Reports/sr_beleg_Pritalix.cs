@@ -32,6 +32,8 @@ namespace draneTix.Reports
 		private decimal _dAbschnittNetto = 0.0M;
 		private string _strBelegart = "";
 		private bool RabattVerstecken = false;
+		private string _seiteFormatString = null;
+		private string _endSummeLabelText = null;
 		#endregion
 		
 		public sr_beleg_Pritalix(System.Data.DataSet daten)
@@ -438,6 +440,8 @@ namespace draneTix.Reports
 					this.gfSepa.Visible = true;
 					this.lineSepa1.Visible = true;
 					this.lineSepa2.Visible = true;
+					this.lblAbbuchungstext.Visible = true;
+					this.lblSepaText.Visible = true;
 					lblAbbuchungstext.Text = ReportHelper.GetStringTrimmed(row["AbbuchungstextOben"]);
 					lblSepaText.Text = ReportHelper.GetStringTrimmed(row["AbbuchungstextUnten"]);
 				}
@@ -476,7 +480,8 @@ namespace draneTix.Reports
 				if (Klassen.PrintJobSettings.BelegnrOnEveryPage)
 				{
 					// The Beleg type and number go on a new line under the page counter.
-					tbxSeite.FormatString += "\r\n";
+					if (_seiteFormatString == null) _seiteFormatString = tbxSeite.FormatString;
+					tbxSeite.FormatString = _seiteFormatString + "\r\n";
 					tbxSeite.FormatString += Fields["bBelegArt"].Value;
 				}
 				Fields["bBelegDatum"].Value = ReportHelper.GetDateTimeFromString(ReportHelper.GetString(row["BelegDatum"]));
@@ -510,6 +515,10 @@ namespace draneTix.Reports
 				if (string.IsNullOrEmpty(row["Vortext_as_Text"].ToString()))
 				{
 					this.ghKopfFuss.Visible = false;
+				}
+				else
+				{
+					this.ghKopfFuss.Visible = true;
 				}
 			}
 		}
@@ -639,6 +648,7 @@ namespace draneTix.Reports
         {
 			// Wenn der Rabatt der Abschnitts (Gruppen) und Belegfußrabatt Null ist
             // kann der Rabatt in der Summe ausgeblendet werden
+			if (_endSummeLabelText == null) _endSummeLabelText = txtEndSummeLabel.Text;
 			if (System.Convert.ToDecimal(this.Fields["FldRabatt"].Value) == 0)
 			{
 				txtRabattLabel.Text = "";
@@ -649,6 +659,7 @@ namespace draneTix.Reports
 			else
 			{
 				txtRabattLabel.Text = System.Convert.ToDecimal(this.Fields["FldRabatt"].Value).ToString("N2") + Klassen.Language.getString("PROZENTZEICHEN") + " " + Klassen.Language.getString("RABATT");
+				txtEndSummeLabel.Text = _endSummeLabelText;
 			}
 
 			decimal zuschlagberechnet = 0.0M;
@@ -659,6 +670,8 @@ namespace draneTix.Reports
 			bool zuschlageVorhanden = (zuschlagberechnet > 0.0M);
 			if (zuschlageVorhanden)
 			{
+				tbZuschlag_label.Visible = true;
+				tbZuschlagBetrag.Visible = !Klassen.PrintJobSettings.AusdruckOhnePreise;
 				lineVorGesamt.Location = new System.Drawing.PointF(this.tbZuschlag_label.Location.X, this.tbZuschlag_label.Location.Y + this.tbZuschlag_label.Height + 0.031F);
 				txtEndbetragLabel.Location = new System.Drawing.PointF(this.tbMwst1.Left, this.lineVorGesamt.Location.Y + this.lineVorGesamt.Height);
 				tbEndbetrag.Location = new System.Drawing.PointF(this.tbMwst.Left, this.lineVorGesamt.Location.Y + this.lineVorGesamt.Height);
