@@ -29,6 +29,7 @@ namespace draneTix.Reports
        private decimal _dAbschnittNetto = 0;
        string _strBelegart = "";
         private bool RabattVerstecken = false;
+        private string _seiteFormat = null;
 
         public sr_beleg_alternativ(DataSet daten)
         {
@@ -551,11 +552,13 @@ namespace draneTix.Reports
                     gfAbsender.Visible = true;
                 }
 
-                // Appends to the page-number format string for each document, so the text grows
-                // when several documents print in one run.
+                // Appends the document number to the original page-number format string for each
+                // document.
                 if (PrintJobSettings.BelegnrOnEveryPage)
                 {
-                    tbxSeite.FormatString += "\r\n";
+                    if (_seiteFormat == null)
+                        _seiteFormat = tbxSeite.FormatString;
+                    tbxSeite.FormatString = _seiteFormat + "\r\n";
                     tbxSeite.FormatString += this.Fields["bBelegArt"].Value.ToString();
                 }
 
@@ -863,6 +866,8 @@ namespace draneTix.Reports
             // under the VAT lines. The two underlines sit 0.031 in apart.
             if (mitZuschlag)
             {
+                tbZuschlag_label.Visible = true;
+                tbZuschlagBetrag.Visible = !PrintJobSettings.AusdruckOhnePreise;
                 lineVorGesamt.Location = new PointF(tbZuschlag_label.Location.X, tbZuschlag_label.Location.Y + tbZuschlag_label.Height + 0.031f);
                 txtEndbetragLabel.Location = new PointF(tbMwst1.Left, lineVorGesamt.Location.Y + lineVorGesamt.Height);
                 tbEndbetrag.Location = new PointF(tbMwst.Left, lineVorGesamt.Location.Y + lineVorGesamt.Height);
