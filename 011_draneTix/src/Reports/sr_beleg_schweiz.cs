@@ -28,6 +28,8 @@ namespace draneTix.Reports
         private decimal _dAbschnittNetto = 0;
         private String _strBelegart = "";
         private bool RabattVerstecken = false;
+        private String _seitenFormatString = null;
+        private String _endSummeLabelText = null;
 
         public sr_beleg_schweiz(DataSet daten)
         {
@@ -251,6 +253,7 @@ namespace draneTix.Reports
             {
                 String aktuelleBelegId = "";
                 String aktuelleBelegGruppeId = "";
+                bool bNeuerBeleg = false;
 
                 if (this.Fields.Contains("BelegId"))
                 {
@@ -296,6 +299,7 @@ namespace draneTix.Reports
                     _belegId = aktuelleBelegId;
                     _fillBelegDaten(_belegId);
                     listeMehrwertsteuer.Clear();
+                    bNeuerBeleg = true;
                     if (draneTix.Klassen.PrintJobSettings.AusdruckSeitenUmbruch_nach_Anschreiben)
                     {
                         this.ghAbschnitt.NewPage = NewPage.Before;
@@ -314,12 +318,14 @@ namespace draneTix.Reports
                     if (draneTix.Klassen.PrintJobSettings.AusdruckSeitenUmbruch_nach_Anschreiben)
                     {
 
-                        this.ghAbschnitt.NewPage = NewPage.None;
+                        if (!bNeuerBeleg)
+                            this.ghAbschnitt.NewPage = NewPage.None;
 
                     }
                     else
                     {
-                        this.ghAbschnitt.GroupKeepTogether = GroupKeepTogether.None;
+                        if (!bNeuerBeleg)
+                            this.ghAbschnitt.GroupKeepTogether = GroupKeepTogether.None;
 
                     }
 
@@ -527,8 +533,8 @@ namespace draneTix.Reports
                 }
                 this.Fields["bStandort_Zeile1"].Value += " " + ReportHelper.GetStringTrimmed(dr["Standort_Zeile3"]);
 
-                // This appends to whatever the field already holds and does not replace it.
-                this.Fields["bBelegMitarbeiter"].Value += " " + ReportHelper.GetStringTrimmed(dr["Bearbeiter"]);
+                // This replaces whatever the field held for a previous document.
+                this.Fields["bBelegMitarbeiter"].Value = " " + ReportHelper.GetStringTrimmed(dr["Bearbeiter"]);
 
 
 
@@ -544,6 +550,10 @@ namespace draneTix.Reports
 
                     this.rtbFuss.Visible = false;
 
+                }
+                else
+                {
+                    this.rtbFuss.Visible = true;
                 }
                 if (!String.IsNullOrEmpty(ReportHelper.GetStringTrimmed(dr["LZtext"])))
                 {
@@ -587,7 +597,9 @@ namespace draneTix.Reports
                 {
                     // The document type and number are added to the page-number format string,
                     // after a line break.
-                    this.tbxSeite.FormatString += "\r\n";
+                    if (_seitenFormatString == null)
+                        _seitenFormatString = this.tbxSeite.FormatString;
+                    this.tbxSeite.FormatString = _seitenFormatString + "\r\n";
                     this.tbxSeite.FormatString += this.Fields["bBelegArt"].Value;
                 }
 
@@ -607,6 +619,11 @@ namespace draneTix.Reports
                     this.tbZuschlag_label.Visible = false;
                     this.tbZuschlagBetrag.Visible = false;
                 }
+                else
+                {
+                    this.tbZuschlag_label.Visible = true;
+                    this.tbZuschlagBetrag.Visible = true;
+                }
                 // Swiss commercial rounding is applied before N2 formatting, so the printed totals
                 // are rounded to the Swiss step rather than only to two decimals.
                 this.Fields["SummeGesamtNetto"].Value = ReportHelper.SwissCommercialRound(ReportHelper.GetDecimalFromObject(dr["Errechnet_Gesamtpreis_netto"])).ToString("N2");
@@ -618,6 +635,7 @@ namespace draneTix.Reports
                 //bei gesetztem Parameter wird das Textbild angedruckt
                 if (!String.IsNullOrEmpty(dr["Vortext_as_Text"].ToString()))
                 {
+                    this.ghKopfFuss.Visible = true;
                     // The header signature appears only when a header text exists, the job setting
                     // allows it and the row holds an image. Without header text, the whole
                     // header-text section is hidden.
@@ -691,16 +709,18 @@ namespace draneTix.Reports
 
                     if ((draneTix.Klassen.PrintJobSettings.LaengenDrucken == false) || (Laenge == 0))
                     {
-                        // The header height is adjusted relative to its current value on every
-                        // group change. Each hide subtracts the textbox height plus 0.15 inch, and
-                        // each show adds the same amount back.
-                        this.ghAbschnitt.Height = this.ghAbschnitt.Height - this.txtAbschnittlaenge.Height - 0.15F;
+                        // The header height is adjusted relative to its current value whenever
+                        // the length line changes visibility. Each hide subtracts the textbox
+                        // height plus 0.15 inch, and each show adds the same amount back.
+                        if (this.txtAbschnittlaenge.Visible)
+                            this.ghAbschnitt.Height = this.ghAbschnitt.Height - this.txtAbschnittlaenge.Height - 0.15F;
                         this.txtAbschnittlaenge.Visible = false;
                         this.label1.Visible = false;
                     }
                     else
                     {
-                        this.ghAbschnitt.Height = this.ghAbschnitt.Height + this.txtAbschnittlaenge.Height + 0.15F;
+                        if (!this.txtAbschnittlaenge.Visible)
+                            this.ghAbschnitt.Height = this.ghAbschnitt.Height + this.txtAbschnittlaenge.Height + 0.15F;
                         this.txtAbschnittlaenge.Visible = true;
                         this.label1.Visible = true;
 
@@ -797,7 +817,7 @@ namespace draneTix.Reports
 
             // The row columns follow the visibility of the header labels, which _fillBelegDaten
             // set from the document flags.
-            this.tbRabatt.Visible = this.lblRabatt.Visible;
+            this.tbRabatt.Visible = this.tbRabatt.Visible && this.lblRabatt.Visible;
             this.tbartikelMwst.Visible = this.lblmwst.Visible;
 
             this.tbRabatt.Left = this.lblRabatt.Left;
@@ -823,7 +843,7 @@ namespace draneTix.Reports
             {
                 this.tbartikelEP.Visible = false;
                 this.tbartikelGP.Visible = false;
-                this.tbartikelMwst.Value = 07.70;
+                this.tbartikelMwst.Value = this.Fields["Steuersatz"].Value;
                 this.tbRabatt.Visible = false;
                 this.gfAbschnitt.Visible = false;
             }
@@ -898,6 +918,8 @@ namespace draneTix.Reports
         /// </summary>
         private void gfEmpfaenger_Format(object sender, EventArgs e)
         {
+            if (_endSummeLabelText == null)
+                _endSummeLabelText = txtEndSummeLabel.Text;
             if (Convert.ToDecimal(this.Fields["FldRabatt"].Value) == 0)
             {
                 txtRabattLabel.Text = "";
@@ -909,7 +931,7 @@ namespace draneTix.Reports
             else
             {
                 txtRabattLabel.Text = Convert.ToDecimal(this.Fields["FldRabatt"].Value).ToString("N2") + draneTix.Klassen.Language.getString("PROZENTZEICHEN") + " " + draneTix.Klassen.Language.getString("RABATT");
-
+                txtEndSummeLabel.Text = _endSummeLabelText;
             }
             // Positions are chained from top to bottom: separator, grand-total label and amount,
             // then a double underline 0.031 inch apart. The separator goes under the surcharge
