@@ -67,8 +67,9 @@ namespace draneTix.Reports
             txtCALBELOR.DataField = "calbelor";
             txtBSMzustaendig.DataField = "calbelor_zustaendig";
 
-            // Both boxes of each JA/Nein pair read the same column. The same holds for the
-            // salutation controls below, which all read one column.
+            // Both boxes of each JA/Nein pair read the same column; detail_Format then ticks the
+            // Nein box only for a given answer that is not yes. The salutation controls below all
+            // read one column.
             chxProspektJA.DataField = "prospekte";
             chxProspektNEIN.DataField = "prospekte";
 
@@ -106,6 +107,18 @@ namespace draneTix.Reports
         private void sr_formularKopf_ReportStart(object sender, EventArgs e)
         {
 
+        }
+
+        private void detail_Format(object sender, EventArgs e)
+        {
+            chxProspektNEIN.Checked = istNein(chxProspektJA, "prospekte");
+            chxBaugenehmigungNEIN.Checked = istNein(chxBaugenehmigungJA, "baugenehmigung");
+            chxAngebotNEIN.Checked = istNein(chxAngebotJA, "angebot");
+        }
+
+        private bool istNein(CheckBox ja, string feld)
+        {
+            return !ja.Checked && Fields.Contains(feld) && !string.IsNullOrEmpty(ReportHelper.GetStringTrimmed(Fields[feld].Value));
         }
 
         /// <summary>
@@ -1002,6 +1015,7 @@ namespace draneTix.Reports
             StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
             ReportStart += new System.EventHandler(sr_formularKopf_ReportStart);
             DataInitialize += new System.EventHandler(sr_formularKopf_DataInitialize);
+            detail.Format += new System.EventHandler(detail_Format);
             ((System.ComponentModel.ISupportInitialize)picLogo).EndInit();
             ((System.ComponentModel.ISupportInitialize)lblMitarbeiter).EndInit();
             ((System.ComponentModel.ISupportInitialize)lblProspekte).EndInit();
