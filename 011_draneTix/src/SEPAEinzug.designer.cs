@@ -183,13 +183,13 @@ namespace draneTix
             string strIban = dtEmpfaenger.Rows[0]["IBAN"].ToString();
             if(strIban.Length < 22)
             {
-                strIban = strIban.PadRight(22, '0');
+                strIban = strIban.PadRight(22, ' ');
             }
             this.fillFieldsIban(strIban);
             string strBic = dtEmpfaenger.Rows[0]["BIC"].ToString();
             if (strBic.Length < 11)
             {
-                strBic = strBic.PadRight(11, '0');
+                strBic = strBic.PadRight(11, ' ');
             }
             this.fillFieldsBic(strBic);
             this.Fields["fldBank"].Value = dtEmpfaenger.Rows[0]["BANKNAME"].ToString();
