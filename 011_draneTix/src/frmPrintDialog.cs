@@ -921,7 +921,7 @@ namespace draneTix
             }
 
 
-            if (kopien > 1)
+            if (kopien > 1 && _sectionDoc != null)
             {
                 // Index 0 is the "Sortiert" entry, which prints 1;2;3 per copy. Any other index
                 // prints each page repeatedly.
@@ -1029,7 +1029,7 @@ namespace draneTix
             // rebuilds the report with fresh margins. Page range and copies are applied last, to
             // whichever document results. The flag is cleared afterwards so later calls reuse the
             // same document.
-            if (_printerChanged)
+            if (_printerChanged || _sectionDoc == null)
             {
                 _readMargins(true);
                 _loadData();
@@ -1523,6 +1523,7 @@ namespace draneTix
         {
             // The end page must lie between vonSeite and the page count. Anything else, including
             // unparsable text, becomes the last page.
+            if (_sectionDoc == null) return;
             if (!int.TryParse(txtBis.Text, out bisSeite))
             {
                 bisSeite = _sectionDoc.Pages.Count;
