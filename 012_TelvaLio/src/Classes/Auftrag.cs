@@ -1122,11 +1122,12 @@ namespace TelvaLio.Classes
                     bool success_UploadFile = true;
                     foreach (FileInfo fileInfo in conv.Containers.Select(x => x.Value).ToList())
                     {
-                        // Losing the connection returns at once. The jobs are then not saved and
-                        // the temp folder and containers are not deleted.
+                        // Losing the connection stops the upload loop. The jobs are still saved
+                        // and the temp folder and containers are deleted.
                         if (!Tools.IsConnectedToInternet())
                         {
-                            return false;
+                            success = false;
+                            break;
                         }
                         success_UploadFile = dPUploader.UploadFile(fileInfo);
                         // The overall result is true only if every container uploaded.
@@ -1275,11 +1276,12 @@ namespace TelvaLio.Classes
                     bool success_upload = true;
                     foreach (FileInfo fileInfo in conv.Containers.Select(x => x.Value).ToList())
                     {
-                        // Same as the DP upload: without a connection the method returns before
-                        // saving and cleanup.
+                        // Same as the DP upload: without a connection the upload loop stops, and
+                        // saving and cleanup still run.
                         if (!Tools.IsConnectedToInternet())
                         {
-                            return false;
+                            success = false;
+                            break;
                         }
                         success_upload = ricohUploader.UploadFile(fileInfo);
                         success &= success_upload;
