@@ -190,24 +190,25 @@ namespace TelvaLio.Classes.Dienstleister.DP
         /// <returns></returns>
         public bool ZipFiles()
         {
-            // The result reflects only the last archive written. A simplex failure is hidden when
-            // duplex follows and succeeds.
+            // The result is true only when every archive written succeeded. A simplex failure
+            // stays reported even when duplex follows and succeeds.
             bool result = false;
+            bool simplexOk = true;
 
             // Direkt nach dem Konvertieren wird für die Dateien das ZIP-Archive erstellt.
-            if (Containers.ContainsKey("simplex"))
+            if (Containers.ContainsKey("simplex") && ZIPContainers != null && ZIPContainers.ContainsKey(Containers["simplex"]))
             {
                 FileInfo simplexZip = Containers["simplex"];
-                // This indexer throws if a container was announced but no order was ever added to
-                // it.
+                // A container that was announced but never received an order is skipped.
                 result = EltavanZip.ZipFiles(simplexZip.FullName, ZIPContainers[simplexZip], 5);
+                simplexOk = result;
             }
 
             // Direkt nach dem Konvertieren wird für die Dateien das ZIP-Archive erstellt.
-            if (Containers.ContainsKey("duplex"))
+            if (Containers.ContainsKey("duplex") && ZIPContainers != null && ZIPContainers.ContainsKey(Containers["duplex"]))
             {
                 FileInfo duplexZip = Containers["duplex"];
-                result = EltavanZip.ZipFiles(duplexZip.FullName, ZIPContainers[duplexZip], 5);
+                result = EltavanZip.ZipFiles(duplexZip.FullName, ZIPContainers[duplexZip], 5) && simplexOk;
             }
 
             return result;
