@@ -419,7 +419,7 @@ namespace TelvaLio.Classes
             if (query == null)
                 query = new Query { SqlQuery = mainSqlSelect };
             else
-                query = new Query { SqlQuery = mainSqlSelect + query.SqlQuery };
+                query = new Query { SqlQuery = mainSqlSelect + query.SqlQuery, Parameters = query.Parameters };
 
             List<FehlerAuftrag> resultAuftrag = new List<FehlerAuftrag>();
 
