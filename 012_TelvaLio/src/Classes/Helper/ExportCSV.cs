@@ -58,7 +58,7 @@ namespace TelvaLio.Classes.Helper
             {
                 // The separator is added before every value after the first, so a null value still
                 // yields an empty column and the column count stays aligned.
-                if ( sb.Length > 0 )
+                if ( Array.IndexOf( prop, pi ) > 0 )
                     sb.Append( separator );
 
                 // Values are written unquoted; a value containing the separator or a line break
@@ -76,7 +76,7 @@ namespace TelvaLio.Classes.Helper
             StringBuilder sb = new StringBuilder();
             foreach ( FieldInfo fi in field )
             {
-                if ( sb.Length > 0 )
+                if ( Array.IndexOf( field, fi ) > 0 )
                     sb.Append( separator );
 
                 var valueString = fi.GetValue( o );
