@@ -441,9 +441,9 @@ namespace TelvaLio.Classes.Helper
             // "UK" is not a key in the table, so it is mapped to "GB".
             if (kennzeichen.ToUpper().Equals("UK"))
                 kennzeichen = "GB";
-            // The lookup is case-sensitive. "DE" is found, but "de" gives an empty result,
-            // although "d" and "uk" are mapped above.
-            if (!LaenderCodes.TryGetValue(kennzeichen, out result))
+            // The code is upper-cased for the lookup, so "de" finds "DE" just as "d" and "uk" are
+            // mapped above.
+            if (!LaenderCodes.TryGetValue(kennzeichen.ToUpperInvariant(), out result))
                 result = new LaenderCode();
 
             return result;
