@@ -809,7 +809,7 @@ namespace TelvaLio.Classes
 
             sqlParameters.Add(new SQLiteParameter() { ParameterName = "@Name", Value = auftrag.Name });
             sqlParameters.Add(new SQLiteParameter() { ParameterName = "@Zusatz", Value = auftrag.Zusatz });
-            sqlParameters.Add(new SQLiteParameter() { ParameterName = "@Strasse", Value = auftrag.Strasse });
+            sqlParameters.Add(new SQLiteParameter() { ParameterName = "@Strasse", Value = string.IsNullOrEmpty(auftrag.Hausnummer) ? auftrag.Strasse : string.Format("{0} {1}", auftrag.Strasse, auftrag.Hausnummer) });
             sqlParameters.Add(new SQLiteParameter() { ParameterName = "@Plz", Value = auftrag.Plz });
             sqlParameters.Add(new SQLiteParameter() { ParameterName = "@Ort", Value = auftrag.Ort });
 
