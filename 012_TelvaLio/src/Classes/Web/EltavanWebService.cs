@@ -304,7 +304,7 @@ namespace TelvaLio.Classes.Web
             EltavanWebUserJobInfo result = null;
             try
             {
-                if (answer.data != null)
+                if (answer.data != null && !answer.error)
                 {
                     var javaScriptSerializer = new JavaScriptSerializer();
                     string dataString = javaScriptSerializer.Serialize(answer.data);
@@ -322,7 +322,7 @@ namespace TelvaLio.Classes.Web
             Preis.ObdeNix result = null;
             try
             {
-                if (answer.data != null)
+                if (answer.data != null && !answer.error)
                 {
                     var javaScriptSerializer = new JavaScriptSerializer();
                     string dataString = javaScriptSerializer.Serialize(answer.data);
@@ -340,7 +340,7 @@ namespace TelvaLio.Classes.Web
             EltavanWebInfo result = null;
             try
             {
-                if (answer.data != null)
+                if (answer.data != null && !answer.error)
                 {
                     var javaScriptSerializer = new JavaScriptSerializer();
                     string dataString = javaScriptSerializer.Serialize(answer.data);
@@ -358,7 +358,7 @@ namespace TelvaLio.Classes.Web
             EltavanWebUserStats result = null;
             try
             {
-                if (answer.data != null)
+                if (answer.data != null && !answer.error)
                 {
                     var javaScriptSerializer = new JavaScriptSerializer();
                     string dataString = javaScriptSerializer.Serialize(answer.data);
