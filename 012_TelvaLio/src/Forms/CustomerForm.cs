@@ -173,14 +173,17 @@ namespace TelvaLio.Forms
                 string saveFile = Path.Combine(fldDlg.SelectedPath, string.Format("{0}_{1}.CSV", "ExportPostservice", statistikZeitraum.ToString("yyyyMM")));
                 try
                 {
-                    // Any failure while building or writing the file is swallowed; the user gets
-                    // no message and no file.
+                    // Any failure while building or writing the file is reported to the user.
                     StringBuilder data = ExportCSV.ToCSV(";", itemCollection);
                     File.WriteAllText(saveFile, data.ToString());
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    using (MessageForm mf = new MessageForm())
+                    {
+                        mf.Show("Der Export ist fehlgeschlagen: " + ex.Message, "Statistik",
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
 
