@@ -63,7 +63,7 @@ namespace TelvaLio.Forms
 
         private void saveButton_Click(object sender, EventArgs e)
         {
-            if (_neuerAuftrag == null && !_neuerAuftrag.IsModified)
+            if (_neuerAuftrag == null)
                 return;
 
             string errorString = string.Empty;
