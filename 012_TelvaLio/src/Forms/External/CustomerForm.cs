@@ -153,9 +153,12 @@ namespace TelvaLio.Forms.External
                     StringBuilder sb = ExportCSV.ToCSV(";", vals);
                     System.IO.File.WriteAllText(filePath, sb.ToString());                    
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    using (MessageForm frmMessage = new MessageForm())
+                    {
+                        frmMessage.Show("Die Datei konnte nicht exportiert werden: " + ex.Message, "Statistik", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
         }
