@@ -538,13 +538,16 @@ namespace TelvaLio.Forms
 
                    if (doc.IsSortable)
                    {
-                       listDokumente.RemoveAt(e.RowIndex);
-                       listDokumente.Insert(e.RowIndex - 1, doc);
+                       if (listDokumente[e.RowIndex - 1].IsSortable)
+                       {
+                           listDokumente.RemoveAt(e.RowIndex);
+                           listDokumente.Insert(e.RowIndex - 1, doc);
 
-                       selectRowIndex = e.RowIndex - 1;
-                       firstRowIndex--;
+                           selectRowIndex = e.RowIndex - 1;
+                           firstRowIndex--;
 
-                       sortable = true;
+                           sortable = true;
+                       }
                    }
                    else
                    {
@@ -1222,7 +1225,7 @@ namespace TelvaLio.Forms
             {
                 if (filterList.Count > 0)
                 {
-                    q.SqlQuery += " AND " + string.Join(" OR ", searchList.ToArray());
+                    q.SqlQuery += " AND (" + string.Join(" OR ", searchList.ToArray()) + ")";
                 }
                 else
                 {
@@ -1474,6 +1477,7 @@ namespace TelvaLio.Forms
                 this.InternetConnectionPictureBox.Image = PostserviceResource.send_fail_org;
 
                 // Wenn wir offline sind immer alle Buttons disablen!
+                canUpload = false;
                 validateSendButtons(false);
             }
         }
@@ -1495,10 +1499,11 @@ namespace TelvaLio.Forms
         {
             bool sendActive = active;
 
-            // Passing true does not force the buttons on. Missing send permission or a version
-            // mismatch always keep them disabled.
+            // Passing true does not force the buttons on. Missing send permission, a version
+            // mismatch, or sending not being allowed or possible always keep them disabled.
             if (!Settings.PostserviceKunde.UserCanSendJobs) { sendActive = false; }
             else if (olderVersion) { sendActive = false; }
+            else if (!canUpload) { sendActive = false; }
 
             // Nur send_sized_button
             if (onlySendSizedButton) 
