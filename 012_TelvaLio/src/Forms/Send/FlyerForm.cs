@@ -81,13 +81,13 @@ namespace TelvaLio.Forms.Send
                 base.DialogResult = dialogResult;
                 return;
             }
-            // Each order's result replaces the previous one, so the final result is the one from
-            // the last order that has documents.
+            // An OK from any order with documents is kept, so the final result is OK when any
+            // order gained a flyer.
             foreach (Auftrag auftrag in this._list)
             {
                 if (auftrag.Dokumente != null && auftrag.Dokumente.Count > 0)
                 {
-                    dialogResult = this.AddSelectedFlyerToAuftrag(auftrag.ID, auftrag.Dokumente, selectedFlyer);
+                    dialogResult = this.AddSelectedFlyerToAuftrag(auftrag.ID, auftrag.Dokumente, selectedFlyer) == DialogResult.OK ? DialogResult.OK : dialogResult;
                 }
             }
             if (dialogResult != DialogResult.Abort)
@@ -292,7 +292,10 @@ namespace TelvaLio.Forms.Send
             }
             if (File.Exists(text))
             {
-                image = Image.FromFile(text).GetThumbnailImage(160, 226, null, IntPtr.Zero);
+                using (Image fullImage = Image.FromFile(text))
+                {
+                    image = fullImage.GetThumbnailImage(160, 226, null, IntPtr.Zero);
+                }
             }
             if (image != null)
             {
