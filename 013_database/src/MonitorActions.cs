@@ -241,7 +241,7 @@ namespace database
         /// Two passes fix the order. Every local change event is delivered before any insert/delete
         /// event, whatever their order in the list. The global import notice comes last and only
         /// for a non-empty list. An exception from any handler stops the remaining deliveries and
-        /// the notice, and it is swallowed.
+        /// the notice, and it is passed on to the caller.
         /// </summary>
         public void doLocalChangesFromNetwork(List<EventArgs> localChangesToDo)
         {
@@ -270,6 +270,7 @@ namespace database
             }
             catch (Exception)
             {
+                throw;
             }
         }
         
