@@ -174,13 +174,16 @@ namespace database
         /// </summary>
         public void removeItemSilent(T item)
         {
-            try
+            lock (liste)
             {
-                liste.Remove(item);
-                RaiseItemRemovedFromList(item, true);
-            }
-            catch (System.Exception)
-            {
+                try
+                {
+                    liste.Remove(item);
+                    RaiseItemRemovedFromList(item, true);
+                }
+                catch (System.Exception)
+                {
+                }
             }
         }
         /// <summary>
