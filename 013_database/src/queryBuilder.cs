@@ -822,8 +822,8 @@ namespace database
 
                     tempCmd = "";
                     tempCmd += buildIfExistsBegin(dbname, "RDB$TRIGGERS", "RDB$TRIGGER_NAME", "createtrigger");
-                    // The trigger assumes the key column is named ID, whatever primaryKey says.
-                    tempCmd += "'CREATE TRIGGER BIT_" + dbname + " FOR " + dbname + " ACTIVE BEFORE INSERT POSITION 0 AS BEGIN if (NEW.ID is NULL) then NEW.ID = GEN_ID(GEN_" + dbname + @"_ID, 1); END';";
+                    // The trigger fills the key column named by primaryKey.
+                    tempCmd += "'CREATE TRIGGER BIT_" + dbname + " FOR " + dbname + " ACTIVE BEFORE INSERT POSITION 0 AS BEGIN if (NEW." + dbPrimaryKey + " is NULL) then NEW." + dbPrimaryKey + " = GEN_ID(GEN_" + dbname + @"_ID, 1); END';";
                     tempCmd += buildIfExistsEnd();
 
                     sdb.theDatabase.Instance.ExecuteNonQuery(tempCmd);
