@@ -59,6 +59,7 @@ namespace FileUploader
 					if(files.Count < 1)
 					{
 					OnProgress("Keine Dateien zum Hochladen gewählt",100);
+					aktiv = false;
 					return;
 					}
 
@@ -245,9 +246,9 @@ namespace FileUploader
 //gebe erhaltenen Wert im erg zurück
                     string responseText = streamReader.ReadToEnd();
 						erg = responseText;
+					string statusret=webResponse.StatusCode.ToString();
 						webResponse.Close();
 
-					string statusret=webResponse.StatusCode.ToString();
 					// HttpStatusCode.OK prints as "OK". Any other status counts as an error, but
 					// erg still holds the reply body.
 					if(statusret == "OK" || statusret == "ok")
