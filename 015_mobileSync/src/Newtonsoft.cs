@@ -21,7 +21,7 @@ namespace mobileSync
                 // Byte-array columns of the table "formulare" (any letter case) are written as
                 // UTF-8 text instead of the serializer's default form. This depends on the
                 // DataTable's TableName being set.
-                if (column.DataType == typeof(byte[]) && dr.Table.TableName.ToLower()== "formulare")
+                if (column.DataType == typeof(byte[]) && dr.Table.TableName.ToLower()== "formulare" && !dr.IsNull(column))
                 {
                     UTF8Encoding enc = new UTF8Encoding();
                     string content = enc.GetString((byte[])dr[column]);
