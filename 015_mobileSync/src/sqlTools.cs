@@ -150,7 +150,12 @@ namespace mobileSync
             {
                 if (r["TABLE_NAME"].ToString() == tablename)
                 {
-                    if (r["INDEX_NAME"].ToString() != "PRIMARY")
+                    if (r["INDEX_NAME"].ToString() != "PRIMARY" && r["INDEX_NAME"].ToString() == indexname && ml.Count > 0)
+                    {
+                        indexdef = indexdef.Substring(0, indexdef.Length - 1) + ", " + r["COLUMN_NAME"].ToString() + ")";
+                        ml[ml.Count - 1] = indexdef;
+                    }
+                    else if (r["INDEX_NAME"].ToString() != "PRIMARY")
                     {
                         indexname = r["INDEX_NAME"].ToString();
                         indexdef = "CREATE INDEX [" + indexname + "] ON [" + r["TABLE_NAME"].ToString() + "] (" + r["COLUMN_NAME"].ToString() + ")";
@@ -197,10 +202,10 @@ namespace mobileSync
             DataTable schemaTable = con.GetSchema("Columns", restrictions);
             foreach (DataRow r in schemaTable.Rows)
             {
-                bool bres = (bool)r.ItemArray[27];
+                bool bres = r["COLUMN_KEY"].ToString().ToLower() == "pri";
                 if (bres)
                 {
-                    rc_column_name = r.ItemArray[3].ToString();
+                    rc_column_name = r["COLUMN_NAME"].ToString();
                 }
             }
             return rc_column_name;
