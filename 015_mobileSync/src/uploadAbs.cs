@@ -37,7 +37,7 @@ namespace mobileSync
                 JSon = ByteArrayToString(bytes);
                 try
                 {
-                    Regex reg = new Regex("[0-9]");
+                    Regex reg = new Regex("-?[0-9]+");
                     Match match = reg.Match(JSon);
                     if (match.Success)
                     {
