@@ -228,7 +228,7 @@ namespace imageHelper
 
         public static byte[] imageToByteArray(Image imageIn, System.Drawing.Imaging.ImageFormat imgFormat = null)
         {
-            // The detected format is stored in imgFormat, but the Save call below always writes
+            // The detected format is stored in imgFormat; a format with no encoder is written as
             // JPEG.
             if (imgFormat == null && imageIn != null)
                 imgFormat = GetImageFormat(imageIn); 
@@ -239,7 +239,9 @@ namespace imageHelper
                 byte[] return_byte = null;
                 using (MemoryStream ms = new MemoryStream())
                 {
-                    imageIn.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    if (imgFormat == null || Array.Find(ImageCodecInfo.GetImageEncoders(), c => c.FormatID == imgFormat.Guid) == null)
+                        imgFormat = System.Drawing.Imaging.ImageFormat.Jpeg;
+                    imageIn.Save(ms, imgFormat);
                     return_byte = ms.ToArray();
                     ms.Flush();
                     ms.Close();
