@@ -82,7 +82,7 @@ namespace WelretixAgzess
             for (int i = 0; i < properties.Count; i++)
             {
                 PropertyDescriptor prop = properties[i];
-                table.Columns.Add(prop.Name, prop.PropertyType);
+                table.Columns.Add(prop.Name, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType);
             }
             // One buffer serves every row. It is fully refilled for each item before the row is
             // added.
