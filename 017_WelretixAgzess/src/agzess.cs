@@ -1029,7 +1029,7 @@ namespace WelretixAgzess {
             string sql = "";
             try {
                 MainSettings.dbsettings.strAdressDatabase = "BUCHHALTUNG.MDB";
-                sql = "UPDATE OPBuch SET OpBuchStatus = 4 WHERE (Eingangsbetrag + Teilbetrag1 + Teilbetrag2 + Teilbetrag3 + Teilbetrag4)>0.00";
+                sql = "UPDATE OPBuch SET OpBuchStatus = 4 WHERE (Iif(IsNull(Eingangsbetrag), 0, Eingangsbetrag) + Teilbetrag1 + Teilbetrag2 + Teilbetrag3 + Teilbetrag4)>0.00";
                 MainSettings.theDatabase.Instance.ExecuteNonQuery(sql);
             } catch (Exception e) {
                 statusError.Add("error", e.Message);
