@@ -126,7 +126,10 @@ namespace IxroTec {
 		}
 
 		public override string ToString() {
-			// Requires Adresse to be set; the parameterless constructor leaves it null.
+			// Adresse may be null; the parameterless constructor leaves it null.
+			if (this.Adresse == null) {
+				return Name + " ";
+			}
 			return Name + " " + this.Adresse.Strasse;
 		}      
 
