@@ -20,9 +20,9 @@ namespace IxroTec
                 if (value != this._bestand)
                 {
                     this._bestand = value;
-                    // The notification name differs from the property name, so bindings to
-                    // "bestand" will not see this change.
-                    OnPropertyChanged("Betrag");
+                    // The notification name matches the property name, so bindings to
+                    // "bestand" see this change.
+                    OnPropertyChanged("bestand");
                 }
             }
         }
@@ -38,8 +38,8 @@ namespace IxroTec
                 if (value != _datum)
                 {
                     _datum = value;
-                    // Raised as "Datum", not "datum"; listeners must match this exact spelling.
-                    OnPropertyChanged("Datum");
+                    // Raised as "datum", the property name; listeners must match this exact spelling.
+                    OnPropertyChanged("datum");
                 }
             }
         }
