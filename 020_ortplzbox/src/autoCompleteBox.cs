@@ -19,6 +19,7 @@ namespace ortplzbox {
 
         private int selected = -1;     //Welcher Eintrag ist gerade ausgewählt?
         private int inList = 0;        //Wie viele Einträge können aktuell angezeigt werden
+        private int perPage = 0;       //Wie viele Einträge passen auf eine volle Seite
 
         private int page = 1;          //Auf welcher Seite des Vorschlags ist die Liste gerade?
         private int pages = 0;         //Wie viele Seiten gibt es in vorschlagsliste?
@@ -51,9 +52,9 @@ namespace ortplzbox {
                     //zum letzten Element
                     if (page > 1) {
                         // On a later page, the last entry of the previous page is selected. This
-                        // uses the entry count of the page shown now, and the page change below
+                        // uses the entry count of a full page, and the page change below
                         // redraws it.
-                        selected = inList - 1;
+                        selected = perPage - 1;
                     } else {
                         // This is reached only on page 1 when nothing was selected. -1 minus one
                         // gives -2, which skips the first check, so selection lands on entry 0 and
@@ -131,6 +132,7 @@ namespace ortplzbox {
         public void reset(string _suche) {
             suche = _suche;
             selected = -1;
+            page = 1;
             // The matches must be computed before addOrte, which only pages through aktOrte.
             aktOrte = getVorschlag(suche);
             addOrte();
@@ -247,7 +249,12 @@ namespace ortplzbox {
             this.SuspendLayout();
 
             // This removes the labels of the previous page together with their arrow buttons.
+            Control[] alteControls = new Control[this.Controls.Count];
+            this.Controls.CopyTo(alteControls, 0);
             this.Controls.Clear();
+            foreach (Control alt in alteControls) {
+                alt.Dispose();
+            }
 
             
             //Zähler wie viele eingetragen wurden
@@ -255,15 +262,15 @@ namespace ortplzbox {
 
             //Wo platziert sich das Label vertikal, wieviel abstand ist dazwischen
             int top = 1;
-            // The start index von below uses inList from the previous drawing, so it must be
-            // computed before inList is reset to zero. With 4 per page, page 3 starts at match 8.
+            // The start index von below uses perPage, the number of entries a full page holds.
+            // With 4 per page, page 3 starts at match 8.
             int height = 0;
 
             //Jeder wievielte Eintrag zum anzeigen ist das gerade
             int j = 0;
 
             //Wo fängt die Liste ab
-            int von = (page - 1) * inList;
+            int von = (page - 1) * perPage;
 
             //Sind wir durch die Suche schon hinaus gelaufen, DANN STOP
             Boolean stop = false;
@@ -389,11 +396,13 @@ namespace ortplzbox {
                 j++;
             }
 
+            if (stop || page == 1) { perPage = inList; }
+
             //Pages berechen, wie viele Seiten sind notwendig mit den eingetragenen Einträgen
-            if (aktOrte.Count > 0 && inList > 0) {
-                // Pages are derived from the entry count of this page, so 45 matches with 20 shown
-                // make 3 pages.
-                pages = (int)Math.Ceiling((double)aktOrte.Count / (double)inList);
+            if (aktOrte.Count > 0 && perPage > 0) {
+                // Pages are derived from the entry count of a full page, so 45 matches with 20 per
+                // page make 3 pages.
+                pages = (int)Math.Ceiling((double)aktOrte.Count / (double)perPage);
             } else {
                 // No matches, or no room for a label, gives 0 pages.
                 pages = 0;
@@ -570,14 +579,15 @@ namespace ortplzbox {
         /// Zeichne Rechteck um die Vorschlagsliste zum schönen abgrenzen /sichtbar machen
         /// </summary>
         private void drawRect() {
-            Graphics g = this.CreateGraphics();
-            Pen p = new Pen(SystemColors.ControlDark, 1);
-            Rectangle rect = this.ClientRectangle;
-            // DrawRectangle with a 1-pixel pen covers Width + 1 pixels, so one is subtracted to
-            // keep the right and bottom edges inside the client area.
-            rect.Width = rect.Width - 1;
-            rect.Height = rect.Height - 1;
-            g.DrawRectangle(p, rect);
+            using (Graphics g = this.CreateGraphics())
+            using (Pen p = new Pen(SystemColors.ControlDark, 1)) {
+                Rectangle rect = this.ClientRectangle;
+                // DrawRectangle with a 1-pixel pen covers Width + 1 pixels, so one is subtracted to
+                // keep the right and bottom edges inside the client area.
+                rect.Width = rect.Width - 1;
+                rect.Height = rect.Height - 1;
+                g.DrawRectangle(p, rect);
+            }
 
         }
 
