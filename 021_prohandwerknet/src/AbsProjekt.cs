@@ -217,9 +217,8 @@ namespace pro.handwerk.net
                 Id = 0;
                 if (row.Table.Columns.Contains("InterneNr") && !(row["InterneNr"] is DBNull))
                 {
-                    // Reads GrNr without a column or DBNull check, so a row with InterneNr but no
-                    // GrNr throws here.
-                    ProjektName = getProjektNameFromKnr((string)row["InterneNr"], (string)row["GrNr"]);
+                    // A missing or NULL GrNr counts as an empty string.
+                    ProjektName = getProjektNameFromKnr((string)row["InterneNr"], row.Table.Columns.Contains("GrNr") && !(row["GrNr"] is DBNull) ? (string)row["GrNr"] : "");
                 }
                 else
                     ProjektName = "";
@@ -252,9 +251,11 @@ namespace pro.handwerk.net
 
                 status = projektStatus.Neu;
                 Bearbeiter = "";
-                // Unguarded, so it needs InterneNr with at least 5 characters and a string GrNr,
-                // otherwise it throws. Example: InterneNr "12345X" with GrNr "7" gives "123457".
-                ProjektNummer = ((string)row["InterneNr"]).Substring(0, 5) + (string)row["GrNr"];
+                // Uses at most the first 5 characters of InterneNr; a missing or NULL InterneNr or
+                // GrNr counts as empty. Example: InterneNr "12345X" with GrNr "7" gives "123457".
+                string interneNr = row.Table.Columns.Contains("InterneNr") && !(row["InterneNr"] is DBNull) ? (string)row["InterneNr"] : "";
+                string grNr = row.Table.Columns.Contains("GrNr") && !(row["GrNr"] is DBNull) ? (string)row["GrNr"] : "";
+                ProjektNummer = interneNr.Substring(0, Math.Min(5, interneNr.Length)) + grNr;
             }
         
         }
