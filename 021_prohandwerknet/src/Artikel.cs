@@ -87,10 +87,10 @@ namespace pro.handwerk.net
                 if ((object)value != (object)_lieferant)
                 {
                     _lieferant = value;
-                    // Keeps LieferantId in step with the object; assigning null throws here
-                    // because of the .Id access. The lieferantId field is written directly, so no
+                    // Keeps LieferantId in step with the object; assigning null sets it to 0.
+                    // The lieferantId field is written directly, so no
                     // LieferantId change notification is raised.
-                    this.lieferantId = _lieferant.Id;
+                    this.lieferantId = _lieferant != null ? _lieferant.Id : 0;
                     OnPropertyChanged("Lieferant");
                 }
 
@@ -1183,15 +1183,15 @@ namespace pro.handwerk.net
                     Langtext = "";
                 }
 
-                // Appends ZUSATZ1 to the Langtext built above; a missing ZUSATZ1 clears Langtext
-                // even when ZUSATZ had filled it.
+                // Appends ZUSATZ1 to the Langtext built above; a missing ZUSATZ1 keeps the
+                // Langtext built from ZUSATZ.
                 if (row.Table.Columns.Contains("ZUSATZ1") && (!(row["ZUSATZ1"] is DBNull)))
                 {
                     Langtext = Langtext + " " + importHelper.getGoodString(row["ZUSATZ1"].ToString());
                 }
                 else
                 {
-                    Langtext = "";
+                    Langtext = Langtext ?? "";
                 }
                 // Removes the leading space left when ZUSATZ was missing and only ZUSATZ1 was
                 // appended.
