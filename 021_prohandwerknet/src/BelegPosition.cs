@@ -58,7 +58,7 @@ namespace pro.handwerk.net
         public long TempWebId { get; set; }
         string _lieferantArtnr;
         bool rabattfaehig;
-        decimal faktor;
+        decimal faktor = 1.00M;
         int _Durchfuehrung;
         int _buchungskonto;
         bool edelstahlzuschlag;
@@ -466,9 +466,9 @@ namespace pro.handwerk.net
                     else
                     {
                         // For the units AW, m and Minute(n) the unit price is scaled by Faktor,
-                        // and also by Laenge when a length is set. Faktor is 0 unless it was set
+                        // and also by Laenge when a length is set. Faktor is 1 unless it was set
                         // explicitly, taken from the database row (default 1) or set from the AW
-                        // factor in FromArtikel, so a new position in these units prices at 0.
+                        // factor in FromArtikel.
                         if (einheit == "AW" || einheit == "m" || einheit == "Minute(n)")
                         {
                             // A length of exactly zero means the position has no length, and the
@@ -1646,8 +1646,10 @@ namespace pro.handwerk.net
                 StringReader strReader = new StringReader(xml);
                 XmlReader reader = XmlReader.Create(strReader);
                 reader.MoveToContent();
-                while (reader.Read())
+                bool gelesen = false;
+                while (gelesen || reader.Read())
                 {
+                    gelesen = false;
                     if (reader.NodeType == XmlNodeType.Element)
                     {
                         PropertyInfo p = typeof(BelegPosition).GetProperty(reader.Name);
@@ -1662,7 +1664,10 @@ namespace pro.handwerk.net
                             // for a value-type property such as decimal or bool, SetValue with
                             // null stores the type's default value (0, false).
                             if (!reader.IsEmptyElement)
+                            {
                                 parsedObject = reader.ReadElementString(p.Name);
+                                gelesen = true;
+                            }
                             // Convert.ChangeType uses the current culture, so a decimal written by
                             // WriteXml under one culture (for example with a decimal comma) must
                             // be read back under the same culture.
