@@ -36,10 +36,9 @@ namespace pro.handwerk.net
 
                 bw.ReportProgress( -1 , "Lade Lieferanten" );
                 daten.Tables.Add( exportExcel( fi.Directory.FullName, fi.Name) );
-                // Replace removes every occurrence of the extension text, not only the trailing
-                // one, so a name like "a.xls.xls" loses both; the result must equal the table name
-                // built in exportExcel for import to find it.
-                nameLiefer = fi.Name.Replace( fi.Extension , "" ).ToUpper();
+                // The name is cut at the first dot as in exportExcel; the result must equal the
+                // table name built there for import to find it.
+                nameLiefer = fi.Name.ToUpper().Substring( 0, fi.Name.IndexOf( '.' ) );
             }
 
             import( daten, nameLiefer );
@@ -430,7 +429,11 @@ namespace pro.handwerk.net
 
                 conn.Close();
             }
-            catch (Exception) {}
+            catch (Exception)
+            {
+                conn.Close();
+                throw;
+            }
 
             return result;
         }
