@@ -273,10 +273,10 @@ namespace pro.handwerk.net.Forms.Belege
                     if (item.Entnehmen > 0)
                     {
                         // The table name is the catalog id plus the separator plus "artikel", with
-                        // backticks doubled so the identifier quoting holds. Convert.ToInt32 turns
-                        // the amount into a plain integer literal, so no culture-specific decimal
-                        // separator reaches the SQL text.
-                        q.query = "UPDATE `" + (item.KatalogId + programSettings.DatenbankTrenner + "artikel").Replace("`", "``") + "` SET Lagerbestand = Lagerbestand - " + System.Convert.ToInt32(item.Entnehmen) + " WHERE ArtikelNr='" + quoteSqlText(item.ArtikelNr) + "'";
+                        // backticks doubled so the identifier quoting holds. The amount is written
+                        // with the invariant culture, so no culture-specific decimal separator
+                        // reaches the SQL text.
+                        q.query = "UPDATE `" + (item.KatalogId + programSettings.DatenbankTrenner + "artikel").Replace("`", "``") + "` SET Lagerbestand = Lagerbestand - " + System.Convert.ToString(item.Entnehmen, System.Globalization.CultureInfo.InvariantCulture) + " WHERE ArtikelNr='" + quoteSqlText(item.ArtikelNr) + "'";
                     }
                     sqls.Add(q);
                     database.Lagerverlauf v = new database.Lagerverlauf();
