@@ -246,7 +246,6 @@ namespace pro.handwerk.net.Forms.Belege
                 label1.Text = Language.getString("STANDARDBELEGTEXT_NOCH_NICHT_GESPEICHERT");
                 label1.Visible = true;
                 cmbBelegArt.SelectedIndex = this.index;
-                cmbZahlart.SelectedIndex = 0;
                 return;
             }
             else
@@ -309,6 +308,8 @@ namespace pro.handwerk.net.Forms.Belege
 
                    // Snippets may be stored as RTF or plain text; plain text is turned into RTF
                    // through the temporary box.
+                   try
+                   {
                    if (txtbaust.uebernahmeText.StartsWith("{\\rtf1"))
                    {
                        tempRichTextBox.Rtf = txtbaust.uebernahmeText;
@@ -317,8 +318,6 @@ namespace pro.handwerk.net.Forms.Belege
                    {
                        tempRichTextBox.Text = txtbaust.uebernahmeText;
                    }
-                   try
-                   {
                        // With existing text the snippet is appended at the end; otherwise it
                        // replaces the empty content.
                        if (!string.IsNullOrEmpty(rtbKopfJalrolor.Text))
@@ -367,6 +366,8 @@ namespace pro.handwerk.net.Forms.Belege
                 RichTextBox tempRichTextBox = new RichTextBox();
 
 
+                try
+                {
                 if (txtbaust.uebernahmeText.StartsWith("{\\rtf1"))
                 {
                     tempRichTextBox.Rtf = txtbaust.uebernahmeText;
@@ -376,8 +377,6 @@ namespace pro.handwerk.net.Forms.Belege
                     tempRichTextBox.Text = txtbaust.uebernahmeText;
                 }
 
-                try
-                {
                     if (!string.IsNullOrEmpty(rtbFuss.Text))
                     {
                         this.rtbFuss.Select(rtbFuss.TextLength, 0);
