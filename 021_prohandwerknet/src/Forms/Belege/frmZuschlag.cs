@@ -56,9 +56,10 @@ namespace pro.handwerk.net.Forms.Belege
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // A failed parse leaves zuschlagProz at 0. zuschlagssummeErrechnet is not recomputed
-            // here and keeps the result of the last Berechne.
+            // A failed parse leaves zuschlagProz at 0. zuschlagssummeErrechnet is recomputed
+            // here from the current factor.
             decimal.TryParse(txtFaktor.Text, out zuschlagProz);
+            Berechne();
             _text = txtBezeichnung.Text;
             Close();
         }
@@ -84,8 +85,8 @@ namespace pro.handwerk.net.Forms.Belege
         }
         private void Berechne()
         {
-            // On a failed parse zuschlagProz becomes 0, but the price box keeps its previous
-            // value.
+            // On a failed parse zuschlagProz becomes 0 and the computed surcharge and price box
+            // are set to 0 as well.
             if(Decimal.TryParse(txtFaktor.Text, out zuschlagProz))
             {
                 // Swiss rounding applies for the CH version or when the Rappen setting is on.
@@ -101,6 +102,11 @@ namespace pro.handwerk.net.Forms.Belege
                     zuschlagssummeErrechnet = Math.Round((_zuschlagssumme * zuschlagProz / 100M), 2);
                     txtPreis.Text = zuschlagssummeErrechnet.ToString("N2");
                 }
+            }
+            else
+            {
+                zuschlagssummeErrechnet = 0M;
+                txtPreis.Text = zuschlagssummeErrechnet.ToString("N2");
             }
         }
 
