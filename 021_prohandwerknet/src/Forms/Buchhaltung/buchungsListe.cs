@@ -281,7 +281,10 @@ namespace pro.handwerk.net.Forms.Buchhaltung
 
 
 
-        public void formIsClosing(object sender, FormClosingEventArgs e) {}
+        public void formIsClosing(object sender, FormClosingEventArgs e)
+        {
+            MonitorActions.instance.InsertOrDeleteHappen -= new EventHandler<InsertOrDeleteEventArgs>(instance_InsertOrDeleteHappen);
+        }
 
         private void pgvBelege_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
