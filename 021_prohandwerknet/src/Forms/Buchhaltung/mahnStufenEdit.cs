@@ -116,6 +116,7 @@ namespace pro.handwerk.net.Forms.Buchhaltung
                     if (confirmFrage(string.Format(Language.getString("HINWEIS_MAHNUNG_ERSTELLEN"), numStufe.Value.ToString())) == DialogResult.OK)
                     {
                         aktMahnstufe = SchoDatabaseObjekt.construct<mahnStufe>(true);
+                        aktMahnstufe.modifyStatusChanged += new SchoDatabaseObjekt.OnModifyStatusChanged(aktMahnstufe_modifyStatusChanged);
                         aktMahnstufe.Mahnstufe = Convert.ToInt32(numStufe.Value);
                         bindingMahnstufe.DataSource = aktMahnstufe;
                         // Only creating a level here raises the target of btnLast.
@@ -165,7 +166,18 @@ namespace pro.handwerk.net.Forms.Buchhaltung
             // would be dropped.
             if(needSave && aktMahnstufe.isModified)
             {
-                if (closingHelper.askForSave(aktMahnstufe, "", this, confirmIcon.Hand, confirmArt.Aenderungen) == DialogResult.OK)
+                DialogResult dr = closingHelper.askForSave(aktMahnstufe, "", this, confirmIcon.Hand, confirmArt.Aenderungen);
+                if (dr == DialogResult.Abort)
+                {
+                    if (numStufe.Value != aktMahnstufe.Mahnstufe)
+                    {
+                        numStufe.ValueChanged -= numStufe_ValueChanged;
+                        numStufe.Value = aktMahnstufe.Mahnstufe;
+                        numStufe.ValueChanged += numStufe_ValueChanged;
+                    }
+                    return;
+                }
+                if (dr == DialogResult.OK)
                     speichereMahnung();
             }
             ladeMahnstufe();
@@ -262,6 +274,8 @@ namespace pro.handwerk.net.Forms.Buchhaltung
                 // the old rows must be deleted first.
                 deleteMahnstufen();
                 checkMahntexte();
+                maxMahnstufe = 3;
+                ladeMahnstufe();
             }
         }
 
