@@ -90,7 +90,9 @@ namespace pro.handwerk.net.Forms.Einstellungen
                 PrintJobSettings.BriefPapier = Konfiguration.Instance.Briefpapier;
                 PrintJobSettings.HeaderOnEveryPage = Konfiguration.Instance.HeaderEveryPage;
                 PrintJobSettings.BelegnrOnEveryPage = Konfiguration.Instance.BelegnrEveryPage;
-                PrintJobSettings.AusdruckOhneArtikelNummer = false;
+                // Delivery notes and orders keep their article numbers, so the stored setting only
+                // clears the value the print job was started with.
+                PrintJobSettings.AusdruckOhneArtikelNummer = PrintJobSettings.AusdruckOhneArtikelNummer && Konfiguration.Instance.AusdruckOhneArtikelNummer;
                 PrintJobSettings.AusdruckSeitenUmbruch_nach_Anschreiben = Konfiguration.Instance.AusdruckSeitenUmbruch_nach_Anschreiben;
                 PrintJobSettings.Deckblattdrucken = Konfiguration.Instance.DeckblattDrucken;
                 PrintJobSettings.DeckblattKopftext = Konfiguration.Instance.DeckblattKopftext;
