@@ -84,6 +84,10 @@ namespace pro.handwerk.net.Forms.Import.CTO
             bIsRunning = false;
             btnImport.Enabled = true;
             btnCancel.Text = Language.getString("SCHLIESSEN");
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -91,6 +95,9 @@ namespace pro.handwerk.net.Forms.Import.CTO
         /// </summary>
         private void btnImport_Click(object sender, EventArgs e)
         {
+            if (bw.IsBusy) return;
+            bIsRunning = true;
+            btnImport.Enabled = false;
             bw.RunWorkerAsync();
         }
 
