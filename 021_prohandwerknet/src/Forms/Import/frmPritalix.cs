@@ -312,10 +312,20 @@ namespace pro.handwerk.net.Forms.Import
             bIsRunning = false;
             btnImport.Enabled = true;
             btnCancel.Text = Language.getString("SCHLIESSEN");
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void btnImport_Click(object sender, EventArgs e)
         {
+            if (bIsRunning || bw.IsBusy)
+            {
+                return;
+            }
+            bIsRunning = true;
+            btnImport.Enabled = false;
             bw.RunWorkerAsync();
         }
 
