@@ -15,10 +15,12 @@ namespace pro.handwerk.net.Forms.KatalogForms
 
         private void btnNext_Click(object sender, EventArgs e)
         {
-            // Text that does not parse still confirms the update, with a rate of 0.
+            // Text that does not parse keeps the form open without confirming the update.
             if (!decimal.TryParse(this.txtMwSt.Text, out _mwst))
             {
                 _mwst = 0;
+                this.txtMwSt.Focus();
+                return;
             }
             this.doUpdate = true;
             this.Close();
