@@ -805,7 +805,7 @@ namespace pro.handwerk.net.Forms.Projekt
               // Only the first referenced document is checked. A file name containing "pdf" is
               // written next to the XML under the same name with .pdf, replacing any existing
               // file, and is then opened with the associated program.
-              if (xRechnung.AdditionalReferencedDocuments[0].Filename.Contains("pdf"))
+              if (pdf != null && xRechnung.AdditionalReferencedDocuments[0].Filename != null && xRechnung.AdditionalReferencedDocuments[0].Filename.Contains("pdf"))
               {
                 path = Path.ChangeExtension(path, ".pdf");
                 File.WriteAllBytes(path, pdf);
