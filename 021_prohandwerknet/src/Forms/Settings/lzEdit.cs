@@ -13,6 +13,7 @@ namespace pro.handwerk.net.Forms.Settings
         public Int64 lzId;
         private Werkstoff werkstoff;
         private Werkstoff werkstoffBack;
+        private Boolean zusatzTextModified;
 
         public delegate void changesHappen();
         public event changesHappen ChangesHappen;
@@ -107,6 +108,7 @@ namespace pro.handwerk.net.Forms.Settings
             {
                 Konfiguration.Instance.LZ_Text_14539 = txtZusatzText.Text;
                 Konfiguration.writeConfig(Konfiguration.Instance);
+                zusatzTextModified = false;
             }
             ObjectHelper.setNewState(werkstoff);
             // Shows the saved state right away instead of waiting for a status event.
@@ -119,7 +121,7 @@ namespace pro.handwerk.net.Forms.Settings
         {
             // werkstoffBack is set only after the user confirms with OK. A later closing pass then
             // skips the question and closes.
-            if (!e.Cancel && werkstoff.isModified && werkstoffBack == null) e.Cancel = confirm();
+            if (!e.Cancel && (werkstoff.isModified || zusatzTextModified) && werkstoffBack == null) e.Cancel = confirm();
         }
 
         //user schliesst form
@@ -200,6 +202,7 @@ namespace pro.handwerk.net.Forms.Settings
 
         private void txtZusatzText_TextChanged(object sender, EventArgs e)
         {
+            zusatzTextModified = true;
             w_modifyStatusChanged(this, true);
         }
     }
