@@ -242,7 +242,6 @@ namespace pro.handwerk.net.Forms.Settings
             // applies in the other folder handlers.
             if (!string.IsNullOrEmpty(configPath) && System.IO.Directory.Exists(configPath))
             {
-                Konfiguration.Instance.Sepapfad = configPath;
                 this.txtSepaPfad.Text = configPath;
             }
         }
@@ -259,7 +258,6 @@ namespace pro.handwerk.net.Forms.Settings
                 // filter entry.
                 if (!string.IsNullOrEmpty(configPath) && System.IO.File.Exists(configPath))
                 {
-                    Konfiguration.Instance.PfadQuerschnittsberechnung = configPath;
                     this.txtPfadPhoenix.Text = configPath;
                 }
             }
@@ -275,7 +273,6 @@ namespace pro.handwerk.net.Forms.Settings
                 string configPath = folderDialog.SelectedPath;
                 if (!string.IsNullOrEmpty(configPath) && System.IO.Directory.Exists(configPath))
                 {
-                    Konfiguration.Instance.PfadPostserviceDB = configPath;
                     this.txtPostservicePfad.Text = configPath;
                 }
             }
@@ -298,7 +295,6 @@ namespace pro.handwerk.net.Forms.Settings
                 string configPath = folderDialog.SelectedPath;
                 if (!string.IsNullOrEmpty(configPath) && System.IO.Directory.Exists(configPath))
                 {
-                    Konfiguration.Instance.PfadBackup = configPath;
                     this.txtPfadDS.Text = configPath;
                 }
             }
@@ -318,7 +314,6 @@ namespace pro.handwerk.net.Forms.Settings
                 string configPath = folderDialog.SelectedPath;
                 if (!string.IsNullOrEmpty(configPath) && System.IO.Directory.Exists(configPath))
                 {
-                    Konfiguration.Instance.PfadDokumente = configPath;
                     this.txtDokumentenPfad.Text = configPath;
                 }
             }
