@@ -64,13 +64,15 @@ namespace pro.handwerk.net.Forms.Termine
 			// property throws.
 			this.txtAnschrift3.ortplztxtbox.DataBindings.Clear();
 			this.txtAnschrift3.ortplztxtbox.DataBindings.Add("Text", this.TerminBindingSource, "Anschrift3", true);
+			global::database.MonitorActions.instance.RaiseLocalChangesHandler -= this.instance_RaiseLocalChangesHandler;
 			global::database.MonitorActions.instance.RaiseLocalChangesHandler += this.instance_RaiseLocalChangesHandler;
 
 			if (this.termin == null)
 			{
 				this.OnShown(new EventArgs());
 
-				this.FindForm().Close();
+				if (this.FindForm() != null)
+					this.FindForm().Close();
 				return;
 			}
 
@@ -239,7 +241,7 @@ namespace pro.handwerk.net.Forms.Termine
 
 		public void formIsClosing(object sender, FormClosingEventArgs e)
 		{
-			if(termin.isModified && !e.Cancel)
+			if(termin != null && termin.isModified && !e.Cancel)
             {
 				this.FindForm().BringToFront();
 				((mainForm)programSettings.Instance.mainForm).setStatus("FEHLER_BITTE_PRUEFEN", programSettings.Instance.fehlerBackFarbe, programSettings.Instance.fehlerForeFarbe);
