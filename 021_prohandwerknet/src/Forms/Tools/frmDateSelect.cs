@@ -114,7 +114,7 @@ namespace pro.handwerk.net.Forms.Tools
             // follow the branch that ran last.
             if (chxSum.Checked)
             {
-                dtBuchungen = fuelleSumBuchungen(_belegIds);
+                dtBuchungen = fuelleSumBuchungen(new List<long>(_belegIds));
                 strHeadline = "Summenausweisung";
                 strClass = "BELEG_LISTE_MANUELL";
             }
@@ -204,8 +204,8 @@ namespace pro.handwerk.net.Forms.Tools
                 MessageBox.Show("Es wurden keine Belege ausgewählt.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
 
-            // This empties the list handed to the constructor, so a second run with chxSum finds
-            // no ids.
+            // This empties the list passed in, which is a copy, so the list handed to the
+            // constructor keeps its ids.
             ids.Clear();
             return dt;
         }
@@ -266,7 +266,7 @@ namespace pro.handwerk.net.Forms.Tools
                     strQuery = @"WITH RealBeleg AS
                         (
 						               SELECT a.Id, a.BelegNr, a.BelegArt, a.KundenId, a.BelegDatum, a.Empfaenger_Vorname,
-                           a.Empfaenger_Nachname, a.Gesamtpreis_brutto, a.Gesamtpreis_netto, a.gebucht, a.storno, a.Geliefert,
+                           a.Empfaenger_Nachname, a.Gesamtpreis_brutto, a.Gesamtpreis_netto, a.gebucht, a.storno, a.Geliefert, a.RechnungsId,
                            datetime((substr(BelegDatum, 7, 4) || '-' || substr(BelegDatum, 4, 2) || '-' || substr(BelegDatum, 1, 2))) AS myBelegDatum,                           
                            b.Kundennummer FROM Belege AS a 
                            LEFT JOIN kunden AS b ON a.KundenId = b.Id  
