@@ -53,12 +53,15 @@ namespace pro.handwerk.net.Forms.Tools
             }
 
             // Reached when no position was passed or no stored row exists; a new record starts
-            // from the position's unit price.
+            // from the position's unit price when a position is given.
             if (this.kalk == null)
             {
                 this.kalk = (belegpos_kalkulation)global::database.SchoDatabaseObjekt.construct<belegpos_kalkulation>(true);
-                this.kalk.Katalogpreis = this._belegpos.EinzelPreis;
-                this.kalk.Beleg_pos_id = this._belegpos.Id;
+                if (this._belegpos != null)
+                {
+                    this.kalk.Katalogpreis = this._belegpos.EinzelPreis;
+                    this.kalk.Beleg_pos_id = this._belegpos.Id;
+                }
             }
 
             // The designer bindings write back on validation, so the new object must be bound
