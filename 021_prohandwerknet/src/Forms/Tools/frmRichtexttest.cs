@@ -13,7 +13,14 @@ namespace pro.handwerk.net.Forms.Tools
         private void rtbIn_Leave(object sender, EventArgs e)
         {
             // The input text is parsed as RTF markup; invalid markup throws ArgumentException.
-            this.rtbout.Rtf = this.rtbIn.Text;
+            try
+            {
+                this.rtbout.Rtf = this.rtbIn.Text;
+            }
+            catch (ArgumentException)
+            {
+                this.rtbout.Text = this.rtbIn.Text;
+            }
         }
     }
 }
