@@ -80,7 +80,7 @@ namespace pro.handwerk.net.Klassen.Belege
 
         private DataTable ConvertToDataTable(object o, string name)
         {
-            PropertyInfo[] properties = o.GetType().GetProperties();
+            PropertyInfo[] properties = (o != null ? o.GetType() : typeof(Person)).GetProperties();
             DataTable      dataTable  = this.CreateDataTable(properties, name);
             if (o != null)
             {
