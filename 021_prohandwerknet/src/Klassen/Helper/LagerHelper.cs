@@ -57,7 +57,7 @@ namespace pro.handwerk.net.Klassen.Helper
                             */
 
                         DataTable res = programSettings.dbase.Instance.ExecuteQuery($"SELECT Id,Uvp_Preis AS Preis,Mindestbestand, LieferantId ,Lagerbestand,Meldebestand,Artikel_ID,ArtikelNr, KatalogId,Bezeichnung FROM `{database}` WHERE ArtikelNr IN ({artikel})");
-                        if (res.Rows.Count > 0)
+                        if (res != null)
                         {
 
                             List<string> injectedArtikel = new List<string>();
