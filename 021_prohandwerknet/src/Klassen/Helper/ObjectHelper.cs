@@ -16,6 +16,8 @@ namespace pro.handwerk.net.Klassen.Helper
 {
     public static class ObjectHelper
     {
+        private static readonly Dictionary<string, XmlSerializer> serializerCache = new Dictionary<string, XmlSerializer>();
+
         public static T Clone<T>(T source)
         {
             if (!typeof(T).IsSerializable)
@@ -93,14 +95,16 @@ namespace pro.handwerk.net.Klassen.Helper
             // ignore all properties that are not in fields
             var attrs = new XmlAttributes { XmlIgnore = true };
             var overrides = new XmlAttributeOverrides();
+            var keyBuilder = new System.Text.StringBuilder(type.AssemblyQualifiedName);
 
             // loop the properties to set the ignore value
             foreach (PropertyInfo property in properties)
             {
 
-                if (!fields.Contains(property))
+                if (fields != null && !fields.Contains(property))
                 {
                     overrides.Add(type, property.Name, attrs);
+                    keyBuilder.Append('|').Append(property.Name);
                 }
 
             }
@@ -116,7 +120,17 @@ namespace pro.handwerk.net.Klassen.Helper
             overrides.Add(baseType, "isNewAdded", attrs);
 
             // create the serializer that ignores the overridden properties
-            return new XmlSerializer(type, overrides);
+            string key = keyBuilder.ToString();
+            lock (serializerCache)
+            {
+                XmlSerializer ser;
+                if (!serializerCache.TryGetValue(key, out ser))
+                {
+                    ser = new XmlSerializer(type, overrides);
+                    serializerCache[key] = ser;
+                }
+                return ser;
+            }
         }
 
         public static object XmlToSerialized<T>( string xml, PropertyInfo[] fields = null)
