@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using System.Data;
 using System.Xml;
+using System.Globalization;
 using System.Collections.Generic;
 using pro.handwerk.net.database;
 using database;
@@ -107,6 +108,7 @@ namespace pro.handwerk.net.Klassen.Schnittstellen.IGH_XML
                             // (linkid). For example, three level-1 rows get ids 1 to 3 and the
                             // first level-2 row gets 4.
                             int i = 1;
+                            if (DT != null)
                             foreach (DataRow dr in DT.Rows)
                             {
                                 string name = dr["Register_Element_1_Id"].ToString();
@@ -440,10 +442,10 @@ namespace pro.handwerk.net.Klassen.Schnittstellen.IGH_XML
                                             ppos = ds.Tables["Preis_Pos"].Select("Preis_Id=" + preisid);
                                             if (ppos.Length > 0)
                                             {
-                                                // Price text that cannot be parsed under the current
+                                                // Price text that cannot be parsed under the invariant
                                                 // culture is stored as 0 rather than leaving the
                                                 // article out.
-                                                if (!decimal.TryParse(ppos[0]["Preis_Pos_Text"].ToString(), out preis))
+                                                if (!decimal.TryParse(ppos[0]["Preis_Pos_Text"].ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out preis))
                                                     preis = 0m;
                                                 dict.Add(artnr, preis);
                                             }
