@@ -111,8 +111,8 @@ namespace pro.handwerk.net.Klassen.ZugFerd.Invoice
             }
         }
         /// <summary>
-        /// The party, address and line classes set no namespace, so their elements must be in no
-        /// namespace for the XmlRoot check to pass.
+        /// The party, address and line classes set no namespace; they are read in the namespace of
+        /// the element found, so their child elements must share that namespace.
         /// </summary>
         [XmlRoot("SellerTradeParty")]
         public class SellerTradeParty_Invoice
@@ -668,9 +668,9 @@ namespace pro.handwerk.net.Klassen.ZugFerd.Invoice
             // the same namespace to another prefix leaves Header null without any error.
             this.Header = this.createObject<Invoice.HeaderExchangedDocument_Invoice>(xmldoc, "rsm:HeaderExchangedDocument");
             worker.ReportProgress(-1, "Lese Absender");
-            // The party tags are given without a prefix, so they only match elements written
-            // without one; prefixed elements such as "ram:SellerTradeParty" are not found by name
-            // and the property stays null.
+            // The party tags are given without a prefix; createObject then also matches them by
+            // local name in any namespace, so prefixed elements such as "ram:SellerTradeParty"
+            // are found as well.
             this.Absender = this.createObject<Invoice.SellerTradeParty_Invoice>(xmldoc, "SellerTradeParty");
             worker.ReportProgress(-1, "Lese Leistungsempfänger");
             this.Leistungsempfaenger = this.createObject<Invoice.BuyerTradeParty_Invoice>(xmldoc, "BuyerTradeParty");
@@ -692,12 +692,12 @@ namespace pro.handwerk.net.Klassen.ZugFerd.Invoice
             List<Invoice.IncludedSupplyChainTradeLineItem_Invoice> tmpPositionen = new List<Invoice.IncludedSupplyChainTradeLineItem_Invoice>();
             worker.ReportProgress(-1, "Lese Positionen");
             // Every matching element anywhere in the document counts as a position, in document
-            // order; the same prefix rule as the other tag lookups applies, so prefixed line items
-            // are not matched.
-            XmlNodeList nodeList = xmldoc.GetElementsByTagName("IncludedSupplyChainTradeLineItem");
+            // order; elements are matched by local name in any namespace, so prefixed line items
+            // are matched too.
+            XmlNodeList nodeList = xmldoc.GetElementsByTagName("IncludedSupplyChainTradeLineItem", "*");
             // One serializer is built and reused for all positions, because building an
             // XmlSerializer for a type is costly.
-            XmlSerializer ser = new XmlSerializer(typeof(Invoice.IncludedSupplyChainTradeLineItem_Invoice));
+            XmlSerializer ser = new XmlSerializer(typeof(Invoice.IncludedSupplyChainTradeLineItem_Invoice), nodeList.Count > 0 ? nodeList[0].NamespaceURI : null);
             int cnt = 0;
             foreach (XmlNode node in nodeList)
             {
@@ -725,13 +725,15 @@ namespace pro.handwerk.net.Klassen.ZugFerd.Invoice
             // every caller must expect null properties.
             T returnObject = default(T);
             XmlNodeList nodeList = xmlData.GetElementsByTagName(tag);
+            if (nodeList.Count == 0)
+                nodeList = xmlData.GetElementsByTagName(tag, "*");
             // Only the first matching element is read; any further elements with the same tag are
             // ignored.
             if (nodeList.Count > 0)
             {
                 try
                 {
-                    XmlSerializer ser = new XmlSerializer(typeof(T));
+                    XmlSerializer ser = new XmlSerializer(typeof(T), nodeList[0].NamespaceURI);
                     // XmlSerializer checks the root element name and namespace against the XmlRoot
                     // of T; a mismatch throws here and the result is left at default(T).
                     returnObject = (T)ser.Deserialize(new XmlNodeReader(nodeList[0]));
