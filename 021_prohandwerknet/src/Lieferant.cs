@@ -463,6 +463,7 @@ namespace pro.handwerk.net
             if (row.Table.Columns.Contains("Lieferantennummer") && !(row["Lieferantennummer"] is DBNull)) this.Lieferantennummer = (string)row["Lieferantennummer"]; else this.Lieferantennummer = "";
             if (row.Table.Columns.Contains("Matchcode") && !(row["Matchcode"] is DBNull)) this.Matchcode = (string)row["Matchcode"]; else this.Matchcode = "";
             if (row.Table.Columns.Contains("Kurzbezeichnung") && !(row["Kurzbezeichnung"] is DBNull)) this.Kurzbezeichnung = (string)row["Kurzbezeichnung"]; else this.Kurzbezeichnung = "";
+            if (row.Table.Columns.Contains("Langtext") && !(row["Langtext"] is DBNull)) this.Langtext = (string)row["Langtext"]; else this.Langtext = "";
             // Converted rather than cast because the provider may return a decimal or float type
             // for this column.
             if (row.Table.Columns.Contains("Grundrabatt") && !(row["Grundrabatt"] is DBNull)) this.Grundrabatt = Convert.ToDouble(row["Grundrabatt"]); else this.Grundrabatt = 0;
