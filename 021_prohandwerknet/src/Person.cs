@@ -2629,9 +2629,9 @@ namespace pro.handwerk.net
                 }
                 if (row.Table.Columns.Contains("Tel"))
                 {
-                    if (!(row["Telefon"] is DBNull))
+                    if (!(row["Tel"] is DBNull))
                     {
-                        this.telefon = (String)row["Telefon"];
+                        this.telefon = (String)row["Tel"];
                     } else {
                         this.telefon = "";
                     }
