@@ -206,7 +206,7 @@ namespace pro.handwerk.net
                        ON b.ProjektId = a.Id 
                         LEFT JOIN `belege` AS c
                         ON a.Id = c.ProjekteId
-                        WHERE a.lieferantId = @LieferantId AND a.Zyklus = @Zyklus AND b.IstVerlaufLeistung = 0 AND b.RGV < 12 AND b.ArtikelNr NOT LIKE @KuerzelEndungJaehrlich AND (c.BelegArt != @BelegArt OR c.BelegArt IS Null) AND (c.BelegJahr != @Jahr OR c.BelegJahr IS Null) 
+                        WHERE a.lieferantId = @LieferantId AND a.Zyklus = @Zyklus AND b.IstVerlaufLeistung = 0 AND b.RGV < 12 AND b.ArtikelNr NOT LIKE @KuerzelEndungJaehrlich AND NOT EXISTS (SELECT 1 FROM `belege` AS d WHERE d.ProjekteId = a.Id AND d.BelegArt = @BelegArt AND d.BelegJahr = @Jahr) 
                        GROUP BY a.Id";
                 dbParameter.Add(new databaseParameter("@Jahr", jahr));
                 dbParameter.Add(new databaseParameter("@BelegArt", "RECHNUNG"));
@@ -224,7 +224,7 @@ namespace pro.handwerk.net
                        ON b.ProjektId = a.Id
                         LEFT JOIN `belege` AS c
                         ON a.Id = c.ProjekteId
-                       WHERE a.lieferantId=@LieferantId AND (a.Zyklus=@Zyklus OR a.Zyklus=@ZyklusJaehrlich) AND b.IstVerlaufLeistung=0 AND b.RGV < 12 AND (b.ArtikelNr LIKE @KuerzelEndung OR b.ArtikelNr LIKE @KuerzelEndungJaehrlich) AND (c.BelegArt != @BelegArt OR c.BelegArt IS Null) AND (c.BelegJahr != @Jahr OR c.BelegJahr IS Null)
+                       WHERE a.lieferantId=@LieferantId AND (a.Zyklus=@Zyklus OR a.Zyklus=@ZyklusJaehrlich) AND b.IstVerlaufLeistung=0 AND b.RGV < 12 AND (b.ArtikelNr LIKE @KuerzelEndung OR b.ArtikelNr LIKE @KuerzelEndungJaehrlich) AND NOT EXISTS (SELECT 1 FROM `belege` AS d WHERE d.ProjekteId = a.Id AND d.BelegArt = @BelegArt AND d.BelegJahr = @Jahr)
                        GROUP BY a.Id";
                 dbParameter.Add(new databaseParameter("@Jahr", jahr));
                 dbParameter.Add(new databaseParameter("@BelegArt", "RECHNUNG"));
@@ -237,7 +237,7 @@ namespace pro.handwerk.net
             }
 
             // In both queries a project is excluded when it has a RECHNUNG receipt for the given
-            // year. Projects with no receipt at all are kept through the IS NULL branches. RGV <
+            // year. Projects with no receipt at all are kept, as NOT EXISTS finds none. RGV <
             // 12 keeps only positions below 12.
             DataTable projektIds = SchoDatabaseObjekt.loadQuery(SQLQuery, dbParameter);
             if (projektIds.Rows.Count == 0)
