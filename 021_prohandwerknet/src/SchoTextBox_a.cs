@@ -28,7 +28,6 @@ public class SchoTextBox_a : UserControl,  IAccessControl
         // not pass through.
         this.txtBox = this.textBox1;
         this.textBox1.BackColor = programSettings.Instance.editColor;
-        this.textBox1.BackColor = System.Drawing.Color.Red;
         this.textBox1.ForeColor = programSettings.Instance.editForeColor;
         this.panelDoubleBuffered1.BackColor = programSettings.Instance.editColor;
     }
