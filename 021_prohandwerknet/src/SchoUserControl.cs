@@ -86,13 +86,16 @@ namespace pro.handwerk.net
     }
 
     /// <summary>
-    /// Expects sender to be an ISchoUserControl, otherwise the cast throws. Closed is raised even
-    /// when the handler set e.Cancel.
+    /// Expects sender to be an ISchoUserControl, otherwise the cast throws. Closed is raised only
+    /// when the handler did not set e.Cancel.
     /// </summary>
     public void onFormIsClosing(object sender, FormClosingEventArgs e)
     {
       ((ISchoUserControl)sender).formIsClosing(sender, e);
-      this.OnControlClosed(new EventArgs());
+      if (!e.Cancel)
+      {
+        this.OnControlClosed(new EventArgs());
+      }
     }
 
     [Browsable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
