@@ -277,10 +277,10 @@ namespace pro.handwerk.net
                 for (int i = 0; i < parts.Length; i++)
                 {
                     string nextToken = parts[i].Trim();
-                    // Only the first token can match. Digits survive ToUpper, so a first token
-                    // like "12" is also returned. Leading whitespace makes the first token empty,
+                    // Only the first token can match. A first token without letters, like "12",
+                    // is not returned. Leading whitespace makes the first token empty,
                     // and the result is then empty.
-                    if (nextToken.Length >= 1 && nextToken.Length <= 3 && nextToken.ToUpper() == nextToken && i == 0)
+                    if (nextToken.Length >= 1 && nextToken.Length <= 3 && nextToken.ToUpper() == nextToken && nextToken.ToLower() != nextToken && i == 0)
                     {
                         return nextToken;
                     }
