@@ -22,7 +22,7 @@ public static class ZugFerdHelper
     {
         try
         {
-            var sourcePdfDokument = new PdfReader(pdfFile);
+            using var sourcePdfDokument = new PdfReader(pdfFile);
 
             PdfArray filespecs = sourcePdfDokument.Catalog
                    .GetAsDict(PdfName.Names)
@@ -155,7 +155,7 @@ public static class ZugFerdHelper
                                 p.EinzelPreis = p.GesamtPreis;
                             }
                             if (item.specifiedSupplyChainTradeSettlement.applicableTradeTax != null
-                                && decimal.TryParse(item.specifiedSupplyChainTradeSettlement.applicableTradeTax.ApplicablePercent, out decimal tax))
+                                && decimal.TryParse(item.specifiedSupplyChainTradeSettlement.applicableTradeTax.ApplicablePercent, NumberStyles.Float, CultureInfo.InvariantCulture, out decimal tax))
                             {
                                 p.Steuersatz = tax;
                             }
