@@ -73,25 +73,26 @@ namespace pro.handwerk.net
                             {
                                 bp.GesamtPreis = getPreis(xpos.specifiedSupplyChainTradeSettlement.specifiedTradeSettlementMonetarySummation);
                                 // getMenge never returns less than or equal to zero, so one of
-                                // these two branches always sets EinzelPreis, unless the quantity
-                                // lies between 0 and 1. Example: total 30, quantity 4, unit price
-                                // 7.5.
+                                // these two branches always sets EinzelPreis. Example: total 30,
+                                // quantity 4, unit price 7.5.
                                 if (bp.Menge == 1)
                                 {
                                     bp.EinzelPreis = bp.GesamtPreis;
                                 }
-                                else if (bp.Menge > 1)
+                                else
                                 {
                                     bp.EinzelPreis = bp.GesamtPreis / bp.Menge;
                                 }
                                 decimal steuer;
+                                bool steuerGelesen = false;
                                 if (xpos.specifiedSupplyChainTradeSettlement.applicableTradeTax != null && decimal.TryParse(xpos.specifiedSupplyChainTradeSettlement.applicableTradeTax.ApplicablePercent, NumberStyles.Currency, CultureInfo.InvariantCulture, out steuer))
                                 {
                                     bp.Steuersatz = steuer;
+                                    steuerGelesen = true;
                                 }
-                                // A rate of zero, from a missing or unreadable percent or from a
-                                // real 0 %, is replaced by 19.
-                                if (bp.Steuersatz == 0)
+                                // A rate of zero from a missing or unreadable percent is
+                                // replaced by 19.
+                                if (!steuerGelesen && bp.Steuersatz == 0)
                                 {
                                     bp.Steuersatz = 19;
                                 }
@@ -225,12 +226,12 @@ namespace pro.handwerk.net
         private static void setEmpfaengerDaten(ref Beleg b, BuyerTradeParty_CrossIndustryInvoice empfaenger)
         {
             string nameKomplett = empfaenger.Name;
-            b.Empfaenger_Anrede = getAnrede(nameKomplett);
+            string anrede = getAnrede(nameKomplett);
+            b.Empfaenger_Anrede = anrede;
             if (!string.IsNullOrEmpty(b.Empfaenger_Anrede))
             {
-                // Removes every occurrence of the salutation, even inside a word, e.g. "Herrmann"
-                // loses "Herr".
-                nameKomplett = nameKomplett.Replace(b.Empfaenger_Anrede, "").Trim();
+                // Removes the salutation where it stands as a whole word.
+                nameKomplett = string.Join(" ", nameKomplett.Split(' ').Where(w => w != anrede)).Trim();
             }
             string[] name = null;
             // A name with one word goes wholly into Nachname, with Vorname empty; with more words
@@ -248,24 +249,25 @@ namespace pro.handwerk.net
         }
 
         /// <summary>
-        /// Plain substring test checked in this order, so a name holding both "Frau" and "Herr"
+        /// Whole-word test checked in this order, so a name holding both "Frau" and "Herr"
         /// gets "Frau". A null name throws.
         /// </summary>
         private static string getAnrede(string nameKomplett)
         {
-            if (nameKomplett.Contains("Frau"))
+            string[] woerter = nameKomplett.Split(' ');
+            if (woerter.Contains("Frau"))
             {
                 return "Frau";
             }
-            else if (nameKomplett.Contains("Herr"))
+            else if (woerter.Contains("Herr"))
             {
                 return "Herr";
             }
-            else if (nameKomplett.Contains("Firma"))
+            else if (woerter.Contains("Firma"))
             {
                 return "Firma";
             }
-            else if (nameKomplett.Contains("Familie"))
+            else if (woerter.Contains("Familie"))
             {
                 return "Familie";
 
