@@ -74,19 +74,17 @@ public static class ZugFerdHelper_Invoice
                         // counted, which leaves a gap in BelegSortierung.
                         if (item.specifiedSupplyChainTradeAgreement.netPriceProductTradePrice_Invoice != null)
                         {
-                            // The parsed net price amount is stored as the total for the line.
-                            p.GesamtPreis = getPreis(item.specifiedSupplyChainTradeAgreement);
+                            // The parsed net price amount is stored as the unit price for the line.
+                            p.EinzelPreis = getPreis(item.specifiedSupplyChainTradeAgreement);
                             if (p.Menge == 1)
                             {
-                                p.EinzelPreis = p.GesamtPreis;
+                                p.GesamtPreis = p.EinzelPreis;
                             }
-                            else if (p.Menge > 1)
+                            else
                             {
-                                // The unit price is the total divided by quantity, e.g. 30 / 2.5 =
-                                // 12. getMenge never returns zero or less, so this cannot divide
-                                // by zero; for quantities between 0 and 1 EinzelPreis is left
-                                // unset.
-                                p.EinzelPreis = p.GesamtPreis / p.Menge;
+                                // The total is the unit price times quantity, e.g. 12 * 2.5 =
+                                // 30. getMenge never returns zero or less.
+                                p.GesamtPreis = p.EinzelPreis * p.Menge;
                             }
                             p.Steuersatz = getSteuersatz(item.specifiedSupplyChainTradeSettlement);
                             gruppe.BelegPositionen.addItem(p);
@@ -102,7 +100,7 @@ public static class ZugFerdHelper_Invoice
 
     /// <summary>
     /// Falls back to 19 when the settlement, its tax entry or a parsable percent is missing, and
-    /// also when the percent is zero or negative.
+    /// also when the percent is negative.
     /// </summary>
     private static decimal getSteuersatz(Invoice.SpecifiedSupplyChainTradeSettlement_Invoice specifiedSupplyChainTradeSettlement)
     {
@@ -111,7 +109,7 @@ public static class ZugFerdHelper_Invoice
         if ((specifiedSupplyChainTradeSettlement != null)
             && (specifiedSupplyChainTradeSettlement.applicableTradeTax != null)
             && (decimal.TryParse(specifiedSupplyChainTradeSettlement.applicableTradeTax.ApplicablePercent, NumberStyles.Currency, CultureInfo.InvariantCulture, out test))
-            && (test > 0))
+            && (test >= 0))
         {
             return test;
         }
