@@ -153,7 +153,7 @@ namespace pro.handwerk.net
            
             try
             {
-                // kategorien stays null until loadKategorien finds at least one link row. While it
+                // kategorien stays null until loadKategorien runs. While it
                 // is null, refreshKategorien leaves the grid alone and formIsClosing treats the
                 // article as having no categories.
                 kategorien = null;
@@ -245,8 +245,11 @@ namespace pro.handwerk.net
 
                 // PropertyChanged keeps the supplier display in step with LieferantId.
                 // modifyStatusChanged drives needSave and the red/green indicator.
-                artikel.PropertyChanged += new PropertyChangedEventHandler(a_PropertyChanged);
-                artikel.modifyStatusChanged += new SchoDatabaseObjekt.OnModifyStatusChanged(modifyStatusChanged);
+                if (artikel != null)
+                {
+                    artikel.PropertyChanged += new PropertyChangedEventHandler(a_PropertyChanged);
+                    artikel.modifyStatusChanged += new SchoDatabaseObjekt.OnModifyStatusChanged(modifyStatusChanged);
+                }
 
             }
             catch (ArgumentException)
@@ -288,8 +291,8 @@ namespace pro.handwerk.net
 
             MonitoringList<ArtikelKategorien> akList = SchoDatabaseObjekt.db_load_list<ArtikelKategorien>(qc);
 
-            // When the article has no link rows, the second query is not run and kategorien keeps
-            // whatever value it already had.
+            // When the article has no link rows, the second query is not run and kategorien
+            // becomes an empty list.
             if (akList.getCount() > 0)
             {
                 List<string> kategorieIds = new List<string>();
@@ -310,6 +313,8 @@ namespace pro.handwerk.net
 
                 kategorien = SchoDatabaseObjekt.db_load_list<Kategorie>(qc2);
             }
+            else
+                kategorien = new MonitoringList<Kategorie>();
 
             refreshKategorien();
         }
@@ -407,31 +412,12 @@ namespace pro.handwerk.net
 
         public void formIsClosing(object sender, FormClosingEventArgs e)
         {
-            bilderListe.getListe().ListChanged -= new ListChangedEventHandler(artikelEdit_ListChanged);
+            if (bilderListe != null)
+                bilderListe.getListe().ListChanged -= new ListChangedEventHandler(artikelEdit_ListChanged);
 
             if (artikel != null)
             {
-                if (kategorien != null && kategorien.getCount() > 0)
-                {
-                    // The save prompt only appears when the article has at least one category.
-                    // Abort keeps the panel open, Cancel discards the changes through reset, and
-                    // OK saves.
-                    if (artikel.isModified && !e.Cancel)
-                    {
-                        string header = artikel.ArtikelNr + " - " + artikel.Bezeichnung + " ";
-                        header.Trim();
-                        DialogResult res = closingHelper.askForSave(artikel, header, this, confirmIcon.Hand, confirmArt.Aenderungen);
-
-                        if (res == DialogResult.Abort)
-                            e.Cancel = true;
-                        if (res == DialogResult.Cancel)
-                            reset();
-                        if (res == DialogResult.OK)
-                            save();
-
-                    }
-                }
-                else
+                if (kategorien == null || kategorien.getCount() == 0)
                 {
                     MessageBox.Show(Language.getString("KEINE_KAT_ARTIKEL"), Language.getString("HINWEIS"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     if (MessageBox.Show(Language.getString("KATEGORIE_HINZU"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -442,6 +428,24 @@ namespace pro.handwerk.net
 
                     else
                         e.Cancel = false;
+                }
+
+                // The save prompt does not appear when the user chose to add a category.
+                // Abort keeps the panel open, Cancel discards the changes through reset, and
+                // OK saves.
+                if (artikel.isModified && !e.Cancel)
+                {
+                    string header = artikel.ArtikelNr + " - " + artikel.Bezeichnung + " ";
+                    header.Trim();
+                    DialogResult res = closingHelper.askForSave(artikel, header, this, confirmIcon.Hand, confirmArt.Aenderungen);
+
+                    if (res == DialogResult.Abort)
+                        e.Cancel = true;
+                    if (res == DialogResult.Cancel)
+                        reset();
+                    if (res == DialogResult.OK)
+                        save();
+
                 }
             }
         }
@@ -548,7 +552,7 @@ namespace pro.handwerk.net
             // new Artikel_ID, because the copied article has no link rows of its own yet.
             if (copy) //Wenn Kategorien kopiert wurden
             {
-                if (kategorien.liste.Count > 0)
+                if (kategorien != null && kategorien.liste.Count > 0)
                 {
                     List<ArtikelKategorien> akList = new List<ArtikelKategorien>();
                     foreach (Kategorie kat in kategorien.liste)
@@ -1057,7 +1061,11 @@ namespace pro.handwerk.net
         void addImage()
         {
             if(artikel.Id < 1)
+            {
                 save();
+                if(artikel.Id < 1)
+                    return;
+            }
 
             using (OpenFileDialog opd = new OpenFileDialog())
             {
