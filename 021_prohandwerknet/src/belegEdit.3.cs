@@ -37,8 +37,8 @@ namespace pro.handwerk.net
       }
 
       // Delivery notes, orders, stock withdrawals and documents flagged OhnePreise print without
-      // prices. AusdruckOhneRabatt is only ever set to true here and never reset, so after a
-      // delivery note it stays on for any later document printed in the same session.
+      // prices. AusdruckOhneRabatt is reset first and set to true only for delivery notes.
+      draneTix.Klassen.PrintJobSettings.AusdruckOhneRabatt = false;
       if(beleg.BelegArtAsEnum== Belegarten.LIEFERSCHEIN ||
           beleg.BelegArtAsEnum == Belegarten.BESTELLUNG ||
           beleg.BelegArtAsEnum == Belegarten.LAGERENTNAHME || 
@@ -597,13 +597,10 @@ namespace pro.handwerk.net
         if (confirmUmwandeln() == DialogResult.OK)
         {
           Beleg b = beleghelper.changeBeleg(this.beleg, belegart.ToString(), null);
-          // b is used here before the null check below, so a null result from changeBeleg throws
-          // at this line.
-          b.BelegJahr = DateTime.Now.Year;
-          b.isModified = true;
-          
           if (b != null)
           {
+            b.BelegJahr = DateTime.Now.Year;
+            b.isModified = true;
             //ist das genesis
             if (programSettings.firmenVersion == "CH" && b.BelegArtAsEnum == Belegarten.RECHNUNG)
             {
@@ -611,13 +608,9 @@ namespace pro.handwerk.net
               {
                 if (GENESISDaten.openDB(programSettings.Instance.strGenesisModus))
                 {
-                  // knr is static and built only once, from the first converted invoice. Later
-                  // conversions reuse that customer number and export path.
-                  if (knr == null)
-                  {
-                    knr = new GENESISKundennummer(b.GenesisKnr);
-                    programSettings.Instance.strExportPath = GENESISDaten.strExportPathGenesis;
-                  }
+                  // knr is built from the customer number of each converted invoice.
+                  knr = new GENESISKundennummer(b.GenesisKnr);
+                  programSettings.Instance.strExportPath = GENESISDaten.strExportPathGenesis;
                   System.Data.DataTable dt = GENESISDaten.leseRechnungsnummer(programSettings.Instance.strGenesisModus, knr.GAKuG, knr.GAKuS, knr.GAKuH, knr.GAKuZ);
                   // Offers the last invoice number found in GENESIS as the free document number,
                   // but only if the user agrees.
