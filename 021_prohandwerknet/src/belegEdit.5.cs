@@ -115,10 +115,19 @@ namespace pro.handwerk.net
                     string myXML = File.ReadAllText(openfiledialog1.FileName);
                     XmlSerializer ser = XmlSerializer.FromTypes(new[] { typeof(Beleg) })[0];
                     XmlReader xmlRead = XmlReader.Create(new StringReader(myXML));
+                    Beleg myTempBeleg;
+                    try
+                    {
+                        myTempBeleg = (Beleg)ser.Deserialize(xmlRead);
+                    }
+                    catch (Exception e1)
+                    {
+                        MessageBox.Show(e1.Message);
+                        return;
+                    }
                     // List-change events are held back while the imported groups are added, and
                     // turned back on at the end.
                     beleg.BelegGruppen.getListe().RaiseListChangedEvents = false;
-                    Beleg myTempBeleg = (Beleg)ser.Deserialize(xmlRead);
                     myTempBeleg.Id = 0;
                     myTempBeleg.KundenId = 0;
                     myTempBeleg.ProjekteId = 0;
