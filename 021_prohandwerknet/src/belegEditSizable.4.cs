@@ -54,7 +54,10 @@ namespace pro.handwerk.net
 
 			if (beleg.LegierungszuschlagExtra) {
 				PrintJobSettings.LegierungszuschlagExtra = true;
+			} else {
+				PrintJobSettings.LegierungszuschlagExtra = false;
 			}
+			PrintJobSettings.AusdruckOhneRabatt = false;
 			// Delivery notes, orders and stock withdrawals print without prices by default, as
 			// does any document flagged OhnePreise.
 			if (beleg.BelegArtAsEnum == Belegarten.LIEFERSCHEIN
