@@ -142,11 +142,11 @@ namespace pro.handwerk.net
                     {
                         resetBelegdaten();
                         beleg.Vortext = b_new.Vortext;
-                        // The plain-text copies are taken from the editors, which still show the
-                        // old text at this point, not from b_new.
-                        beleg.Vortext_as_Text = this.rtbKopf.Text;
+                        // The plain-text copies are taken from b_new as well, since the editors
+                        // still show the old text at this point.
+                        beleg.Vortext_as_Text = b_new.Vortext_as_Text;
                         beleg.Fusstext = b_new.Fusstext;
-                        beleg.Fusstext_as_Text = this.rtbFuss.Text;
+                        beleg.Fusstext_as_Text = b_new.Fusstext_as_Text;
                     }
                 }
                 else
