@@ -380,9 +380,8 @@ namespace pro.handwerk.net
                             }
                             else
                             {
-                                // This removes the selected tab, which is not necessarily the page
-                                // being looked at in this loop.
-                                schoTabAbschnitte.TabPages.Remove(schoTabAbschnitte.SelectedTab);
+                                // This removes the page being looked at in this loop.
+                                schoTabAbschnitte.TabPages.Remove(myTabPage);
                             }
                         }
                     }
@@ -508,7 +507,11 @@ namespace pro.handwerk.net
                 decimal projektRabatt = 0;
 
                 if (this.projektId > 0)
-                    projektRabatt = SchoDatabaseObjekt.db_load<AbsProjekt>(this.projektId, DatabaseLoadLevel.complete).Rabatt;
+                {
+                    AbsProjekt rabattProjekt = SchoDatabaseObjekt.db_load<AbsProjekt>(this.projektId, DatabaseLoadLevel.complete);
+                    if (rabattProjekt != null)
+                        projektRabatt = rabattProjekt.Rabatt;
+                }
 
                 // A converted Beleg (bUmgewandelt) is already in memory and is not reloaded from
                 // the database.
@@ -718,7 +721,11 @@ namespace pro.handwerk.net
                     // have set it, and the project discount is then read again for that project.
                     this.projektId = this.beleg.ProjekteId;
                     if (this.projektId > 0)
-                        projektRabatt = SchoDatabaseObjekt.db_load<AbsProjekt>(this.projektId, DatabaseLoadLevel.complete).Rabatt;
+                    {
+                        AbsProjekt rabattProjekt = SchoDatabaseObjekt.db_load<AbsProjekt>(this.projektId, DatabaseLoadLevel.complete);
+                        if (rabattProjekt != null)
+                            projektRabatt = rabattProjekt.Rabatt;
+                    }
 
                     this.beleg.Rabatt = projektRabatt;
 
