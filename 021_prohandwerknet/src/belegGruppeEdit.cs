@@ -1070,13 +1070,14 @@ namespace pro.handwerk.net
                             }
                             // The grid row is located by BelegSortierung - 1, so the cell found
                             // depends on sort numbers matching row order.
-                            if (pos.Rabatt > 0)
+                            BelegPosition shownPos = alreadyInList ?? pos;
+                            if (shownPos.Rabatt > 0)
                             {
-                                dgvBelegposition.Rows[(int)pos.BelegSortierung - 1].Cells["colRabatt"].Style.BackColor = Color.FromArgb(243, 143, 25);
+                                dgvBelegposition.Rows[(int)shownPos.BelegSortierung - 1].Cells["colRabatt"].Style.BackColor = Color.FromArgb(243, 143, 25);
                             }
-                            if (pos.ZusatzRabatt > 0)
+                            if (shownPos.ZusatzRabatt > 0)
                             {
-                                dgvBelegposition.Rows[(int)pos.BelegSortierung - 1].Cells["ZusatzRabatt"].Style.BackColor = Color.FromArgb(243, 143, 25);
+                                dgvBelegposition.Rows[(int)shownPos.BelegSortierung - 1].Cells["ZusatzRabatt"].Style.BackColor = Color.FromArgb(243, 143, 25);
                             }
 
                             belegGruppe.ErrechneAbschnittsGewicht();
