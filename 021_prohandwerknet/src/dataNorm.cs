@@ -64,7 +64,7 @@ namespace pro.handwerk.net
                         // instead of being parsed.
                         if (dummyZeile.Length <= 128)
                         {
-                            if (dummyZeile.Substring(0, 2) == "A;")
+                            if (dummyZeile.StartsWith("A;"))
                             {
 
                                 var a = dummyZeile.Split(';');
@@ -159,7 +159,7 @@ namespace pro.handwerk.net
                         // Lines longer than 362 characters are counted as errors and skipped.
                         if (dummyZeile.Length <= 362)
                         {
-                            if (dummyZeile.Substring(0, 2) == "A;")
+                            if (dummyZeile.StartsWith("A;"))
                             {
                                 var a = dummyZeile.Split(';');
 
@@ -264,11 +264,14 @@ namespace pro.handwerk.net
                     MessageBox.Show("Die ausgewählte Datei konnte nicht als Datanorm-Datei identifiziert werden.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
 
-                // Any exception, including a file that cannot be opened, is swallowed, and the
-                // articles collected so far are returned; the reader is then not closed.
+                // Any exception, including a file that cannot be opened, ends the import with a
+                // notice, and the articles collected so far are returned; the reader is then not closed.
                 zeile.Close();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Die Datanorm-Datei konnte nicht vollständig eingelesen werden: " + ex.Message, "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
 
             return ImportArtikelList;
         }
