@@ -166,6 +166,7 @@ namespace pro.handwerk.net.database
 		{
 			this.Id =0;
             this.ProjektId = 0;
+            this.Durchfuehrung = 1;
 			if (row.Table.Columns.Contains("ArtikelNr") && !(row["ArtikelNr"] is System.DBNull))
 			{
 				this.ArtikelNr = (string)row["ArtikelNr"];
