@@ -135,6 +135,8 @@ namespace pro.handwerk.net
                 argumente.Add(strPfad);
 
                 bIsRunning = true;
+                btnImport.Enabled = false;
+                cmbModus.Enabled = false;
                 bwIndividuell.RunWorkerAsync(argumente);
             }
         }
@@ -163,7 +165,16 @@ namespace pro.handwerk.net
         {
             bIsRunning = false;
             btnCancel.Enabled = true;
-            lblStatus.Text = Language.getString("IMPORT_ERFOLGREICH");
+            btnImport.Enabled = true;
+            cmbModus.Enabled = true;
+            if (e.Error != null)
+            {
+                lblStatus.Text = e.Error.Message;
+            }
+            else
+            {
+                lblStatus.Text = Language.getString("IMPORT_ERFOLGREICH");
+            }
             btnCancel.Text = Language.getString("SCHLIESSEN");
         }
 
@@ -184,6 +195,7 @@ namespace pro.handwerk.net
 
             Dictionary<string, Lieferant> dictLieferanten = new Dictionary<string, Lieferant>();
             Dictionary<string, Kategorie> dictKategorien = new Dictionary<string, Kategorie>();
+            Dictionary<string, Kataloge> dictKataloge = new Dictionary<string, Kataloge>();
 
             Lieferant lief = null;
             Kategorie kat = null;
@@ -241,16 +253,19 @@ namespace pro.handwerk.net
                     
 
                     dictLieferanten.Add(hersteller, lief);
+                    dictKataloge[hersteller] = katalog;
                 }
 
                 else
                 {
                     lief = dictLieferanten[hersteller];
+                    katalog = dictKataloge[hersteller];
                 }
 
-                // Categories are cached by name alone, whatever the manufacturer. Each distinct
-                // name is saved once, and later rows with that name reuse its Id.
-                if (!dictKategorien.ContainsKey(kategorie))
+                // Categories are cached by catalogue and name. Each distinct name is saved once
+                // per catalogue, and later rows of that catalogue with that name reuse its Id.
+                string katKey = katalog.Id + "|" + kategorie;
+                if (!dictKategorien.ContainsKey(katKey))
                 {
                     kat = new Kategorie();
                     kat.Name = kategorie;
@@ -265,12 +280,12 @@ namespace pro.handwerk.net
 
                     SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<Kategorie>(qi, kat));
 
-                    dictKategorien.Add(kategorie, kat);
+                    dictKategorien.Add(katKey, kat);
                 }
 
                 else
                 {
-                    kat = dictKategorien[kategorie];
+                    kat = dictKategorien[katKey];
                 }
 
 
