@@ -173,6 +173,14 @@ namespace pro.handwerk.net
         {
             this.isRunning = false;
 
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "",
+                MessageBoxButtons.OK,
+                MessageBoxIcon.Error
+                );
+            }
+
             // When the import yields no entries, nothing is handed to the caller, but the form
             // still closes.
             if(this.verlauf.Keys.Count > 0 && this.verlauf.Values.Count > 0)
