@@ -539,13 +539,16 @@ namespace pro.handwerk.net
                 {
                     worker.ReportProgress(-1, Language.getString("ERSTELLE_GAEB"));
                 }
+                this.Invoke((MethodInvoker)delegate
+                {
                 frmGaebAuswahl Frm = new frmGaebAuswahl(_prj, _k, _beleg, true);
                 // Detaching before attaching keeps exactly one subscription. The handler adds the
                 // chosen GAEB export file when the selection dialog closes.
                 Frm.FormClosing -= new FormClosingEventHandler(frmGaeb_FormClosing);
                 Frm.FormClosing += new FormClosingEventHandler(frmGaeb_FormClosing);
-                Frm.ShowDialog();
+                Frm.ShowDialog(this);
                 Frm.BringToFront();
+                });
             }
             if (cbProHandwerk.Checked)
             {
