@@ -101,6 +101,7 @@ namespace pro.handwerk.net {
             // lieferant is set here because picKatalog is only enabled once a supplier has been
             // chosen or created.
             katalogEdit x = new katalogEdit(0, lieferant.Id);
+            oldHeight = Height;
             x.Closed += new EventHandler(KatalogClosed);
             formHelper.openForm("", null, null, x);
         }
@@ -123,6 +124,7 @@ namespace pro.handwerk.net {
 
         private void picKategorie_Click(object sender, EventArgs e) {
             kategorieEdit x = new kategorieEdit(0, katalog.Id, lieferant.Id, true, katalog.KatalogName);
+            oldHeight = Height;
             x.Closed += new EventHandler(KategorieClosed);
             formHelper.openForm("", null, null, x);
         }
