@@ -108,7 +108,7 @@ namespace pro.handwerk.net
             if (response == System.Windows.Forms.DialogResult.OK)
             {
                 saveKatalog();
-                return false;
+                return katalog.isModified;
             }
             else if (response == System.Windows.Forms.DialogResult.Cancel)
             {
@@ -141,9 +141,15 @@ namespace pro.handwerk.net
 
         private void saveKatalog()
         {
-            // Unlike btnSpeichern_Click, this path does not check supplier and name and does not
-            // call KatalogHelper.createDatabases.
+            // Like btnSpeichern_Click, this path checks supplier and name and calls
+            // KatalogHelper.createDatabases.
+            if (katalog.LieferantId <= 0 || string.IsNullOrEmpty(katalog.KatalogName))
+            {
+                MessageBox.Show("Speichern nicht möglich, notwendige Eingaben nicht vorhanden");
+                return;
+            }
             SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<Kataloge>(null,katalog), true);
+            KatalogHelper.createDatabases(katalog.Id);
             // A new catalogue only gets its Id from the save, and datenZuControl returns this
             // field.
             katalogId = katalog.Id;
@@ -208,7 +214,10 @@ namespace pro.handwerk.net
                     lieferantBindingSource.DataSource = lieferant;
                 }
             }
-            katalog.LieferantId = lieferant.Id;
+            if (lieferant != null)
+            {
+                katalog.LieferantId = lieferant.Id;
+            }
             // An empty name marks a new catalogue, which gets the default name and version "1.00".
             if (string.IsNullOrEmpty(katalog.KatalogName))
             {
@@ -222,14 +231,21 @@ namespace pro.handwerk.net
 
         private void Init()
         {
-            // Load errors are swallowed, and OnShown is raised whether or not loading succeeded.
+            // Load errors are reported and lock the inputs, and OnShown is raised whether or not
+            // loading succeeded.
             try
             { 
                 loadKatalog(); 
                 loadLieferant();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                if (katalog == null)
+                {
+                    katalog = SchoDatabaseObjekt.construct<Kataloge>();
+                }
+                SetEnabled(false);
             }
             finally
             {
