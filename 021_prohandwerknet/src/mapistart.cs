@@ -43,9 +43,9 @@ namespace pro.handwerk.net
                 files = files.Replace("\"", "");
             }
 
-            // The default value names the default mail client; if the key exists without a default
-            // value, "none" is returned rather than null.
-            object ohne = Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\Clients\Mail", "", "none");
+            // The default value names the default mail client; a missing per-user default value
+            // gives null, so the machine key is read next.
+            object ohne = Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\Clients\Mail", "", null);
             if (ohne == null) ohne = Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Clients\Mail", "", "none");
 
             if (ohne == null)
