@@ -261,7 +261,12 @@ namespace pro.handwerk.net {
           saveMitarbeiter();
         }
       }
-      catch (Exception) { }
+      catch (Exception ex) {
+        if (_mitarbeiter == null) {
+          _mitarbeiter = SchoDatabaseObjekt.construct<Mitarbeiter>(true);
+        }
+        MessageBox.Show(ex.Message, Language.getString("FEHLER"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+      }
       finally {
         this.OnShown(new EventArgs());
       }
@@ -523,6 +528,7 @@ namespace pro.handwerk.net {
       // The handler is detached while filling, so setting SelectedIndex below does not write back
       // into Abteilung.
       cmbAbteilung.SelectedValueChanged -= cmbAbteilung_SelectedValueChanged;
+      cmbAbteilung.Items.Clear();
       foreach (Abteilungen a in Enum.GetValues(typeof(Abteilungen))) {
         // The item shows the translation of the upper-case enum name. Its Value is the enum, whose
         // name is what Abteilung stores.
@@ -536,7 +542,8 @@ namespace pro.handwerk.net {
     }
 
     private void cmbAbteilung_SelectedValueChanged(object sender, EventArgs e) {
-      this._mitarbeiter.Abteilung = ((ComboboxItem)this.cmbAbteilung.SelectedItem).Value.ToString();
+      if (this.cmbAbteilung.SelectedItem != null)
+        this._mitarbeiter.Abteilung = ((ComboboxItem)this.cmbAbteilung.SelectedItem).Value.ToString();
     }
 
     private void jalrolorPanel1_Paint(object sender, PaintEventArgs e) {
