@@ -146,7 +146,7 @@ namespace pro.handwerk.net
 						NummernKreise.setAktuelleBelegNummer("PROJEKTNUMMER", nbr, nk.BelegJahr);
 					}
 				}
-				prj.ProjektNummer = curNbr;
+				prj.ProjektNummer = hasErrors ? "" : curNbr;
 				if (String.IsNullOrEmpty(prj.ProjektNummer)) {
 					hasErrors = true;
 				}
@@ -166,6 +166,7 @@ namespace pro.handwerk.net
 
 
 		private void KundeFromDict(Dictionary<string, string> dict) {
+			k = null;
 			// All three keys must be present. Otherwise k stays null and the caller shows the
 			// empty-customer hint.
 			if (dict.ContainsKey("MATCHCODE") && dict.ContainsKey("ENAME1") && dict.ContainsKey("ENAME2")) {
