@@ -468,10 +468,14 @@ namespace pro.handwerk.net
         /// </summary>
         private void dgvDokumente_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            string dp = ((DataGridView)sender).Columns[e.ColumnIndex].DataPropertyName;
+            string dp = e.ColumnIndex >= 0 ? ((DataGridView)sender).Columns[e.ColumnIndex].DataPropertyName : null;
             if (dp == "gridImage" || dp == "DateiForDatagrid")
             {
                 Dokument selDokument = this.getSelectedDokument();
+                if (selDokument == null)
+                {
+                    return;
+                }
                 // File data is loaded only when it is first needed.
                 if (selDokument.FileData == null)
                 {
