@@ -209,7 +209,7 @@ namespace pro.handwerk.net
         }
 
         /// <summary>
-        /// When loadFrom is not a number, initAll is never called and projekt stays null.
+        /// When loadFrom is not a number, projektId stays 0 and the editor opens as a new project.
         /// </summary>
         public projektEdit(string loadFrom, bool _maximized = false)
         {
@@ -219,6 +219,7 @@ namespace pro.handwerk.net
             if (!long.TryParse(loadFrom, out projektId))
             {
                 projektId = 0;
+                initAll();
             }
             else
             {
@@ -401,9 +402,11 @@ namespace pro.handwerk.net
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                programSettings.dbase.Instance.SetKeepConnectedStatus(false);
+                MessageBox.Show(ex.Message, Language.getString("PROJEKT"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.Enabled = false;
             }
 
             // The add-form button is hidden and the delete button takes its place so the button
@@ -757,6 +760,7 @@ namespace pro.handwerk.net
                     Forms.Tools.NummernKreise n = new Forms.Tools.NummernKreise("PROJEKTNUMMER", DateTime.Now.Year.ToString(), warnungsText);
                     formHelper.openForm("", null, null, n);
                     sendORClosePerform = true;
+                    nr = "";
                 }
 
                 if (!sendORClosePerform)
