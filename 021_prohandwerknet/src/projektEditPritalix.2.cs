@@ -162,6 +162,7 @@ namespace pro.handwerk.net
 					var fNumKreise = new NummernKreise("PROJEKTNUMMER",DateTime.Now.Year.ToString(),text);
 					formHelper.openForm("", null, null, fNumKreise, false, false, false);
 					doIt = true;
+					ProjektNummer = "";
 				}
 				
 				//kontrolle
@@ -204,12 +205,12 @@ namespace pro.handwerk.net
 					}
 				}
 				
-				// Runs in every case, including failures, where it writes the empty or "ueber"
-				// value into the project.
+				// Runs in every case, including failures, where it writes the empty value into
+				// the project.
 				projekt.ProjektNummer = ProjektNummer;
 				
-				// Catches "ueber", which passes the duplicate check's skip but must never be
-				// stored as a number.
+				// Catches the empty value left by a failure, which must never be stored as a
+				// number.
 				if (string.IsNullOrEmpty(projekt.ProjektNummer))
 				{
 					doIt = true;
@@ -647,7 +648,7 @@ namespace pro.handwerk.net
 		
 		/// <summary>
 		/// Child records need a project id. An unsaved project is saved first after the user
-		/// agrees. True is returned after OK even if the save was blocked.
+		/// agrees. True is returned after OK only if the save succeeded.
 		/// </summary>
 		bool frageProjektspeichern()
 		{
@@ -662,7 +663,7 @@ namespace pro.handwerk.net
 			if(res == DialogResult.OK) 
 			{
 				this.saveProjekt();
-				return true;
+				return projektId > 0;
 			}
 			return false;
 		}
@@ -743,12 +744,13 @@ namespace pro.handwerk.net
 		void dgvDokumente_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
 			
-			var t =  ((DataGridView)sender).Columns[e.ColumnIndex].DataPropertyName;
+			var t =  e.ColumnIndex >= 0 ? ((DataGridView)sender).Columns[e.ColumnIndex].DataPropertyName : "";
 			// Clicks on the icon or file column open the file with the associated program. Other
 			// columns open the editor.
 			if(t == "gridImage" || t == "DateiForDatagrid")
 			{
 				Dokument curEmail = getSelectedDokument();
+				if (curEmail == null) return;
 				// The file contents are loaded lazily and written to the temp folder under the
 				// document's file name, overwriting any earlier copy.
 				if(curEmail.FileData == null) curEmail.loadDokumentData();
