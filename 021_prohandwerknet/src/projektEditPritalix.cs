@@ -236,11 +236,12 @@ namespace pro.handwerk.net
         {
             this.InitializeComponent();
             this.maximized = _maximized;
-            // A value that is not numeric leaves projektId at 0, and initAll is not run for this
-            // instance.
+            // A value that is not numeric leaves projektId at 0, and the editor opens as a new
+            // object.
             if (!long.TryParse(loadFrom, out this.projektId))
             {
                 this.projektId = 0L;
+                this.initAll();
             }
             else
             {
