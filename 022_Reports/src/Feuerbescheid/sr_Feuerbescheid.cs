@@ -21,6 +21,8 @@ namespace Reports.Feuerbescheid
         public String inAbnahmedatum = "";
         private String selectPositionen = String.Empty;
         private int nPageEndeCounter = 0;
+        private float kopfHoehe;
+        private float kopfBreite;
 
         /// <summary>
         /// daten holds one row per letter, keyed by FSBAdressID; the group headers break on that
@@ -29,6 +31,10 @@ namespace Reports.Feuerbescheid
         public sr_Feuerbescheid(DataTable daten, Reports.Classes.Anschrift anschrift)
         {
             InitializeComponent();
+            kopfHoehe = ghAbsender.Height;
+            kopfBreite = subCALBELORKopf.Width;
+            // Bound, so the letter's footer shows its own date, not the next letter's.
+            tbxDatum.DataField = "Datum";
 
             FsbDaten = daten;
             this.DataSource = daten;
@@ -69,46 +75,11 @@ namespace Reports.Feuerbescheid
             Fields["Abnahmedatum"].Value = inAbnahmedatum;
 
             this.Fields.Add("FSSDatum");
-            // FSDatum must be parseable by ReportHelper; the short date format follows the current
-            // culture.
-            Fields["FSSDatum"].Value = ReportHelper.GetDateTimeFromString(Fields["FSDatum"].Value.ToString()).ToShortDateString();
-            
             this.Fields.Add("Ansprache");
-            Fields["Ansprache"].Value = Fields["FSBAdresse.Ansprache"].Value;           
-            
             this.Fields.Add("Liegenschaft");
-            Fields["Liegenschaft"].Value = ReportHelper.GetStringTrimmed(Fields["grOrt"]) + ", " + ReportHelper.GetStringTrimmed(Fields["grStr"]);
-
             this.Fields.Add("TextRolle");
-            // Unknown or missing roles print as owner, the same text as code 0.
-            switch (ReportHelper.GetIntFromObject(Fields["Rolle"].Value))
-            {
-                case 0:
-                    Fields["TextRolle"].Value = "Eigentümer";
-                    break;
-                case 1:
-                    Fields["TextRolle"].Value = "Miteigentümer";
-                    break;
-                case 2:
-                    Fields["TextRolle"].Value = "Verwalter";
-                    break;
-                case 3:
-                    Fields["TextRolle"].Value = "Bewohner";
-                    break;
-                case 4:
-                    Fields["TextRolle"].Value = "Betreiber";
-                    break;
-                default:
-                    Fields["TextRolle"].Value = "Eigentümer";
-                    break;
-            }
-
             this.Fields.Add("Datum");
             Fields["picUnterschrift"].Value = anschrift.BildUnterschrift;
-            // Overwrites the Datum field with its reformatted value, so later readers of Datum see
-            // the short date string.
-            Fields["Datum"].Value = ReportHelper.GetDateTimeFromString(Fields["Datum"].Value.ToString()).ToShortDateString();
-            tbxDatum.Text = Fields["Datum"].Value.ToString();
         }
 
         private void ghEmpfaenger_Format(object sender, EventArgs e)
@@ -147,6 +118,9 @@ namespace Reports.Feuerbescheid
             }
             else
             {
+                ghAbsender.Height = kopfHoehe;
+                subCALBELORKopf.Width = kopfBreite;
+
                 shpKopf.Visible = false;
                 lnKopf.Visible = false;
                 lblKopfDatum.Visible = false;
@@ -191,6 +165,41 @@ namespace Reports.Feuerbescheid
 
                 //Select Statement für Positionen im Detail Datenbereich 
                 selectPositionen = "SELECT * FROM FSBAdressPos INNER JOIN FSBPos ON FSBAdressPos.FSBPosID = FSBPos.FSBPosID WHERE FSBAdressPos.FSBAdressID=" + adressId.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ORDER BY FSBAdressPos.Pos";
+
+                // FSDatum must be parseable by ReportHelper; the short date format follows the current
+                // culture.
+                Fields["FSSDatum"].Value = ReportHelper.GetDateTimeFromString(Fields["FSDatum"].Value.ToString()).ToShortDateString();
+
+                Fields["Ansprache"].Value = Fields["FSBAdresse.Ansprache"].Value;
+
+                Fields["Liegenschaft"].Value = ReportHelper.GetStringTrimmed(Fields["grOrt"]) + ", " + ReportHelper.GetStringTrimmed(Fields["grStr"]);
+
+                // Unknown or missing roles print as owner, the same text as code 0.
+                switch (ReportHelper.GetIntFromObject(Fields["Rolle"].Value))
+                {
+                    case 0:
+                        Fields["TextRolle"].Value = "Eigentümer";
+                        break;
+                    case 1:
+                        Fields["TextRolle"].Value = "Miteigentümer";
+                        break;
+                    case 2:
+                        Fields["TextRolle"].Value = "Verwalter";
+                        break;
+                    case 3:
+                        Fields["TextRolle"].Value = "Bewohner";
+                        break;
+                    case 4:
+                        Fields["TextRolle"].Value = "Betreiber";
+                        break;
+                    default:
+                        Fields["TextRolle"].Value = "Eigentümer";
+                        break;
+                }
+
+                // Overwrites the Datum field with its reformatted value, so later readers of Datum see
+                // the short date string.
+                Fields["Datum"].Value = ReportHelper.GetDateTimeFromString(Fields["Datum"].Value.ToString()).ToShortDateString();
             }
         }
 
