@@ -276,10 +276,10 @@ namespace Reports
 		{
 			if (String.IsNullOrEmpty(tbEZusatz.Text.Trim()))
 			{
-				// Ort is moved before Strasse because it takes Strasse's old Top. Reversing the
-				// order would put both on the same line.
-				this.tbEOrt.Top = this.tbEStrasse.Top;
+				// Strasse takes Zusatz's line and Ort is placed directly below Strasse, so the
+				// result does not depend on the previous record's positions.
 				this.tbEStrasse.Top = this.tbEZusatz.Top;
+				this.tbEOrt.Top = this.tbEStrasse.Top + this.tbEStrasse.Height;
 			}
 			else
 			{
