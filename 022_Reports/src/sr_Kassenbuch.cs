@@ -202,6 +202,11 @@ namespace Reports
 
           eArgs.EOF = false;
 
+          DateTime datum = Convert.ToDateTime(Fields["Datum"].Value);
+          Fields["jahr"].Value = datum.Year.ToString();
+          Fields["monat"].Value = datum.ToString("yyyy-MM");
+          Fields["tag"].Value = datum.ToString("yyyy-MM-dd");
+
           // Sets the grouping key used by the group header; any key other than J, M or T groups by
           // month. The group footer shows one balance per distinct value of this field.
           switch (inSortierschluessel)
