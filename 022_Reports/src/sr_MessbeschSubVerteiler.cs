@@ -86,9 +86,9 @@ namespace Reports
 					if (strBBSFausgewaehlt.Contains("C") || strBBSFausgewaehlt.Contains("A"))
 					{    //Messung und Überprüfung
 						//ordentliche Ausführung der Messung/Überprüfung und nicht NH
-						if (ReportHelper.GetSubstringOrEmpty(strBimSchVErgebnis, 36, 1) == "Z")
+						if (ReportHelper.GetSubstringOrEmpty(strBimSchVErgebnis, 36, 1) == "N")
 						{ //Wiederholungsmessung
-							// Character 36 of the BImSchV result decides the case. Z marks a
+							// Character 36 of the BImSchV result decides the case. N marks a
 							// repeat measurement here, and any other value marks a first
 							// measurement.
 							cbx2.Checked = true;
