@@ -162,7 +162,7 @@ namespace Reports
             rptVerteiler = new sr_MessbeschSubVerteiler();
             rptBetreiber = new sr_MessbescheinigungSubBetreiber();
 
-            if (datenAnlagen != null)
+            if (bundeslandIstHamburg)
             {
                 rptSubHamburg = new sr_MessbescheinigungSubHamburg(datenAnlagen);
                 
