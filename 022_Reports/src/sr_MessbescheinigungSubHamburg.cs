@@ -78,6 +78,7 @@ namespace Reports
                 this.Fields["fldBem4"].Value = string.Empty;
                 this.Fields["fldBem5"].Value = string.Empty;
                 this.Fields["fldBem6"].Value = string.Empty;
+                this.Fields["fldGeraeteNr"].Value = string.Empty;
                 this.Fields["Betreiber"].Value = anlagenName;
 
                 // With an AName, a non-empty owner is appended after a bare comma, e.g. "Meier"
@@ -92,7 +93,7 @@ namespace Reports
                 }
 
                 var anlagenID = ReportHelper.GetStringTrimmed(this.Fields["AnlagenID"].Value);
-                if (anlagenID != string.Empty)
+                if (anlagenID != string.Empty && datenAnlagen != null)
                 {
                     // Select filters the same table this report is bound to, so every row sharing
                     // this AnlagenID is visited; each one overwrites the remarks and device
