@@ -31,18 +31,7 @@ namespace Reports
 
         private void sr_MessbescheinigungSubOelGas_Bescheinigung_ReportStart(object sender, System.EventArgs e)
         {
-            // Selects the legal text once per report run from Zeile10, which must equal "HEIZÖL"
-            // after trimming and uppercasing. Any other value, including empty, gets the gas text.
-            // This is stricter than the "ÖL" substring test FetchData uses for the burner unit, so
-            // a fuel value like "Heizöl EL" gets the gas text here but kg/h there.
-            if (ReportHelper.GetStringTrimmed(Fields["Zeile10"].Value).ToUpper() == "HEIZÖL")
-            {
-                this.txtBescheinigung.Text = this.cBescheinigungTextOel;
-            }
-            else
-            {
-                this.txtBescheinigung.Text = this.cBescheinigungTextGas;
-            }
+            // The legal text depends on the record's fuel and is chosen in FetchData.
         }
 
         private void sr_MessbescheinigungSubOelGas_Bescheinigung_FetchData(object sender, GrapeCity.ActiveReports.SectionReport.FetchEventArgs eArgs)
@@ -86,6 +75,19 @@ namespace Reports
                 string feuerstaettenArt = ReportHelper.GetStringTrimmed(Fields["Zeile12"].Value);
                 int heizungsanlageEffizienz = ReportHelper.GetIntFromObject(Fields["HKEffi"].Value);
                 string trennerGehaeuseIdentifikation = ReportHelper.GetStringTrimmed(Fields["TRGI"].Value);
+
+                // Selects the legal text from Zeile10, which must equal "HEIZÖL" after trimming
+                // and uppercasing. Any other value, including empty, gets the gas text.
+                // This is stricter than the "ÖL" substring test used below for the burner unit, so
+                // a fuel value like "Heizöl EL" gets the gas text here but kg/h there.
+                if (brennerBrennstoff.ToUpper() == "HEIZÖL")
+                {
+                    this.txtBescheinigung.Text = this.cBescheinigungTextOel;
+                }
+                else
+                {
+                    this.txtBescheinigung.Text = this.cBescheinigungTextGas;
+                }
 
                 // Wärmeaustauscher
 
@@ -233,8 +235,7 @@ namespace Reports
         private GrapeCity.ActiveReports.SectionReportModel.Label label10;
         private GrapeCity.ActiveReports.SectionReportModel.TextBox tbxArtAnlage;
         /// <summary>
-        /// The text is set in ReportStart, not per record, so every record of one run shows the
-        /// same legal text.
+        /// The text is set in FetchData for each record from that record's fuel.
         /// </summary>
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtBescheinigung;
         private GrapeCity.ActiveReports.SectionReportModel.Line line11;
