@@ -541,7 +541,7 @@ namespace Reports
                         }
                         // A TextBez starting with "+" lists several fee numbers joined by "+".
                         // From 2010 these are merged into one paragraph list and one text.
-                        if (ReportHelper.GetString(Fields["Textbez"].Value).Substring(0, 1) == "+"
+                        if (ReportHelper.GetString(Fields["Textbez"].Value).StartsWith("+", StringComparison.Ordinal)
                             && RechnungIniWerte.Bearbeitungsjahr >= 2010)
                         {
                             FuegeGebuehrenZusammen();
@@ -573,7 +573,7 @@ namespace Reports
                     {
                         //Sachsen
                     }
-                    else if (RechnungIniWerte.Bundesland == "Niedersachsen" && cPara.Substring(0, 2) == "6.")
+                    else if (RechnungIniWerte.Bundesland == "Niedersachsen" && cPara.StartsWith("6.", StringComparison.Ordinal))
                     {
                         //Niedersachsen
                     }
@@ -1162,6 +1162,11 @@ namespace Reports
             decimal nGesamt = Math.Round(nOffen + nNetto + mwst, 2);
 	        txtMwstSumme.Value = mwst;
             txtBruttoSumme.Value = nGesamt;
+            txtNettoSumme.Visible = true;
+            txtMwstSumme.Visible = true;
+            txtMwstText.Visible = true;
+            txtOpSumme.Visible = true;
+            txtOpText.Visible = true;
 
             // Brutto mode hides VAT, because the amount already comes from the free text.
             if (bInBrutto && tbxBrutto.Text != "")
@@ -1179,7 +1184,7 @@ namespace Reports
                 }
                 else
                 {
-                    txtMwstSumme.Visible = false;
+                    txtNettoSumme.Visible = false;
                     txtMwstText.Visible = false;
                     txtMwstSumme.Visible = false;
                     txtMwstText.Visible = false;
@@ -1285,8 +1290,7 @@ namespace Reports
                     }
                 }
                 // Asterisks mark positions whose AW rate differs from the normal one. A sovereign
-                // fee sets bHasH, which turns on the second footer line "***) 1 AW …". An empty
-                // RPARAM5 throws when its first character is read.
+                // fee sets bHasH, which turns on the second footer line "***) 1 AW …".
                 if (txtAW.DataField == "RPos.AW")
                 {
                     if (HoheitlicheGebuehr(dataRow))
@@ -1313,7 +1317,7 @@ namespace Reports
                         }
                         bHasLBO = true;
                     }
-                    else if (cParam5.Substring(0, 1) == "L" )
+                    else if (cParam5.StartsWith("L", StringComparison.Ordinal))
                     {
                         if (cZusatz == string.Empty)
                         {
