@@ -592,7 +592,7 @@ namespace Reports
 
 							// A TextBez starting with "+" lists several fee numbers; from year
 							// 2010 on their basic-fee references are merged into fldPara.
-							if (ReportHelper.GetString(Fields["Textbez"].Value).Substring(0, 1) == "+" && RechnungIniWerte.Bearbeitungsjahr >= 2010)
+							if (ReportHelper.GetString(Fields["Textbez"].Value).StartsWith("+", StringComparison.Ordinal) && RechnungIniWerte.Bearbeitungsjahr >= 2010)
 							{
 								FuegeGebuehrenZusammen();
 							}
@@ -614,7 +614,7 @@ namespace Reports
 					{
 						if (!(RechnungIniWerte.Bundesland == "Sachsen" && cParam5.Contains("KÜO")))
 						{
-							if (!(RechnungIniWerte.Bundesland == "Niedersachsen" && cParam5.Substring(0, 2) == "6."))
+							if (!(RechnungIniWerte.Bundesland == "Niedersachsen" && cParam5.StartsWith("6.", StringComparison.Ordinal)))
 							{
 								if (!(RechnungIniWerte.Bundesland == "Saarland" && LstNr >= 550 && LstNr <= 580))
 								{
@@ -1068,6 +1068,12 @@ namespace Reports
 			this.txtMwstSumme.Value = decSumMwst;
 			this.txtBruttoSumme.Value = decSumBrutto;
 
+			this.txtNettoSumme.Visible = true;
+			this.txtMwstSumme.Visible = true;
+			this.txtMwstText.Visible = true;
+			this.txtOpSumme.Visible = true;
+			this.txtOpText.Visible = true;
+
 			// Gross-only K invoices hide the net and VAT lines, and the final amount moves up into
 			// the net row's place. Each branch recalculates shpSumme.Height so the frame fits the
 			// visible lines.
@@ -1087,7 +1093,7 @@ namespace Reports
 				}
 				else
 				{
-					this.txtMwstSumme.Visible = false;
+					this.txtNettoSumme.Visible = false;
 					this.txtMwstSumme.Visible = false;
 					this.txtMwstText.Visible = false;
 					this.txtOpSumme.Visible = true;
@@ -1221,7 +1227,7 @@ namespace Reports
 						}
 						this.bHasLBO = true;
 					}
-					else if (cParam5.Substring(0, 1) == "L")
+					else if (cParam5.StartsWith("L", StringComparison.Ordinal))
 					{
 						if (cText == String.Empty)
 						{
