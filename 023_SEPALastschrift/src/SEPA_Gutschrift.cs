@@ -200,6 +200,7 @@ namespace SEPALastschrift
         {
             String errMsg;
             decimal tt;
+            XmlNode txNode = null;
 
             if (anzahl_Transaktionen < 9999999)
             {
@@ -207,7 +208,7 @@ namespace SEPALastschrift
                 {
                     // lvl3/lvl4 fields are reused as scratch, so this relies on lvl2_node still
                     // being the PmtInf node from the constructor.
-                    lvl3_node = doc.CreateElement("CdtTrfTxInf");
+                    txNode = lvl3_node = doc.CreateElement("CdtTrfTxInf");
                     lvl3_node.InnerText = "";
                     lvl2_node.AppendChild(lvl3_node);
                     lvl4_node = doc.CreateElement("PmtId");
@@ -276,12 +277,13 @@ namespace SEPALastschrift
 
                     
                     tt = Decimal.Zero;
-                    // Switches to a comma before parsing because TryParse uses the current
-                    // culture, which is assumed to read "," as the decimal mark. If parsing fails,
-                    // tt stays 0, so the entry is still written and counted but adds nothing to
-                    // CtrlSum.
-                    InstructedAmount = InstructedAmount.Replace('.', ',');
-                    Decimal.TryParse(InstructedAmount, out tt);
+                    // Switches to a point before parsing and reads it with the invariant
+                    // culture, so "." is the decimal mark whatever the current culture is. If
+                    // parsing fails, the catch removes the entry again, so it is neither counted
+                    // nor summed.
+                    InstructedAmount = InstructedAmount.Replace(',', '.');
+                    if (!Decimal.TryParse(InstructedAmount, NumberStyles.Number, CultureInfo.InvariantCulture, out tt))
+                        throw new FormatException("Betrag ungueltig: " + InstructedAmount);
                     
                     // Rounded to 2 places on every addition. Example: 10.005 + 0 gives 10.00 under
                     // banker's rounding.
@@ -298,7 +300,9 @@ namespace SEPALastschrift
                 catch (Exception res)
                 {
                     // The inner exception is preferred when present. Nodes appended before the
-                    // failure stay in the document, but the counters are not advanced.
+                    // failure are removed, and the counters are not advanced.
+                    if (txNode != null && txNode.ParentNode != null)
+                        txNode.ParentNode.RemoveChild(txNode);
                     errMsg = res.InnerException != null ? res.InnerException.ToString() : res.ToString();
                 }
 
