@@ -273,6 +273,7 @@ namespace SEPALastschrift
         {
             String errMsg;
             decimal tt;
+            XmlNode txNode = null;
 
             if(anzahl_Transaktionen < 9999999)
             { 
@@ -280,7 +281,7 @@ namespace SEPALastschrift
                 {
                     //Unternode DrctDbtTxInf hinzufuegen
 
-                    lvl3_node = doc.CreateElement("DrctDbtTxInf");
+                    txNode = lvl3_node = doc.CreateElement("DrctDbtTxInf");
                     lvl3_node.InnerText = "";
                     lvl2_node.AppendChild(lvl3_node);
                     lvl4_node = doc.CreateElement("PmtId");
@@ -316,8 +317,8 @@ namespace SEPALastschrift
                                                                     lvl5_node.AppendChild(lvl6_node);
                                                                     lvl6_node = doc.CreateElement("DtOfSgntr");
                                                                     // An unparsable signature date throws into the
-                                                                    // catch; the nodes already appended for this debit
-                                                                    // remain in the document.
+                                                                    // catch, which removes the nodes already appended
+                                                                    // for this debit.
                                                                     lvl6_node.InnerText = String.Format(CultureInfo.InvariantCulture.DateTimeFormat, "{0:yyyy-MM-dd}", Convert.ToDateTime(DateOfSignature));
                                                                     lvl5_node.AppendChild(lvl6_node);
                                                                     lvl6_node = doc.CreateElement("AmdmntInd");
@@ -416,11 +417,11 @@ namespace SEPALastschrift
 
                     
                     tt = Decimal.Zero;
-                    // Comma first because TryParse uses the current culture, which is assumed to
-                    // read "," as the decimal mark. If parsing fails, tt stays 0, so the debit is
-                    // still listed and counted but not summed.
-                    InstructedAmount = InstructedAmount.Replace('.', ',');
-                    Decimal.TryParse(InstructedAmount, out tt);
+                    // Dot as decimal mark because TryParse uses the invariant culture. If parsing
+                    // fails, the catch removes the debit again, so it is neither counted nor summed.
+                    InstructedAmount = InstructedAmount.Replace(',', '.');
+                    if (!Decimal.TryParse(InstructedAmount, NumberStyles.Number, CultureInfo.InvariantCulture, out tt))
+                        throw new FormatException("Betrag ungueltig: " + InstructedAmount);
                     
                     // Rounded to 2 places on every addition. Example: 19.99 + 0.01 gives 20.00,
                     // written as "20.00" after the separator swap below.
@@ -434,6 +435,8 @@ namespace SEPALastschrift
                 }
                 catch(Exception res)
                 {
+                    if (txNode != null && txNode.ParentNode != null)
+                        txNode.ParentNode.RemoveChild(txNode);
                     errMsg = res.InnerException != null ? res.InnerException.ToString() : res.ToString();
                 }
 
