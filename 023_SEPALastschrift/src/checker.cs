@@ -523,7 +523,7 @@ namespace SEPALastschrift
 
             setPathAndFile();
             DataTable dt = DatabaseAccess.Instance.ExecuteQuery("SELECT SUM(Betrag) AS Summe FROM AuftragBody WHERE AuftragID=@AuftragId", sqlParameter);
-            if (dt.Rows.Count > 0)
+            if (dt.Rows.Count > 0 && dt.Rows[0]["Summe"] != DBNull.Value)
                 return (decimal)dt.Rows[0]["Summe"];
             else
                 return (decimal)0;
