@@ -237,8 +237,8 @@ namespace elneDex
                         StreamReader readStream = new StreamReader(responseStream);
                         string text = readStream.ReadToEnd();
 
-                        response.Close();
                         string streamStatus = response.StatusCode.ToString();
+                        response.Close();
                         // The HttpStatusCode name for 200 is "OK"; other success codes such as
                         // Created are reported as Fehler.
                         if (streamStatus == "OK" || streamStatus == "ok")
