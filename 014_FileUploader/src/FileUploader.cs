@@ -78,6 +78,7 @@ namespace FileUploader
 				// zu sendende Formulardaten im MemoryStream ablegen
                     Stream stcontent = new MemoryStream();
                     byte[] boundarybytes = Encoding.ASCII.GetBytes("\r\n--" + boundary + "\r\n");
+                    byte[] trailerbytes = Encoding.ASCII.GetBytes("\r\n--" + boundary + "--\r\n");
                     string formdataTemplate = "\r\n--" + boundary + "\r\nContent-Disposition: form-data; name=\"{0}\";\r\n\r\n{1}";
                     string headerTemplate = "Content-Disposition: form-data; name=\"{0}\"; filename=\"{1}\"\r\nContent-Type:application/octet-stream \r\n\r\n";
 					//file Size
@@ -102,7 +103,7 @@ namespace FileUploader
 
                         fileBytes += headerbytes.Length;
                         fileBytes += fi.Length;
-                        fileBytes += boundarybytes.Length; //wird am Ende einer Datei gesendet - Seperator
+                        fileBytes += (i == files.Count - 1) ? trailerbytes.Length : boundarybytes.Length; //wird am Ende einer Datei gesendet - Seperator
 
                         totalFileSize += fileBytes;
                     }
@@ -214,9 +215,10 @@ namespace FileUploader
 							}
 						}
 
-                        throttledStream.Write(boundarybytes, 0, boundarybytes.Length);
+                        byte[] trailer = (i == files.Count - 1) ? trailerbytes : boundarybytes;
+                        throttledStream.Write(trailer, 0, trailer.Length);
 
-                        contentLength += boundarybytes.Length;
+                        contentLength += trailer.Length;
                         percent = (int)((contentLength * 100) / totalFileSize);
 
                         fileStream.Close();
