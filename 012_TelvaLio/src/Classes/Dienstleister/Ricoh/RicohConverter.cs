@@ -177,26 +177,27 @@ namespace TelvaLio.Classes.Dienstleister.Ricoh
         }
 
         /// <summary>
-        /// Returns only the result of the last package zipped, so a simplex failure is hidden when
-        /// a duplex package exists. ZIP_Containers must hold an entry for each registered package,
-        /// or the indexer throws.
+        /// Returns true only when every package zipped succeeded. A registered package that never
+        /// received an order is skipped.
         /// </summary>
         public bool ZipFiles()
         {
             bool result = false; //negativ beginning
+            bool simplexOk = true;
             
-            if (this.Containers.ContainsKey("simplex"))
+            if (this.Containers.ContainsKey("simplex") && this.ZIP_Containers != null && this.ZIP_Containers.ContainsKey(this.Containers["simplex"]))
             {
                 var simplex = this.Containers["simplex"];
 
                 result = EltavanZip.ZipFiles(simplex.FullName, this.ZIP_Containers[simplex], 5);
+                simplexOk = result;
             }
 
-            if (this.Containers.ContainsKey("duplex"))
+            if (this.Containers.ContainsKey("duplex") && this.ZIP_Containers != null && this.ZIP_Containers.ContainsKey(this.Containers["duplex"]))
             {
                 var duplex = this.Containers["duplex"];
 
-                result = EltavanZip.ZipFiles(duplex.FullName, this.ZIP_Containers[duplex], 5);
+                result = EltavanZip.ZipFiles(duplex.FullName, this.ZIP_Containers[duplex], 5) && simplexOk;
             }
 
             return result;
