@@ -372,7 +372,7 @@ namespace draneTix.Reports.Belege
             // which it does only for a discount greater than zero.
             bool bRabatt = (!String.IsNullOrEmpty(sngRabatt)); //ist Belegrabatt ausgewiesen
 
-            bool bZuschlag = ReportHelper.GetDecimalFromObject(Fields["zuschlagBerechnet"].Value) > 0;
+            bool bZuschlag = ReportHelper.GetDecimalFromObject(Fields["zuschlagBerechnet"].Value) != 0;
 
             // MwSt and Zuschlag are read back from the string fields, so they are parsed again
             // from the trimmed text written in fillDeckblattDaten.
