@@ -357,7 +357,7 @@ namespace draneTix.Reports.Belege
 			// The presence of a discount is judged by the field text, not by the amount.
 			bool bRabattVorhanden = !String.IsNullOrEmpty(sBelegrabattText);
 
-			bool bZuschlagVorhanden = ReportHelper.GetDecimalFromObject(this.Fields["zuschlagBerechnet"].Value) > 0;
+			bool bZuschlagVorhanden = ReportHelper.GetDecimalFromObject(this.Fields["zuschlagBerechnet"].Value) != 0;
 
 			_positioniere(bRabattVorhanden, bZuschlagVorhanden);
 
