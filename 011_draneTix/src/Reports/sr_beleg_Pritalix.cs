@@ -205,6 +205,7 @@ namespace draneTix.Reports
 			{
 			    var aktuelleBelegId = "";
 			    var aktuelleBelegGruppeId = "";
+				bool bNeuerBeleg = false;
 				if (Fields.Contains("BelegId"))
 				{
 					aktuelleBelegId = ReportHelper.GetString(Fields["BelegId"].Value);
@@ -255,6 +256,7 @@ namespace draneTix.Reports
 					this._belegId = aktuelleBelegId;
 					this._fillBelegDaten(this._belegId);
 					this.listeMehrwertsteuer.Clear();
+					bNeuerBeleg = true;
 
 					if (Klassen.PrintJobSettings.AusdruckSeitenUmbruch_nach_Anschreiben)
 					{ 
@@ -271,11 +273,11 @@ namespace draneTix.Reports
 				{
 					if (Klassen.PrintJobSettings.AusdruckSeitenUmbruch_nach_Anschreiben)
 					{
-						this.ghAbschnitt.NewPage = GrapeCity.ActiveReports.SectionReportModel.NewPage.None;
+						if (!bNeuerBeleg) this.ghAbschnitt.NewPage = GrapeCity.ActiveReports.SectionReportModel.NewPage.None;
 					}
 					else
 					{
-						this.ghAbschnitt.GroupKeepTogether = GrapeCity.ActiveReports.SectionReportModel.GroupKeepTogether.None;
+						if (!bNeuerBeleg) this.ghAbschnitt.GroupKeepTogether = GrapeCity.ActiveReports.SectionReportModel.GroupKeepTogether.None;
 					}
 					// Preis Netto ermitteln
 					this.setAbschnittPreisNetto(aktuelleBelegGruppeId);
@@ -419,7 +421,7 @@ namespace draneTix.Reports
 				if (!string.IsNullOrEmpty(ReportHelper.GetStringTrimmed(row["Standort_Zeile4"]))) standortlist.Add(ReportHelper.GetStringTrimmed(row["Standort_Zeile4"]));
 
 				this.Fields["bStandort_Zeile1"].Value = String.Join(", ", standortlist.ToArray());
-				this.Fields["bBelegMitarbeiter"].Value += " " + ReportHelper.GetStringTrimmed(row["Bearbeiter"]);
+				this.Fields["bBelegMitarbeiter"].Value = " " + ReportHelper.GetStringTrimmed(row["Bearbeiter"]);
 
 				// The whole condition is true exactly when DeckblattKopftext is off. Vortext is
 				// then taken from the Beleg, otherwise the cover sheet carries it.
@@ -431,6 +433,10 @@ namespace draneTix.Reports
 				if (string.IsNullOrEmpty(ReportHelper.GetStringTrimmed(row["Fusstext_as_Text"])))
 				{
 					rtbFuss.Visible = false;
+				}
+				else
+				{
+					rtbFuss.Visible = true;
 				}
 				_strBelegart = ReportHelper.GetStringTrimmed(row["BelegArt"]);
 
