@@ -30,6 +30,7 @@ namespace draneTix.Reports
        string _strBelegart = "";
         private bool RabattVerstecken = false;
         private string _seiteFormat = null;
+        private string _endSummeLabelText = null;
 
         public sr_beleg_alternativ(DataSet daten)
         {
@@ -242,6 +243,7 @@ namespace draneTix.Reports
 
             string aktuelleBelegId = "";
             string aktuelleBelegGruppeId = "";
+            bool bNeuerBeleg = false;
 
             if (this.Fields.Contains("BelegId"))
             {
@@ -286,6 +288,7 @@ namespace draneTix.Reports
                 _belegId = aktuelleBelegId;
                 _fillBelegDaten(_belegId);
                 listeMehrwertsteuer.Clear();
+                bNeuerBeleg = true;
 
                 if (PrintJobSettings.AusdruckSeitenUmbruch_nach_Anschreiben)
                 {
@@ -304,11 +307,13 @@ namespace draneTix.Reports
             {
                 if (PrintJobSettings.AusdruckSeitenUmbruch_nach_Anschreiben)
                 {
-                    ghAbschnitt.NewPage = NewPage.None;
+                    if (!bNeuerBeleg)
+                        ghAbschnitt.NewPage = NewPage.None;
                 }
                 else
                 {
-                    ghAbschnitt.GroupKeepTogether = GroupKeepTogether.None;
+                    if (!bNeuerBeleg)
+                        ghAbschnitt.GroupKeepTogether = GroupKeepTogether.None;
                 }
                 // Runs before _belegGruppeId moves to the new section. The section footer reads
                 // abschnittSumme_text and abschnittSumme_betrag from report fields, so the new
@@ -497,9 +502,7 @@ namespace draneTix.Reports
                 }
                 this.Fields["bStandort_Zeile1"].Value += " " + ReportHelper.GetStringTrimmed(beleg["Standort_Zeile3"]);
 
-                // Appends with +=, so every new document adds the editor name again to what the
-                // field already holds.
-                this.Fields["bBelegMitarbeiter"].Value += " " + ReportHelper.GetStringTrimmed(beleg["Bearbeiter"]);
+                this.Fields["bBelegMitarbeiter"].Value = " " + ReportHelper.GetStringTrimmed(beleg["Bearbeiter"]);
 
                 // Amounts to !DeckblattKopftext. When the cover page carries the header text,
                 // Vortext stays at its last value.
@@ -511,6 +514,10 @@ namespace draneTix.Reports
                 if (string.IsNullOrEmpty(ReportHelper.GetStringTrimmed(beleg["Fusstext_as_Text"])))
                 {
                     rtbFuss.Visible = false;
+                }
+                else
+                {
+                    rtbFuss.Visible = true;
                 }
 
                 if (!string.IsNullOrEmpty(ReportHelper.GetStringTrimmed(beleg["LZtext"])))
@@ -759,7 +766,7 @@ namespace draneTix.Reports
             zeroCheck(tbartikelEP);
             zeroCheck(tbartikelGP);
 
-            tbRabatt.Visible = lblRabatt.Visible;
+            tbRabatt.Visible = tbRabatt.Visible && lblRabatt.Visible;
             tbartikelMwst.Visible = lblmwst.Visible;
 
             tbRabatt.Left = lblRabatt.Left;
@@ -777,8 +784,7 @@ namespace draneTix.Reports
             {
                 tbartikelEP.Visible = false;
                 tbartikelGP.Visible = false;
-                // Fixed-price rows show 19 in the VAT column no matter what the row's own rate is.
-                tbartikelMwst.Value = 19;
+                tbartikelMwst.Value = this.Fields["Steuersatz"].Value;
                 tbRabatt.Visible = false;
                 lblRabatt.Visible = false;
                 gfAbschnitt.Visible = false;
@@ -849,6 +855,8 @@ namespace draneTix.Reports
         {
             // Blanks the document discount lines when no discount applies. Convert.ToDecimal
             // throws if the field holds text that is not a number.
+            if (_endSummeLabelText == null)
+                _endSummeLabelText = txtEndSummeLabel.Text;
             if (Convert.ToDecimal(this.Fields["FldRabatt"].Value) == decimal.Zero)
             {
                 txtRabattLabel.Text = "";
@@ -859,6 +867,7 @@ namespace draneTix.Reports
             else
             {
                 txtRabattLabel.Text = Convert.ToDecimal(this.Fields["FldRabatt"].Value).ToString("N2") + Language.getString("PROZENTZEICHEN") + " " + Language.getString("RABATT");
+                txtEndSummeLabel.Text = _endSummeLabelText;
             }
 
             bool mitZuschlag = ReportHelper.GetDecimalFromObject(this.Fields["zuschlagBerechnet"].Value) > decimal.Zero;
