@@ -133,6 +133,7 @@ namespace draneTix.Reports
         /// Page number format as set in the designer; the document number is appended to it.
         /// </summary>
         private string _seiteFormatString = null;
+        private string _endSummeLabelText = null;
 
         public sr_beleg_linien(DataSet daten)
         {
@@ -365,6 +366,7 @@ namespace draneTix.Reports
             {
                 string strBelegId = "";
                 string strBelegGruppeId = "";
+                bool bNeuerBeleg = false;
 
                 if (this.Fields.Contains("BelegId"))
                 {
@@ -405,6 +407,7 @@ namespace draneTix.Reports
                     _fillBelegDaten(_belegId);
                     // The VAT list is emptied for each new document.
                     listeMehrwertsteuer.Clear();
+                    bNeuerBeleg = true;
 
                     if (PrintJobSettings.AusdruckSeitenUmbruch_nach_Anschreiben)
                     {
@@ -418,7 +421,7 @@ namespace draneTix.Reports
                 // Neuer Abschnitt
                 if (strBelegGruppeId != _belegGruppeId)
                 {
-                    if (PrintJobSettings.AusdruckSeitenUmbruch_nach_Anschreiben)
+                    if (PrintJobSettings.AusdruckSeitenUmbruch_nach_Anschreiben && !bNeuerBeleg)
                     {
                         this.ghAbschnitt.NewPage = NewPage.None;
                     }
@@ -823,7 +826,7 @@ namespace draneTix.Reports
             zeroCheck(tbartikelEP);
             zeroCheck(tbartikelGP);
 
-            tbRabatt.Visible = lblRabatt.Visible;
+            tbRabatt.Visible = tbRabatt.Visible && lblRabatt.Visible;
             tbartikelMwst.Visible = lblmwst.Visible;
 
             // Cells take their x position from the heading labels, which ReportStart may have
@@ -876,6 +879,7 @@ namespace draneTix.Reports
 
         private void gfEmpfaenger_Format(object sender, EventArgs e)
         {
+            if (_endSummeLabelText == null) _endSummeLabelText = txtEndSummeLabel.Text;
             if (Convert.ToDecimal(this.Fields["FldRabatt"].Value) == 0)
             {
                 txtRabattLabel.Text = "";
@@ -889,6 +893,7 @@ namespace draneTix.Reports
                 // label reads e.g. "5.00", the percent sign, a space and the RABATT text.
                 txtRabattLabel.Text = Convert.ToDecimal(this.Fields["FldRabatt"].Value).ToString("N2")
                  + Language.getString("PROZENTZEICHEN") + " " + Language.getString("RABATT");
+                txtEndSummeLabel.Text = _endSummeLabelText;
             }
         }
 
