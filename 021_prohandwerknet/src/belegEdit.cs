@@ -378,10 +378,9 @@ namespace pro.handwerk.net
                             }
                             else
                             {
-                                // A page whose group has no Id yet is removed by way of the
-                                // selected tab, not by t itself; removing while enumerating
-                                // TabPages can throw, and the catch below swallows that.
-                                schoTabAbschnitte.TabPages.Remove(schoTabAbschnitte.SelectedTab);
+                                // A page whose group has no Id yet is removed; removing while
+                                // enumerating TabPages can throw, and the catch below swallows that.
+                                schoTabAbschnitte.TabPages.Remove(t);
                             }
                         }
                     }
@@ -492,7 +491,7 @@ namespace pro.handwerk.net
                 { 
                     // The project discount is read here, but for an existing document it is not
                     // written back to beleg; only the new-document path assigns it.
-                    rabatt = global::database.SchoDatabaseObjekt.db_load<AbsProjekt>(projektId).Rabatt;
+                    rabatt = global::database.SchoDatabaseObjekt.db_load<AbsProjekt>(projektId)?.Rabatt ?? 0;
                 }
                 // bUmgewandelt means the Beleg was passed in by the caller, so nothing is loaded
                 // from the database and the year stays editable.
@@ -624,7 +623,7 @@ namespace pro.handwerk.net
                     projektId = beleg.ProjekteId;
                     if (projektId > 0)
                     {
-                        rabatt = global::database.SchoDatabaseObjekt.db_load<AbsProjekt>(projektId).Rabatt;
+                        rabatt = global::database.SchoDatabaseObjekt.db_load<AbsProjekt>(projektId)?.Rabatt ?? 0;
                     }
                     beleg.Rabatt = rabatt;
 
