@@ -432,10 +432,10 @@ namespace pro.handwerk.net
                 cf.setText(confirmtext);
                 if (cf.ShowDialog() == DialogResult.OK)
                 {
-                    // Returns true after saving, so the caller continues with the project id that
-                    // now exists.
+                    // Returns true only if the save gave the project an id, so the caller continues
+                    // with the project id that now exists.
                     this.saveProjekt();
-                    return true;
+                    return this.projektId > 0;
                 }
                 return false;
             }
