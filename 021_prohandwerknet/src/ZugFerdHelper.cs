@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using CrossIndustryDocument = pro.handwerk.net.Klassen.ZugFerd.CrossIndustryDocument;
@@ -148,19 +149,22 @@ public static class ZugFerdHelper
                             // Here the total comes from the line's monetary summation instead of a
                             // net unit price.
                             p.GesamtPreis = getPreis(item.specifiedSupplyChainTradeSettlement.specifiedTradeSettlementMonetarySummation);
-                            // Only for a quantity of exactly 1 is a unit price set; otherwise
-                            // EinzelPreis stays unset.
+                            // The unit price is the total divided by the quantity.
                             if (p.Menge == 1)
                             {
                                 p.EinzelPreis = p.GesamtPreis;
+                            }
+                            else
+                            {
+                                p.EinzelPreis = p.GesamtPreis / p.Menge;
                             }
                             if (item.specifiedSupplyChainTradeSettlement.applicableTradeTax != null
                                 && decimal.TryParse(item.specifiedSupplyChainTradeSettlement.applicableTradeTax.ApplicablePercent, NumberStyles.Float, CultureInfo.InvariantCulture, out decimal tax))
                             {
                                 p.Steuersatz = tax;
                             }
-                            // A tax rate that is missing, unparsable or zero falls back to 19.
-                            if (p.Steuersatz == 0)
+                            // A tax rate that is missing or unparsable falls back to 19.
+                            else if (p.Steuersatz == 0)
                             {
                                 p.Steuersatz = 19;
                             }
@@ -241,11 +245,12 @@ public static class ZugFerdHelper
     private static void setEmpfaengerDaten(ref Beleg b, CrossIndustryDocument.BuyerTradeParty_CrossIndustryDocument empfaenger)
     {
         var nameKomplett = empfaenger.Name;
-        b.Empfaenger_Anrede = getAnrede(nameKomplett);
-        if (!String.IsNullOrEmpty(b.Empfaenger_Anrede))
+        var anrede = getAnrede(nameKomplett);
+        b.Empfaenger_Anrede = anrede;
+        if (!String.IsNullOrEmpty(anrede))
         {
-            // Every occurrence of the salutation is removed, even inside the name itself.
-            nameKomplett = nameKomplett.Replace(b.Empfaenger_Anrede, "").Trim();
+            // The salutation is removed only where it stands as a whole word.
+            nameKomplett = String.Join(" ", nameKomplett.Split(' ').Where(w => w != anrede)).Trim();
         }
         String[]? nameParts = new String[] { "", nameKomplett };
         if (nameKomplett.Contains(" "))
@@ -263,20 +268,21 @@ public static class ZugFerdHelper
 
     private static String getAnrede(string nameKomplett)
     {
-        // First match wins in this order, and substrings count, so "Herrmann" is tagged "Herr".
-        if (nameKomplett.Contains("Frau"))
+        // First match wins in this order; only whole words count, so "Herrmann" gets none.
+        var woerter = nameKomplett.Split(' ');
+        if (woerter.Contains("Frau"))
         {
             return "Frau";
         }
-        else if (nameKomplett.Contains("Herr"))
+        else if (woerter.Contains("Herr"))
         {
             return "Herr";
         }
-        else if (nameKomplett.Contains("Firma"))
+        else if (woerter.Contains("Firma"))
         {
             return "Firma";
         }
-        else if (nameKomplett.Contains("Familie"))
+        else if (woerter.Contains("Familie"))
         {
             return "Familie";
         }
