@@ -177,12 +177,12 @@ public static class ZugFerdHelper_Invoice
     private static void setEmpfaengerDaten(ref Beleg b, Invoice.InvoiceeTradeParty_Invoice empfaenger)
     {
         var nameKomplett = empfaenger.Name;
-        b.Empfaenger_Anrede = getAnrede(nameKomplett);
-        if (!String.IsNullOrEmpty(b.Empfaenger_Anrede))
+        var anrede = getAnrede(nameKomplett);
+        b.Empfaenger_Anrede = anrede;
+        if (!String.IsNullOrEmpty(anrede))
         {
-            // Only the salutation word is taken out; Replace removes every occurrence, including
-            // inside the name.
-            nameKomplett = nameKomplett.Replace(b.Empfaenger_Anrede, "").Trim();
+            // Only the salutation standing as a whole word is taken out.
+            nameKomplett = String.Join(" ", nameKomplett.Split(' ').Where(w => w != anrede)).Trim();
         }
         // A name without a space becomes the surname with an empty first name.
         String[]? nameParts = new String[] { "", nameKomplett };
@@ -201,24 +201,25 @@ public static class ZugFerdHelper_Invoice
     }
 
     /// <summary>
-    /// Checks in this order and returns the first word found anywhere in the name, so a name
-    /// containing both "Frau" and "Herr" is tagged "Frau". Substrings match too.
+    /// Checks in this order and returns the first word found in the name, so a name
+    /// containing both "Frau" and "Herr" is tagged "Frau". Only whole words match.
     /// </summary>
     private static String getAnrede(string nameKomplett)
     {
-        if (nameKomplett.Contains("Frau"))
+        var woerter = nameKomplett.Split(' ');
+        if (woerter.Contains("Frau"))
         {
             return "Frau";
         }
-        else if (nameKomplett.Contains("Herr"))
+        else if (woerter.Contains("Herr"))
         {
             return "Herr";
         }
-        else if (nameKomplett.Contains("Firma"))
+        else if (woerter.Contains("Firma"))
         {
             return "Firma";
         }
-        else if (nameKomplett.Contains("Familie"))
+        else if (woerter.Contains("Familie"))
         {
             return "Familie";
         }
