@@ -673,14 +673,9 @@ namespace pro.handwerk.net
                             {
                                 if (GENESISDaten.openDB(programSettings.Instance.strGenesisModus))
                                 {
-                                    // knr is static, so the GENESIS customer number from the first
-                                    // conversion is reused by every editor for the rest of the
-                                    // session.
-                                    if (knr == null)
-                                    {
-                                        knr = new GENESISKundennummer(b.GenesisKnr);
-                                        programSettings.Instance.strExportPath = GENESISDaten.strExportPathGenesis;
-                                    }
+                                    // knr is built from the customer number of each converted invoice.
+                                    knr = new GENESISKundennummer(b.GenesisKnr);
+                                    programSettings.Instance.strExportPath = GENESISDaten.strExportPathGenesis;
                                     DataTable _ds = GENESISDaten.leseRechnungsnummer(programSettings.Instance.strGenesisModus, knr.GAKuG, knr.GAKuS, knr.GAKuH, knr.GAKuZ);
                                     // The last invoice number from GENESIS is only offered. It
                                     // becomes the free number only when the user confirms.
