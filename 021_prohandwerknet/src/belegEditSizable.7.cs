@@ -327,6 +327,16 @@ namespace pro.handwerk.net
                     var y = XmlSerializer.FromTypes(new[] { typeof(Beleg) });
                     XmlSerializer x = y[0];
                     XmlReader reader = XmlReader.Create(new StringReader(xml));
+                    Beleg n;
+                    try
+                    {
+                        n = (Beleg)x.Deserialize(reader);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                        return;
+                    }
                     // List-change events stay off while groups are re-added in bulk and are
                     // switched back on only after the header data is set; an exception before that
                     // point leaves them off.
@@ -334,7 +344,6 @@ namespace pro.handwerk.net
                     // The template's identity is cleared so the imported document saves as a new
                     // record: id, customer, project and number are reset, the current user becomes
                     // editor, and the type is forced to quote with today's date.
-                    var n = (Beleg)x.Deserialize(reader);
                     n.Id = 0;
                     n.KundenId = 0;
                     n.ProjekteId = 0;
