@@ -170,14 +170,13 @@ namespace pro.handwerk.net.Forms.Belege
                 queryList queryList = new queryList();
                 if (current.Hinzu > 0m)
                 {
-                    // Convert.ToInt32 on a decimal rounds half to even, so a Hinzu of 2.5 adds 2
-                    // and 3.5 adds 4.
+                    // The amount is written with the invariant culture, so a Hinzu of 2.5 adds 2.5.
                     queryList.query = string.Concat(new object[]
                     {
                     "UPDATE `",
                     (Convert.ToString(current.KatalogId) + programSettings.DatenbankTrenner).Replace("`", "``"),
                     "artikel` SET Lagerbestand = Lagerbestand + ",
-                    Convert.ToInt32(current.Hinzu),
+                    Convert.ToString(current.Hinzu, System.Globalization.CultureInfo.InvariantCulture),
                     " WHERE ArtikelNr='",
                     this.EscapeSqlString(current.ArtikelNr),
                     "'"
