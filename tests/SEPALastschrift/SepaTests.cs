@@ -53,6 +53,11 @@ namespace Tests.SEPALastschrift
                 Assert.Equal("Juergen Gross", tx[0].Element(ns + "Dbtr").Element(ns + "Nm").Value);
                 Assert.Equal("Rechnung 1001", tx[0].Descendants(ns + "Ustrd").Single().Value);
                 Assert.Empty(tx[1].Descendants(ns + "RmtInf"));
+
+                // The sum does not depend on the culture's decimal mark.
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                doc = XDocument.Parse(FormLastschrift.lastschriftXML(liste, new DateTime(2025, 7, 1), "20250630101010").getXMLString());
+                Assert.Equal("1353.50", doc.Descendants(ns + "PmtInf").Single().Element(ns + "CtrlSum").Value);
             }
             finally
             {

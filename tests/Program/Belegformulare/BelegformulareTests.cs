@@ -239,6 +239,19 @@ namespace Tests.Program.Belegformulare
         }
 
         [Fact]
+        public void AuftragsbestaetigungEntnimmtEineGebrocheneMengeGenau()
+        {
+            Oeffne();
+            long katalog = Lagerartikel("A-1", 10);
+            var edit = new belegEdit();
+            Beleg ab = Feld<Beleg>(edit, "beleg");
+            ab.BelegArt = "AUFTRAGSBESTAETIGUNG";
+            ab.BelegGruppen.getListe()[0].BelegPositionen.addItem(Position("A-1", 2.5m, 20m, katalog), true);
+            Zeige(edit, () => Klicke(edit, "btnSave"), d => { if (d.Name == "LagerEntnahme") Klicke(d, "schoButton2"); else if (d.Controls[0] is belegEdit) d.Close(); });
+            Assert.Equal(7.5, Bestand(katalog, "A-1"));
+        }
+
+        [Fact]
         public void BelegListeFiltertUndOeffnetDenBeleg()
         {
             Oeffne();

@@ -286,6 +286,14 @@ namespace Tests.Program.Stamm
         }
 
         [Fact]
+        public void LieferantWirdMitSeinemLangtextGeladen()
+        {
+            Oeffne();
+            Lieferant l = Speichere(new Lieferant { Name = "Großhandel", Langtext = "Liefert nur werktags." });
+            Assert.Equal("Liefert nur werktags.", SchoDatabaseObjekt.db_load<Lieferant>(l.Id, 3).Langtext);
+        }
+
+        [Fact]
         public void MitarbeiterBekommtSeinenZugangFuerDieMobileApp()
         {
             Oeffne();
