@@ -277,6 +277,35 @@ namespace Tests.Print
             Assert.Contains("Wir bitten um Zahlung des offenen Betrags.", text);
         }
 
+        [Fact]
+        public void InvoiceIsExportedWithTheSavedPrinterAndMargins()
+        {
+            // The saved printer is installed and all its margins are set: no printer change rebuilds the report.
+            PrintJobSettings.PrinterName = "PDF";
+            PrintJobSettings.MarginBottom = PrintJobSettings.MarginLeft = PrintJobSettings.MarginRight = PrintJobSettings.MarginTop = 10f;
+            PrintJobSettings.HardMarginX = PrintJobSettings.HardMarginY = 4f;
+            var wache = Wache();
+            try
+            {
+                DataSet ds = Beleg("Rechnung", "RE-8");
+                ds.Tables.Add(Absender());
+
+                var dlg = new frmPrintDialog("RECHNUNG", ds, "PDF", dir, "RE-8", "de-DE");
+
+                Assert.Equal(Path.Combine(dir, "RE-8.pdf"), dlg.exportPdfPfad);
+                Assert.True(File.Exists(dlg.exportPdfPfad));
+                Assert.Contains("Rechnung RE-8", Text(dlg.exportPdfPfad));
+                Assert.Equal("", boxen);
+            }
+            finally
+            {
+                wache.Dispose();
+                PrintJobSettings.PrinterName = "";
+                PrintJobSettings.MarginBottom = PrintJobSettings.MarginLeft = PrintJobSettings.MarginRight = PrintJobSettings.MarginTop = 0;
+                PrintJobSettings.HardMarginX = PrintJobSettings.HardMarginY = 0;
+            }
+        }
+
         /// <summary>Where the stand-in printer (cups-pdf, scripts/services.sh) puts this user's jobs: ~/PDF of the user's account.</summary>
         static string Druckerablage() =>
             Path.Combine(File.ReadLines("/etc/passwd").Select(l => l.Split(':')).First(f => f[0] == Environment.UserName)[5], "PDF");

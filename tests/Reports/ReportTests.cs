@@ -237,6 +237,23 @@ namespace Tests.Reports
         }
 
         [Fact]
+        public void RechnungMitLeeremGebuehrentext()
+        {
+            // Fee 100 on the first position, with an empty TextBez and an empty RPARAM5.
+            DataTable rechnung = Rechnung();
+            rechnung.Rows[0]["LstNr"] = 100;
+            var leistungen = Tabelle("RNr,RPARAM4,RPARAM5,RgText,Zusatz1,Zusatz2,Zusatz3,Zusatz4,RLeist", Z(100, "KN", "", "", "", "", "", "", "Kehren"));
+            foreach (SectionReport report in new SectionReport[] {
+                new sr_RechnungStandard(rechnung, leistungen, Absender()) { rtfTexte = RtfTexte() },
+                new sr_Sammelrechnung(rechnung, leistungen, Absender()) { rtfTexte = RtfTexte() } })
+            {
+                string text = Pdf(report);
+                Assert.Contains("K2024-17", text);
+                Assert.Contains("95,20", text);
+            }
+        }
+
+        [Fact]
         public void MessbescheinigungOel()
         {
             File.WriteAllText(Path.Combine(dir, "agzess.ini"), "[GARTATIA]\r\nDatText=3\r\nBundesland=Hessen\r\n");
@@ -256,6 +273,16 @@ namespace Tests.Reports
             Assert.Contains("elektronisch erstellt", text);
             Assert.Contains("Hinweis bei Mängeln", text);
             Assert.Equal(1, Assert.Single(report.getPDFListe()).StartSeite);
+
+            // Hamburg, printed without an Anlagen table: the Hamburg block takes the operator block's place.
+            File.WriteAllText(Path.Combine(dir, "agzess.ini"), "[GARTATIA]\r\nDatText=3\r\nBundesland=Hamburg\r\n");
+            t.Columns.Add("HamburgInfo");
+            t.Columns.Add("AnlagenID");
+            t.Rows[0]["HamburgInfo"] = "KB-2024-0815".PadRight(20) + "17";
+            t.Rows[0]["AnlagenID"] = "A-1";
+            text = Pdf(new sr_Messbescheinigung(t, null, Absender(), false, new GARTATIAIniWerte()));
+            Assert.Contains("Kehrbuch-Nr.", text);
+            Assert.Contains("KB-2024-0815", text);
         }
 
         [Fact]
