@@ -47,7 +47,7 @@ namespace Tests.Print
             Directory.CreateDirectory(dir);
             // A German workstation: the reports format dates and amounts in the user's culture.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            // What 021's InitDataset (belegEditSizable.4) sets for every document.
+            // What 021's InitDataset (belegEditSizable.Druckdaten) sets for every document.
             PrintJobSettings.BoldAusdruck = true;
             PrintJobSettings.datumPos = 13f;
             PrintJobSettings.bearbeiterPos = 7.8f;
