@@ -27,7 +27,7 @@ namespace pro.handwerk.net
             menuProjekteTop.DropDownItems.Add("UEBERSICHT", null, (s, e) => formHelper.openForm("", this, null, new Forms.Uebersicht.Uebersicht()));
             if (programSettings.firmenVersion == "PRITALIX") menuProjekteTop.DropDownItems.Add("IMPORT_PRITALIX", null, (s, e) => new Forms.Import.frmPritalix().ShowDialog(this));
             if (programSettings.firmenVersion == "PRITALIX") menuProjekteTop.DropDownItems.Add("JAHRESWECHSEL", null, (s, e) => Pritalix_Helper.Jahreswechsel());
-            // Catalogues and imports (S4): forms that nothing else opens.
+            // Catalogues and imports: forms that nothing else opens.
             menuArtikelTop.DropDownItems.Add("PRODUKT_ASSISTENT", null, (s, e) => new frmWizard().ShowDialog(this));
             menuArtikelTop.DropDownItems.Add("KATALOGE_HERUNTERLADEN", null, (s, e) => Klassen.Helper.KatalogHelper.katalogeHerunterladen(this));
             menuArtikelTop.DropDownItems.Add("IGH_IMPORT", null, (s, e) => new frmIGHimport().ShowDialog(this));
