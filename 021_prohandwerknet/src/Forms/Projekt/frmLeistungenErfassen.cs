@@ -35,9 +35,9 @@ namespace pro.handwerk.net.Forms.Projekt
             leistungenBindingSource.DataSource = leistungen;
         }
 
-        public frmLeistungenErfassen(AbsProjekt _projekt, InvoiceDescriptor _x) : this(_projekt)
+        public frmLeistungenErfassen(AbsProjekt _projekt, InvoiceDescriptor _importDoc) : this(_projekt)
         {
-            importDoc = _x;
+            importDoc = _importDoc;
         }
 
         private void frmLeistungenErfassen_Shown(object sender, EventArgs e)
