@@ -407,7 +407,7 @@ namespace database
         public static List<queryClass> db_saveObject<T>(queryInfo info, T obj, string relatedTo = "", object parent = null, bool b = false, string propertyName = "")
         {
             List<queryClass> queries = new List<queryClass>();
-            SchoDatabaseObjekt o = (object)obj as SchoDatabaseObjekt;
+            SchoDatabaseObjekt o = obj as SchoDatabaseObjekt;
             if (o == null) return queries;
             Type t = o.GetType();
 
@@ -484,7 +484,7 @@ namespace database
         public static List<queryClass> db_delete<T>(queryInfo info, T obj, string relatedTo = "", object parent = null, bool b = false, string propertyName = "")
         {
             List<queryClass> queries = new List<queryClass>();
-            SchoDatabaseObjekt o = (object)obj as SchoDatabaseObjekt;
+            SchoDatabaseObjekt o = obj as SchoDatabaseObjekt;
             if (o == null || o.getPrimaryKey <= 0) return queries;
             SchoDatabaseObjekt eltern = parent as SchoDatabaseObjekt;
             if (eltern != null && string.IsNullOrEmpty(o.getRelationFieldName))
