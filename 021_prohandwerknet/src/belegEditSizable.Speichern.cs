@@ -287,7 +287,7 @@ namespace pro.handwerk.net
             if (lagerEingang.ShowDialog() != DialogResult.OK)
                 return;
             foreach (Lagerverlauf dbObj in lagerEingang.verlaeufe)
-                SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<Lagerverlauf>((queryInfo)null, dbObj, "", (object)null, false, ""), true);
+                SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<Lagerverlauf>(null, dbObj, "", null, false, ""), true);
             if (lagerEingang.sqls.Count > 0)
                 programSettings.dbase.Instance.ExecuteNonQuery(lagerEingang.sqls, true);
             beleg.LagerKorrektur = true;
