@@ -1239,7 +1239,7 @@ namespace pro.handwerk.net
                     if (!bestellungen.TryGetValue(lieferantId, out b))
                     {
                         b = copyNew(this);
-                        b.resetBelegForBestellung(lieferantId > 0 ? db_load<Lieferant>(lieferantId, 99, null) : null);
+                        b.resetBelegForBestellung(lieferantId > 0 ? db_load<Lieferant>(lieferantId, DatabaseLoadLevel.complete, null) : null);
                         bestellungen.Add(lieferantId, b);
                     }
                     BelegGruppe ziel = b.BelegGruppen.getListe().FirstOrDefault(x => x.Sortierung == g.Sortierung);
@@ -1266,7 +1266,7 @@ namespace pro.handwerk.net
             gen.Parameters.Add(new databaseParameter("@KreisName", BelegArt));
             gen.Parameters.Add(new databaseParameter("@BelegJahr", BelegJahr));
             qi.addQueryType(typeof(NrKreise), gen);
-            NrKreise kreis = db_load<NrKreise>(0, 1, qi);
+            NrKreise kreis = db_load<NrKreise>(0, DatabaseLoadLevel.normal, qi);
             string nummer = kreis == null ? "" : kreis.naechsteNummer();
             if (nummer == "") return;
             BelegNr = nummer;

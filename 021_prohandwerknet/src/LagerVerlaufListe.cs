@@ -40,7 +40,7 @@ namespace pro.handwerk.net
             qg.Parameters.Add(new databaseParameter("@artikelId", artikel.Artikel_ID));
             queryInfo qi = new queryInfo();
             qi.addQueryType(typeof(Lagerverlauf), qg);
-            dgvVerlauf.DataSource = SchoDatabaseObjekt.db_load_list<Lagerverlauf>(qi, null, 1).getListe();
+            dgvVerlauf.DataSource = SchoDatabaseObjekt.db_load_list<Lagerverlauf>(qi, null, DatabaseLoadLevel.normal).getListe();
             lblBestand.Text = Language.getString("LAGER_LAGERBESTAND") + ": " + artikel.Lagerbestand.ToString("N2");
             OnShown(new EventArgs());
         }

@@ -106,7 +106,7 @@ namespace pro.handwerk.net
             queryInfo qi = new queryInfo();
             qi.addQueryType(typeof(Kataloge), new queryGenerator(typeof(Kataloge), 0, "KatalogName", "", 1));
             List<Kataloge> liste = new List<Kataloge>();
-            foreach (Kataloge k in SchoDatabaseObjekt.db_load_list<Kataloge>(qi, null, 1).getListe())
+            foreach (Kataloge k in SchoDatabaseObjekt.db_load_list<Kataloge>(qi, null, DatabaseLoadLevel.normal).getListe())
             {
                 if (k.Id == gewaehlterKatalog || KatalogHelper.showKatalog(k.KatalogName))
                 {
@@ -157,7 +157,7 @@ namespace pro.handwerk.net
                 queryGenerator qg = new queryGenerator(typeof(Kategorie), 0, "Sortierung, Name", "", 1);
                 qg.databaseName = tabelle(SchoDatabaseObjekt.construct<Kategorie>(true).databaseName);
                 qi.addQueryType(typeof(Kategorie), qg);
-                kategorien = SchoDatabaseObjekt.db_load_list<Kategorie>(qi, null, 1);
+                kategorien = SchoDatabaseObjekt.db_load_list<Kategorie>(qi, null, DatabaseLoadLevel.normal);
             }
             catch (Exception ex)
             {
@@ -225,7 +225,7 @@ namespace pro.handwerk.net
             qi.addQueryType(typeof(Artikel), nav);
             try
             {
-                foreach (Artikel a in SchoDatabaseObjekt.db_load_list<Artikel>(qi, null, 1).getListe())
+                foreach (Artikel a in SchoDatabaseObjekt.db_load_list<Artikel>(qi, null, DatabaseLoadLevel.normal).getListe())
                 {
                     artikel.addItem(a, false);
                 }

@@ -47,7 +47,7 @@ namespace pro.handwerk.net
 
         public void ladeBeleg(Beleg b)
         {
-            beleg = SchoDatabaseObjekt.db_load<Beleg>(b.Id, 1);
+            beleg = SchoDatabaseObjekt.db_load<Beleg>(b.Id, DatabaseLoadLevel.normal);
             queryInfo info = new queryInfo();
             queryGenerator gen = new queryGenerator(typeof(Zahlungseingang), 0, "", "", 1,
                 "SELECT * FROM `" + SchoDatabaseObjekt.construct<Zahlungseingang>(true).databaseName + "` WHERE Beleg_ID = @Beleg_ID");
@@ -191,7 +191,7 @@ namespace pro.handwerk.net
             DataTable detail = new DataTable("Detail");
             foreach (string spalte in new[] { "BelegNr", "Belegdatum", "bBelegProjektname" }) detail.Columns.Add(spalte);
             foreach (string spalte in new[] { "Betrag", "Mahngebuehr", "Zahlbetrag", "Gesamtsumme" }) detail.Columns.Add(spalte, typeof(decimal));
-            AbsProjekt projekt = beleg.ProjekteId > 0 ? SchoDatabaseObjekt.db_load<AbsProjekt>(beleg.ProjekteId, 1) : null;
+            AbsProjekt projekt = beleg.ProjekteId > 0 ? SchoDatabaseObjekt.db_load<AbsProjekt>(beleg.ProjekteId, DatabaseLoadLevel.normal) : null;
             detail.Rows.Add(beleg.BelegNr, beleg.BelegDatum, projekt != null ? projekt.ProjektName : "", beleg.Gesamtpreis_brutto, summeGebuehren(), summeZahlungen(),
                 beleg.Gesamtpreis_brutto + summeGebuehren() - summeZahlungen());
             ds.Tables.Add(detail);

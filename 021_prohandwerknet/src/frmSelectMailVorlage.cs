@@ -22,7 +22,7 @@ namespace pro.handwerk.net
         {
             this.Text = Language.getString("EMAILVORLAGEN");
             lstVorlagen.DisplayMember = "Name";
-            lstVorlagen.DataSource = SchoDatabaseObjekt.db_load_list<Mailvorlage>(new queryInfo(), null, 1, 0, null).getListe();
+            lstVorlagen.DataSource = SchoDatabaseObjekt.db_load_list<Mailvorlage>(new queryInfo(), null, DatabaseLoadLevel.normal, 0, null).getListe();
         }
 
         private void uebernehmen()

@@ -75,7 +75,7 @@ namespace pro.handwerk.net
 
         private void kategorieEdit_Load(object sender, EventArgs e)
         {
-            kategorie = kategorieId > 0 ? SchoDatabaseObjekt.db_load<Kategorie>(kategorieId, 1, tabelle()) : null;
+            kategorie = kategorieId > 0 ? SchoDatabaseObjekt.db_load<Kategorie>(kategorieId, DatabaseLoadLevel.normal, tabelle()) : null;
             if (kategorie == null)
             {
                 kategorie = SchoDatabaseObjekt.construct<Kategorie>(true);
@@ -85,7 +85,7 @@ namespace pro.handwerk.net
             }
             // The parent can be any other category of the catalogue, or none (0).
             List<ComboboxItem> eltern = new List<ComboboxItem> { new ComboboxItem("-", 0L) };
-            foreach (Kategorie k in SchoDatabaseObjekt.db_load_list<Kategorie>(tabelle(), null, 1).getListe())
+            foreach (Kategorie k in SchoDatabaseObjekt.db_load_list<Kategorie>(tabelle(), null, DatabaseLoadLevel.normal).getListe())
             {
                 if (k.Id != kategorie.Id) eltern.Add(new ComboboxItem(k.Name, k.Id));
             }

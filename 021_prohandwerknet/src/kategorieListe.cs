@@ -38,7 +38,7 @@ namespace pro.handwerk.net
             queryInfo qi = new queryInfo();
             qi.addQueryType(typeof(Kataloge), new queryGenerator(typeof(Kataloge), 0, "KatalogName", "", 1));
             List<Kataloge> liste = new List<Kataloge>();
-            foreach (Kataloge k in SchoDatabaseObjekt.db_load_list<Kataloge>(qi, null, 1).getListe())
+            foreach (Kataloge k in SchoDatabaseObjekt.db_load_list<Kataloge>(qi, null, DatabaseLoadLevel.normal).getListe())
             {
                 if (KatalogHelper.showKatalog(k.KatalogName)) liste.Add(k);
             }
@@ -64,7 +64,7 @@ namespace pro.handwerk.net
             qg.databaseName = katalogId.ToString() + programSettings.DatenbankTrenner + SchoDatabaseObjekt.construct<Kategorie>(true).databaseName;
             queryInfo qi = new queryInfo();
             qi.addQueryType(typeof(Kategorie), qg);
-            kategorien = SchoDatabaseObjekt.db_load_list<Kategorie>(qi, null, 1);
+            kategorien = SchoDatabaseObjekt.db_load_list<Kategorie>(qi, null, DatabaseLoadLevel.normal);
             fillKnoten(tv.Nodes, 0);
             tv.ExpandAll();
         }

@@ -54,7 +54,7 @@ namespace pro.handwerk.net
         {
             queryInfo qi = new queryInfo();
             qi.addQueryType(typeof(Kundengruppe), new queryGenerator(typeof(Kundengruppe), 0, "Name", "", 1));
-            gruppen = SchoDatabaseObjekt.db_load_list<Kundengruppe>(qi, null, 1);
+            gruppen = SchoDatabaseObjekt.db_load_list<Kundengruppe>(qi, null, DatabaseLoadLevel.normal);
             dgvGruppen.DataSource = gruppen.getListe();
         }
 

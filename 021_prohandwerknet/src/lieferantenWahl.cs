@@ -31,7 +31,7 @@ namespace pro.handwerk.net
             qg.Parameters.Add(new databaseParameter("@such", "%" + txtSuche.Text.Trim() + "%"));
             queryInfo qi = new queryInfo();
             qi.addQueryType(typeof(Lieferant), qg);
-            dgvLieferanten.DataSource = SchoDatabaseObjekt.db_load_list<Lieferant>(qi, null, 1).getListe();
+            dgvLieferanten.DataSource = SchoDatabaseObjekt.db_load_list<Lieferant>(qi, null, DatabaseLoadLevel.normal).getListe();
         }
 
         private void waehlen()

@@ -40,7 +40,7 @@ namespace pro.handwerk.net
             }
             queryInfo qi = new queryInfo();
             qi.addQueryType(typeof(AbsProjekt), qg);
-            dgvProjekte.DataSource = SchoDatabaseObjekt.db_load_list<AbsProjekt>(qi, null, 1).getListe();
+            dgvProjekte.DataSource = SchoDatabaseObjekt.db_load_list<AbsProjekt>(qi, null, DatabaseLoadLevel.normal).getListe();
             foreach (DataGridViewRow row in dgvProjekte.Rows)
             {
                 if (((AbsProjekt)row.DataBoundItem).Id == vorgabeId)

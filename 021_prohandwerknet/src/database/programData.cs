@@ -405,7 +405,7 @@ namespace pro.handwerk.net.database
         /// </summary>
         public static programData getprogramData()
         {
-            programData data = db_load<programData>(1, 99, null);
+            programData data = db_load<programData>(1, DatabaseLoadLevel.complete, null);
             if (data == null)
             {
                 data = construct<programData>(true);

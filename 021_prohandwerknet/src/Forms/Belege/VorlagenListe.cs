@@ -38,7 +38,7 @@ namespace pro.handwerk.net.Forms.Belege
 
         private void loadVorlagen()
         {
-            vorlagen = SchoDatabaseObjekt.db_load_list<Vorlagen>(new queryInfo(), null, 1, 0, null);
+            vorlagen = SchoDatabaseObjekt.db_load_list<Vorlagen>(new queryInfo(), null, DatabaseLoadLevel.normal, 0, null);
             VorlagenSource.DataSource = vorlagen.getListe();
         }
 

@@ -147,7 +147,7 @@ namespace pro.handwerk.net.Forms.Buchhaltung
             queryGenerator gen = new queryGenerator(typeof(Beleg), 0, "", "", 1, query);
             gen.Parameters.AddRange(parameterList);
             info.addQueryType(typeof(Beleg), gen);
-            belege = SchoDatabaseObjekt.db_load_list<Beleg>(info, null, 1).getListe().Where(b =>
+            belege = SchoDatabaseObjekt.db_load_list<Beleg>(info, null, DatabaseLoadLevel.normal).getListe().Where(b =>
             {
                 DateTime datum;
                 return DateTime.TryParse(radioButton2.Checked ? b.ZahlungsFristDatum : b.BelegDatum, out datum)

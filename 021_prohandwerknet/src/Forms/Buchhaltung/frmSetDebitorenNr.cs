@@ -60,7 +60,7 @@ namespace pro.handwerk.net.Forms.Buchhaltung
             {
                 while (nr <= bis && belegt.Contains(nr.ToString())) nr++;
                 if (nr > bis) break;
-                Kunden kunde = SchoDatabaseObjekt.db_load<Kunden>(Convert.ToInt64(row["Id"]), 1);
+                Kunden kunde = SchoDatabaseObjekt.db_load<Kunden>(Convert.ToInt64(row["Id"]), DatabaseLoadLevel.normal);
                 kunde.DebitorenNr = (nr++).ToString();
                 SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject<Kunden>(null, kunde, "", null, false, ""), true);
                 anzahl++;

@@ -46,7 +46,7 @@ namespace pro.handwerk.net.Forms.Login
             gen.WhereString = "WHERE benutzername = @benutzername";
             gen.Parameters.Add(new databaseParameter("@benutzername", benutzer ?? ""));
             qi.addQueryType(typeof(Mitarbeiter), gen);
-            Mitarbeiter m = SchoDatabaseObjekt.db_load<Mitarbeiter>(0, 99, qi);
+            Mitarbeiter m = SchoDatabaseObjekt.db_load<Mitarbeiter>(0, DatabaseLoadLevel.complete, qi);
             if (m == null || string.IsNullOrEmpty(m.kennwort) || m.kennwort != SecurityHelper.CalculateMD5Hash(passwort)) return null;
             return m;
         }

@@ -66,14 +66,14 @@ namespace pro.handwerk.net.Forms.Tools
                 qg.Parameters.Add(new databaseParameter("@Kategorie", kat.Id));
             }
             qi.qinfo.Add(typeof(TextBaustein), qg);
-            bausteine = SchoDatabaseObjekt.db_load_list<TextBaustein>(qi, null, 99, 0, null);
+            bausteine = SchoDatabaseObjekt.db_load_list<TextBaustein>(qi, null, DatabaseLoadLevel.complete, 0, null);
             BausteinSource.DataSource = typeof(TextBaustein);
             BausteinSource.DataSource = bausteine.getListe();
         }
 
         private void loadKategorien()
         {
-            kats = SchoDatabaseObjekt.db_load_list<TextBaustein_Kategorie>(new queryInfo(), null, 99, 0, null);
+            kats = SchoDatabaseObjekt.db_load_list<TextBaustein_Kategorie>(new queryInfo(), null, DatabaseLoadLevel.complete, 0, null);
             cmbKategorie.DataSource = kats.getListe().ToList();
             cmbKategorie.DisplayMember = "Name";
 

@@ -16,7 +16,7 @@ namespace pro.handwerk.net.Klassen.Helper
         /// </summary>
         public string addBelegToBestellungen(long belegId)
         {
-            Beleg beleg = SchoDatabaseObjekt.db_load<Beleg>(belegId, 1, null);
+            Beleg beleg = SchoDatabaseObjekt.db_load<Beleg>(belegId, DatabaseLoadLevel.normal, null);
             if (beleg == null) return "FAILED_NOT_FOUND";
             List<databaseParameter> p = new List<databaseParameter> { new databaseParameter("@BelegId", belegId) };
             if (SchoDatabaseObjekt.loadQuery("SELECT Id FROM `" + SchoDatabaseObjekt.construct<Bestellungen>(true).databaseName + "` WHERE BelegId = @BelegId", p).Rows.Count > 0)
