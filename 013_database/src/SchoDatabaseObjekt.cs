@@ -278,7 +278,7 @@ namespace database
         /// depth limits how many levels of lists and saveFirst objects are loaded with it (1: the
         /// object alone). Returns null when nothing is found.
         /// </summary>
-        public static T db_load<T>(long id, int depth = 99, queryInfo info = null)
+        public static T db_load<T>(long id, int depth = DatabaseLoadLevel.complete, queryInfo info = null)
         {
             return (T)ladeEins(typeof(T), id, info ?? new queryInfo(), depth, 0, null);
         }
@@ -286,7 +286,7 @@ namespace database
         /// <summary>
         /// Loads the rows of info's query for T (where, order and page from its queryGenerator).
         /// </summary>
-        public static MonitoringList<T> db_load_list<T>(queryInfo info, object parent = null, int depth = 99, int level = 0, IDatabasehandler handler = null)
+        public static MonitoringList<T> db_load_list<T>(queryInfo info, object parent = null, int depth = DatabaseLoadLevel.complete, int level = 0, IDatabasehandler handler = null)
         {
             if (info == null) info = new queryInfo();
             string sql = info.getQuery(typeof(T));
