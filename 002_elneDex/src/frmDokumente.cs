@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace elneDex
@@ -70,8 +69,7 @@ namespace elneDex
 
         private void laden()
         {
-            BindingList<dokumente> liste = com.getDokumente(ref seite, kundenID, ref seiten, onlynew, 0);
-            grid.DataSource = liste;
+            grid.DataSource = com.getDokumente(ref seite, kundenID, ref seiten, onlynew, 0);
             lblSeite.Text = "Seite " + seite + " von " + seiten;
         }
 
