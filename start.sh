@@ -32,6 +32,6 @@ if [ -z "$DISPLAY" ]; then
     setxkbmap de
 fi
 if [ "$1" = launcher ]; then
-    exec mono 021_prohandwerknet/bin/Debug/net48/Garsalia.ProLauncherNet.exe
+    exec mono pro.handwerk.net/bin/Debug/net48/Garsalia.ProLauncherNet.exe
 fi
-exec mono 021_prohandwerknet/bin/Debug/net48/pro.handwerk.net.exe
+exec mono pro.handwerk.net/bin/Debug/net48/pro.handwerk.net.exe

@@ -57,7 +57,7 @@ start_sftp() {
 # (Settings.DexPostSettingsFile) points it at the stand-in server and the SFTP target, as the tests do;
 # the file's other sections stay.
 set_postservice() {
-    local ini=021_prohandwerknet/bin/Debug/net48/jalnovik.ini
+    local ini=pro.handwerk.net/bin/Debug/net48/jalnovik.ini
     [ -f "$ini" ] && sed -i '/^\[Server\]/,/^\[/{/^\[Server\]/d;/^\[/!d}' "$ini"
     printf '[Server]\nUriRest=http://127.0.0.1/postservice/api/\nUriFlyer=http://127.0.0.1/postservice/flyer/\nSftpHost=127.0.0.1\nSftpPort=2222\n' >> "$ini"
 }
