@@ -40,11 +40,11 @@ namespace pro.handwerk.net
             this.addRechnungskopie = _addRechnungskopie;
 
         }
-        public frmEingangsrechnung(long _projektId, Action<Dictionary<string, List<Leistung>>, string> _addFormXML, InvoiceDescriptor _x, Action<string, string, byte[]> _addRechnungskopie)
+        public frmEingangsrechnung(long _projektId, Action<Dictionary<string, List<Leistung>>, string> _addFormXML, InvoiceDescriptor _importDoc, Action<string, string, byte[]> _addRechnungskopie)
         {
             this.InitializeComponent();
             this.projektId = _projektId;
-            this.importDoc = _x;
+            this.importDoc = _importDoc;
             this.addVerlaufFromXML = _addFormXML;
             this.addRechnungskopie = _addRechnungskopie;
             // With a descriptor supplied, the import starts at once and the form closes itself

@@ -250,11 +250,11 @@ namespace pro.handwerk.net
             
         }
 
-        public projektEditPritalix(string loadFrom, InvoiceDescriptor _x, bool _autoImport, bool _maximized = false)
+        public projektEditPritalix(string loadFrom, InvoiceDescriptor _importDoc, bool _autoImport, bool _maximized = false)
         {
             this.InitializeComponent();
             this.maximized = _maximized;
-            this.importDoc = _x;
+            this.importDoc = _importDoc;
             this.autoImport = _autoImport;
             if (!long.TryParse(loadFrom, out this.projektId))
             {
