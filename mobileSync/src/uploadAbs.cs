@@ -33,7 +33,7 @@ namespace mobileSync
                 string dirname = Path.GetFileName(pfad);
                 client.Headers.Add("content-Type", "application/x-www-form-urlencoded");
                 client.Proxy = null;
-                bytes = client.UploadFile("http://sync-service.example" + "/api/v1/admin/" + userwebid + "/export/" + dirname + "?username=" + username + "&password=" + userpass, "PUT", pfad);
+                bytes = client.UploadFile("http://sync-service.example" + "/api/v1/admin/" + userwebid + "/export/" + dirname + "?username=" + Uri.EscapeDataString(username) + "&password=" + Uri.EscapeDataString(userpass), "PUT", pfad);
                 JSon = ByteArrayToString(bytes);
                 try
                 {
@@ -77,7 +77,7 @@ namespace mobileSync
             try
             {
 
-                WebRequest request = WebRequest.Create("http://sync-service.example" + "/api/v1/admin/" + userwebid + "/export/?username=" + username + "&password=" + userpass);
+                WebRequest request = WebRequest.Create("http://sync-service.example" + "/api/v1/admin/" + userwebid + "/export/?username=" + Uri.EscapeDataString(username) + "&password=" + Uri.EscapeDataString(userpass));
                 request.Method = "DELETE";
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                     JSon = new StreamReader(response.GetResponseStream()).ReadToEnd();

@@ -45,7 +45,7 @@ namespace mobileSync
                     client.Encoding = Encoding.UTF8;
                     try
                     {
-                        byte[] bytes = client.DownloadData("http://sync-service.example/api/v1/admin/" + webid + "/import/" + "?username=" + user + "&password=" + pass + "");
+                        byte[] bytes = client.DownloadData("http://sync-service.example/api/v1/admin/" + webid + "/import/" + "?username=" + Uri.EscapeDataString(user) + "&password=" + Uri.EscapeDataString(pass));
                         JSON = ByteArrayToString(bytes);
                     }
                     catch (Exception ex)
@@ -61,7 +61,7 @@ namespace mobileSync
             if (!abbrechen)
             {
                 string JSon = "";
-                var httpWebRequest = (HttpWebRequest)WebRequest.Create("http://sync-service.example/api/v1/admin/" + webid + "/import/" + id.ToString() + "?username=" + user + "&password=" + pass + "");
+                var httpWebRequest = (HttpWebRequest)WebRequest.Create("http://sync-service.example/api/v1/admin/" + webid + "/import/" + id.ToString() + "?username=" + Uri.EscapeDataString(user) + "&password=" + Uri.EscapeDataString(pass));
                 httpWebRequest.Method = "PATCH";
                 httpWebRequest.ContentType = "application/json;charset=utf-8";
                 System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();

@@ -112,5 +112,32 @@ namespace Tests.Sync
                 Assert.False(w.setAuftragErledigt("4712", "sync", "geheim", 99));
             }
         }
+
+        /// <summary>
+        /// User and password go into the query string: characters such as '#', '&' and '+' are escaped,
+        /// so the service still gets both (unescaped, '#' would cut the query off before the password).
+        /// </summary>
+        [Fact]
+        public void Credentials_WithSpecialCharacters_ReachTheService()
+        {
+            const string user = "sync+1 büro", pass = "#ge&heim+=%";
+            using (var app = new WebClient())
+                app.UploadString("http://sync-service.example/api/v1/admin/4713/import/?username=pad&password=pad", "POST",
+                    "{\"table_name\":\"Projekte\",\"auftrag\":\"neu\",\"values\":{\"Titel\":\"Dach\"},\"User\":\"Max\",\"PadId\":\"3\"}");
+            var w = new write();
+            var auftrag = Assert.Single(JsonConvert.DeserializeObject<List<jsonData>>(w.getAuftraege("4713", user, pass)));
+            Assert.True(w.setAuftragErledigt("4713", user, pass, long.Parse(auftrag.Id)));
+
+            string zip = Path.Combine(NewDir(), "mobDat1.zip");
+            using (var z = new ZipOutputStream(File.Create(zip)))
+            {
+                z.PutNextEntry(new ZipEntry("files.txt"));
+                z.Write(new byte[] { (byte)'{', (byte)'}' }, 0, 2);
+            }
+            var up = new uploadAbs("4713", user, pass);
+            Assert.True(up.reset());
+            Assert.True(up.uploadZip(zip));
+            Assert.True(File.Exists(Path.Combine(server.DataDirectory, "sync", "4713", "export", "mobDat1.zip")));
+        }
     }
 }
