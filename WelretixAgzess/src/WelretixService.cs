@@ -120,6 +120,7 @@ namespace WelretixAgzess
         public void SendRechnung(BindingList<Dokument> _Dokumente)
         {
             this.Dokumente = _Dokumente;
+            this.Dokument = null;
             try
             {
                 BackgroundWorker worker = new BackgroundWorker();
@@ -140,7 +141,8 @@ namespace WelretixAgzess
 
         private void Worker_DoWork(object sender, DoWorkEventArgs e)
         {
-            // A document set by the single-document overload takes precedence over the list.
+            // A document set by the single-document overload takes precedence over the list; the list
+            // overload clears it, so an earlier single document is not sent again instead of the list.
             if (this.Dokument != null)
             {
                 SendRechnungNow(this.Dokument);

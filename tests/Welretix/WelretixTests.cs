@@ -106,6 +106,26 @@ namespace Tests.Welretix
         }
 
         [Fact]
+        public void Nach_einer_einzelnen_Rechnung_geht_die_Liste_hinaus()
+        {
+            string antwort = null;
+            AutoResetEvent fertig = new AutoResetEvent(false);
+            svc.Finished += a => { antwort = a; fertig.Set(); };
+            // loadData opens the office's files (MainSettings) that the sent invoices are marked in.
+            Dictionary<string, Dokument> liste = new Dictionary<string, Dokument>();
+            BindingList<WelretixError> fehler = new BindingList<WelretixError>();
+            new agzess().loadData(pfad, ref liste, ref fehler);
+            svc.SendRechnung(new Dokument { Rechnungsnummer = "RE-1", OpBetrag = 1190.00m });
+            Assert.True(fertig.WaitOne(60000));
+            Assert.Contains("\"data\":\"1|RE-1\"", antwort);
+
+            svc.SendRechnung(new BindingList<Dokument> { new Dokument { Rechnungsnummer = "RE-2" }, new Dokument { Rechnungsnummer = "RE-3" } });
+            Assert.True(fertig.WaitOne(60000));
+            Assert.Contains("\"data\":\"2|RE-2,RE-3\"", antwort);
+            Assert.Contains(Buero.Befehle, b => b.StartsWith("BUCHHALTUNG.MDB: UPDATE OPBuch SET OpBuchStatus = 1 WHERE RgNr IN ('RE-2','RE-3')"));
+        }
+
+        [Fact]
         public void Auftraege_des_Servers_werden_gebucht_und_quittiert()
         {
             Web("rechnung", "{\"Rechnungsnummer\":\"RE-1\",\"OpBetrag\":1190.00}");
