@@ -588,9 +588,12 @@ namespace CaldeTra
         }
 
         /// <summary>
-        /// Requests the URL with the user's credentials only to obtain the server certificate.
-        /// Returns true only when the current time lies between NotBefore and NotAfter and the
-        /// chain verifies. Any exception returns false and leaves its message in LastMessage.
+        /// Requests the URL without credentials only to obtain the server certificate: the host
+        /// is not yet trusted, so the user's password must not reach it. A host that answers with
+        /// an HTTP error (e.g. 401 without credentials) has still completed the TLS handshake and is
+        /// judged by its certificate. Returns true only when the current time lies between NotBefore
+        /// and NotAfter and the chain verifies. Any other exception returns false and leaves its
+        /// message in LastMessage.
         /// </summary>
         private bool isCertificateValid(string url)
         {
@@ -598,9 +601,16 @@ namespace CaldeTra
             {
                 bool result = false;
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
-                request.Credentials = new NetworkCredential(Username, Password);
 
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                WebResponse response;
+                try
+                {
+                    response = request.GetResponse();
+                }
+                catch (WebException ex) when (ex.Response != null)
+                {
+                    response = ex.Response;
+                }
                 response.Close();
 
                 // ServicePoint exposes the certificate only after a response has been received.
