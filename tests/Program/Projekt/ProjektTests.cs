@@ -358,6 +358,20 @@ namespace Tests.Program.Projekt
         }
 
         [Fact]
+        public void ZugFerdRechnungskopfBehaeltDieNotiz()
+        {
+            // A header as ZUGFeRD 1.0 writes it, read and written again.
+            string xml = "<rsm:HeaderExchangedDocument xmlns:rsm=\"urn:ferd:CrossIndustryDocument:invoice:1p0\" xmlns:ram=\"urn:un:unece:uncefact:data:standard:ReusableAggregateBusinessInformationEntity:12\">"
+                + "<ram:ID>4711</ram:ID><ram:IncludedNote><ram:Content>Zahlbar ohne Abzug</ram:Content></ram:IncludedNote></rsm:HeaderExchangedDocument>";
+            var s = new System.Xml.Serialization.XmlSerializer(typeof(pro.handwerk.net.Klassen.ZugFerd.CrossIndustryDocument.HeaderExchangedDocument_CrossIndustryDocument));
+            var w = new StringWriter();
+            s.Serialize(w, s.Deserialize(new StringReader(xml)));
+            var ram = System.Xml.Linq.XNamespace.Get("urn:un:unece:uncefact:data:standard:ReusableAggregateBusinessInformationEntity:12");
+            var notiz = System.Xml.Linq.XElement.Parse(w.ToString()).Descendants(ram + "IncludedNote").Select(n => (string)n.Element(ram + "Content"));
+            Assert.Equal(new[] { "Zahlbar ohne Abzug" }, notiz);
+        }
+
+        [Fact]
         public void XRechnungWirdZumLeistungsverlaufMitAWNachEingangsfaktor()
         {
             Oeffne("PRITALIX");

@@ -14,14 +14,14 @@ namespace pro.handwerk.net.Klassen.ZugFerd.CrossIndustryDocument
     public class HeaderExchangedDocument_CrossIndustryDocument
     {
         /// <summary>
-        /// Every value is held as a string and written exactly as it is stored, so the caller must
-        /// format numbers and dates. A field left null produces no element at all.
+        /// Every value but the note is held as a string and written exactly as it is stored, so the
+        /// caller must format numbers and dates. A field left null produces no element at all.
         /// </summary>
         string id_AsRechnungsnummer;
         string name_AsRechnungsname;
         string typeCode_As_KeineAhnung;
         string issueDateTime;
-        string includedNote_AsNotiz;
+        IncludedNote_CrossIndustryDocument includedNote_AsNotiz;
 
         [System.Xml.Serialization.XmlElementAttribute(ElementName = "ID", Namespace = "urn:un:unece:uncefact:data:standard:ReusableAggregateBusinessInformationEntity:12")]
         public string Id_AsRechnungsnummer
@@ -60,11 +60,10 @@ namespace pro.handwerk.net.Klassen.ZugFerd.CrossIndustryDocument
         }
 
         /// <summary>
-        /// The serialized element name is DateTimeString in the UnqualifiedDataType namespace, not
-        /// a note element. Renaming the property does not change the XML.
+        /// The note is written as an IncludedNote element whose text sits in its Content element.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(ElementName = "DateTimeString", Namespace = "urn:un:unece:uncefact:data:standard:UnqualifiedDataType:15")]
-        public string IncludedNote_AsNotiz
+        [System.Xml.Serialization.XmlElementAttribute(ElementName = "IncludedNote", Namespace = "urn:un:unece:uncefact:data:standard:ReusableAggregateBusinessInformationEntity:12")]
+        public IncludedNote_CrossIndustryDocument IncludedNote_AsNotiz
         {
             get { return this.includedNote_AsNotiz; }
             set { this.includedNote_AsNotiz = value; }

@@ -81,12 +81,11 @@ namespace pro.handwerk.net.Klassen.ZugFerd.CrossIndustryInvoice
             }
         }
         /// <summary>
-        /// Despite the name, this maps a DateTimeString element in the unqualified data type
-        /// namespace directly under ExchangedDocument, not an IncludedNote.
+        /// The note is an IncludedNote element whose text sits in its Content element.
         /// </summary>
-        private string includedNote_AsNotiz;
-        [XmlElement(ElementName = "DateTimeString", Namespace = "urn:un:unece:uncefact:data:standard:UnqualifiedDataType:100")]
-        public string IncludedNote_AsNotiz
+        private IncludedNote_CrossIndustryInvoice includedNote_AsNotiz;
+        [XmlElement(ElementName = "IncludedNote", Namespace = "urn:un:unece:uncefact:data:standard:ReusableAggregateBusinessInformationEntity:100")]
+        public IncludedNote_CrossIndustryInvoice IncludedNote_AsNotiz
         {
             get
             {

@@ -92,13 +92,12 @@ namespace pro.handwerk.net.Klassen.ZugFerd.Invoice
             // <ram:IncludedNote>
             // <ram:Content>(04)([Text])</ram:Content>
             // </ram:IncludedNote>
-            private string includedNote_AsNotiz;
+            private IncludedNote_Invoice includedNote_AsNotiz;
             /// <summary>
-            /// Mapped to a plain string, so it only receives text written directly inside
-            /// IncludedNote; the note text in a nested Content element does not end up here.
+            /// The note's text sits in the Content element inside IncludedNote.
             /// </summary>
             [XmlElement(ElementName = "IncludedNote", Namespace = "")]
-            public string IncludedNote_AsNotiz
+            public IncludedNote_Invoice IncludedNote_AsNotiz
             {
                 get
                 {
