@@ -113,13 +113,12 @@ namespace Reports
       conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(directory, Settings.DbFilename));
       OleDbCommand selectCommand = new OleDbCommand(Settings.DbSelect, conn);
       
-      // On failure the report still runs but without a data source; DataInitialize will then show
+      // On failure the report still runs but without a reader; DataInitialize will then show
       // a second message.
       try
       {
         conn.Open();
         reader = selectCommand.ExecuteReader();
-        DataSource = reader;
       }
       catch (Exception)
       {

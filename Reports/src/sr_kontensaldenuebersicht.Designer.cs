@@ -380,7 +380,7 @@ namespace Reports
 			// 
 			// tbxUST
 			// 
-			this.tbxUST.DataField = "Haben";
+			this.tbxUST.DataField = "SSNR";
 			this.tbxUST.DistinctField = "SSNR";
 			this.tbxUST.Height = 0.1574803F;
 			this.tbxUST.Left = 7.177166F;

@@ -52,7 +52,6 @@ namespace Reports
             {
                 conn.Open();
                 _FibuDataReader = SelectFibu.ExecuteReader();                                                                                   // serviere Daten zum lesen
-                this.DataSource = _FibuDataReader;
             }
             catch (Exception)
             {

@@ -119,6 +119,17 @@ namespace Tests.Reports
         }
 
         [Fact]
+        public void KontensaldenuebersichtZeigtInDerSpalteUstDenSteuerschluessel()
+        {
+            var t = Tabelle("KtoNr,Bezeichnung,Hauptkonto,EBSoll,EBHaben,Soll,Haben,GuV,SSNR",
+                Z("8400", "Erlöse 19 % USt", "", 1000d, 0d, 0d, 450d, "1", "3"));
+            string text = Pdf(new sr_kontensaldenuebersicht { DataSource = t.CreateDataReader() });
+            string zeile = text.Split('\n').Single(l => l.Contains("8400"));
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(zeile, "450,00"));   // in Haben only, not under UST
+            Assert.Matches(@"Erlös\s+3\s*$", zeile.TrimEnd());                            // UST: the tax key
+        }
+
+        [Fact]
         public void Onlineliste()
         {
             var t = Tabelle("BelegNr,BeDat,Vorgang,ZahlKto,GegenKto,Betrag",
