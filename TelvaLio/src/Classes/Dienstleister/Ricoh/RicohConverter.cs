@@ -221,8 +221,8 @@ namespace TelvaLio.Classes.Dienstleister.Ricoh
     static class RicohHelper
     {
         /// <summary>
-        /// The first list passed for a key is stored as is, not copied, and later additions extend
-        /// that same list object.
+        /// The first list passed for a key is copied, so a list handed to both the simplex and the
+        /// duplex package does not tie the two together: later additions reach one package only.
         /// </summary>
         public static void AddFilesToZIP(this Dictionary<FileInfo, List<KeyValuePair<string, string>>> zipcontainer, FileInfo key, List<KeyValuePair<string, string>> vals)
         {
@@ -232,7 +232,7 @@ namespace TelvaLio.Classes.Dienstleister.Ricoh
             if (!zipcontainer.ContainsKey(key))
             {
                 //NEW KEY
-                zipcontainer.Add(key, vals);
+                zipcontainer.Add(key, new List<KeyValuePair<string, string>>(vals));
             }
             else
             {
