@@ -621,7 +621,7 @@ namespace TelvaLio.Classes
             return list;
         }
 
-        private static DataTable getDokumenteAsDataTable(string sqlExtension = null)
+        private static DataTable getDokumenteAsDataTable(string sqlExtension = null, List<SQLiteParameter> parameters = null)
         {
             string sql = string.Empty;
             if (string.IsNullOrEmpty(sqlExtension))
@@ -631,29 +631,29 @@ namespace TelvaLio.Classes
             else
             {
                 // sqlExtension is appended to the SQL text as is, for example "WHERE Auftrag_ID =
-                // 5".
+                // 5", or "WHERE Auftrag_ID = @Auftrag_ID" with that value in parameters.
                 sql = string.Format("SELECT * FROM {0} {1}", TABLENAME, sqlExtension);
             }
-            return TelvaLio.Classes.Database.DB.Instance.Select(sql, null);
+            return TelvaLio.Classes.Database.DB.Instance.Select(sql, parameters);
         }
 
         /// <summary>
         /// A null query gives an empty list and leaves the cache unchanged. Otherwise the query's
-        /// SQL text is used as the extension of the SELECT.
+        /// SQL text is used as the extension of the SELECT, with the query's parameters.
         /// </summary>
         public static List<Dokument> GetDokumente(Query query = null)
         {
             if (query == null)
                 return new List<Dokument>();
             else
-                return Dokument.GetDokumente(query.SqlQuery);
+                return Dokument.GetDokumente(query.SqlQuery, query.Parameters);
         }
 
-        public static List<Dokument> GetDokumente(string sqlExtension = null)
+        public static List<Dokument> GetDokumente(string sqlExtension = null, List<SQLiteParameter> parameters = null)
         {
             //Bei diesem Rebuild des Datacontainers wird die Klassenvariable mit Daten bestückt
             _dokumentCollection = new Dictionary<string, List<Dokument>>();
-            DataTable dt = getDokumenteAsDataTable(sqlExtension);
+            DataTable dt = getDokumenteAsDataTable(sqlExtension, parameters);
             if (dt == null)
             {
                 return new List<Dokument>();

@@ -426,10 +426,10 @@ namespace TelvaLio.Classes
         /// </summary>
         /// <param name="sqlExtension">SQL erweiterung</param>
         /// <returns></returns>
-        private static DataTable getGesendetAsDataTable(string sqlExtension = null)
+        private static DataTable getGesendetAsDataTable(string sqlExtension = null, List<SQLiteParameter> parameters = null)
         {
-            // sqlExtension is placed after a space as raw SQL with no parameters, so any values
-            // must already be in the text, e.g. "WHERE Auftrag_ID = 5".
+            // sqlExtension is placed after a space as raw SQL. Its values are either in the text,
+            // e.g. "WHERE Auftrag_ID = 5", or placeholders bound from parameters.
             string sqlQuery = string.Empty;
 
             // Nur notwendige zeitscheibe rausholen wenn zeit übergeben wurde
@@ -443,13 +443,13 @@ namespace TelvaLio.Classes
             }
 
             // Tabelle als DataTable holen
-            return DB.Instance.Select(sqlQuery, null);
+            return DB.Instance.Select(sqlQuery, parameters);
         }
 
         /// <summary>
         /// gibt alle gesendeten Aufträge aus der Datenbank mit einer bestimmten DB Abfrage zurück
         /// </summary>
-        /// <param name="query">DB Abfrage</param>
+        /// <param name="query">DB Abfrage: SqlQuery folgt auf 'SELECT * FROM Gesendet', Parameters werden daran gebunden</param>
         /// <returns>Liste von gesendeten Aufträgen</returns>
         public static List<Gesendet> GetGesendete(Query query = null)
         {
@@ -460,8 +460,9 @@ namespace TelvaLio.Classes
                 return new List<Gesendet>();
             }
 
-            // Only the SQL text is passed on. The query's Parameters are not used.
-            return GetGesendete(query.SqlQuery);
+            // The SQL text is the part after the base select, as in Auftrag.GetAuftraege, and the
+            // query's Parameters are bound to it.
+            return GetGesendete(query.SqlQuery, query.Parameters);
 
         }
 
@@ -469,15 +470,16 @@ namespace TelvaLio.Classes
         /// gibt alle gesendeten Aufträge aus der Datenbank mit einer bestimmten DB Abfrage zurück
         /// </summary>
         /// <param name="sqlExtension">DB Abfrage</param>
+        /// <param name="parameters">Parameter der DB Abfrage</param>
         /// <returns>Liste von gesendeten Aufträgen</returns>        
-        public static List<Gesendet> GetGesendete(string sqlExtension = null)
+        public static List<Gesendet> GetGesendete(string sqlExtension = null, List<SQLiteParameter> parameters = null)
         {
             // benötigt um die gesendeten Einträge je Auftrag abzulegen
             _gesendetCollection = new Dictionary<string, List<Gesendet>>();
 
             // The cache is cleared before the select, so a null table leaves it empty, and
             // GetGesendeteById then finds nothing.
-            DataTable daten = getGesendetAsDataTable(sqlExtension);
+            DataTable daten = getGesendetAsDataTable(sqlExtension, parameters);
             if (daten == null)
                 return new List<Gesendet>();
 
