@@ -340,7 +340,12 @@ namespace TelvaLio.Classes
 
                 // Job speichern
                 if (DB.Instance.ExecuteNonQuery(saveSql, parameters) > 0)
+                {
+                    // A new job gets the ID of its row, so the next save updates it.
+                    if (ID == 0)
+                        ID = DB.Instance.GetLastInsertRowID();
                     return true;
+                }
                 else
                     return false;
             }

@@ -25,8 +25,8 @@ namespace TelvaLio.Classes
         public const string CREATE_TABLE = @"CREATE TABLE IF NOT EXISTS `NeueAuftraege` (
                                                     `ID` INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT, `DexKundenname` TEXT, `DexKundenID` TEXT, `KdNr` TEXT, `KdNrUnformatiert` TEXT, `Anrede` TEXT, `Name` TEXT, `Zusatz` TEXT, `Strasse` TEXT, `Plz` TEXT, `Ort` TEXT, `Land` TEXT, `ErstellenDatum` TEXT, `Dokumentname` TEXT, `Dateiname` TEXT, `Dokumentformat` TEXT, `Seiten` INTEGER, `Version` TEXT, `Tag` TEXT)";
         /// <summary>
-        /// ID is not in the column list, and Save never reads the new ID back. The instance keeps
-        /// ID 0, so every further Save takes this INSERT branch again.
+        /// ID is not in the column list: Save reads the new ID back after the insert, so a further
+        /// Save of the same instance takes the UPDATE branch.
         /// </summary>
         private const string MAINSQL_INSERT = "INSERT INTO NeueAuftraege (DexKundenname, DexKundenID, KdNr, KdNrUnformatiert, Anrede, Name, Zusatz, Strasse, Plz, Ort, Land, ErstellenDatum, Dokumentname, Dateiname, Dokumentformat, Seiten, Version, Tag) VALUES (@DexKundenname, @DexKundenID, @KdNr, @KdNrUnformatiert, @Anrede, @Name, @Zusatz, @Strasse, @Plz, @Ort, @Land, @ErstellenDatum, @Dokumentname, @Dateiname, @Dokumentformat, @Seiten, @Version, @Tag)";
         private const string MAINSQL_UPDATE = "UPDATE NeueAuftraege SET DexKundenname = @DexKundenname, DexKundenID = @DexKundenID, KdNr = @KdNr, KdNrUnformatiert = @KdNrUnformatiert, Anrede = @Anrede, Name = @Name, Zusatz = @Zusatz, Strasse = @Strasse, Plz = @Plz, Ort = @Ort, Land = @Land, ErstellenDatum = @ErstellenDatum, Dokumentname = @Dokumentname, Dateiname = @Dateiname, Dokumentformat = @Dokumentformat, Seiten = @Seiten, Version = @Version, Tag = @Tag WHERE ID = @ID";
@@ -583,6 +583,11 @@ namespace TelvaLio.Classes
 
                 if (res <= 0)
                     return false;
+
+                // A new job gets the ID of its row, as Auftrag, Dokument and Gesendet do, so the
+                // next save updates that row instead of inserting another one.
+                if (this.ID == 0)
+                    this.ID = DB.Instance.GetLastInsertRowID();
 
                 IsModified = false;
                 return true;
