@@ -136,8 +136,8 @@ namespace TelvaLio.Classes.Web
 
         /// <summary>
         /// Uses the parameterless service constructor, so reports are sent with the admin role. A
-        /// failed upload is written back to disk, which means a failed retry adds another file for
-        /// the same order.
+        /// failed upload writes nothing: the report it retries is still on disk, and writing it
+        /// again would add another file for the same order.
         /// </summary>
         private static bool uploadReport(EltavanPostReport report)
         {
@@ -159,10 +159,6 @@ namespace TelvaLio.Classes.Web
                 erfolgreich = false;
             }
 
-            if (!erfolgreich)
-            {
-                report.SaveReport();
-            }
             return erfolgreich;
         }
 
