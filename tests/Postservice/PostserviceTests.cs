@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
@@ -11,6 +12,7 @@ using PdfSharp.Pdf.IO;
 using TelvaLio;
 using TelvaLio.Classes;
 using TelvaLio.Classes.Database;
+using TelvaLio.Classes.Dienstleister.Ricoh;
 using TelvaLio.Classes.Helper;
 using TelvaLio.Classes.Statistik;
 using TelvaLio.Classes.Web;
@@ -231,6 +233,130 @@ namespace Tests.Postservice
             foreach (Auftrag a in Auftraege())
                 Assert.Equal(Strings.DexWebUploadOK, Assert.Single(a.Gesendete).GesendetInfo);
             Assert.Equal(2, Assert.Single(new StatistikKunde().GetAuftraege(DateTime.Now)).AuftraegeAnzahl);
+        }
+
+        /// <summary>Closes each error window of the Postservice as the user would.</summary>
+        static System.Windows.Forms.Timer Meldungen()
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is MessageForm).ToList()) f.Close();
+            };
+            t.Start();
+            return t;
+        }
+
+        [Fact]
+        public void FehlschlagendeAbfrageGibtNullZurueck()
+        {
+            using (Meldungen())
+                Assert.Null(DB.Instance.Select("SELECT * FROM GibtEsNicht"));
+            // The connection still reads afterwards.
+            Assert.NotNull(DB.Instance.Select("SELECT * FROM Auftraege"));
+        }
+
+        [Fact]
+        public void NeuerAuftragZweimalGespeichertIstEineZeile()
+        {
+            postservice.ClearList();
+            postservice.AddAuftragToList(KdNr, KdNr, "Herr", "Max Kunde", "", "Hauptstraße 5", "10115", "Berlin", "DE", "Rechnung",
+                Pdf(Path.Combine(pfad, "db", "Rechnung.pdf"), 1), 1, "STANDARD", "", "");
+            NeuerAuftrag neu = Settings.ListeNeueAuftraege.Single();
+
+            Assert.True(neu.Save());
+            Assert.NotEqual(0, neu.ID);
+            neu.Dokumentname = "Mahnung";
+            Assert.True(neu.Save());
+            // 021's save of the list after the job was saved on its own.
+            Assert.True(postservice.SaveList());
+
+            NeuerAuftrag gespeichert = Assert.Single(NeuerAuftrag.GetNeueAuftraege());
+            Assert.Equal(neu.ID, gespeichert.ID);
+            Assert.Equal("Mahnung", gespeichert.Dokumentname);
+
+            FehlerAuftrag fehler = new FehlerAuftrag(neu);
+            Assert.True(fehler.Save());
+            Assert.True(fehler.Save());
+            Assert.Single(FehlerAuftrag.GetAuftraege());
+        }
+
+        [Fact]
+        public void AuftragZweimalGespeichertUndMitParameternGelesen()
+        {
+            Brief("Rechnung", 1);
+            Auftrag a = Auftraege().Single();
+            a.Dokumente.Add(new Dokument { Auftrag_ID = a.ID, Dokumentname = "Anlage", Dateiname = a.Dokumente[0].Dateiname, Dokumentformat = "STANDARD", Seiten = 1, Position = 2 });
+            a.Gesendete.Add(new Gesendet { GesendetInfo = "gesendet" });
+            Assert.True(DB.Instance.ExecuteNonQuery(a));
+            Assert.True(DB.Instance.ExecuteNonQuery(a));
+            Assert.True(new Gesendet { Auftrag_ID = a.ID + 1, GesendetInfo = "anderer" }.Save());
+
+            Query dokumente = new Query("WHERE Auftrag_ID = @Auftrag_ID");
+            dokumente.Parameters.Add(new System.Data.SQLite.SQLiteParameter("@Auftrag_ID", a.ID));
+            Query gesendete = new Query("WHERE Auftrag_ID = @Auftrag_ID");
+            gesendete.Parameters.Add(new System.Data.SQLite.SQLiteParameter("@Auftrag_ID", a.ID));
+            using (Meldungen())
+            {
+                Assert.Equal(new[] { "Rechnung", "Anlage" }, Dokument.GetDokumente(dokumente).Select(d => d.Dokumentname));
+                Assert.Equal("gesendet", Assert.Single(Gesendet.GetGesendete(gesendete)).GesendetInfo);
+            }
+        }
+
+        [Fact]
+        public void SimplexUndDuplexPaketBehaltenIhreEigenenDateien()
+        {
+            Brief("Rechnung", 1);
+            Brief("Rechnung", 2, strasse: "Nebenweg 2");
+            Auftrag[] auftraege = Auftraege().OrderBy(a => a.Strasse).ToArray();
+            EltavanWebService web = new EltavanWebService();
+            Settings.AuswahlBriefkuvert = web.GetUmschlaege(KdNr).First();
+            foreach (Auftrag a in auftraege)
+                a.Update(true, web.GetObdeNix());
+            // The first job goes into both packages, the second into the simplex package only.
+            auftraege[0].SendSimplex = auftraege[0].SendDuplex = true;
+            auftraege[1].SendSimplex = true;
+            auftraege[1].SendDuplex = false;
+
+            RicohConverter conv = new RicohConverter(DateTime.Now.ToString("yyyyMMddHHmmss"));
+            try
+            {
+                conv.CreatePraefix("simplex");
+                conv.CreatePraefix("duplex");
+                auftraege[0].AuftragID = "A-1";
+                Assert.True(conv.ConvertAuftrag(auftraege[0], "A-1"));
+                auftraege[1].AuftragID = "A-2";
+                Assert.True(conv.ConvertAuftrag(auftraege[1], "A-2"));
+
+                Assert.Equal(new[] { "A-1.pdf", "A-1.xml", "A-2.pdf", "A-2.xml" },
+                    conv.ZIP_Containers[conv.Containers["simplex"]].Select(f => f.Key).OrderBy(n => n));
+                Assert.Equal(new[] { "A-1.pdf", "A-1.xml" },
+                    conv.ZIP_Containers[conv.Containers["duplex"]].Select(f => f.Key).OrderBy(n => n));
+            }
+            finally
+            {
+                conv.TempFolderPath.Delete(true);
+            }
+        }
+
+        [Fact]
+        public void GespeicherterBerichtBleibtEinmalWennDerDienstFehlt()
+        {
+            new EltavanPostReport { AuftragID = "IS_" + KdNr + "_1-1", KundenNr = KdNr, Datum = "2024-01-02 03:04:05" }.SaveReport();
+            string berichte = Path.Combine(Settings.DexPostDBPath, "eltavanPost-Reports");
+            string gespeichert = Assert.Single(Directory.GetFiles(berichte));
+
+            // The service cannot be reached: a port that nothing listens on.
+            TcpListener frei = new TcpListener(IPAddress.Loopback, 0);
+            frei.Start();
+            int port = ((IPEndPoint)frei.LocalEndpoint).Port;
+            frei.Stop();
+            Settings.UriRest = new Uri("http://127.0.0.1:" + port + "/postservice/api/");
+            var retry = typeof(EltavanPostReport).GetMethod("TryUploadOldReports", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            retry.Invoke(null, null);
+            retry.Invoke(null, null);
+
+            Assert.Equal(gespeichert, Assert.Single(Directory.GetFiles(berichte)));
         }
 
         [Fact]

@@ -325,6 +325,10 @@ namespace TelvaLio.Classes.Database
 
             using(SQLiteTransaction trans = connection.BeginTransaction())
             {
+                // Set once the commit is made: the read after it can still fail, and a rollback of
+                // the finished transaction would throw out of Select.
+                bool committed = false;
+
                 // select the data
                 try
                 {
@@ -344,6 +348,7 @@ namespace TelvaLio.Classes.Database
                         // The commit happens before the adapter runs the query, so the read itself
                         // executes outside the transaction, which is already finished.
                         trans.Commit();
+                        committed = true;
 
                         // The using block disposes the DataTable as it returns. The caller still
                         // gets the filled table, because disposing a DataTable does not clear its
@@ -361,7 +366,8 @@ namespace TelvaLio.Classes.Database
                 }
                 catch(Exception ex)
                 {
-                    trans.Rollback();
+                    if (!committed)
+                        trans.Rollback();
                     Tools.ShowError(Strings.DBErrorRead, ex);
                     Log.LogMessage("DB.Select: Error: " + Tools.GetLogExceptionText(ex));
                     return null;
@@ -797,6 +803,9 @@ namespace TelvaLio.Classes.Database
                                         }
                                     }
                                     command.ExecuteNonQuery();
+                                    // get id
+                                    if (d.ID == 0)
+                                        d.ID = GetLastInsertRowID(trans);
                                 }
 
                                 // then save all Gesendete
@@ -813,6 +822,9 @@ namespace TelvaLio.Classes.Database
                                         }
                                     }
                                     command.ExecuteNonQuery();
+                                    // get id
+                                    if (g.ID == 0)
+                                        g.ID = GetLastInsertRowID(trans);
                                 }
                             }
 
