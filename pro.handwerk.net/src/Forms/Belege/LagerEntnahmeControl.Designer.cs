@@ -72,7 +72,7 @@ namespace pro.handwerk.net.Forms.Belege
 			// 
 			this.lblFehlstand.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblFehlstand.ClickThrough = false;
-			this.lblFehlstand.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.nfoSource, "ZusatzBestellt", true));
+			this.lblFehlstand.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.nfoSource, "FehlStand", true));
 			this.lblFehlstand.Location = new System.Drawing.Point(790, 6);
 			this.lblFehlstand.Name = "lblFehlstand";
 			this.lblFehlstand.NoTranslate = true;
