@@ -723,7 +723,9 @@ namespace Tests.Program.Stamm
                 con.Open();
                 new System.Data.SQLite.SQLiteCommand("CREATE TABLE artikel (Id INTEGER, ArtikelNr TEXT, Bezeichnung TEXT, Uvp_preis NUMERIC);"
                     + "INSERT INTO artikel VALUES (1, 'P1', 'Pumpe', 99.5), (2, 'P2', 'Ventil', 12);"
-                    + "CREATE TABLE kategorien (Id INTEGER, ParentId INTEGER, Name TEXT); INSERT INTO kategorien VALUES (1, 0, 'Heizung');", con).ExecuteNonQuery();
+                    + "CREATE TABLE kategorien (Id INTEGER, ParentId INTEGER, Name TEXT); INSERT INTO kategorien VALUES (1, 0, 'Heizung');"
+                    + "CREATE TABLE kategorie_to_kategorie (Id INTEGER, KategorieId INTEGER, ChildId INTEGER); CREATE TABLE artikel_kategorien (Id INTEGER, Artikel_ID TEXT, KategorieId INTEGER);"
+                    + "CREATE TABLE artikel_to_bild (Id INTEGER, Artikel_ID TEXT, Bildname TEXT);", con).ExecuteNonQuery();
             }
             // The program's own address of the catalogue interface (host handwerk.vendor.example, port 80).
             using (new VendorServer.Server(80, daten))
@@ -741,6 +743,9 @@ namespace Tests.Program.Stamm
                     Klicke(download, "btnDownload");
                     // The database is read only while the import's worker is not writing to it.
                     Warte(() => !(bool)Feld(download, "dbUpdateRunning") && Sql("SELECT COUNT(*) FROM kataloge").Rows[0][0].ToString() == "1");
+                    // Downloaded again in the same window, the catalogue is installed once more (and not dropped by a second pass).
+                    Klicke(download, "btnDownload");
+                    Warte(() => !(bool)Feld(download, "running") && !(bool)Feld(download, "dbUpdateRunning"));
                     download.Close();
                 });
             }
@@ -748,6 +753,62 @@ namespace Tests.Program.Stamm
             Assert.Equal("Sanitär Online|2.0|77", k[1] + "|" + k[2] + "|" + k[3]);
             Assert.Equal(new[] { "P1|Pumpe", "P2|Ventil" }, Sql("SELECT ArtikelNr, Bezeichnung FROM `" + k[0] + "_artikel` ORDER BY ArtikelNr").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).ToArray());
             Assert.Equal("Heizung", Sql("SELECT Name FROM `" + k[0] + "_kategorien`").Rows[0][0]);
+        }
+
+        [Fact]
+        public void KatalogDownloadNeinBeiAngemeldetenBenutzernSpieltNichtsEinUndLaesstWeiterarbeiten()
+        {
+            Oeffne();
+            string daten = Path.Combine(programSettings.Instance.strAppPath, "dienst");
+            Directory.CreateDirectory(Path.Combine(daten, "kataloge", "6"));
+            File.WriteAllText(Path.Combine(daten, "kataloge", "6", "kataloge.csv"), "77;Sanitär Online;2.0\n");
+            using (var con = new System.Data.SQLite.SQLiteConnection("Data Source=" + Path.Combine(daten, "kataloge", "6", "77.sqlite")))
+            {
+                con.Open();
+                new System.Data.SQLite.SQLiteCommand("CREATE TABLE artikel (Id INTEGER, ArtikelNr TEXT, Bezeichnung TEXT, Uvp_preis NUMERIC);"
+                    + "INSERT INTO artikel VALUES (1, 'P1', 'Pumpe', 99.5); CREATE TABLE kategorien (Id INTEGER, ParentId INTEGER, Name TEXT);"
+                    + "CREATE TABLE kategorie_to_kategorie (Id INTEGER, KategorieId INTEGER, ChildId INTEGER); CREATE TABLE artikel_kategorien (Id INTEGER, Artikel_ID TEXT, KategorieId INTEGER);"
+                    + "CREATE TABLE artikel_to_bild (Id INTEGER, Artikel_ID TEXT, Bildname TEXT);", con).ExecuteNonQuery();
+            }
+            // Other users are logged in (two, so that one is not this workstation's own, whatever an earlier login left):
+            // the import asks before it installs. The first question is answered No (Abort).
+            foreach (string name in new[] { "bernd", "carla" })
+            {
+                Mitarbeiter m = SchoDatabaseObjekt.construct<Mitarbeiter>(true);
+                m.benutzername = name;
+                m.loggedin = true;
+                Speichere(m);
+            }
+            var gefragt = new System.Collections.Generic.List<Form>();
+            using (new VendorServer.Server(80, daten))
+            using (var antwort = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                antwort.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(o => o.GetType().Name == "confirmForm" && o.Visible && !gefragt.Contains(o)).ToList())
+                    {
+                        gefragt.Add(box);
+                        box.DialogResult = gefragt.Count == 1 ? DialogResult.Abort : DialogResult.OK;
+                    }
+                };
+                antwort.Start();
+                Lieferant l = Speichere(new Lieferant { Name = "Großhandel", WebId = 6 });
+                var download = new pro.handwerk.net.Forms.KatalogForms.KatalogDownload(l.Id, 6);
+                // Shown on its own (not through Zeige, whose timer answers every question with OK).
+                download.Show();
+                Warte(() => ((System.Collections.IList)Feld(download, "katalogeListe")).Count == 1);
+                Klicke(download, "btnDownload");
+                Warte(() => gefragt.Count == 1 && !(bool)Feld(download, "dbUpdateRunning"));
+                Assert.Equal(Language.getString("ABGEBROCHEN"), C(download, "lblProgress").Text);
+                Assert.Equal(0, Sql("SELECT Id FROM kataloge").Rows.Count);
+                // The window works on: downloaded again and answered Start, the catalogue is installed.
+                Klicke(download, "btnDownload");
+                Warte(() => gefragt.Count == 2 && !(bool)Feld(download, "running") && !(bool)Feld(download, "dbUpdateRunning"));
+                download.Close();
+                Assert.True(download.IsDisposed);
+            }
+            DataRow k = Sql("SELECT Id FROM kataloge").Rows.Cast<DataRow>().Single();
+            Assert.Equal("P1|Pumpe", Sql("SELECT ArtikelNr, Bezeichnung FROM `" + k[0] + "_artikel`").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).Single());
         }
 
         [Fact]

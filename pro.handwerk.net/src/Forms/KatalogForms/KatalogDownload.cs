@@ -318,6 +318,8 @@ namespace pro.handwerk.net.Forms.KatalogForms
 				this.btnDownload.Enabled = false;
 				this.reset();
 				this.processFiles.Clear();
+				// Only the catalogues of this download are installed, not again those of an earlier one.
+				this.listWebids.Clear();
 				// The plain list (no browser engine) or the page's checkboxes hold the choice.
 				foreach (ComboboxItem item in this.lstKataloge.CheckedItems)
 				{
@@ -576,6 +578,12 @@ namespace pro.handwerk.net.Forms.KatalogForms
 				if (this.confirmUpdate() == DialogResult.OK)
 				{
 					this.Einspielen(this.listWebids);
+				}
+				else
+				{
+					this.setProgBarVal(Language.getString("ABGEBROCHEN"), 100);
+					this.btnDownload.Enabled = true;
+					this.dbUpdateRunning = false;
 				}
 			}
 		}
