@@ -238,6 +238,57 @@ namespace Tests.Program.Belegformulare
             Assert.Equal(2m, Convert.ToDecimal(Sql("SELECT Anzahl FROM Lagerverlauf WHERE Aktion = 'EINGANG'").Rows[0][0]));
         }
 
+        /// <summary>
+        /// The withdrawal dialog of a document with 3 of an article that has no stock (and a catalogue
+        /// without web id: nothing is proposed for ordering): its row shows the shortfall (-3) in the
+        /// Fehlstand column and no extra order (0) in the Zusatz column.
+        /// </summary>
+        [Fact]
+        public void LagerEntnahmeZeigtDenFehlstandUndDieZusatzbestellung()
+        {
+            Oeffne();
+            long katalog = Lagerartikel("A-1", 0);
+            Beleg ab = NeuerBeleg("AUFTRAGSBESTAETIGUNG", "AB-1", "Meier", Position("A-1", 3, 20m, katalog));
+            using (var dialog = new LagerEntnahme(ab))
+            {
+                dialog.Show();
+                Application.DoEvents();
+                LagerEntnahmeControl zeile = dialog.Controls.Find("schoPanel1", true).Single().Controls.OfType<LagerEntnahmeControl>().Single(c => c.nfo != null);
+                Assert.Equal(-3m, zeile.nfo.FehlStand);
+                Assert.Equal("-3", C(zeile, "lblFehlstand").Text);
+                Assert.Equal("0", C(zeile, "lblZusatzbestellt").Text);
+                dialog.Close();
+            }
+        }
+
+        /// <summary>
+        /// A withdrawal number range that is used up (Akt = Bis) stops the withdrawal dialog's save, as
+        /// a missing one does: no documents are made (they would get no number) and the range opens with
+        /// the warning that it is used up.
+        /// </summary>
+        [Fact]
+        public void LagerEntnahmeSpeichertNichtBeiErschoepftemNummernkreis()
+        {
+            Oeffne();
+            long katalog = Lagerartikel("A-1", 10);
+            NummernKreise.setAktuelleBelegNummer("LAGERENTNAHME", 999, DateTime.Now.Year);
+            Assert.Equal("ueber", NummernKreise.getBelegNummer("LAGERENTNAHME", DateTime.Now.Year.ToString()));
+            Beleg ab = NeuerBeleg("AUFTRAGSBESTAETIGUNG", "AB-1", "Meier", Position("A-1", 3, 20m, katalog));
+            using (var dialog = new LagerEntnahme(ab))
+            {
+                dialog.Show();
+                Application.DoEvents();
+                Klicke(dialog, "schoButton2");
+                Application.DoEvents();
+                Assert.NotEqual(DialogResult.OK, dialog.DialogResult);
+                Assert.Empty(dialog.belege);
+                NummernKreise kreise = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<NummernKreise>()).Single();
+                Assert.Equal(Language.getString("WARNUNG_NUMMERNKREISE_UEBERSCHRITTEN"), C(kreise, "label1").Text);
+                kreise.FindForm().Close();
+                dialog.Close();
+            }
+        }
+
         [Fact]
         public void AuftragsbestaetigungEntnimmtEineGebrocheneMengeGenau()
         {

@@ -214,8 +214,8 @@ namespace pro.handwerk.net.Forms.Belege
 
         /// <summary>
         /// Number ranges for the current year must exist for withdrawal, order and order
-        /// confirmation. Only the first missing one is opened for editing, and false is returned so
-        /// the user has to save again.
+        /// confirmation and must not be used up. Only the first missing (else the first used-up) one
+        /// is opened for editing, and false is returned so the user has to save again.
         /// </summary>
         private bool checkNummernKreis()
         {
@@ -242,6 +242,14 @@ namespace pro.handwerk.net.Forms.Belege
                     formHelper.openForm("", null, null, nk, false, false, false);
                     return false;
                 }
+                return false;
+            }
+            // A used-up range ("ueber") gives the documents made here no number either.
+            string ueber = nummerLagerEntnahme == "ueber" ? Belegarten.LAGERENTNAHME.ToString() : nummerBestellung == "ueber" ? Belegarten.BESTELLUNG.ToString() : nummerAuftragsbestaetigung == "ueber" ? Belegarten.AUFTRAGSBESTAETIGUNG.ToString() : null;
+            if (ueber != null)
+            {
+                NummernKreise nk = new NummernKreise(ueber, DateTime.Now.Year.ToString(), Language.getString("WARNUNG_NUMMERNKREISE_UEBERSCHRITTEN"));
+                formHelper.openForm("", null, null, nk, false, false, false);
                 return false;
             }
             return isOkay;
