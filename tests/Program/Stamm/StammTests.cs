@@ -711,10 +711,9 @@ namespace Tests.Program.Stamm
             Assert.True(fertig());
         }
 
-        [Fact]
-        public void KatalogWirdVomDienstHeruntergeladenUndEingespielt()
+        /// <summary>The catalogue service's data: supplier web id 6 offers catalogue 77 (version 2.0) with the given rows.</summary>
+        static string KatalogDienst(string zeilen)
         {
-            Oeffne();
             string daten = Path.Combine(programSettings.Instance.strAppPath, "dienst");
             Directory.CreateDirectory(Path.Combine(daten, "kataloge", "6"));
             File.WriteAllText(Path.Combine(daten, "kataloge", "6", "kataloge.csv"), "77;Sanitär Online;2.0\n");
@@ -722,11 +721,18 @@ namespace Tests.Program.Stamm
             {
                 con.Open();
                 new System.Data.SQLite.SQLiteCommand("CREATE TABLE artikel (Id INTEGER, ArtikelNr TEXT, Bezeichnung TEXT, Uvp_preis NUMERIC);"
-                    + "INSERT INTO artikel VALUES (1, 'P1', 'Pumpe', 99.5), (2, 'P2', 'Ventil', 12);"
-                    + "CREATE TABLE kategorien (Id INTEGER, ParentId INTEGER, Name TEXT); INSERT INTO kategorien VALUES (1, 0, 'Heizung');"
+                    + "CREATE TABLE kategorien (Id INTEGER, ParentId INTEGER, Name TEXT);"
                     + "CREATE TABLE kategorie_to_kategorie (Id INTEGER, KategorieId INTEGER, ChildId INTEGER); CREATE TABLE artikel_kategorien (Id INTEGER, Artikel_ID TEXT, KategorieId INTEGER);"
-                    + "CREATE TABLE artikel_to_bild (Id INTEGER, Artikel_ID TEXT, Bildname TEXT);", con).ExecuteNonQuery();
+                    + "CREATE TABLE artikel_to_bild (Id INTEGER, Artikel_ID TEXT, Bildname TEXT);" + zeilen, con).ExecuteNonQuery();
             }
+            return daten;
+        }
+
+        [Fact]
+        public void KatalogWirdVomDienstHeruntergeladenUndEingespielt()
+        {
+            Oeffne();
+            string daten = KatalogDienst("INSERT INTO artikel VALUES (1, 'P1', 'Pumpe', 99.5), (2, 'P2', 'Ventil', 12); INSERT INTO kategorien VALUES (1, 0, 'Heizung');");
             // The program's own address of the catalogue interface (host handwerk.vendor.example, port 80).
             using (new VendorServer.Server(80, daten))
             {
@@ -759,17 +765,7 @@ namespace Tests.Program.Stamm
         public void KatalogDownloadNeinBeiAngemeldetenBenutzernSpieltNichtsEinUndLaesstWeiterarbeiten()
         {
             Oeffne();
-            string daten = Path.Combine(programSettings.Instance.strAppPath, "dienst");
-            Directory.CreateDirectory(Path.Combine(daten, "kataloge", "6"));
-            File.WriteAllText(Path.Combine(daten, "kataloge", "6", "kataloge.csv"), "77;Sanitär Online;2.0\n");
-            using (var con = new System.Data.SQLite.SQLiteConnection("Data Source=" + Path.Combine(daten, "kataloge", "6", "77.sqlite")))
-            {
-                con.Open();
-                new System.Data.SQLite.SQLiteCommand("CREATE TABLE artikel (Id INTEGER, ArtikelNr TEXT, Bezeichnung TEXT, Uvp_preis NUMERIC);"
-                    + "INSERT INTO artikel VALUES (1, 'P1', 'Pumpe', 99.5); CREATE TABLE kategorien (Id INTEGER, ParentId INTEGER, Name TEXT);"
-                    + "CREATE TABLE kategorie_to_kategorie (Id INTEGER, KategorieId INTEGER, ChildId INTEGER); CREATE TABLE artikel_kategorien (Id INTEGER, Artikel_ID TEXT, KategorieId INTEGER);"
-                    + "CREATE TABLE artikel_to_bild (Id INTEGER, Artikel_ID TEXT, Bildname TEXT);", con).ExecuteNonQuery();
-            }
+            string daten = KatalogDienst("INSERT INTO artikel VALUES (1, 'P1', 'Pumpe', 99.5);");
             // Other users are logged in (two, so that one is not this workstation's own, whatever an earlier login left):
             // the import asks before it installs. The first question is answered No (Abort).
             foreach (string name in new[] { "bernd", "carla" })
