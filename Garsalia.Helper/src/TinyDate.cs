@@ -161,13 +161,13 @@ namespace Garsalia.Helper
 
         public override bool Equals(object obj)
         {
-            // The object cast makes this a reference comparison, not the field comparison of ==.
-            return (object)this == obj;
+            // Compares month and year like ==; any object that is not a TinyDate is unequal.
+            return this == (obj as TinyDate);
         }
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return (Year << 4) | Month;
         }
         #endregion
 
