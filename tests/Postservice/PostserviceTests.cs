@@ -340,6 +340,39 @@ namespace Tests.Postservice
         }
 
         [Fact]
+        public void AuftragMitFehlenderPdfWirdNichtUmgewandelt()
+        {
+            Brief("Rechnung", 1);
+            Brief("Rechnung", 1, strasse: "Nebenweg 2");
+            Auftrag[] auftraege = Auftraege().OrderBy(a => a.Strasse).ToArray();
+            EltavanWebService web = new EltavanWebService();
+            Settings.AuswahlBriefkuvert = web.GetUmschlaege(KdNr).First();
+            foreach (Auftrag a in auftraege)
+            {
+                a.Update(true, web.GetObdeNix());
+                a.SendSimplex = true;
+                a.SendDuplex = false;
+            }
+            // The first job's attachment and the second job's letter are missing on disk.
+            string fehlt = Path.Combine(pfad, "fehlt.pdf");
+            auftraege[0].Dokumente.Add(new Dokument { Auftrag_ID = auftraege[0].ID, Dokumentname = "Beilage", Dokumentformat = "beilage", Dateiname = fehlt, Seiten = 1, Position = 2 });
+            auftraege[1].Dokumente[0].Dateiname = fehlt;
+
+            RicohConverter conv = new RicohConverter(DateTime.Now.ToString("yyyyMMddHHmmss"));
+            try
+            {
+                conv.CreatePraefix("simplex");
+                Assert.False(conv.ConvertAuftrag(auftraege[0], "A-1"));
+                Assert.False(conv.ConvertAuftrag(auftraege[1], "A-2"));
+                Assert.Empty(conv.ZIP_Containers);
+            }
+            finally
+            {
+                conv.TempFolderPath.Delete(true);
+            }
+        }
+
+        [Fact]
         public void GespeicherterBerichtBleibtEinmalWennDerDienstFehlt()
         {
             new EltavanPostReport { AuftragID = "IS_" + KdNr + "_1-1", KundenNr = KdNr, Datum = "2024-01-02 03:04:05" }.SaveReport();

@@ -84,8 +84,8 @@ namespace TelvaLio.Classes.Dienstleister.Ricoh
 
         /// <summary>
         /// Writes the order PDF, the attachment PDFs and the XML into the temp folder, then queues
-        /// them in the simplex and/or duplex package. Returns true even when writing fails; only a
-        /// null order, a missing temp folder or an exception gives false.
+        /// them in the simplex and/or duplex package. Returns false for a null order, a missing temp
+        /// folder, a file that fails to write or an exception.
         /// </summary>
         public bool ConvertAuftrag(Auftrag auftrag, string startExtended)
         {
@@ -166,7 +166,7 @@ namespace TelvaLio.Classes.Dienstleister.Ricoh
                     }
                 }
 
-                return true;
+                return result;
             }
             catch (Exception ex)
             {
@@ -293,8 +293,8 @@ namespace TelvaLio.Classes.Dienstleister.Ricoh
         }
 
         /// <summary>
-        /// Writes each attachment as its own PDF, padded like the main PDF. Any error discards the
-        /// whole list, though files already saved stay on disk.
+        /// Writes each attachment as its own PDF, padded like the main PDF. Any error is passed on to
+        /// the caller, though files already saved stay on disk.
         /// </summary>
         public static List<FileInfo> WriteFlyer(string basedirName, Auftrag a)
         {
@@ -344,7 +344,7 @@ namespace TelvaLio.Classes.Dienstleister.Ricoh
             }
             catch
             {
-                result = new List<FileInfo>();
+                throw;
             }
 
             if (result.Count > 0)
