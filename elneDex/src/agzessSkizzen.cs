@@ -127,7 +127,7 @@ namespace elneDex
                     }
                     catch (Exception ex)
                     {
-                        
+                        throw;
                     }
                 }
                 // Appended after the last statement, so the script ends with this marker line.
