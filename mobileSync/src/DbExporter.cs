@@ -205,7 +205,6 @@ namespace mobileSync
                         catch (SQLiteException) { }
                     }
                     trans.Commit();
-                    open = false;
                 }
             }
             return t;
