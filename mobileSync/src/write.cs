@@ -50,6 +50,7 @@ namespace mobileSync
                     }
                     catch (Exception ex)
                     {
+                        JSON = null;
                     }
                 }
             }

@@ -93,6 +93,33 @@ namespace Tests.Sync
         }
 
         [Fact]
+        public void Export_LeavesNoConnectionToTheDatabaseOpen()
+        {
+            string dir = NewDir();
+            string dbPath = Path.Combine(dir, "offen.s3db");
+            using (var con = new SQLiteConnection("Data Source=" + dbPath))
+            {
+                con.Open();
+                new SQLiteCommand("CREATE TABLE Kunden (Id INTEGER PRIMARY KEY, Name TEXT); INSERT INTO Kunden VALUES (1, 'Müller');", con).ExecuteNonQuery();
+            }
+            var geoeffnet = new List<SQLiteConnection>();
+            SQLiteConnectionEventHandler merken = (s, e) =>
+            {
+                var c = s as SQLiteConnection;
+                if (c != null && e.EventType == SQLiteConnectionEventType.Opened && c.ConnectionString.Contains(dbPath))
+                    lock (geoeffnet) geoeffnet.Add(c);
+            };
+            SQLiteConnection.Changed += merken;
+            try
+            {
+                Assert.True(new DbExporter(dbPath, "4715", "sync", "geheim").readData(new Dictionary<string, string> { { "Kunden", "a" } }, Path.Combine(dir, "export")));
+            }
+            finally { SQLiteConnection.Changed -= merken; }
+            Assert.NotEmpty(geoeffnet);
+            Assert.All(geoeffnet, c => Assert.Equal(System.Data.ConnectionState.Closed, c.State));
+        }
+
+        [Fact]
         public void Import_ReadsOrdersFromTheAppAndMarksThemRead()
         {
             {
@@ -111,6 +138,13 @@ namespace Tests.Sync
                 Assert.Empty(JsonConvert.DeserializeObject<List<jsonData>>(w.getAuftraege("4712", "sync", "geheim")));
                 Assert.False(w.setAuftragErledigt("4712", "sync", "geheim", 99));
             }
+        }
+
+        [Fact]
+        public void Import_WithoutPassword_GivesNullNotAnEmptyList()
+        {
+            // The service refuses the request (401): that is no answer, not an empty list.
+            Assert.Null(new write().getAuftraege("4714", "sync", ""));
         }
 
         /// <summary>

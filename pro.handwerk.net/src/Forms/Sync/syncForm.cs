@@ -64,7 +64,8 @@ namespace pro.handwerk.net.Forms.Sync
 
         private void btnImport_Click(object sender, EventArgs e)
         {
-            protokoll("SYNC_IMPORT_ERGEBNIS", importieren());
+            int anzahl = importieren();
+            protokoll(anzahl < 0 ? "SYNC_EXPORT_FEHLER" : "SYNC_IMPORT_ERGEBNIS", anzahl);
         }
 
         private void protokoll(string key, params object[] werte)
@@ -98,7 +99,7 @@ namespace pro.handwerk.net.Forms.Sync
         /// <summary>
         /// Fetches the orders from the service, writes each one's values as a new row of its
         /// table (an order already noted in onlineauftraege is not written again) and marks it
-        /// done. Returns the number of orders written.
+        /// done. Returns the number of orders written, or -1 when the service gave no answer.
         /// </summary>
         public int importieren()
         {
@@ -106,6 +107,7 @@ namespace pro.handwerk.net.Forms.Sync
             string webId = daten.WebId.ToString();
             write w = new write();
             string json = w.getAuftraege(webId, daten.Benutzer, daten.Passwort);
+            if (json == null) return -1;
             List<jsonData> auftraege = string.IsNullOrEmpty(json) ? new List<jsonData>() : JsonConvert.DeserializeObject<List<jsonData>>(json);
             string online = SchoDatabaseObjekt.construct<Onlineauftrag>(true).databaseName;
             int anzahl = 0;
