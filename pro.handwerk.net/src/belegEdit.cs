@@ -587,11 +587,11 @@ namespace pro.handwerk.net
                     if (kundenId > 0)
                     {
                         pro.handwerk.net.database.Kunden kunde = global::database.SchoDatabaseObjekt.db_load<database.Kunden>(kundenId);
-                        if (kunde != null)
+                        // A customer without a main contact person leaves the recipient
+                        // fields empty.
+                        if (kunde != null && kunde.hauptAnsprechpartner != null)
                         {
                             Person ansprechpartner = kunde.hauptAnsprechpartner;
-                            // The main contact person is used as is; a customer without one would
-                            // throw here, and the outer catch would swallow it.
                             beleg.Empfaenger_Anrede = ansprechpartner.Anrede;
                             beleg.Empfaenger_Vorname = ansprechpartner.Vorname;
                             beleg.Empfaenger_Nachname = ansprechpartner.Nachname;
@@ -738,7 +738,7 @@ namespace pro.handwerk.net
             if (kundenId > 0)
             {
                 pro.handwerk.net.database.Kunden kunde = global::database.SchoDatabaseObjekt.db_load<database.Kunden>(kundenId);
-                if (kunde != null)
+                if (kunde != null && kunde.hauptAnsprechpartner != null)
                 {
                     Person ansprechpartner = kunde.hauptAnsprechpartner;
                     beleg.Empfaenger_Anrede = ansprechpartner.Anrede;

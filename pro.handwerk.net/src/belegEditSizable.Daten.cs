@@ -48,10 +48,10 @@ namespace pro.handwerk.net
 			if (this.kundenId > 0L)
 			{
 				pro.handwerk.net.database.Kunden kunden = SchoDatabaseObjekt.db_load<pro.handwerk.net.database.Kunden>(this.kundenId, 99, null);
-				if (kunden != null)
+				// A customer without a main contact person leaves the recipient fields empty.
+				if (kunden != null && kunden.hauptAnsprechpartner != null)
 				{
 					Person hauptAnsprechpartner = kunden.hauptAnsprechpartner;
-					// This expects every loaded customer to have a main contact person.
 					this.beleg.Empfaenger_Anrede = hauptAnsprechpartner.Anrede;
 					this.beleg.Empfaenger_Vorname = hauptAnsprechpartner.Vorname;
 					this.beleg.Empfaenger_Nachname = hauptAnsprechpartner.Nachname;

@@ -633,40 +633,44 @@ namespace pro.handwerk.net
                         if (kd != null)
                         {
                             // The recipient fields are copied from the customer's main contact
-                            // person.
+                            // person; a customer without one leaves them empty.
                             Person kdAnsprechpartner = kd.hauptAnsprechpartner;
 
-                            this.beleg.Empfaenger_Anrede = kdAnsprechpartner.Anrede;
-                            this.beleg.Empfaenger_Vorname = kdAnsprechpartner.Vorname;
-                            this.beleg.Empfaenger_Nachname = kdAnsprechpartner.Nachname;
-                            this.beleg.Empfaenger_Zusatz = kdAnsprechpartner.Zusatz;
-                            this.beleg.Empfaenger_Strasse = kdAnsprechpartner.Strasse;
-                            this.beleg.Empfaenger_Plz = kdAnsprechpartner.Plz;
-                            this.beleg.Empfaenger_Ort = kdAnsprechpartner.Ort;
-                            this.beleg.Empfaenger_Land = kdAnsprechpartner.Land;
-                            this.beleg.Empfaenger_Telefon = kdAnsprechpartner.Telefon;
-                            this.beleg.Empfaenger_Telefon2 = kdAnsprechpartner.Telefon2;
-                            this.beleg.Empfaenger_Mobil = kdAnsprechpartner.Mobil;
-                            this.beleg.Empfaenger_Email = kdAnsprechpartner.Email;
-
-                            // With Tel_Mail_Ausdruck on, the site remark is built from the
-                            // contact's phone and e-mail, for example "Tel.: 123, E-Mail: a@b";
-                            // missing values are left out, and with neither present the remark
-                            // becomes an empty string.
-                            if (Konfiguration.Instance.Tel_Mail_Ausdruck)
+                            if (kdAnsprechpartner != null)
                             {
-                                List<String> standOrtBem = new List<String>();
-                                if (!String.IsNullOrEmpty(kdAnsprechpartner.Telefon))
-                                    standOrtBem.Add(String.Format("Tel.: {0}", kdAnsprechpartner.Telefon));
+                                this.beleg.Empfaenger_Anrede = kdAnsprechpartner.Anrede;
+                                this.beleg.Empfaenger_Vorname = kdAnsprechpartner.Vorname;
+                                this.beleg.Empfaenger_Nachname = kdAnsprechpartner.Nachname;
+                                this.beleg.Empfaenger_Zusatz = kdAnsprechpartner.Zusatz;
+                                this.beleg.Empfaenger_Strasse = kdAnsprechpartner.Strasse;
+                                this.beleg.Empfaenger_Plz = kdAnsprechpartner.Plz;
+                                this.beleg.Empfaenger_Ort = kdAnsprechpartner.Ort;
+                                this.beleg.Empfaenger_Land = kdAnsprechpartner.Land;
+                                this.beleg.Empfaenger_Telefon = kdAnsprechpartner.Telefon;
+                                this.beleg.Empfaenger_Telefon2 = kdAnsprechpartner.Telefon2;
+                                this.beleg.Empfaenger_Mobil = kdAnsprechpartner.Mobil;
+                                this.beleg.Empfaenger_Email = kdAnsprechpartner.Email;
 
-                                if (!String.IsNullOrEmpty(kdAnsprechpartner.Email))
-                                    standOrtBem.Add(String.Format("E-Mail: {0}", kdAnsprechpartner.Email));
+                                // With Tel_Mail_Ausdruck on, the site remark is built from the
+                                // contact's phone and e-mail, for example "Tel.: 123, E-Mail: a@b";
+                                // missing values are left out, and with neither present the remark
+                                // becomes an empty string.
+                                if (Konfiguration.Instance.Tel_Mail_Ausdruck)
+                                {
+                                    List<String> standOrtBem = new List<String>();
+                                    if (!String.IsNullOrEmpty(kdAnsprechpartner.Telefon))
+                                        standOrtBem.Add(String.Format("Tel.: {0}", kdAnsprechpartner.Telefon));
 
-                                this.beleg.Standort_Bemerkung = String.Join(", ", standOrtBem.ToArray());
+                                    if (!String.IsNullOrEmpty(kdAnsprechpartner.Email))
+                                        standOrtBem.Add(String.Format("E-Mail: {0}", kdAnsprechpartner.Email));
+
+                                    this.beleg.Standort_Bemerkung = String.Join(", ", standOrtBem.ToArray());
+                                }
                             }
 
                             this.beleg.Zahlart = kd.Zahlart;
-                            this.beleg.Aussendienst = kdAnsprechpartner.Aussendienst;
+                            if (kdAnsprechpartner != null)
+                                this.beleg.Aussendienst = kdAnsprechpartner.Aussendienst;
                             this.beleg.DebitorenNr = kd.DebitorenNr;
 
                             // The payment method is selected through its translated display text,

@@ -333,10 +333,13 @@ namespace pro.handwerk.net
                                 kundenBindingSource.DataSource = k;
                                 // The project address is prefilled from the customer's main
                                 // contact: name, street, then postcode and town joined by a space,
-                                // e.g. "12345 Musterstadt".
-                                projekt.Anschrift1 = k.hauptAnsprechpartner.Vorname + " " + k.hauptAnsprechpartner.Nachname;
-                                projekt.Anschrift2 = k.hauptAnsprechpartner.Strasse;
-                                projekt.Anschrift3 = k.hauptAnsprechpartner.Plz + " " + k.hauptAnsprechpartner.Ort;
+                                // e.g. "12345 Musterstadt". A customer without one leaves them empty.
+                                if (k.hauptAnsprechpartner != null)
+                                {
+                                    projekt.Anschrift1 = k.hauptAnsprechpartner.Vorname + " " + k.hauptAnsprechpartner.Nachname;
+                                    projekt.Anschrift2 = k.hauptAnsprechpartner.Strasse;
+                                    projekt.Anschrift3 = k.hauptAnsprechpartner.Plz + " " + k.hauptAnsprechpartner.Ort;
+                                }
                             }
                         }
                     }

@@ -430,10 +430,14 @@ namespace pro.handwerk.net
                                 kundenBindingSource.DataSource = b;
 
                                 // The three address lines are taken from the customer's main
-                                // contact: name, street, then postcode and town.
-                                projekt.Anschrift1 = b.hauptAnsprechpartner.Vorname + " " + b.hauptAnsprechpartner.Nachname;
-                                projekt.Anschrift2 = b.hauptAnsprechpartner.Strasse;
-                                projekt.Anschrift3 = b.hauptAnsprechpartner.Plz + " " + b.hauptAnsprechpartner.Ort;
+                                // contact: name, street, then postcode and town. A customer
+                                // without one leaves them empty.
+                                if (b.hauptAnsprechpartner != null)
+                                {
+                                    projekt.Anschrift1 = b.hauptAnsprechpartner.Vorname + " " + b.hauptAnsprechpartner.Nachname;
+                                    projekt.Anschrift2 = b.hauptAnsprechpartner.Strasse;
+                                    projekt.Anschrift3 = b.hauptAnsprechpartner.Plz + " " + b.hauptAnsprechpartner.Ort;
+                                }
                             }
                         }
                     }

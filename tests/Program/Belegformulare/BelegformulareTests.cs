@@ -376,5 +376,23 @@ namespace Tests.Program.Belegformulare
             var edit = new belegEdit();
             Zeige(edit, () => Assert.Contains("Guten Tag", Feld<Beleg>(edit, "beleg").Vortext), d => d.DialogResult = DialogResult.Cancel);
         }
+
+        [Fact]
+        public void NeuerBelegFuerKundenOhnePersonWirdAngebotMitStandardtext()
+        {
+            Oeffne();
+            // A firm customer saved without any person.
+            Kunden k = SchoDatabaseObjekt.construct<Kunden>(true);
+            k.Name = "Hausverwaltung Nord";
+            Speichere(k);
+            Speichere(new BelegStandardBaustein { BelegArt = "ANGEBOT", Kopf = "Wir bieten an:" });
+            var edit = new belegEdit(true, k.Id);
+            Zeige(edit, () =>
+            {
+                Beleg b = Feld<Beleg>(edit, "beleg");
+                Assert.Equal(new[] { "ANGEBOT", "Wir bieten an:" }, new[] { b.BelegArt, b.Vortext });
+                Assert.Single(b.BelegGruppen.getListe());
+            });
+        }
     }
 }
