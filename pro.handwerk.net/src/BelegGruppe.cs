@@ -90,15 +90,15 @@ namespace pro.handwerk.net
         {
             get
             {
-                if (alternativ)
-                {
-                    // For an alternative section, the localised "ALTERNATIV" prefix is placed
-                    // before the name. This reads Bezeichnung without a null check.
-                    return Bezeichnung.Insert(0, Language.getString("ALTERNATIV") + " ");
-                }
                 // A null name is replaced with "" through the setter, so this getter can raise
                 // PropertyChanged.
                 if (string.IsNullOrEmpty(Bezeichnung)) Bezeichnung = "";
+                if (alternativ)
+                {
+                    // For an alternative section, the localised "ALTERNATIV" prefix is placed
+                    // before the name.
+                    return Bezeichnung.Insert(0, Language.getString("ALTERNATIV") + " ");
+                }
                 return Bezeichnung;
             }
         }

@@ -401,6 +401,22 @@ namespace Tests.Program.Belegeditor
         }
 
         [Fact]
+        public void NeuerBelegFuerKundenOhnePersonNimmtSeineLastschriftdaten()
+        {
+            // A firm customer paying by direct debit, saved without any person.
+            var kunde = SchoDatabaseObjekt.construct<Kunden>(true);
+            kunde.Name = "Hausverwaltung Nord";
+            kunde.Zahlart = Zahlarten.LASTSCHRIFT.ToString();
+            kunde.Bankverbindungen.addItem(new Bankverbindung { Bankname = "Musterbank", Iban = "DE02120300000000202051", Bic = "BYLADEM1001", MandatsDatum = "01.02.2024", UseForLastschrift = true });
+            SchoDatabaseObjekt.db_save(SchoDatabaseObjekt.db_saveObject(null, kunde), true);
+            var editor = new belegEditSizable(true, kunde) { Dock = DockStyle.Fill };
+            host.Controls.Add(editor);
+            editor.OnShown(EventArgs.Empty);
+
+            Assert.Equal("DE02120300000000202051", editor.Controls.Find("txtIban", true).Single().Text);
+        }
+
+        [Fact]
         public void AngebotWirdZurRechnungUmgewandelt()
         {
             belegEditSizable angebot = NeuerBeleg(Belegarten.ANGEBOT);
@@ -745,6 +761,17 @@ namespace Tests.Program.Belegeditor
             b.GetDruckdaten(ref ds);
 
             Assert.Equal(570m.ToString("N2"), ds.Tables["Belege"].Rows[0]["mwstBetraege"]);
+        }
+
+        [Fact]
+        public void UnbenannterAlternativerAbschnittWirdGedruckt()
+        {
+            Beleg b = SchoDatabaseObjekt.construct<Beleg>(true);
+            b.BelegArt = Belegarten.ANGEBOT.ToString();
+            b.BelegGruppen.addItem(new BelegGruppe { Alternativ = true });
+            DataSet ds = null;
+            b.GetDruckdaten(ref ds);
+            Assert.Equal(Language.getString("ALTERNATIV") + " ", ds.Tables["BelegGruppen"].Rows[0]["BezeichnungFuerAusdruck"]);
         }
 
         /// <summary>The first position's Menge typed into the shown editor's grid and left with Tab.</summary>
