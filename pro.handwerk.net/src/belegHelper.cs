@@ -455,7 +455,13 @@ namespace pro.handwerk.net {
                 neuerBeleg.ZusatzFeld4 = projekt.ProjektName;
             }
 
-            // Runs before Zahlart is set below, so it uses the payment type from construct.
+            if (projekt.BankId > 0) {
+                neuerBeleg.Zahlart = "LASTSCHRIFT";
+            } else {
+                neuerBeleg.Zahlart = "UEBERWEISUNG";
+            }
+
+            // Runs after Zahlart is set, so it picks the texts for that payment type.
             setStandardTexte(neuerBeleg.BelegArt, neuerBeleg.Zahlart,neuerBeleg);
 
             foreach (Ausfuehrungstermin at in projekt.listAusfuehrungen) {
@@ -479,12 +485,6 @@ namespace pro.handwerk.net {
                 neuerBeleg.Empfaenger_Telefon2 = kunde.personenListe[0].Telefon2;
                 neuerBeleg.Empfaenger_Mobil = kunde.personenListe[0].Mobil;
                 neuerBeleg.Aussendienst = kunde.personenListe[0].Aussendienst;
-            }
-
-            if (projekt.BankId > 0) {
-                neuerBeleg.Zahlart = "LASTSCHRIFT";
-            } else {
-                neuerBeleg.Zahlart = "UEBERWEISUNG";
             }
 
             neuerBeleg.Standort_Zeile1 = projekt.Anschrift1;

@@ -372,6 +372,21 @@ namespace Tests.Program.Projekt
         }
 
         [Fact]
+        public void ZugFerdRechnungskopfMitRamPraefixWirdGelesen()
+        {
+            // A header whose children carry the usual ram prefix.
+            var xml = new System.Xml.XmlDocument();
+            xml.LoadXml("<rsm:Invoice xmlns:rsm=\"urn:un:unece:uncefact:data:standard:CBFBUY:5\" xmlns:ram=\"urn:un:unece:uncefact:data:standard:ReusableAggregateBusinessInformationEntity:12\"><rsm:HeaderExchangedDocument>"
+                + "<ram:ID>4711</ram:ID><ram:Name>Rechnung</ram:Name><ram:TypeCode>380</ram:TypeCode><ram:IssueDateTime>20240315</ram:IssueDateTime>"
+                + "<ram:IncludedNote><ram:Content>Zahlbar ohne Abzug</ram:Content></ram:IncludedNote></rsm:HeaderExchangedDocument></rsm:Invoice>");
+            var rechnung = new pro.handwerk.net.Klassen.ZugFerd.Invoice.ZugFerd_Invoice();
+            rechnung.createZugFerd_Invoice(xml, new System.ComponentModel.BackgroundWorker { WorkerReportsProgress = true });
+            var kopf = rechnung.Header;
+            Assert.Equal(new[] { "4711", "Rechnung", "380", "20240315", "Zahlbar ohne Abzug" },
+                new[] { kopf.Id_AsRechnungsnummer, kopf.Name_AsRechnungsname, kopf.TypeCode_As_KeineAhnung, kopf.IssueDateTime, kopf.IncludedNote_AsNotiz?.Content });
+        }
+
+        [Fact]
         public void XRechnungWirdZumLeistungsverlaufMitAWNachEingangsfaktor()
         {
             Oeffne("PRITALIX");
@@ -516,6 +531,38 @@ namespace Tests.Program.Projekt
             Assert.Equal(2m, Convert.ToDecimal(pos["Menge"]));
             Assert.Equal(30m, Convert.ToDecimal(pos["EinzelPreis"]));
             Assert.Equal(1.5m, Convert.ToDecimal(pos["Faktor"]));
+        }
+
+        [Fact]
+        public void RechnungAusLeistungenMitBankverbindungNimmtDenStandardtextDerLastschrift()
+        {
+            Oeffne("PRITALIX");
+            var p = Liegenschaft();
+            p.BankId = Speichere(new Bankverbindung { Bankname = "Musterbank", Iban = "DE02120300000000202051", Bic = "BYLADEM1001" }).Id;
+            Speichere(new BelegStandardBaustein { BelegArt = "RECHNUNG", Zahlart = "LASTSCHRIFT", Kopf = "Wir buchen den Betrag ab." });
+            Speichere(new BelegStandardBaustein { BelegArt = "RECHNUNG", Zahlart = "", Kopf = "Bitte überweisen Sie den Betrag." });
+            Beleg b = new belegHelper().createBelegFromLeistungen(p, "4711", 2024);
+            Assert.Equal(new[] { "LASTSCHRIFT", "Wir buchen den Betrag ab." }, new[] { b.Zahlart, b.Vortext });
+        }
+
+        [Fact]
+        public void LiegenschaftEinesKundenOhnePersonWirdMitIhremNamenGespeichert()
+        {
+            Oeffne("PRITALIX");
+            Kunden k = SchoDatabaseObjekt.construct<Kunden>(true);
+            k.Name = "Hausverwaltung Nord";
+            Speichere(k);
+            Speichere(new NrKreise { KreisName = "PROJEKTNUMMER", BelegJahr = DateTime.Now.Year, Von = 100, Bis = 199, Erhoehung = 1, VorZeichen = "P-" });
+            // New building from the customer, as his screen opens it.
+            var edit = new projektEditPritalix(k);
+            Zeige(edit, () =>
+            {
+                Tippe(edit, "txtProjektname", "H1/002");
+                Klicke(edit, "btnSave");
+            });
+            DataRow p = Sql("SELECT * FROM projekte").Rows.Cast<DataRow>().Single();
+            Assert.Equal("H1/002", p["ProjektName"]);
+            Assert.Equal(k.Id, Convert.ToInt64(p["KundenId"]));
         }
 
         [Fact]
