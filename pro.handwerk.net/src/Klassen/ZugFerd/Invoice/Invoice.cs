@@ -16,8 +16,8 @@ namespace pro.handwerk.net.Klassen.ZugFerd.Invoice
 
         /// <summary>
         /// Root namespace must match the namespace of the header element in the document, or
-        /// deserialization fails. Child elements are mapped with an empty namespace, so they are
-        /// only filled when they carry no namespace.
+        /// deserialization fails. Child elements are mapped in the ram namespace, as the sibling
+        /// CrossIndustryDocument header maps them.
         /// </summary>
         [Serializable]
         [XmlRoot("HeaderExchangedDocument", Namespace = "urn:un:unece:uncefact:data:standard:CBFBUY:5")]
@@ -27,7 +27,7 @@ namespace pro.handwerk.net.Klassen.ZugFerd.Invoice
 
             // <ram:ID>2013-0008</ram:ID>
             private string id_AsRechnungsnummer;
-            [XmlElement(ElementName = "ID", Namespace = "")]
+            [XmlElement(ElementName = "ID", Namespace = "urn:un:unece:uncefact:data:standard:ReusableAggregateBusinessInformationEntity:12")]
             public string Id_AsRechnungsnummer
             {
                 get
@@ -42,7 +42,7 @@ namespace pro.handwerk.net.Klassen.ZugFerd.Invoice
 
             // <ram:Name>Rechnung Abschlag</ram:Name>
             private string name_AsRechnungsname;
-            [XmlElement(ElementName = "Name", Namespace = "")]
+            [XmlElement(ElementName = "Name", Namespace = "urn:un:unece:uncefact:data:standard:ReusableAggregateBusinessInformationEntity:12")]
             public string Name_AsRechnungsname
             {
                 get
@@ -57,7 +57,7 @@ namespace pro.handwerk.net.Klassen.ZugFerd.Invoice
 
             // <ram:TypeCode>380</ram:TypeCode>
             private string typeCode_As_KeineAhnung;
-            [XmlElement(ElementName = "TypeCode", Namespace = "")]
+            [XmlElement(ElementName = "TypeCode", Namespace = "urn:un:unece:uncefact:data:standard:ReusableAggregateBusinessInformationEntity:12")]
             public string TypeCode_As_KeineAhnung
             {
                 get
@@ -74,10 +74,10 @@ namespace pro.handwerk.net.Klassen.ZugFerd.Invoice
             // </ram:IssueDateTime>
             private string issueDateTime;
             /// <summary>
-            /// Plain string mapping: a date wrapped in a DateTimeString child is not taken into
-            /// this value.
+            /// Plain string mapping: a date wrapped in a DateTimeString child arrives as that
+            /// child's text (Mono's serializer), e.g. "20150504"; no date parsing happens here.
             /// </summary>
-            [XmlElement(ElementName = "IssueDateTime", Namespace = "")]
+            [XmlElement(ElementName = "IssueDateTime", Namespace = "urn:un:unece:uncefact:data:standard:ReusableAggregateBusinessInformationEntity:12")]
             public string IssueDateTime
             {
                 get
@@ -96,7 +96,7 @@ namespace pro.handwerk.net.Klassen.ZugFerd.Invoice
             /// <summary>
             /// The note's text sits in the Content element inside IncludedNote.
             /// </summary>
-            [XmlElement(ElementName = "IncludedNote", Namespace = "")]
+            [XmlElement(ElementName = "IncludedNote", Namespace = "urn:un:unece:uncefact:data:standard:ReusableAggregateBusinessInformationEntity:12")]
             public IncludedNote_Invoice IncludedNote_AsNotiz
             {
                 get
