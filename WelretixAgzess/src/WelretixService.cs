@@ -298,10 +298,10 @@ namespace WelretixAgzess
         {
             WelretixRest rest = new WelretixRest();
             decimal betrag = 0;
-            // The dot is turned into a comma before parsing with the current culture, so "12.50"
-            // reads as 12.50 where comma is the decimal separator. Text that cannot be parsed is
-            // sent as 0.
-            if (!decimal.TryParse(eingangsbetrag.Replace(".", ","), out betrag))
+            // The dot is turned into a comma before parsing with the German culture (comma as the
+            // decimal separator), so "12.50" reads as 12.50 whatever the current culture. Text that
+            // cannot be parsed is sent as 0.
+            if (!decimal.TryParse(eingangsbetrag.Replace(".", ","), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.GetCultureInfo("de-DE"), out betrag))
             {
                 betrag = 0;
             }

@@ -200,6 +200,15 @@ namespace Tests.Welretix
             Assert.Equal("Der Barbestand konnte nicht geladen werden.", Barbestand());
         }
 
+        [Fact]
+        public void Zahlung_mit_Dezimalpunkt_gilt_auch_bei_englischer_Kultur()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            Assert.Equal("ok", svc.setZahlung("RE-1", heute, "1234.50", false));
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            Assert.Equal("Barbestand: 1.234,50", Barbestand());
+        }
+
         static string Barbestand()
         {
             using (FrmBarBestand f = new FrmBarBestand())
