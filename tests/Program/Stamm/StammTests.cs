@@ -808,6 +808,61 @@ namespace Tests.Program.Stamm
         }
 
         [Fact]
+        public void KatalogListeDieDerDienstAblehntZeigtDenFehler()
+        {
+            Oeffne();
+            string daten = KatalogDienst("INSERT INTO artikel VALUES (1, 'P1', 'Pumpe', 99.5);");
+            string fehler = "";
+            ThreadExceptionEventHandler melde = (s, e) => fehler += e.Exception.Message;
+            Application.ThreadException += melde;
+            using (new VendorServer.Server(80, daten))
+            {
+                Lieferant l = Speichere(new Lieferant { Name = "Großhandel", WebId = 6 });
+                var download = new pro.handwerk.net.Forms.KatalogForms.KatalogDownload(l.Id, 6);
+                Zeige(new Panel(), () =>
+                {
+                    download.Show();
+                    Warte(() => ((System.Collections.IList)Feld(download, "katalogeListe")).Count == 1);
+                    // The list is asked for again with a session the service no longer knows: it answers 403.
+                    programSettings.myString = "abgelaufen";
+                    Rufe(download, "trystartUpdate");
+                    Warte(() => ((string)Feld(download, "html")).StartsWith(Language.getString("WEBSERVICE_NICHT_ERREICHBAR")));
+                    download.Close();
+                });
+            }
+            Application.ThreadException -= melde;
+            Assert.Equal("", fehler);
+        }
+
+        [Fact]
+        public void KatalogDownloadOhneDienstMeldetDenFehler()
+        {
+            Oeffne();
+            string daten = KatalogDienst("INSERT INTO artikel VALUES (1, 'P1', 'Pumpe', 99.5);");
+            string fehler = "";
+            ThreadExceptionEventHandler melde = (s, e) => fehler += e.Exception.Message;
+            Application.ThreadException += melde;
+            using (var dienst = new VendorServer.Server(80, daten))
+            {
+                Lieferant l = Speichere(new Lieferant { Name = "Großhandel", WebId = 6 });
+                var download = new pro.handwerk.net.Forms.KatalogForms.KatalogDownload(l.Id, 6);
+                Zeige(new Panel(), () =>
+                {
+                    download.Show();
+                    Warte(() => ((System.Collections.IList)Feld(download, "katalogeListe")).Count == 1);
+                    // The service goes away after the list: the download fails, is reported and ends.
+                    dienst.Dispose();
+                    Klicke(download, "btnDownload");
+                    Warte(() => !(bool)Feld(download, "running"));
+                    Assert.StartsWith(Language.getString("FEHLER_BEI_DOWNLOAD_VON"), C(download, "lblProgress").Text);
+                    download.Close();
+                });
+            }
+            Application.ThreadException -= melde;
+            Assert.Equal("", fehler);
+        }
+
+        [Fact]
         public void KatalogDownloadOhneKatalogLaesstKeinenNeuenLieferantenZurueck()
         {
             Oeffne();

@@ -470,7 +470,8 @@ namespace pro.handwerk.net.Forms.KatalogForms
 			else
 			{
 				string filename = "";
-				string cd = ((WebClient)sender).ResponseHeaders["Content-Disposition"];
+				// A failed download has no file name, so it takes the error path below.
+				string cd = e.Error == null ? ((WebClient)sender).ResponseHeaders["Content-Disposition"] : null;
 				if (cd != null)
 				{
 					ContentDisposition cdi = new ContentDisposition(cd);
@@ -1173,9 +1174,11 @@ namespace pro.handwerk.net.Forms.KatalogForms
 					this.DisplayHtml(Language.getString("KEINE_KATALOGE_GEFUNDEN"));
 				}
 			}
-			catch (WebException ex)
+			catch (System.Reflection.TargetInvocationException ex)
 			{
-				Message = Language.getString("WEBSERVICE_NICHT_ERREICHBAR") + ex.Message.ToString() + "(" + ex.InnerException.Message + ")";
+				// e.Result wraps the failure of the request (e.Error) as its inner exception.
+				Message = Language.getString("WEBSERVICE_NICHT_ERREICHBAR") + " (" + ex.InnerException.Message + ")";
+				this.DisplayHtml(Message);
 			}
 		}
 		private void schoButton2_Click(object sender, EventArgs e)
