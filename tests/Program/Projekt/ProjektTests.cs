@@ -203,6 +203,24 @@ namespace Tests.Program.Projekt
         }
 
         [Fact]
+        public void ProjektlisteSortiertNachDerKehrbuchnummerSpalte()
+        {
+            Oeffne("PRITALIX");
+            Speichere(new AbsProjekt { ProjektName = "B-200", Status = "Neu" });
+            Speichere(new AbsProjekt { ProjektName = "A-100", Status = "Neu" });
+            var liste = new pro.handwerk.net.Forms.Projekt.projektListe();
+            Zeige(liste, () =>
+            {
+                // A click on the project name column, headed Kehrbuchnummer here.
+                var grid = (DataGridView)C(liste, "pagingGridView1");
+                Assert.Equal(Language.getString("KEHRBUCHNUMMER"), grid.Columns[0].HeaderText);
+                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                Assert.Equal(new[] { "A-100", "B-200" }, Zeilen(liste, "pagingGridView1"));
+            });
+        }
+
+        [Fact]
         public void UebersichtZeigtOffeneProjekteUndDieTermineDerWoche()
         {
             Oeffne();

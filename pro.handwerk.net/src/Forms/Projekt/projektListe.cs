@@ -551,8 +551,9 @@ namespace pro.handwerk.net.Forms.Projekt {
             if (order.Equals(Language.getString("DGV_PROJEKTNAME")) || order.Equals(Language.getString("DGV_STATUS"))) {
                 // Clicking the column that is already sorted adds DESC, and if the current order
                 // already has DESC it is removed again. Repeated clicks therefore switch between
-                // ascending and descending. For name and status the header text itself becomes the
-                // ORDER BY term.
+                // ascending and descending. For name and status the column's data field becomes the
+                // ORDER BY term; the status light is sorted by the hidden status column's field.
+                order = pagingGridView1.Columns[index] == StatusImage ? colStatus.DataPropertyName : pagingGridView1.Columns[index].DataPropertyName;
                 if (nav.order.Contains(order)) {
                     order = order + " DESC";
                 }
@@ -593,8 +594,12 @@ namespace pro.handwerk.net.Forms.Projekt {
                     order = order.Replace("DESC", "");
                 }
             }
+            else {
+                // Any header that is not matched above sorts by its column's data field, e.g. the
+                // project name column when it is headed Kehrbuchnummer.
+                order = pagingGridView1.Columns[index].DataPropertyName;
+            }
 
-            // Any header that is not matched above is used unchanged as the sort term.
             nav.order = order;
             startSuche();
         }

@@ -600,6 +600,8 @@ namespace pro.handwerk.net.Forms.Projekt
         // Toggle used for each column below. If the current order already names this column, DESC
         // is appended; if the current order contains DESC, it is removed. So "Anschrift3" becomes
         // "Anschrift3 DESC" and back, and a column clicked after any DESC order starts ascending.
+        // The status light is sorted by the hidden status column's data field.
+        fieldName = pagingGridView1.Columns[index] == StatusImage ? colStatus.DataPropertyName : pagingGridView1.Columns[index].DataPropertyName;
         if (nav.order.Contains(fieldName))
         {
           fieldName = fieldName + " DESC";
@@ -654,7 +656,11 @@ namespace pro.handwerk.net.Forms.Projekt
           fieldName = fieldName.Replace("DESC", "");
         }
       }
-      // Headers not handled above are used verbatim as the order column.
+      else
+      {
+        // Headers not handled above sort by their column's data field.
+        fieldName = pagingGridView1.Columns[index].DataPropertyName;
+      }
       nav.order = fieldName;
       // startSuche goes back to page 1.
       startSuche();
