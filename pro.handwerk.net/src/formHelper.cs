@@ -69,6 +69,9 @@ namespace pro.handwerk.net
             else {
                 ctrl = control;
             }
+            // Nothing is opened when no control was given or found for the name.
+            if (control == null)
+            { return; }
 
             #region Fensteröffnung_Erlaubt 
 

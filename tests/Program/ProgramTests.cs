@@ -412,6 +412,19 @@ namespace Tests.Program
         }
 
         /// <summary>
+        /// A screen name that formHelper does not know opens no window.
+        /// </summary>
+        [Fact]
+        public void OpenFormMitUnbekanntemNamenOeffnetNichts()
+        {
+            Programmdaten.NeueDatenbank("unbekannt");
+            programSettings.Instance.mainForm = new mainForm();
+            int offen = Application.OpenForms.Count;
+            formHelper.openForm("unbekannt");
+            Assert.Equal(offen, Application.OpenForms.Count);
+        }
+
+        /// <summary>
         /// Programm › Layout speichern with an empty name: the dialog stays open and asks for a name.
         /// </summary>
         [Fact]
