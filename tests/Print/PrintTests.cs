@@ -256,6 +256,26 @@ namespace Tests.Print
         }
 
         [Fact]
+        public void PritalixLayoutSumsEachSectionOnItsOwn()
+        {
+            PrintJobSettings.firmenVersion = "PRITALIX";
+            DataSet ds = Beleg("Rechnung", "RE-4");
+            ds.Tables.Add(Absender("Absender_Pritalix"));
+            DataRow dach = ds.Tables["BelegGruppen"].Rows.Add(ds.Tables["BelegGruppen"].Rows[0].ItemArray);
+            dach["Id"] = 2L;
+            dach["Bezeichnung"] = dach["BezeichnungFuerAusdruck"] = "Dach";
+            DataRow pos = ds.Tables["BelegPositionen"].Rows.Add(ds.Tables["BelegPositionen"].Rows[1].ItemArray);
+            pos["Id"] = pos["BelegSortierung"] = 3L;
+            pos["BelegGruppeId"] = 2L;
+            pos["GesamtAWPos"] = 30m;
+
+            string text = Beleg("RECHNUNG", ds, "de-DE", "RE-4");
+
+            Assert.Contains("Gesamtsumme AW: 150,00", text);
+            Assert.Contains("Gesamtsumme AW: 30,00", text);
+        }
+
+        [Fact]
         public void DunningLetterIsExportedWithoutShowingTheDialog()
         {
             var ds = new DataSet();

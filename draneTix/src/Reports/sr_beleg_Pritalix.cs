@@ -1457,7 +1457,9 @@ namespace draneTix.Reports
 			this.txtAbschnittSummeMitZuschlag.Name = "txtAbschnittSummeMitZuschlag";
 			this.txtAbschnittSummeMitZuschlag.OutputFormat = "#,##0.00";
 			this.txtAbschnittSummeMitZuschlag.Style = "font-size: 9.75pt; font-weight: bold; text-align: right; vertical-align: middle; ddo-char-set: 0";
-			this.txtAbschnittSummeMitZuschlag.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
+			this.txtAbschnittSummeMitZuschlag.SummaryGroup = "ghAbschnitt";
+			this.txtAbschnittSummeMitZuschlag.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
+			this.txtAbschnittSummeMitZuschlag.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtAbschnittSummeMitZuschlag.Text = "EP";
 			this.txtAbschnittSummeMitZuschlag.Top = 0.07600001F;
 			this.txtAbschnittSummeMitZuschlag.Width = 0.8681104F;
