@@ -69,7 +69,7 @@ namespace draneTix.Reports
 
             // Both boxes of each JA/Nein pair read the same column; detail_Format then ticks the
             // Nein box only for a given answer that is not yes. The salutation controls below all
-            // read one column.
+            // read one column too; detail_Format ticks only the box of the given salutation.
             chxProspektJA.DataField = "prospekte";
             chxProspektNEIN.DataField = "prospekte";
 
@@ -114,6 +114,18 @@ namespace draneTix.Reports
             chxProspektNEIN.Checked = istNein(chxProspektJA, "prospekte");
             chxBaugenehmigungNEIN.Checked = istNein(chxBaugenehmigungJA, "baugenehmigung");
             chxAngebotNEIN.Checked = istNein(chxAngebotJA, "angebot");
+            // As in sr_formularMain, only an exact match ticks a box. checkBox8 is the Herr box;
+            // chxAnredeHerr is the frame around them.
+            checkBox8.Checked = istAnrede("Herr");
+            chxAnredeFrau.Checked = istAnrede("Frau");
+            chxAnredeEheleute.Checked = istAnrede("Eheleute");
+            chxAnredeFirma.Checked = istAnrede("Firma");
+            chxAnredeFamilie.Checked = istAnrede("Familie");
+        }
+
+        private bool istAnrede(string anrede)
+        {
+            return Fields.Contains("eigentuemer_anrede") && ReportHelper.GetStringTrimmed(Fields["eigentuemer_anrede"].Value) == anrede;
         }
 
         private bool istNein(CheckBox ja, string feld)
