@@ -38,7 +38,18 @@ namespace Reports
             this.tbxName.Text = Reports.Settings.headerName;
             // The short date format follows the current culture.
             this.tbxJournalVom.Text = "Journal vom " + dt.ToShortDateString();
-            this.tbxZeitraum.Text = "Buchungen vom " + _inDatumStart.ToShortDateString() + " bis " + _inDatumEnde.ToShortDateString();
+            try
+            {
+                // The period comes from Settings.headerBody as in sr_kontensaldenuebersicht:
+                // "name,x,yyyyMMdd,yyyyMMdd". On another format the designer text stays.
+                string[] split = Settings.headerBody.Split(',');
+                _inDatumStart = new DateTime(Convert.ToInt32(split[2].Substring(0, 4)), Convert.ToInt32(split[2].Substring(4, 2)), Convert.ToInt32(split[2].Substring(6, 2)));
+                _inDatumEnde = new DateTime(Convert.ToInt32(split[3].Substring(0, 4)), Convert.ToInt32(split[3].Substring(4, 2)), Convert.ToInt32(split[3].Substring(6, 2)));
+                this.tbxZeitraum.Text = "Buchungen vom " + _inDatumStart.ToShortDateString() + " bis " + _inDatumEnde.ToShortDateString();
+            }
+            catch (Exception)
+            {
+            }
 
             // Data handed in as DataSource before Run() stands for the Access query.
             if (this.DataSource != null)
@@ -125,8 +136,8 @@ namespace Reports
 		private GrapeCity.ActiveReports.SectionReportModel.TextBox tbxName;
 		private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox2;
         /// <summary>
-        /// These two dates only fill the period line in the header; the rows come from
-        /// Settings.DbSelect without them.
+        /// These two dates only fill the period line in the header; ReportStart reads them from
+        /// Settings.headerBody, and the rows come from Settings.DbSelect without them.
         /// </summary>
         private DateTime _inDatumStart = new DateTime(2011, 1, 1);
 

@@ -104,6 +104,15 @@ namespace Tests.Reports
         }
 
         [Fact]
+        public void JournalZeigtDenZeitraumAusDemHeader()
+        {
+            var t = Tabelle("JournalNr,BelegNr,BeDat,RgNr,Vorgang,ZahlKto,Betrag,GegenKto,UstSatz,UstBetrag,NettoBetrag",
+                Z(1, "B-17", new DateTime(2024, 5, 2), "K2024-1", "Kehrgebühr Meier", "1200", 119m, "8400", 19m, 19m, 100m));
+            string text = Pdf(new sr_Journal { DataSource = t });
+            Assert.Contains("Buchungen vom 01.01.2024 bis 31.12.2024", text);   // period from Settings.headerBody
+        }
+
+        [Fact]
         public void Kontensaldenuebersicht()
         {
             var t = Tabelle("KtoNr,Bezeichnung,Hauptkonto,EBSoll,EBHaben,Soll,Haben,GuV",
