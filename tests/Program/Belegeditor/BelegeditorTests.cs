@@ -626,6 +626,30 @@ namespace Tests.Program.Belegeditor
             Assert.DoesNotContain("AN-1000", text);
         }
 
+        [Fact]
+        public void MwStListeDruecktDieGebuchtenRechnungenDesZeitraums()
+        {
+            Klick(NeuerBeleg(Belegarten.RECHNUNG), "btnSave");
+            Sql("UPDATE `belege` SET Gebucht = 1");
+            var auswahl = new pro.handwerk.net.Forms.Tools.frmDateSelect(true, new List<long>());
+            auswahl.Show();
+            var arten = (ListBox)auswahl.Controls.Find("listbBelegarten", true).Single();
+            arten.SelectedIndex = arten.FindStringExact(Language.getString("BELEGART_RECHNUNG"));
+            ((CheckBox)auswahl.Controls.Find("chxMwSt", true).Single()).Checked = true;
+            string text = null;
+            antworten["frmPrintDialog"] = f =>
+            {
+                text = Text(Druckdialog(f)._exportFile("PDF", ordner, "mwst"));
+                f.Close();
+            };
+            Klick(auswahl, "btnNext");
+            auswahl.Close();
+
+            Assert.Empty(meldungen);
+            Assert.Contains("RE-1000", text);
+            Assert.Contains("119,00", text);
+        }
+
         static belegGruppeEdit Abschnitt(belegEditSizable editor)
         {
             return editor.Controls.Find("schoTabAbschnitte", true).Single().Controls[0].Controls.OfType<belegGruppeEdit>().Single();

@@ -342,6 +342,7 @@ namespace pro.handwerk.net.Forms.Tools
                     arrl.Add(row["BelegartName"].ToString());
 
                 String strQuery = "";
+                List<databaseParameter> parameter = null;
                 if (programSettings.dbase.dbsystem == databaseSystem.MYSQL)
                 {
                     // Posi_Summe totals price times quantity per group and tax rate. For example,
@@ -355,8 +356,22 @@ namespace pro.handwerk.net.Forms.Tools
                                 WHERE c.BelegArt = 'Rechnung' AND c.Storno = 0 AND c.Gebucht = 1 AND(a.Steuersatz = 7.00000 OR a.Steuersatz = 19.00000) AND (STR_TO_DATE(c.BelegDatum, '%d.%m.%Y') 
                                        BETWEEN STR_TO_DATE('" + _strFrom + @"', '%d.%m.%Y') AND STR_TO_DATE('" + _strTo + @"', '%d.%m.%Y'))GROUP BY BelegGruppeId,Steuersatz";
                 }                
+                else if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
+                {
+                    // The same query. BelegDatum is rebuilt as an ISO date as in fuelleBuchungen,
+                    // and NOCASE matches the BelegArt as MySQL's collation does.
+                    strQuery = @"SELECT a.Id, a.BelegGruppeId,a.Menge,a.GesamtPreis,a.Steuersatz,SUM(a.GesamtPreis*a.Menge) AS Posi_Summe,b.Beleg_id,
+                      c.BelegNr,c.BelegArt,c.BelegDatum,c.Empfaenger_Vorname,c.Empfaenger_Nachname,c.Gesamtpreis_brutto, c.Gesamtpreis_netto,c.KundenId,c.Geliefert,c.storno,c.gebucht,c.LieferantId,d.Kundennummer,d.Matchcode
+                         FROM beleg_position AS a
+                          LEFT JOIN beleg_gruppe AS b ON a.BelegGruppeId = b.Id
+                            LEFT JOIN belege AS c ON b.Beleg_id = c.Id
+                              LEFT JOIN kunden AS d ON c.KundenId = d.Id
+                                WHERE c.BelegArt = 'Rechnung' COLLATE NOCASE AND c.Storno = 0 AND c.Gebucht = 1 AND(a.Steuersatz = 7.00000 OR a.Steuersatz = 19.00000) AND (datetime(substr(c.BelegDatum, 7, 4) || '-' || substr(c.BelegDatum, 4, 2) || '-' || substr(c.BelegDatum, 1, 2))
+                                       BETWEEN datetime(@von) AND datetime(@bis))GROUP BY BelegGruppeId,Steuersatz";
+                    parameter = new List<databaseParameter> { new databaseParameter("@von", _strFrom), new databaseParameter("@bis", _strTo) };
+                }
 
-                dt = global::database.SchoDatabaseObjekt.loadQuery(strQuery, null);
+                dt = global::database.SchoDatabaseObjekt.loadQuery(strQuery, parameter);
             }
             else
             {
