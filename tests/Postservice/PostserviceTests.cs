@@ -303,16 +303,26 @@ namespace Tests.Postservice
             }
         }
 
-        [Fact]
-        public void SimplexUndDuplexPaketBehaltenIhreEigenenDateien()
+        /// <summary>
+        /// Two one-letter jobs, the second to Nebenweg 2 with seitenZweiter pages, in that order and
+        /// updated from the service with its first envelope.
+        /// </summary>
+        Auftrag[] ZweiAuftraege(int seitenZweiter)
         {
             Brief("Rechnung", 1);
-            Brief("Rechnung", 2, strasse: "Nebenweg 2");
+            Brief("Rechnung", seitenZweiter, strasse: "Nebenweg 2");
             Auftrag[] auftraege = Auftraege().OrderBy(a => a.Strasse).ToArray();
             EltavanWebService web = new EltavanWebService();
             Settings.AuswahlBriefkuvert = web.GetUmschlaege(KdNr).First();
             foreach (Auftrag a in auftraege)
                 a.Update(true, web.GetObdeNix());
+            return auftraege;
+        }
+
+        [Fact]
+        public void SimplexUndDuplexPaketBehaltenIhreEigenenDateien()
+        {
+            Auftrag[] auftraege = ZweiAuftraege(2);
             // The first job goes into both packages, the second into the simplex package only.
             auftraege[0].SendSimplex = auftraege[0].SendDuplex = true;
             auftraege[1].SendSimplex = true;
@@ -342,14 +352,9 @@ namespace Tests.Postservice
         [Fact]
         public void AuftragMitFehlenderPdfWirdNichtUmgewandelt()
         {
-            Brief("Rechnung", 1);
-            Brief("Rechnung", 1, strasse: "Nebenweg 2");
-            Auftrag[] auftraege = Auftraege().OrderBy(a => a.Strasse).ToArray();
-            EltavanWebService web = new EltavanWebService();
-            Settings.AuswahlBriefkuvert = web.GetUmschlaege(KdNr).First();
+            Auftrag[] auftraege = ZweiAuftraege(1);
             foreach (Auftrag a in auftraege)
             {
-                a.Update(true, web.GetObdeNix());
                 a.SendSimplex = true;
                 a.SendDuplex = false;
             }

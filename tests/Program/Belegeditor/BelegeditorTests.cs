@@ -607,18 +607,7 @@ namespace Tests.Program.Belegeditor
         {
             Klick(NeuerBeleg(Belegarten.RECHNUNG), "btnSave");
             Klick(NeuerBeleg(Belegarten.ANGEBOT), "btnSave");
-            var auswahl = new pro.handwerk.net.Forms.Tools.frmDateSelect(true, new List<long>());
-            auswahl.Show();
-            var arten = (ListBox)auswahl.Controls.Find("listbBelegarten", true).Single();
-            arten.SelectedIndex = arten.FindStringExact(Language.getString("BELEGART_RECHNUNG"));
-            string text = null;
-            antworten["frmPrintDialog"] = f =>
-            {
-                text = Text(Druckdialog(f)._exportFile("PDF", ordner, "liste"));
-                f.Close();
-            };
-            Klick(auswahl, "btnNext");
-            auswahl.Close();
+            string text = Belegliste("liste", false);
 
             Assert.Empty(meldungen);
             Assert.Contains("RE-1000", text);
@@ -631,23 +620,33 @@ namespace Tests.Program.Belegeditor
         {
             Klick(NeuerBeleg(Belegarten.RECHNUNG), "btnSave");
             Sql("UPDATE `belege` SET Gebucht = 1");
-            var auswahl = new pro.handwerk.net.Forms.Tools.frmDateSelect(true, new List<long>());
-            auswahl.Show();
-            var arten = (ListBox)auswahl.Controls.Find("listbBelegarten", true).Single();
-            arten.SelectedIndex = arten.FindStringExact(Language.getString("BELEGART_RECHNUNG"));
-            ((CheckBox)auswahl.Controls.Find("chxMwSt", true).Single()).Checked = true;
-            string text = null;
-            antworten["frmPrintDialog"] = f =>
-            {
-                text = Text(Druckdialog(f)._exportFile("PDF", ordner, "mwst"));
-                f.Close();
-            };
-            Klick(auswahl, "btnNext");
-            auswahl.Close();
+            string text = Belegliste("mwst", true);
 
             Assert.Empty(meldungen);
             Assert.Contains("RE-1000", text);
             Assert.Contains("119,00", text);
+        }
+
+        /// <summary>
+        /// The list of this month's invoices as frmDateSelect prints it (with the VAT box ticked when
+        /// mwst), exported as PDF under the given name; its text.
+        /// </summary>
+        string Belegliste(string datei, bool mwst)
+        {
+            var auswahl = new pro.handwerk.net.Forms.Tools.frmDateSelect(true, new List<long>());
+            auswahl.Show();
+            var arten = (ListBox)auswahl.Controls.Find("listbBelegarten", true).Single();
+            arten.SelectedIndex = arten.FindStringExact(Language.getString("BELEGART_RECHNUNG"));
+            ((CheckBox)auswahl.Controls.Find("chxMwSt", true).Single()).Checked = mwst;
+            string text = null;
+            antworten["frmPrintDialog"] = f =>
+            {
+                text = Text(Druckdialog(f)._exportFile("PDF", ordner, datei));
+                f.Close();
+            };
+            Klick(auswahl, "btnNext");
+            auswahl.Close();
+            return text;
         }
 
         static belegGruppeEdit Abschnitt(belegEditSizable editor)

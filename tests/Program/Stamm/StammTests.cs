@@ -810,32 +810,33 @@ namespace Tests.Program.Stamm
         [Fact]
         public void KatalogListeDieDerDienstAblehntZeigtDenFehler()
         {
-            Oeffne();
-            string daten = KatalogDienst("INSERT INTO artikel VALUES (1, 'P1', 'Pumpe', 99.5);");
-            string fehler = "";
-            ThreadExceptionEventHandler melde = (s, e) => fehler += e.Exception.Message;
-            Application.ThreadException += melde;
-            using (new VendorServer.Server(80, daten))
+            KatalogFehler((download, dienst) =>
             {
-                Lieferant l = Speichere(new Lieferant { Name = "Großhandel", WebId = 6 });
-                var download = new pro.handwerk.net.Forms.KatalogForms.KatalogDownload(l.Id, 6);
-                Zeige(new Panel(), () =>
-                {
-                    download.Show();
-                    Warte(() => ((System.Collections.IList)Feld(download, "katalogeListe")).Count == 1);
-                    // The list is asked for again with a session the service no longer knows: it answers 403.
-                    programSettings.myString = "abgelaufen";
-                    Rufe(download, "trystartUpdate");
-                    Warte(() => ((string)Feld(download, "html")).StartsWith(Language.getString("WEBSERVICE_NICHT_ERREICHBAR")));
-                    download.Close();
-                });
-            }
-            Application.ThreadException -= melde;
-            Assert.Equal("", fehler);
+                // The list is asked for again with a session the service no longer knows: it answers 403.
+                programSettings.myString = "abgelaufen";
+                Rufe(download, "trystartUpdate");
+                Warte(() => ((string)Feld(download, "html")).StartsWith(Language.getString("WEBSERVICE_NICHT_ERREICHBAR")));
+            });
         }
 
         [Fact]
         public void KatalogDownloadOhneDienstMeldetDenFehler()
+        {
+            KatalogFehler((download, dienst) =>
+            {
+                // The service goes away after the list: the download fails, is reported and ends.
+                dienst.Dispose();
+                Klicke(download, "btnDownload");
+                Warte(() => !(bool)Feld(download, "running"));
+                Assert.StartsWith(Language.getString("FEHLER_BEI_DOWNLOAD_VON"), C(download, "lblProgress").Text);
+            });
+        }
+
+        /// <summary>
+        /// Shows the download window of the stand-in service's catalogue until its list is in, then
+        /// lets fehlschlag make the service fail; no exception may reach the UI thread.
+        /// </summary>
+        void KatalogFehler(Action<pro.handwerk.net.Forms.KatalogForms.KatalogDownload, VendorServer.Server> fehlschlag)
         {
             Oeffne();
             string daten = KatalogDienst("INSERT INTO artikel VALUES (1, 'P1', 'Pumpe', 99.5);");
@@ -850,11 +851,7 @@ namespace Tests.Program.Stamm
                 {
                     download.Show();
                     Warte(() => ((System.Collections.IList)Feld(download, "katalogeListe")).Count == 1);
-                    // The service goes away after the list: the download fails, is reported and ends.
-                    dienst.Dispose();
-                    Klicke(download, "btnDownload");
-                    Warte(() => !(bool)Feld(download, "running"));
-                    Assert.StartsWith(Language.getString("FEHLER_BEI_DOWNLOAD_VON"), C(download, "lblProgress").Text);
+                    fehlschlag(download, dienst);
                     download.Close();
                 });
             }
