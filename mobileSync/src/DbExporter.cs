@@ -247,8 +247,10 @@ namespace mobileSync
         public bool readData(Dictionary<string, string> tablenames, string workingpath)
         {
             // Keys are table names, and values are the SQL appended after the quoted table name.
-            // Counters and lists are reset so each run starts empty. Returns true only if every
-            // upload succeeded and abbrechen was not set.
+            // Counters, lists and flags are reset so each run starts empty. Returns true only if
+            // every upload succeeded and abbrechen was not set.
+            uploadOk = true;
+            abbrechen = false;
             fileCounter = 0;
             datensatzCounter = 0;
             files.Clear();
