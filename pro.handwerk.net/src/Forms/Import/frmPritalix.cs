@@ -147,6 +147,12 @@ namespace pro.handwerk.net.Forms.Import
                         nummer += erhoehung;
                     }
                     global::database.SchoDatabaseObjekt.db_save(global::database.SchoDatabaseObjekt.db_saveObjectList<database.Kunden>(null, kundenListe, "", null), true);
+                    // The last number issued becomes the current value, so a later import or a
+                    // new customer continues after it.
+                    if (kundenListe.Count > 0)
+                    {
+                        Forms.Tools.NummernKreise.setAktuelleBelegNummer("KUNDENNUMMER", nummer, Convert.ToInt32(jahr));
+                    }
 
                     // Ids are read back from the database, since only the saved rows carry them.
                     DataTable dtKundenIds = global::database.SchoDatabaseObjekt.loadQuery("SELECT Id, FreieKundennummer FROM `Kunden` WHERE FreieKundennummer != ''", null);
@@ -176,13 +182,12 @@ namespace pro.handwerk.net.Forms.Import
                         DataRow[] gebuehren = dtGebuehren.Select("SiNrObject=" + id, "SnSortierung");
                         DataRow[] verknuept = dtVerknuept.Select("SiNrLiegenschaft=" + id);
                         long kdId = 0;
-                        // Each building needs at least one link row. A non-empty UiSammelrechnung
-                        // must match a saved free customer number, or the dictionary lookup
-                        // throws.
-                        string sammelrechnung = verknuept[0]["UiSammelrechnung"].ToString();
+                        // A building without link row, or whose UiSammelrechnung matches no saved
+                        // free customer number, is imported without customer.
+                        string sammelrechnung = verknuept.Length > 0 ? verknuept[0]["UiSammelrechnung"].ToString() : "";
                         if (!string.IsNullOrEmpty(sammelrechnung))
                         {
-                            kdId = kundenIds[sammelrechnung];
+                            kundenIds.TryGetValue(sammelrechnung, out kdId);
                         }
 
                         if (kdId > 0) { ap.KundenId = kdId; }
