@@ -663,11 +663,12 @@ namespace pro.handwerk.net
                     {
                         // The control's allowed growth is added onto the outer size. For example,
                         // a minimum of 400×300, a maximum of 600×300 and an outer size of 416×339
-                        // give a form maximum of 616×339.
+                        // give a form maximum of 616×339. A maximum of 0 leaves that direction
+                        // unlimited, as it does on the control.
                         int deltaW = control.MaximumSize.Width - control.MinimumSize.Width;
                         int deltaH = control.MaximumSize.Height - control.MinimumSize.Height;
 
-                        form.MaximumSize = new Size(form.Size.Width + deltaW, form.Size.Height + deltaH);
+                        form.MaximumSize = new Size(control.MaximumSize.Width > 0 ? form.Size.Width + deltaW : 0, control.MaximumSize.Height > 0 ? form.Size.Height + deltaH : 0);
 
                     }
                 }
