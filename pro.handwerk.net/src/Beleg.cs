@@ -1373,7 +1373,7 @@ namespace pro.handwerk.net
                 if (inner.Name == "BelegGruppen")
                 {
                     string xml = "<ArrayOfBelegGruppe xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\">" + inner.ReadInnerXml() + "</ArrayOfBelegGruppe>";
-                    gruppen = (List<BelegGruppe>)XmlSerializer.FromTypes(new[] { typeof(List<BelegGruppe>) })[0].Deserialize(XmlReader.Create(new StringReader(xml)));
+                    gruppen = (List<BelegGruppe>)new XmlSerializer(typeof(List<BelegGruppe>)).Deserialize(XmlReader.Create(new StringReader(xml)));
                     continue;
                 }
                 PropertyInfo pi = typeof(Beleg).GetProperty(inner.Name);
@@ -1402,7 +1402,7 @@ namespace pro.handwerk.net
                 writer.WriteEndElement();
             }
             writer.WriteStartElement("BelegGruppen");
-            XmlSerializer ser = XmlSerializer.FromTypes(new[] { typeof(BelegGruppe) })[0];
+            XmlSerializer ser = new XmlSerializer(typeof(BelegGruppe));
             foreach (BelegGruppe g in BelegGruppen.getListe())
             {
                 ser.Serialize(writer, g);

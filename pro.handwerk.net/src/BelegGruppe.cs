@@ -1144,7 +1144,7 @@ namespace pro.handwerk.net
                     if (inner.Name == "BelegPositionen")
                     {
                         string bpsXML = "<ArrayOfBelegPosition xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\">" + inner.ReadInnerXml() + "</ArrayOfBelegPosition>";
-                        XmlSerializer set = XmlSerializer.FromTypes(new[] { typeof(List<BelegPosition>) })[0];
+                        XmlSerializer set = new XmlSerializer(typeof(List<BelegPosition>));
                         XmlReader belegPosReader = XmlReader.Create(new System.IO.StringReader(bpsXML));
                         bps = (List<BelegPosition>)set.Deserialize(belegPosReader);
                     }
@@ -1241,7 +1241,7 @@ namespace pro.handwerk.net
             writer.WriteStartElement("BelegPositionen");
             // Each position is serialised as its own element inside BelegPositionen. This is the
             // format that ReadXml wraps and reads back as a list.
-            XmlSerializer set = XmlSerializer.FromTypes(new[] { typeof(BelegPosition) })[0];
+            XmlSerializer set = new XmlSerializer(typeof(BelegPosition));
 
             var belPosForSerialize = this.BelegPositionenForSerialize;
             foreach (BelegPosition bp in belPosForSerialize)
