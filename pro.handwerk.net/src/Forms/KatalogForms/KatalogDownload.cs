@@ -417,7 +417,8 @@ namespace pro.handwerk.net.Forms.KatalogForms
 			{
 				((WebClient)sender).CancelAsync();
 			}
-			int percent = Convert.ToInt32((decimal)(e.BytesReceived * 100L / e.TotalBytesToReceive));
+			// Without a known total size (0 or -1) no percentage can be given.
+			int percent = e.TotalBytesToReceive > 0 ? Convert.ToInt32((decimal)(e.BytesReceived * 100L / e.TotalBytesToReceive)) : 0;
 			string status = string.Concat(new object[]
 			{
 				"Download ",
@@ -567,10 +568,10 @@ namespace pro.handwerk.net.Forms.KatalogForms
 		}
 		private void DatabaseWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			if (e.Cancelled)
+			if (e.Cancelled || e.Error != null)
 			{
 				this.resetLaden();
-				this.setProgBarVal(Language.getString("ABGEBROCHEN"), 100);
+				this.setProgBarVal(e.Error != null ? Language.getString("FEHLER") + ": " + e.Error.Message : Language.getString("ABGEBROCHEN"), 100);
 				this.dbUpdateRunning = false;
 			}
 			else
@@ -605,6 +606,7 @@ namespace pro.handwerk.net.Forms.KatalogForms
 		}
 		private void Einspielen(List<string> webids)
 		{
+			string abschluss = Language.getString("IMPORT_ABGESCHLOSSEN");
 			try
 			{
 				foreach (string id in webids)
@@ -746,20 +748,21 @@ namespace pro.handwerk.net.Forms.KatalogForms
 					programSettings.dbase.Instance.ExecuteNonQuery("DROP TABLE IF EXISTS `i_" + id + "_kategorie_to_kategorie`");
 					programSettings.dbase.Instance.ExecuteNonQuery("DROP TABLE IF EXISTS `i_" + id + "_artikel_kategorien`");
 					programSettings.dbase.Instance.ExecuteNonQuery("DROP TABLE IF EXISTS `i_" + id + "_artikel_to_bild`");
+					this.setProgBarVal(Language.getString("RABATTE_WERDEN_UEBERNOMMEN"), 100);
+					this.updateKundenRabatte(this.lokaleId);
 				}
 				if (programSettings.dbase.dbsystem == databaseSystem.SQLITE)
 				{
 					programSettings.dbase.Instance.ExecuteNonQuery("vacuum");
 				}
-				this.setProgBarVal(Language.getString("RABATTE_WERDEN_UEBERNOMMEN"), 100);
-				this.updateKundenRabatte(this.lokaleId);
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				abschluss = Language.getString("FEHLER") + ": " + ex.Message;
 			}
 			finally
 			{
-				this.setProgBarVal(Language.getString("IMPORT_ABGESCHLOSSEN"), 100);
+				this.setProgBarVal(abschluss, 100);
 				this.btnDownload.Enabled = true;
 				this.dbUpdateRunning = false;
 				this.btnCancel.Text = Language.getString("FERTIGSTELLEN");
@@ -1127,7 +1130,11 @@ namespace pro.handwerk.net.Forms.KatalogForms
 			}
 			catch (Exception ie)
 			{
+				// A table that cannot be read or written in full stops the import, so the live
+				// tables are not replaced with incomplete data.
 				Console.WriteLine(ie.Message);
+				programSettings.dbase.Instance.SetKeepConnectedStatus(false);
+				throw;
 			}
 			if (importQuerys.Count > 0)
 			{
