@@ -511,7 +511,7 @@ namespace database
 
 
         /// <summary>
-        /// A MySqlException is logged and 0 is returned, and the transaction is still committed.
+        /// A MySqlException is logged and thrown on, so the transaction is rolled back.
         /// </summary>
         public int ExecuteNonQuery(string sql, List<databaseParameter> parameterGen)
         {
@@ -544,6 +544,7 @@ namespace database
                     catch (MySqlException ex)
                     {
                         debugHelper.debugHelp.debug("SQL Fehler. " + ex.ToString());
+                        throw;
                     }
 
 

@@ -535,8 +535,8 @@ namespace database
                     }
 
 
-                    // A SQLiteException is logged and swallowed. The method then returns 0 and
-                    // still commits.
+                    // A SQLiteException is logged and thrown on, so the transaction is rolled
+                    // back and the caller sees the failure.
                     try
                     {
                         affectedRows = cmd.ExecuteNonQuery();
@@ -545,6 +545,7 @@ namespace database
                     catch (SQLiteException e)
                     {
                         debugHelper.debugHelp.debug("SQL Fehler. " + e.ToString());
+                        throw;
                     }
 
                     if (debugHelper.debugHelp.writeToConsole || debugHelper.debugHelp.writeToFile)
