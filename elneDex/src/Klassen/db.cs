@@ -291,6 +291,7 @@ namespace elneDex.Klassen
                     }
                     catch (SQLiteException)
                     {
+                        throw;
                     }
                 }
                 dbTrans.Commit();
