@@ -611,7 +611,7 @@ namespace pro.handwerk.net
                         this.setGenesisBelegDaten();
                     }
                     // New documents always start as ANGEBOT dated now, with the standard texts of
-                    // that type. initAfterReset instead sets the translated Language string.
+                    // that type.
                     beleg.BelegArt = "ANGEBOT";
                     loadBelegStandard();
                     beleg.BelegDatum = System.DateTime.Now.ToString();
@@ -713,8 +713,7 @@ namespace pro.handwerk.net
 
         /// <summary>
         /// Resets a document to fresh defaults for the current project and customer. Unlike init,
-        /// this also takes the project discount and the sales rep, and sets the type through
-        /// Language.
+        /// this also takes the project discount and the sales rep.
         /// </summary>
         private void initAfterReset()
         {
@@ -760,7 +759,7 @@ namespace pro.handwerk.net
             {
                 this.setGenesisBelegDaten();
             }
-            beleg.BelegArt = Language.getString("Angebot");
+            beleg.BelegArt = "ANGEBOT";
             beleg.BelegDatum = System.DateTime.Now.ToString();
             beleg.BelegJahr = System.DateTime.Now.Year;
 

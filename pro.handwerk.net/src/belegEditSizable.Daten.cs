@@ -71,7 +71,7 @@ namespace pro.handwerk.net
 			{
 				this.setGenesisBelegDaten();
 			}
-			this.beleg.BelegArt = Language.getString("Angebot");
+			this.beleg.BelegArt = "ANGEBOT";
 			this.beleg.BelegDatum = DateTime.Now.ToShortDateString();
 			this.beleg.BelegJahr = DateTime.Now.Year;
 			// A cancellation date in 1950 serves as the marker for "not cancelled".
