@@ -972,6 +972,11 @@ namespace WelretixAgzess
             }
             private void Loadworker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e, Action<string, string> sendToWelretix)
             {
+                if (e.Error != null)
+                {
+                    OnFinish("Fehler " + e.Error.Message);
+                    return;
+                }
                 Dictionary<string, object> erg = (Dictionary<string, object>)e.Result;
                 Dictionary<string, Dokument> liste = (Dictionary<string, Dokument>)erg["liste"];
                 BindingList<WelretixError> fehler = (BindingList<WelretixError>)erg["fehler"];
