@@ -87,6 +87,8 @@ namespace Tests.Database
             DataTable t = SchoDatabaseObjekt.loadQuery("SELECT Name, Art FROM test_kunden WHERE Name = @Name", p.Take(1).ToList());
             Assert.Equal("Roh", t.Rows[0]["Name"]);
             Assert.Equal(1, Convert.ToInt32(t.Rows[0]["Art"]));
+            // A failing statement reaches the caller instead of counting as no row changed.
+            Assert.ThrowsAny<System.Data.Common.DbException>(() => sdb.theDatabase.Instance.ExecuteNonQuery("INSERT INTO test_kunden (Gibtsnicht) VALUES (@Name)", p));
             Assert.Single(sdb.theDatabase.Instance.ExecuteQuery("SELECT * FROM test_kunden").Rows);
             string indexSql = system == "sqlite" ? "SELECT name FROM sqlite_master WHERE type = 'index' AND lower(tbl_name) = 'test_kunden'" : "SHOW INDEX FROM test_kunden WHERE Key_name <> 'PRIMARY'";
             Assert.Single(sdb.theDatabase.Instance.ExecuteQuery(indexSql).Rows);

@@ -163,6 +163,8 @@ namespace Tests.ElneDex
             Assert.Contains("2_Schulz.pdf;Rechnung;2;1;Anna;Schulz", File.ReadAllText(Path.Combine(ordner, "30001_A-77.txt")));
             Assert.Contains("<Seiten>4</Seiten>", File.ReadAllText(Path.Combine(ordner, "A-77.xml")));
             Assert.Equal(2, db.Instance.zaehleAuftrag("auftrag_kennung = 'A-77'"));
+            // A select that fails is not counted as zero letters.
+            Assert.ThrowsAny<System.Data.Common.DbException>(() => db.Instance.zaehleAuftrag("kennung = 'A-77'"));
         }
     }
 }

@@ -92,6 +92,94 @@ namespace Tests.Sync
             }
         }
 
+        /// <summary>Runs what is posted at once, on the posting thread: the form gets each progress report as it is made.</summary>
+        class ImmediateUiContext : SynchronizationContext
+        {
+            public override void Post(SendOrPostCallback d, object state) { d(state); }
+        }
+
+        static string NewKundenDb(string dir)
+        {
+            string dbPath = Path.Combine(dir, "kunden.s3db");
+            using (var con = new SQLiteConnection("Data Source=" + dbPath))
+            {
+                con.Open();
+                new SQLiteCommand("CREATE TABLE Kunden (Id INTEGER PRIMARY KEY, Name TEXT); INSERT INTO Kunden VALUES (1, 'Müller');", con).ExecuteNonQuery();
+            }
+            return dbPath;
+        }
+
+        static string[] ExportedParts(string exportDir)
+        {
+            return Directory.Exists(exportDir) ? Directory.GetFiles(exportDir).Select(Path.GetFileName).ToArray() : new string[0];
+        }
+
+        /// <summary>
+        /// The service cannot store the upload (where it keeps this installation's parts there is a
+        /// file, so it answers 500): that run fails. Once the service stores again, the next run of
+        /// the same exporter uploads and reports success.
+        /// </summary>
+        [Fact]
+        public void Export_AfterAFailedUpload_TheNextRunUploadsAndSucceeds()
+        {
+            string dir = NewDir();
+            string dbPath = NewKundenDb(dir);
+            string exportDir = Path.Combine(server.DataDirectory, "sync", "4716", "export");
+            Directory.CreateDirectory(Path.GetDirectoryName(exportDir));
+            File.WriteAllText(exportDir, "kein Ordner");
+            var tables = new Dictionary<string, string> { { "Kunden", "a" } };
+            var exporter = new DbExporter(dbPath, "4716", "sync", "geheim");
+
+            Assert.False(exporter.readData(tables, Path.Combine(dir, "export")));
+            Assert.False(exporter.uploadOk);
+
+            File.Delete(exportDir);
+            Assert.True(exporter.readData(tables, Path.Combine(dir, "export")));
+            Assert.Equal(new[] { "mobDat1.zip" }, ExportedParts(exportDir));
+            using (var zip = new ZipFile(Path.Combine(exportDir, "mobDat1.zip")))
+                Assert.Equal(new[] { "files.txt", "Kunden.txt" }, zip.Cast<ZipEntry>().Select(e => e.Name).OrderBy(n => n, StringComparer.OrdinalIgnoreCase));
+        }
+
+        /// <summary>
+        /// The user cancels a run while it packs (the sync form's Abbrechen sets abbrechen and stops
+        /// the worker): nothing goes up. The next run of the same exporter is not cancelled.
+        /// </summary>
+        [Fact]
+        public void Export_AfterACancelledRun_TheNextRunUploadsAndSucceeds()
+        {
+            string dir = NewDir();
+            string dbPath = NewKundenDb(dir);
+            string exportDir = Path.Combine(server.DataDirectory, "sync", "4717", "export");
+            var tables = new Dictionary<string, string> { { "Kunden", "a" } };
+            var exporter = new DbExporter(dbPath, "4717", "sync", "geheim");
+            bool cancel = true;
+            int reports = 0;
+            exporter.bwZip.ProgressChanged += (s, e) =>
+            {
+                reports++;
+                if (cancel)
+                {
+                    exporter.abbrechen = true;
+                    exporter.cancelWorker();
+                }
+            };
+            bool first = true, second = false;
+            var export = Task.Run(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(new ImmediateUiContext());
+                first = exporter.readData(tables, Path.Combine(dir, "export"));
+                Assert.True(reports > 0, "the user saw the packing under way and cancelled it");
+                Assert.Empty(ExportedParts(exportDir));
+
+                cancel = false;
+                second = exporter.readData(tables, Path.Combine(dir, "export"));
+            });
+            Assert.True(export.Wait(60000), "both runs end");
+            Assert.False(first);
+            Assert.True(second);
+            Assert.Equal(new[] { "mobDat1.zip" }, ExportedParts(exportDir));
+        }
+
         [Fact]
         public void Export_LeavesNoConnectionToTheDatabaseOpen()
         {

@@ -125,6 +125,51 @@ namespace Tests.Welretix
             Assert.Contains(Buero.Befehle, b => b.StartsWith("BUCHHALTUNG.MDB: UPDATE OPBuch SET OpBuchStatus = 1 WHERE RgNr IN ('RE-2','RE-3')"));
         }
 
+        /// <summary>
+        /// This thread's queue for what the load worker posts back; Pumpen empties it here, as the
+        /// office program's message loop would (under Mono the forms' own context marshals to the
+        /// thread that first used Windows Forms).
+        /// </summary>
+        class UiContext : SynchronizationContext
+        {
+            public readonly System.Collections.Concurrent.ConcurrentQueue<Action> Queue = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+            public override void Post(SendOrPostCallback d, object state) { Queue.Enqueue(() => d(state)); }
+        }
+
+        /// <summary>
+        /// The office's data folder is gone: loading the invoices fails in the background, and the
+        /// load ends with that error as its answer instead of an exception in the message loop.
+        /// </summary>
+        [Fact]
+        public void Laden_ohne_Datenordner_endet_mit_dem_Fehler()
+        {
+            WelretixService ohneDaten = new WelretixService(Path.Combine(pfad, "fehlt"));
+            List<string> antworten = new List<string>();
+            ohneDaten.Finished += a => antworten.Add(a);
+            UiContext ui = new UiContext();
+            SynchronizationContext vorher = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(ui);
+            try
+            {
+                ohneDaten.LoadRechnungen("RechnungNewOrUpdate", 2026, "buero", "geheim", "RE-1", (auftrag, meta) => { });
+            }
+            finally { SynchronizationContext.SetSynchronizationContext(vorher); }
+
+            List<string> ausnahmen = new List<string>();
+            DateTime ende = DateTime.Now.AddSeconds(60);
+            while (antworten.Count == 0 && ausnahmen.Count == 0 && DateTime.Now < ende)
+            {
+                Action a;
+                if (!ui.Queue.TryDequeue(out a)) { Thread.Sleep(10); continue; }
+                try { a(); }
+                catch (Exception ex) { ausnahmen.Add(ex.ToString()); }
+            }
+            Assert.Empty(ausnahmen);
+            string antwort = Assert.Single(antworten);
+            Assert.StartsWith("Fehler ", antwort);
+            Assert.Contains("Die Datenbank konnte nicht gefunden werden", antwort);
+        }
+
         [Fact]
         public void Auftraege_des_Servers_werden_gebucht_und_quittiert()
         {
