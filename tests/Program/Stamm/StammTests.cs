@@ -111,9 +111,9 @@ namespace Tests.Program.Stamm
             return Speichere(k);
         }
 
-        static Kataloge Katalog(long lieferantId = 1)
+        static Kataloge Katalog(long lieferantId = 1, long webId = 0)
         {
-            Kataloge k = Speichere(new Kataloge { KatalogName = "Hauskatalog", Version = "1.00", LieferantId = lieferantId });
+            Kataloge k = Speichere(new Kataloge { KatalogName = "Hauskatalog", Version = "1.00", LieferantId = lieferantId, Webid = webId });
             KatalogHelper.createDatabases(k.Id);
             return k;
         }
@@ -711,21 +711,48 @@ namespace Tests.Program.Stamm
             Assert.True(fertig());
         }
 
-        /// <summary>The catalogue service's data: supplier web id 6 offers catalogue 77 (version 2.0) with the given rows.</summary>
-        static string KatalogDienst(string zeilen)
+        /// <summary>
+        /// The catalogue service's data: supplier web id 6 offers catalogue 77 (version 2.0) with the given rows,
+        /// and catalogue 78 (version 2.0) with zeilen78 when given.
+        /// </summary>
+        static string KatalogDienst(string zeilen, string zeilen78 = null)
         {
             string daten = Path.Combine(programSettings.Instance.strAppPath, "dienst");
             Directory.CreateDirectory(Path.Combine(daten, "kataloge", "6"));
-            File.WriteAllText(Path.Combine(daten, "kataloge", "6", "kataloge.csv"), "77;Sanitär Online;2.0\n");
-            using (var con = new System.Data.SQLite.SQLiteConnection("Data Source=" + Path.Combine(daten, "kataloge", "6", "77.sqlite")))
-            {
-                con.Open();
-                new System.Data.SQLite.SQLiteCommand("CREATE TABLE artikel (Id INTEGER, ArtikelNr TEXT, Bezeichnung TEXT, Uvp_preis NUMERIC);"
-                    + "CREATE TABLE kategorien (Id INTEGER, ParentId INTEGER, Name TEXT);"
-                    + "CREATE TABLE kategorie_to_kategorie (Id INTEGER, KategorieId INTEGER, ChildId INTEGER); CREATE TABLE artikel_kategorien (Id INTEGER, Artikel_ID TEXT, KategorieId INTEGER);"
-                    + "CREATE TABLE artikel_to_bild (Id INTEGER, Artikel_ID TEXT, Bildname TEXT);" + zeilen, con).ExecuteNonQuery();
-            }
+            File.WriteAllText(Path.Combine(daten, "kataloge", "6", "kataloge.csv"), "77;Sanitär Online;2.0\n" + (zeilen78 == null ? "" : "78;Heizung Online;2.0\n"));
+            foreach (var katalog in new[] { Tuple.Create("77", zeilen), Tuple.Create("78", zeilen78) }.Where(k => k.Item2 != null))
+                using (var con = new System.Data.SQLite.SQLiteConnection("Data Source=" + Path.Combine(daten, "kataloge", "6", katalog.Item1 + ".sqlite")))
+                {
+                    con.Open();
+                    new System.Data.SQLite.SQLiteCommand("CREATE TABLE artikel (Id INTEGER, ArtikelNr TEXT, Bezeichnung TEXT, Uvp_preis NUMERIC);"
+                        + "CREATE TABLE kategorien (Id INTEGER, ParentId INTEGER, Name TEXT);"
+                        + "CREATE TABLE kategorie_to_kategorie (Id INTEGER, KategorieId INTEGER, ChildId INTEGER); CREATE TABLE artikel_kategorien (Id INTEGER, Artikel_ID TEXT, KategorieId INTEGER);"
+                        + "CREATE TABLE artikel_to_bild (Id INTEGER, Artikel_ID TEXT, Bildname TEXT);" + katalog.Item2, con).ExecuteNonQuery();
+                }
             return daten;
+        }
+
+        /// <summary>
+        /// Downloads all anzahl catalogues that the stand-in service with daten offers to supplier l, in one
+        /// run, waits until they are installed or the import has stopped, and returns the progress line.
+        /// </summary>
+        static string LadeKataloge(string daten, Lieferant l, int anzahl)
+        {
+            string meldung = null;
+            using (new VendorServer.Server(80, daten))
+            {
+                var download = new pro.handwerk.net.Forms.KatalogForms.KatalogDownload(l.Id, 6);
+                Zeige(new Panel(), () =>
+                {
+                    download.Show();
+                    Warte(() => ((System.Collections.IList)Feld(download, "katalogeListe")).Count == anzahl);
+                    Klicke(download, "btnDownload");
+                    Warte(() => !(bool)Feld(download, "running") && !(bool)Feld(download, "dbUpdateRunning"));
+                    meldung = C(download, "lblProgress").Text;
+                    download.Close();
+                });
+            }
+            return meldung;
         }
 
         [Fact]
@@ -759,6 +786,39 @@ namespace Tests.Program.Stamm
             Assert.Equal("Sanitär Online|2.0|77", k[1] + "|" + k[2] + "|" + k[3]);
             Assert.Equal(new[] { "P1|Pumpe", "P2|Ventil" }, Sql("SELECT ArtikelNr, Bezeichnung FROM `" + k[0] + "_artikel` ORDER BY ArtikelNr").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).ToArray());
             Assert.Equal("Heizung", Sql("SELECT Name FROM `" + k[0] + "_kategorien`").Rows[0][0]);
+        }
+
+        [Fact]
+        public void KatalogMitUnlesbaremArtikelZeigtDenFehlerUndLaesstDenInstalliertenKatalog()
+        {
+            Oeffne();
+            Lieferant l = Speichere(new Lieferant { Name = "Großhandel", WebId = 6 });
+            Kataloge k = Katalog(l.Id, 77);
+            Artikel(k, "ALT");
+            // The new version's second article has a date that cannot be read: its article table cannot be imported in full.
+            string daten = KatalogDienst("ALTER TABLE artikel ADD COLUMN Aufnahmedatum TEXT; INSERT INTO artikel VALUES (1, 'P1', 'Pumpe', 99.5, '2024-01-02'), (2, 'P2', 'Ventil', 12, 'gestern');"
+                + "INSERT INTO kategorien VALUES (1, 0, 'Heizung');");
+            Assert.StartsWith(Language.getString("FEHLER") + ": ", LadeKataloge(daten, l, 1));
+            // Nothing is installed: the catalogue keeps its version, its articles and its (empty) categories.
+            Assert.Equal("1.00", Sql("SELECT Version FROM kataloge").Rows.Cast<DataRow>().Single()[0]);
+            Assert.Equal("ALT", Sql("SELECT ArtikelNr FROM `" + k.Id + "_artikel`").Rows.Cast<DataRow>().Single()[0]);
+            Assert.Equal(0, Sql("SELECT Id FROM `" + k.Id + "_kategorien`").Rows.Count);
+        }
+
+        [Fact]
+        public void KatalogeEinesDownloadsBehaltenAlleIhreKundenrabatte()
+        {
+            Oeffne();
+            Lieferant l = Speichere(new Lieferant { Name = "Großhandel", WebId = 6 });
+            // Both catalogues are installed, each with a customer discount on its category "Heizung" (old Id 99).
+            foreach (long webId in new long[] { 77, 78 })
+                Speichere(new KategorieKundenRabatt { KundenId = 1, KategorieId = 99, Bezeichnung = "Heizung", Rabatt1 = 10m }, Tabelle<KategorieKundenRabatt>(Katalog(l.Id, webId).Id));
+            string daten = KatalogDienst("INSERT INTO kategorien VALUES (1, 0, 'Sanitär'), (2, 0, 'Heizung');", "INSERT INTO kategorien VALUES (1, 0, 'Heizung');");
+            Assert.Equal(Language.getString("IMPORT_ABGESCHLOSSEN"), LadeKataloge(daten, l, 2));
+            // Each catalogue's discount now points at its new category "Heizung".
+            foreach (DataRow k in Sql("SELECT Id FROM kataloge").Rows)
+                Assert.Equal(Sql("SELECT Id FROM `" + k[0] + "_kategorien` WHERE Name = 'Heizung'").Rows[0][0].ToString() + "|2.0",
+                    Sql("SELECT KategorieId FROM `" + k[0] + "_kategoriekundenrabatt`").Rows.Cast<DataRow>().Single()[0] + "|" + Kataloge.getVersion(Convert.ToInt64(k[0])));
         }
 
         [Fact]
