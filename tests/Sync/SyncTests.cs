@@ -184,12 +184,7 @@ namespace Tests.Sync
         public void Export_LeavesNoConnectionToTheDatabaseOpen()
         {
             string dir = NewDir();
-            string dbPath = Path.Combine(dir, "offen.s3db");
-            using (var con = new SQLiteConnection("Data Source=" + dbPath))
-            {
-                con.Open();
-                new SQLiteCommand("CREATE TABLE Kunden (Id INTEGER PRIMARY KEY, Name TEXT); INSERT INTO Kunden VALUES (1, 'Müller');", con).ExecuteNonQuery();
-            }
+            string dbPath = NewKundenDb(dir);
             var geoeffnet = new List<SQLiteConnection>();
             SQLiteConnectionEventHandler merken = (s, e) =>
             {
